@@ -1,0 +1,8 @@
+using velnovan.CustomControl.WinForm;
+
+namespace velnovan.bus.erp.lis.design
+{
+    public partial class Frm_BookPrint : BaseForm
+    {
+    }
+}

@@ -1,0 +1,198 @@
+using velnovan.api.orm.erp.modular.product.model;
+using velnovan.api.orm.erp.modular.product.pojo.rf.productTaskPlanItemrf;
+using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanItemVo;
+using velnovan.Common.reporter;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace velnovan.api.orm.erp
+{
+    /// <summary>
+    /// 排单明细
+    /// </summary>
+    public partial class Function : velnovan.api.orm.dataContext.DbContext
+    {
+        /// <summary>
+        /// Returns every dispatch item of one schedule. The filtered lists below narrow this result
+        /// on the client and make no separate service call.
+        /// </summary>
+        public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetList(long planId)
+        {
+            List<ProductTaskPlanItemVo> r = this.LazyExecs<ProductTaskPlanItemVo>("/taskplanitem/get_all", new
+            {
+                planId = planId
+            });
+            return r;
+        }
+        public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetListIng()
+        {
+            List<ProductTaskPlanItemVo> r = this.LazyExecs<ProductTaskPlanItemVo>("/taskplanitem/get_all_ing", new { });
+            return r;
+        }
+        public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetListByCancel(long planId)
+        {
+            // Fetches the full list and filters locally, so each call costs one round trip however
+            // few items match.
+            List<ProductTaskPlanItemVo> r = this.ProductTaskPlanItemGetList(planId);
+            // Flag 0 is the only value treated as cancelled here. Results keep the order the
+            // service returned.
+            return r.Where(w => w.flag == 0).ToList();
+        }
+        public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetListByFinish(long planId)
+        {
+            List<ProductTaskPlanItemVo> r = this.ProductTaskPlanItemGetList(planId);
+            // Flags 2, 3, 4, 5 and 9 count as finished. Flags 1, 6, 7 and 8 and cancelled items
+            // are left out. The list is sorted by id so it stays in a stable order whatever order
+            // the service returns.
+            return r.Where(w => w.flag == 2
+                               || w.flag == 3
+                               || w.flag == 4
+                               || w.flag == 5 || w.flag == 9)
+                .OrderBy(o => o.id)
+                .ToList();
+        }
+        
+        public ProductTaskPlanItem ProductTaskPlanItemGetModel(long id)
+        {
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/get_one", new { id = id });
+            return r;
+        }
+        public ProductTaskPlanItem ProductTaskPlanItemGetNormalLatestByCarNo(string carNo)
+        {
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/get_normal_latest_by_car_no", new { carNo = carNo });
+            return r;
+        }
+        public ProductTaskPlanItem ProductTaskPlanItemGetAutoPrintSum(long id)
+        {
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/get_auto_print_sum", new { id = id });
+            return r;
+        }
+        public TaskPlanItemVo ProductTaskPlanItemGetInfo(long id)
+        {
+            TaskPlanItemVo r = this.LazyExec<TaskPlanItemVo>("/taskplanitem/get_info", new { id = id });
+            return r;
+        }
+
+
+        /// <summary>
+        /// The request object is serialized to JSON before the call, while the flag-change calls
+        /// below pass anonymous objects as they are. The two styles go to the service in different
+        /// forms.
+        /// </summary>
+        public ProductTaskPlanItem ProductTaskPlanItemAdd(ProductTaskPlanItemRf rf)
+        {
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/add", JsonSerialize(rf));
+            return r;
+        }
+        /// <summary>
+        /// The cause is sent with the id so the service can record why the item was handed over.
+        /// </summary>
+        public ProductTaskPlanItem ProductTaskPlanItemHandleOver(long id, string specialCause)
+        {
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/handle_over", JsonSerialize(new { id = id, specialCause = specialCause }));
+            return r;
+        }
+        public ProductTaskPlanItem ProductTaskPlanItemPlanRetrieved(long id)
+        {
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/plan_retrieved", JsonSerialize(new { id = id }));
+            return r;
+        }
+        /// <summary>
+        /// The returned item is discarded, so callers must reload to see the values the service
+        /// stored.
+        /// </summary>
+        public void ProductTaskPlanItemUpdate(ProductTaskPlanItemRf rf)
+        {
+            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/edit", JsonSerialize(rf));
+        }
+        public void ProductTaskPlanItemDel(long id)
+        {
+            var rf = new { id = id };
+            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/del", JsonSerialize(rf));
+        }
+        /// <summary>
+        /// Cancel, send, ok, deal and reanalysis each change one item's state on the service side
+        /// and return nothing. Callers refresh the list afterwards to see the new flag.
+        /// </summary>
+        public void ProductTaskPlanItemCancel(long id)
+        {
+            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/edit_flag_cancel", new { id = id });
+        }
+        public void ProductTaskPlanItemSend(long id)
+        {
+            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/edit_flag_send", new { id = id });
+        }
+        public void ProductTaskPlanItemOk(long id)
+        {
+            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/edit_flag_ok", new { id = id });
+        }
+        public void ProductTaskPlanItemDealSucess(long id)
+        {
+            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/deal", new { id = id });
+        }
+        public void ProductTaskPlanItemReAnalysis(long id)
+        {
+            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/reanalysis", new { id = id });
+        }
+
+        public ProductContractMixStationVo getContractMixStationInfo(long itemId)
+        {
+            ProductContractMixStationVo r = this.LazyExec<ProductContractMixStationVo>("/taskplanitem/get_mix_station", new { itemId = itemId });
+            return r;
+        }
+        /// <summary>
+        /// This is the forced path and needs a cause, unlike the plain cancel above.
+        /// </summary>
+        public void ProductTaskPlanItemForcibleCancel(long id, string specialCause)
+        {
+            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/forcible_cancel", JsonSerialize(new { id = id, specialCause = specialCause }));
+        }
+        /// <summary>
+        /// Moves the item to the head of the dispatch order and returns the updated item. Other
+        /// items' order values change on the service side, so the whole list should be reloaded.
+        /// </summary>
+        public ProductTaskPlanItem ProductTaskPlanItemToHead(long id)
+        {
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/to_head", JsonSerialize(new { id = id }));
+            return r;
+        }
+        /// <summary>
+        /// Builds the grid columns for dispatch items. The print button is the first column, and
+        /// the plan id is passed false so it stays hidden.
+        /// </summary>
+        public List<ColumnAttr> ProductTaskPlanItemColumns()
+        {
+            List<ColumnAttr> colums = new List<ColumnAttr>();
+            colums.Add(new ColumnAttr("btn_details", "打印", 45, ColumnType.Button, true));
+            colums.Add(new ColumnAttr("id", "编号", 45));
+            colums.Add(new ColumnAttr("planId", "排单编号", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
+            colums.Add(new ColumnAttr("regOrder", "序号", 45));
+            colums.Add(new ColumnAttr("flagName", "状态", 45));
+            colums.Add(new ColumnAttr("productType", "类别", 50));
+            colums.Add(new ColumnAttr("plantName", "搅拌楼", 50));
+            colums.Add(new ColumnAttr("maxRatio", "罐容比", 55, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight));
+            colums.Add(new ColumnAttr("carNum", "车载方量", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight));
+            colums.Add(new ColumnAttr("num", "排车方量", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight));
+            colums.Add(new ColumnAttr("addNum", "剩退料方量", 75, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight));
+            colums.Add(new ColumnAttr("actualNum", "生产方量", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, false));
+            colums.Add(new ColumnAttr("carNo", "车号", 45));
+            colums.Add(new ColumnAttr("carSerial", "车次", 40));
+            colums.Add(new ColumnAttr("carLicenseNo", "车牌号", 75));
+            colums.Add(new ColumnAttr("driverName", "驾驶员", 75));
+            colums.Add(new ColumnAttr("surplusNum", "剩余方量", 75, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, false));
+            colums.Add(new ColumnAttr("sumNum", "累计方量", 75, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight));
+            colums.Add(new ColumnAttr("distance", "运距", 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight));
+            // isPump and pumpMethod share one header, so two columns may appear with the same
+            // title.
+            colums.Add(new ColumnAttr("isPump", "泵送方式", 85));
+            colums.Add(new ColumnAttr("pumpMethod", "泵送方式", 85));
+            colums.Add(new ColumnAttr("emptyCarryMsg", "空载费", 120));
+            colums.Add(new ColumnAttr("qcUser", "质控员", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
+            colums.Add(new ColumnAttr("operatorUser", "操作员", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
+            colums.Add(new ColumnAttr("details", "备注", 85));
+            colums.Add(new ColumnAttr("createUserName", "创建人", 85));
+            colums.Add(new ColumnAttr("createTime", "创建时间", 125));
+            return colums;
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.common;
+using velnovan.api.orm.erp.modular.system.model;
+using velnovan.api.orm.erp.modular.system.pojo.rf.sysComputerFileRf;
+using velnovan.Common.reporter;
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace velnovan.api.orm.erp
+{
+    public partial class Function
+    {
+        /// <summary>
+        /// 获取电脑配置文件列表
+        /// </summary>
+        /// <param name="computerId"></param>
+        /// <returns></returns>
+        /// <exception cref="Exception"></exception>
+        public List<SysComputerFile> SysComputerFileGetList(long computerId)
+        {
+            try
+            {
+                // This one call is wrapped in try/catch; the rest of the file lets LazyExec errors
+                // pass through unchanged.
+                return Execs<SysComputerFile>(new method.MethodPara
+                {
+                    type = method.methodType.get,
+                    method = "/computerfile/get_all",
+                    args = new Dictionary<string, object>() { { "computerId", computerId } }
+                });
+            }
+            catch (Exception ex)
+            {
+                // Only the message is kept, with the method name added to it.
+                throw new Exception(string.Format("执行方法{0}发生错误，错误原因：{1}", MethodBase.GetCurrentMethod().Name, ex.Message));
+            }
+        }
+
+        /// <summary>
+        /// 获取记录
+        /// </summary>
+        /// <param name="id"></param>
+        /// <returns></returns>
+        /// <exception cref="Exception"></exception>
+        public SysComputerFile SysComputerFileGetModel(long id)
+        {
+            // The other calls in this file use LazyExec rather than Exec, so their errors reach
+            // the caller as LazyExec raises them.
+            return LazyExec<SysComputerFile>(
+                new method.MethodPara
+                {
+                    type = method.methodType.get,
+                    method = "/computerfile/get_one",
+                    args = new Dictionary<string, object>() { { "id", id } }
+                });
+        }
+
+        /// <summary>
+        /// 添加record
+        /// </summary>
+        /// <param name="rf"></param>
+        /// <exception cref="Exception"></exception>
+        public SysComputerFile SysComputerFileAdd(SysComputerFileRf rf)
+        {
+            return LazyExec<SysComputerFile>(new method.MethodPara
+            {
+                type = method.methodType.post,
+                method = "/computerfile/add",
+                json = JsonSerialize(rf)
+            });
+        }
+
+        /// <summary>
+        /// 更新record
+        /// </summary>
+        /// <param name="rf"></param>
+        /// <exception cref="Exception"></exception>
+        public void SysComputerFileUpdate(SysComputerFileRf rf)
+        {
+            LazyExec<SysComputerFile>(new method.MethodPara
+            {
+                type = method.methodType.post,
+                method = "/computerfile/edit",
+                json = JsonSerialize(rf)
+            });
+        }
+
+        /// <summary>
+        /// 删除记录
+        /// </summary>
+        /// <param name="id"></param>
+        /// <exception cref="Exception"></exception>
+        public void SysComputerFileDel(long id)
+        {
+            var o = new
+            {
+                Id = id
+            };
+
+            // The body is {"Id": id}, matching the other delete endpoints.
+            LazyExec<SysComputerFile>(new method.MethodPara
+            {
+                type = method.methodType.post,
+                method = "/computerfile/del",
+                json = JsonSerialize(o)
+            });
+        }
+
+        public List<ColumnAttr> SysComputerFileColumns()
+        {
+            List<ColumnAttr> columns = new List<ColumnAttr>();
+            // A 25-wide button column with an ellipsis caption; since it is must-show, the user
+            // cannot hide it.
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, isMustShow: true));
+            // The first string is the data field name the column binds to, so it has to match the
+            // property name on SysComputerFile.
+            columns.Add(new ColumnAttr("code", "编码", 90, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
+            columns.Add(new ColumnAttr("name", "文件名称", 200, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
+            columns.Add(new ColumnAttr("suffix", "文件后缀", 70, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
+            // Details is the only column a user may hide, since isMustShow is false for it alone.
+            columns.Add(new ColumnAttr("details", "备注", 90, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: false, isShow: true));
+            columns.Add(new ColumnAttr("createUserName", "创建人", 100, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
+            columns.Add(new ColumnAttr("createTime", "创建时间", 125, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
+            return columns;
+        }
+
+    }
+}

@@ -1,0 +1,30 @@
+using velnovan.api.orm.dataContext;
+using velnovan.Common;
+
+namespace velnovan.api.orm.erp
+{
+    public partial class Function
+    {
+        
+        public object SysLicenseGetInfo()
+        {
+            // The type is object, so the licence info comes back with no fixed shape.
+            return LazyExec<object>(
+                new method.MethodPara { type = method.methodType.get, method = "/license/get_license_info" }
+            );
+        }
+
+        public void SysLicenseCodeSave(string licenseCode)
+        {
+            var o = new
+            {
+                licenseCode = licenseCode,
+            };
+
+            // The non-generic LazyExec is used because no reply body is read.
+            LazyExec(
+                new method.MethodPara { type = method.methodType.post, method = "/license/save_license", json = JsonSerialize(o) }
+            );
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using velnovan.api.orm.dataContext.model.save;
+using velnovan.api.orm.dataContext.model;
+using SqlSugar;
+
+namespace velnovan.api.orm.erp.modular.jxc.model
+{
+    /// <summary>
+    /// Table record binding an item to a pot. itemName is a copy kept alongside itemId. useflag 0
+    /// marks a row as soft-deleted, so queries have to filter on it, because rows are not removed.
+    /// </summary>
+    [Serializable]
+    [SugarTable("jxc_pot_item")]
+    public class JxcPotItem 
+    {
+        /// <summary>
+        /// 主键
+        /// </summary>
+        [SugarColumn(ColumnName = "id")]
+        public long id { get; set; }
+        /// <summary>
+        /// PotId
+        /// </summary>
+        [SugarColumn(ColumnName = "pot_id")]
+        public long potId { get; set; }
+        /// <summary>
+        /// 物料Id
+        /// </summary>
+        [SugarColumn(ColumnName = "item_id")]
+        public long itemId { get; set; }
+        /// <summary>
+        /// 物料名称
+        /// </summary>
+        [SugarColumn(ColumnName = "item_name")]
+        public string itemName { get; set; }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        [SugarColumn(ColumnName = "details")]
+        public string details { get; set; }
+        #region 操作用户信息
+        /// <summary>
+        /// 创建用户
+        /// </summary>
+        [SugarColumn(ColumnName = "create_user")]
+        public long createUser { get; set; }
+
+        /// <summary>
+        /// 创建人姓名
+        /// </summary>
+        [SugarColumn(ColumnName = "create_user_name")]
+        public string createUserName { get; set; }
+
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        [SugarColumn(ColumnName = "create_time")]
+        public DateTime? createTime { get; set; }
+
+        /// <summary>
+        /// 更新用户
+        /// </summary>
+        [SugarColumn(ColumnName = "update_user")]
+        public long updateUser { get; set; }
+
+        /// <summary>
+        /// 更新人姓名
+        /// </summary>
+        [SugarColumn(ColumnName = "update_user_name")]
+        public string updateUserName { get; set; }
+
+        /// <summary>
+        /// 更新时间
+        /// </summary>
+        [SugarColumn(ColumnName = "update_time")]
+        public DateTime? updateTime { get; set; }
+
+        /// <summary>
+        /// 数据使用标识
+        /// 
+        ///  0:表示已删除
+        ///  1：表示正常使用
+        /// </summary>
+        [SugarColumn(ColumnName = "useflag")]
+        public int useflag { get; set; }
+
+        /// <summary>
+        /// 所属组织
+        /// </summary>
+        [SugarColumn(ColumnName = "dept_id")]
+        public long deptId { get; set; }  = 0;
+        #endregion
+
+
+       
+
+    }
+}

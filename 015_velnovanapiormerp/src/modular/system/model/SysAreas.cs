@@ -1,0 +1,35 @@
+namespace velnovan.api.orm.erp.modular.system.model
+{
+    /// <summary>
+    /// SysAreas
+    /// </summary>    
+    public class SysAreas
+    {
+
+        /// <summary>
+        /// id
+        /// </summary>
+        public long id { get; set; }
+
+        /// <summary>
+        /// code
+        /// </summary>
+        public string code { get; set; }
+
+        /// <summary>
+        /// name
+        /// </summary>
+        public string name { get; set; }
+
+        /// <summary>
+        /// cityCode
+        /// </summary>
+        public string cityCode { get; set; }
+
+        /// <summary>
+        /// provinceCode
+        /// </summary>
+        public string provinceCode { get; set; }
+
+    }
+}

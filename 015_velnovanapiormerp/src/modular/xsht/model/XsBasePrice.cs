@@ -1,0 +1,103 @@
+using SqlSugar;
+using velnovan.api.orm.dataContext.model;
+using System;
+
+namespace velnovan.api.orm.erp.modular.xsht.model
+{
+    /// <summary>
+    ///	基准价格表
+    // 数据库表名称:xs_base_price
+    // 版本：1.0
+    // 2022/6/16 8:28:22
+    ///</summary>
+    [Serializable]
+    [SugarTable("xs_base_price")]
+    public class XsBasePrice
+    {
+		/// <summary>
+		/// id
+		/// </summary>
+        [SugarColumn(ColumnName = "id")]
+        public long id { get; set; }
+		/// <summary>
+		/// 基准价名称
+		/// </summary>
+        [SugarColumn(ColumnName = "base_name")]
+        public string baseName { get; set; }
+		/// <summary>
+		/// 实施日期
+		/// </summary>
+        [SugarColumn(ColumnName = "execute_time")]
+        public DateTime? executeTime { get; set; }
+		/// <summary>
+		/// 混凝土价格
+		/// </summary>
+        [SugarColumn(ColumnName = "concrete_price")]
+        public string concretePrice { get; set; }
+		/// <summary>
+		/// 泵送量
+		/// </summary>
+        [SugarColumn(ColumnName = "pump")]
+        public string pump { get; set; }
+		/// <summary>
+		/// 特殊材料
+		/// </summary>
+        [SugarColumn(ColumnName = "special")]
+        public string special { get; set; }
+		/// <summary>
+		/// 运输费价格
+		/// </summary>
+        [SugarColumn(ColumnName = "tran_fee")]
+        public string tranFee { get; set; }
+		/// <summary>
+		/// 审批状态
+		/// </summary>
+        [SugarColumn(ColumnName = "check_status")]
+        public int? checkStatus { get; set; }
+		/// <summary>
+		/// 备注
+		/// </summary>
+        [SugarColumn(ColumnName = "details")]
+        public string details { get; set; }
+		/// <summary>
+		/// 创建人ID
+		/// </summary>
+        [SugarColumn(ColumnName = "create_user")]
+        public long createUser { get; set; }
+		/// <summary>
+		/// 录入人
+		/// </summary>
+        [SugarColumn(ColumnName = "create_user_name")]
+        public string createUserName { get; set; }
+		/// <summary>
+		/// 创建日期
+		/// </summary>
+        [SugarColumn(ColumnName = "create_time")]
+        public DateTime? createTime { get; set; }
+		/// <summary>
+		/// 更新人ID
+		/// </summary>
+        [SugarColumn(ColumnName = "update_user")]
+        public long updateUser { get; set; }
+		/// <summary>
+		/// 修改人
+		/// </summary>
+        [SugarColumn(ColumnName = "update_user_name")]
+        public string updateUserName { get; set; }
+		/// <summary>
+		/// 修改日期
+		/// </summary>
+        [SugarColumn(ColumnName = "update_time")]
+        public DateTime? updateTime { get; set; }
+		/// <summary>
+		/// 0使用1禁用
+		/// </summary>
+        [SugarColumn(ColumnName = "useflag")]
+        public int useflag { get; set; }
+		/// <summary>
+		/// 机构
+		/// </summary>
+        [SugarColumn(ColumnName = "dept_id")]
+        public long deptId { get; set; }
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace velnovan.api.orm.erp.modular.xsht.model
+{
+    [Serializable]
+    public class XsContractDensityMbItem
+    {
+        /// <summary>
+        /// mbId points to XsContractDensityMb.id; serial orders rows within one template.
+        /// </summary>
+        public long id { get; set; }
+        public long mbId { get; set; }
+        public int serial { get; set; }
+        public string strengthLevel { get; set; }
+        public string conveyMethod { get; set; }
+        public string capacity { get; set; }
+        public string details { get; set; }
+        public long createUser { get; set; }
+        public string createUserName { get; set; }
+        public DateTime createTime { get; set; }
+        public long updateUser { get; set; }
+        public string updateUserName { get; set; }
+        public DateTime updateTime { get; set; }
+        public int useflag { get; set; }
+        public long deptId { get; set; }
+    }
+}
