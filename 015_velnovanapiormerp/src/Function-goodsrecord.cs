@@ -7,9 +7,7 @@ using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productGoodsRecordVo;
 using velnovan.Common;
-using velnovan.Common.log;
-using velnovan.Common.log4;
-using velnovan.Common.modular.project.model;
+using velnovan.Common.Log4;
 using velnovan.Common.reporter;
 
 namespace velnovan.api.orm.erp

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using velnovan.Common.log4Helper;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfStoneRf;

@@ -1,5 +1,5 @@
 using velnovan.api.orm.erp.modular.product.model;
-using velnovan.api.orm.erp.modular.product.pojo.rf.productGoodsRecordItemRf;
+using velnovan.api.orm.erp.modular.product.pojo.rf.productGoodsRecordItemrf;
 using velnovan.Common.reporter;
 using System.Collections.Generic;
 

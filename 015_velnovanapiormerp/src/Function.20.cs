@@ -7,7 +7,6 @@ using velnovan.api.orm.erp.modular.product.pojo.rf.productGoodsCombineRf;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.vo.GoodsCombine;
 using velnovan.api.orm.dataContext.model;
-using velnovan.api.orm.erp.modular.product.enumType;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTossPlantVo;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productGoodsRecord;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productGoodsRecordVo;

@@ -2,29 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Remoting.Contexts;
-using velnovan.api.orm.erp.enums;
-using velnovan.api.orm.erp.modular.Parallel.sg98;
-using velnovan.api.orm.erp.modular.Parallel.vs.vsTaskTrackMsg;
-using velnovan.api.orm.erp.modular.product.pojo.rf.productTaskItemIngrf;
-using velnovan.api.orm.erp.modular.product.pojo.rf.productTaskItemOutrf;
-using velnovan.api.orm.erp.modular.product.pojo.vo.ForReplenish.Materials;
-using velnovan.api.orm.erp.modular.product.pojo.vo.planVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskItemIngVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskItemOutVo;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskVo;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
 using velnovan.Common.reporter;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productTaskrf;
-using velnovan.api.orm.erp.modular.product.pojo.vo.PracticeSittingPlanVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.PracticeSittingTaskVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.taskPlanVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.timeAsPlanVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.timeTaskPlanItemVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.timeTaskPlanVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.WareHousingOrderVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.WareHousingRecordVo;
-using velnovan.vsVelnovanMes.Common.ConstParas;
 
 namespace velnovan.api.orm.erp
 {

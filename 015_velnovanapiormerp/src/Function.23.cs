@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
 using velnovan.Common.reporter;
-using velnovan.api.orm.erp.modular.product.pojo.rf.productCrossEditQueryRf;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productTaskPlanrf;
-using velnovan.api.orm.erp.modular.product.pojo.vo.productCrossEditQueryVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.productPrintCheckVo;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanVo;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo;
 
@@ -15,7 +12,6 @@ using velnovan.api.orm.erp.modular.product.pojo.rf.productTossPlantrf;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTossPlantVo;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskVo;
 using velnovan.api.orm.erp.modular.product.model;
-using velnovan.api.orm.erp.modular.product.pojo.rf.productTaskTossrf;
 
 namespace velnovan.api.orm.erp
 {

@@ -233,7 +233,7 @@ namespace velnovan.api.orm.erp
             });
         }
 
-        public modular.product.pojo.vo.productAutoPrintVo.ProductAutoPrintVo ProductAutoPrintGetPrintNum(string reporterKey, string computerKey, modular.product.pojo.enumClass.ProductAutoPrintType printType)
+        public modular.product.pojo.vo.productAutoPrintVo.ProductAutoPrintVo ProductAutoPrintGetPrintNum(string reporterKey, string computerKey, ProductAutoPrintType printType)
         {
             return LazyExec<modular.product.pojo.vo.productAutoPrintVo.ProductAutoPrintVo>(new MethodPara()
             {

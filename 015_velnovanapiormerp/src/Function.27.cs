@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
-using velnovan.api.orm.erp.modular.product.pojo.vo.productVo;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productTranSaleRf;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTranSaleVo;

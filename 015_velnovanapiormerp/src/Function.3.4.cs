@@ -1,6 +1,5 @@
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.system.pojo.vo.file;
-using velnovan.api.orm.erp.modular.system.pojo.vo.saveFile;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.contractFileRf;
 using System;

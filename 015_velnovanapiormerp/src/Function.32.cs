@@ -1,4 +1,3 @@
-using kernel4;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.product.model;

@@ -1,15 +1,5 @@
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
-using velnovan.api.orm.erp.modular.contract.model.A;
-using velnovan.api.orm.erp.modular.contract.pojo.rf;
-using velnovan.api.orm.erp.modular.contract.pojo.rf.contractrf.@base;
-using velnovan.api.orm.erp.modular.contract.pojo.vo.A;
-using velnovan.api.orm.erp.modular.producessale.model.A;
-using velnovan.api.orm.erp.modular.producessale.model.T;
-using velnovan.api.orm.erp.modular.producessale.pojo.rf.psalerf.A1;
-using velnovan.api.orm.erp.modular.producessale.pojo.vo.A;
-using velnovan.api.orm.erp.modular.server.model.A;
-using velnovan.api.orm.erp.modular.server.pojo.vo.RA0.week;
 using velnovan.api.orm.erp.modular.wb.model;
 using velnovan.api.orm.erp.modular.wb.pojo.rf.wbWeighItemAccrualrf;
 using velnovan.api.orm.erp.modular.wb.pojo.rf.wbWeighItemListrf;

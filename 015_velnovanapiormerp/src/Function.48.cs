@@ -1,16 +1,12 @@
 using velnovan.api.orm.erp.modular.rfid.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.pojo.rf.dictrf;
-using velnovan.api.orm.erp.pojo.rf.instock3tn;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.dataContext.model;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using velnovan.api.orm.erp.pojo.rpt.procument;
-using velnovan.api.orm.erp.modular.lis.model;
-using velnovan.api.orm.erp.pojo.rf.specimenrf;
 
 namespace velnovan.api.orm.erp
 {
@@ -20,7 +16,7 @@ namespace velnovan.api.orm.erp
     /// DbContext executors. Most dropdown helpers are thin wrappers that only fix the dictionary
     /// key.
     /// </summary>
-    public class Function : DbContext
+    public partial class Function : DbContext
     {
         /// <summary>
         /// 删除事务数据的接口

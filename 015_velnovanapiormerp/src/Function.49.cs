@@ -1,17 +1,15 @@
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
-using velnovan.api.orm.dataContext.table;
 using velnovan.api.orm.erp.modular.system.model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using velnovan.Common.reporter;
 using System.Windows.Forms;
-using velnovan.api.orm.erp.modular.bus.model;
 
 namespace velnovan.api.orm.erp
 {
-    public class Function : DbContext
+    public partial class Function : DbContext
     {
 
         public List<ComboboxDic> DicTestTypeCombobox(bool isAll = false)

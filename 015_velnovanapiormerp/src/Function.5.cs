@@ -13,7 +13,7 @@ using System.Windows.Forms;
 
 namespace velnovan.api.orm.erp
 {
-    public class Function : DbContext
+    public partial class Function : DbContext
     {
         /// <summary>
         /// 罐物料列表

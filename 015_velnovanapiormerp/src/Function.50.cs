@@ -7,7 +7,6 @@ using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcItemRf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcInventoryLineRf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPurchaseHeadrf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.manurf;
-using velnovan.api.orm.erp.userEvent;
 using velnovan.Common;
 using velnovan.Common.Log4;
 using velnovan.Common.reporter;

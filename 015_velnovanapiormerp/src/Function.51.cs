@@ -7,10 +7,7 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.manurf;
-using velnovan.api.orm.erp.modular.jxc.pojo.vo.jxcstockVo;
 using velnovan.api.orm.erp.modular.jxc.pojo.vo.orderAccountLogVo;
-using velnovan.Common.http;
-using velnovan.Common.log4.Loger;
 using velnovan.Common.reporter;
 
 namespace velnovan.api.orm.erp

@@ -6,6 +6,7 @@ using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPurchaseHeadrf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcpricelinerf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.librf;
 using velnovan.api.orm.erp.modular.jxc.pojo.vo;
+using PriceLineVo = velnovan.api.orm.erp.modular.jxc.pojo.vo.PriceLineVo;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.Common.reporter;
 using System;

@@ -1,6 +1,5 @@
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
-using velnovan.api.orm.erp.function;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libCertificaterf;
 using velnovan.api.orm.erp.modular.lib.pojo.vo;

@@ -6,7 +6,6 @@ using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libIntfCementStvalrf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfCementRf;
-using velnovan.Common.introspection;
 using velnovan.Common.reporter;
 
 namespace velnovan.api.orm.erp

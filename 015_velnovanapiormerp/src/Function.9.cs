@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
-using velnovan.api.orm.erp.model.erp;
-using velnovan.Common.log;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfExpansiveAgentsRf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfFlyashRf;

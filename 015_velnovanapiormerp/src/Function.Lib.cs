@@ -2,7 +2,7 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.lib;
 using velnovan.api.orm.erp.modular.lib.model;
-using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfSandRf;
+using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfSandrf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfSlagPowderRf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfSteelFibreRf;
 using velnovan.Common.reporter;

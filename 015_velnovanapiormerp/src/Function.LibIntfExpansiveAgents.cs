@@ -1,12 +1,9 @@
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
-using velnovan.api.orm.erp.modular.lib.dto;
 using velnovan.api.orm.erp.modular.lib.model;
-using velnovan.api.orm.erp.modular.print.search;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfConcretemixRf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfExpansiveAgentsRf;
 using velnovan.Common.reporter;
-using velnovan.Common.search;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using velnovan.api.orm.erp.validator;
 using velnovan.Common.reporter;
-using velnovan.Common.util;
-using velnovan.Common.util._int;
 
 namespace velnovan.api.orm.erp
 {

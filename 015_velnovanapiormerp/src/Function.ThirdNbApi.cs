@@ -5,22 +5,10 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.thirdApi.model.evvador;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.IntfAdmixtureRf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.IntfCementRf;
-using velnovan.api.orm.erp.validator;
-using velnovan.Common.llog;
-using velnovan.Common.other;
-using velnovan.Common.util;
-using velnovan.Common.WinForms.control;
 using velnovan.Common.reporter;
 using System.Windows.Forms;
-using velnovan.Common.util._int;
 using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.thirdApi.pojo;
-using velnovan.api.orm.erp.modular.comp_CompActual;
-using velnovan.Common.io;
-using velnovan.Common.winform.util;
-using velnovan.api.orm.erp.modular.comp_CompBearing;
-using velnovan.api.orm.erp.modular.comp_Sample.result.iso;
-using velnovan.api.orm.erp.modular.comp_position;
 
 
 namespace velnovan.api.orm.erp

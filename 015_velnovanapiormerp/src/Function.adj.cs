@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using velnovan.Common.reporter;
-using velnovan.Common.tiger;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libAppraiseItemrf;

@@ -8,8 +8,6 @@ using velnovan.Common.reporter;
 using System.Windows.Forms;
 using velnovan.api.orm.dataContext.model;
 using System;
-using velnovan.api.orm.erp.modular.finance.pojo.er;
-using velnovan.api.orm.erp.modular.baseset.pojo.rf.CompanyUnitRf;
 
 namespace velnovan.api.orm.erp
 {

@@ -1,5 +1,4 @@
 using velnovan.api.orm.dataContext;
-using velnovan.api.orm.dataContext.common;
 using velnovan.api.orm.erp.model;
 using velnovan.api.orm.erp.modular.rfid.pojo.rf.carDriverrf;
 using System;

@@ -3,7 +3,6 @@ using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysDynamicScheduledRf;
 using velnovan.api.orm.erp.modular.system.pojo.vo.sysDynamicScheduledVo;
-using velnovan.api.orm.erp.pojo.rf.OaImportEntrustRf;
 using System;
 using System.Collections.Generic;
 

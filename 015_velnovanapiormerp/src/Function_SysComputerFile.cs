@@ -1,5 +1,4 @@
 using velnovan.api.orm.dataContext;
-using velnovan.api.orm.dataContext.common;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysComputerFileRf;
 using velnovan.Common.reporter;

@@ -5,15 +5,8 @@ using System;
 using System.Collections.Generic;
 using velnovan.Common.reporter;
 using System.Windows.Forms;
-using velnovan.Common.log4;
-using velnovan.api.orm.erp.Extend;
+using velnovan.Common.Log4;
 using velnovan.api.orm.erp.model;
-using quarimex.modular.report.model.pojo;
-using velnovan.api.orm.erp.modular.http.pojo;
-using velnovan.api.orm.erp.modular.app.model;
-using velnovan.api.orm.dataContext.tools.ExportData;
-using velnovan.api.orm.erp.pojo.business;
-using velnovan.api.orm.erp.model.WvData_test_valretix_20231031;
 using velnovan.Common;
 using velnovan.api.orm.erp.modular.lib.pojo.vo.libAppraisevo;
 using velnovan.api.orm.erp.modular.lib.model;
@@ -21,7 +14,6 @@ using velnovan.api.orm.erp.modular.lib.pojo.rf.libAppraiserf;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libApplyrf;
 using velnovan.api.orm.erp.modular.product.pojo.vo;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanVo;
-using velnovan.api.orm.erp.modular.lib.method;
 
 
 namespace velnovan.api.orm.erp

@@ -2,7 +2,7 @@ using velnovan.api.orm.dataContext.model;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace velnovan.CustomControl.WinForm.reporter
+namespace velnovan.Common.reporter
 {
     /// <summary>
     /// 指定在该特性中所包含的字段,在其他实体中需要存在相同的字段名称
@@ -34,7 +34,7 @@ namespace velnovan.CustomControl.WinForm.reporter
         /// <summary>
         /// 列类型,在WinForm的DataGridView中使用
         /// </summary>
-        public ColumnType TypeFlag { get; set; } = ColumnType.Nomal;
+        public ColumnType TypeFlag { get; set; } = ColumnType.Normal;
 
         /// <summary>
         /// Whether the column is shown; it is true unless a constructor or caller passes false.

@@ -1,7 +1,6 @@
 using System;
 using SqlSugar;
 using System.ComponentModel.DataAnnotations;
-using velnovan.api.orm.erp.dto;
 
 
 namespace velnovan.api.orm.erp.modular.VirtualCreate.model

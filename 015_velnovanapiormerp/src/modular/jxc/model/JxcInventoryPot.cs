@@ -1,5 +1,4 @@
 using System;
-using velnovan.api.orm.dataContext.model.save;
 using SqlSugar;
 namespace velnovan.api.orm.erp.modular.jxc.model
 {

@@ -1,5 +1,4 @@
 using velnovan.api.orm.dataContext.model;
-using velnovan.api.orm.dataContext.model.save;
 using System;
 using SqlSugar;
 

@@ -1,5 +1,4 @@
 using System;
-using velnovan.api.orm.dataContext.model.save;
 using velnovan.api.orm.dataContext.model;
 using SqlSugar;
 

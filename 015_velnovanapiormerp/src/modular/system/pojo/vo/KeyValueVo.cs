@@ -1,8 +1,5 @@
 using SqlSugar;
-using velnovan.api.orm.erp.dto;
-using velnovan.api.orm.erp.modular.system.constraints;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.api.orm.erp.pojo.dto;
 
 
 namespace velnovan.api.orm.erp.modular.system.pojo.vo

@@ -1,4 +1,3 @@
-using velnovan.api.orm.erp.modular.common.pojo;
 
 namespace velnovan.api.orm.erp.modular.lib.pojo.rf.LibBriquetteRf
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using velnovan.api.orm.erp.modular.common.pojo;
 
 namespace velnovan.api.orm.erp.modular.lib.pojo.rf.LibItemWeighRf
 {

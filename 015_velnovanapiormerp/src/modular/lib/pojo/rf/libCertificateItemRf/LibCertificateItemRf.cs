@@ -1,5 +1,4 @@
 using System;
-using velnovan.api.orm.erp.modular.common.pojo;
 
 namespace velnovan.api.orm.erp.modular.lib.pojo.rf.libCertificateItemRf
 {

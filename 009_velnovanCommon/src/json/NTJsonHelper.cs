@@ -1,0 +1,30 @@
+using Newtonsoft.Json;
+
+namespace velnovan.Common.json
+{
+    /// <summary>
+    /// JSON 序列化帮助类（Newtonsoft.Json）
+    /// </summary>
+    public class NTJsonHelper
+    {
+        public string Serialize<T>(T t)
+        {
+            return SerializeObj(t);
+        }
+
+        public T Deserialize<T>(string json)
+        {
+            return DeserializeObj<T>(json);
+        }
+
+        public static string SerializeObj(object obj)
+        {
+            return JsonConvert.SerializeObject(obj);
+        }
+
+        public static T DeserializeObj<T>(string json)
+        {
+            return JsonConvert.DeserializeObject<T>(json);
+        }
+    }
+}

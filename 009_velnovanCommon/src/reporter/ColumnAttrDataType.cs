@@ -1,0 +1,10 @@
+namespace velnovan.Common.reporter
+{
+    /// <summary>
+    /// 列数据类型
+    /// </summary>
+    public enum ColumnAttrDataType
+    {
+        attr_string
+    }
+}
