@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productGoodsRecordTrayRf;
+using velnovan.api.orm.dataContext.pojo.rf;
 using velnovan.api.orm.dataContext.method;
 using velnovan.Common.reporter;
 

@@ -1,5 +1,6 @@
 using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.dataContext.model;
+using velnovan.api.orm.dataContext.pojo.rf;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.ProductPlantSiloRf;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.Common.reporter;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libProductRatiorf;
+using velnovan.api.orm.dataContext.pojo.rf;
 using velnovan.api.orm.dataContext.method;
 using velnovan.Common.reporter;
 using velnovan.api.orm.dataContext;
