@@ -35,7 +35,7 @@ namespace velnovan.api.orm.erp
             // sends null for that end of the range.
             return LazyExec<GoodsRecordDetailVo>(new MethodPara
             {
-                type = methodType.get_s,
+                type = methodType.GET,
                 method = "/goodsrecord/get_tran_detail", //执行的方法名
                 args = new Dictionary<string, object>
                 {
@@ -60,10 +60,10 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void ProductGoodsRecordAnewAnalysis()
         {
-            // Sent as a PUT with no body, since the call changes stored data.
+            // Sent as a POST with no body, since the call changes stored data.
             LazyExec(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POST,
                 method = "/goodsrecord/anew_analysis" //执行的方法名
             });
         }
@@ -178,9 +178,8 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> infos = new List<ColumnAttr>();
             // plantId is added with its first flag false, so plantName carries the plant.
             infos.Add(new ColumnAttr("plantId", "搅拌楼id", 75, DataGridViewContentAlignment.MiddleCenter, false, true));
-            // siloName uses the constructor overload that takes an extra integer argument after
-            // the width. Its first flag is also false.
-            infos.Add(new ColumnAttr("siloName", "筒仓名称", 75, 1, DataGridViewContentAlignment.MiddleCenter, false, true));
+            // siloName's first flag is also false.
+            infos.Add(new ColumnAttr("siloName", "筒仓名称", 75, DataGridViewContentAlignment.MiddleCenter, false, true));
             infos.Add(new ColumnAttr("plantName", "搅拌楼", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             infos.Add(new ColumnAttr("sand1RatioNum", "砂1配比值", 75, DataGridViewContentAlignment.MiddleRight, true, true));
             infos.Add(new ColumnAttr("sand1ActualNum", "砂1实际值", 75, DataGridViewContentAlignment.MiddleRight, true, true));
@@ -242,9 +241,7 @@ namespace velnovan.api.orm.erp
             // productProjectName and productConstructionName, so the keys are not interchangeable
             // between these sets.
             infos.Add(new ColumnAttr("projectName", "工程名称", 250, DataGridViewContentAlignment.MiddleLeft, true, true));
-            // taskNo uses the overload with the extra integer argument, the same form as siloName
-            // in the summary set.
-            infos.Add(new ColumnAttr("taskNo", "任务单号", 75, 1, DataGridViewContentAlignment.MiddleCenter, true, true));
+            infos.Add(new ColumnAttr("taskNo", "任务单号", 75, DataGridViewContentAlignment.MiddleCenter, true, true));
             infos.Add(new ColumnAttr("ratioNo", "配比编号", 75, DataGridViewContentAlignment.MiddleCenter, true, true));
             infos.Add(new ColumnAttr("strengthLevel", "强度级别", 120, DataGridViewContentAlignment.MiddleCenter, true, true));
             infos.Add(new ColumnAttr("constructionName", "施工单位", 180, DataGridViewContentAlignment.MiddleLeft, true, true));

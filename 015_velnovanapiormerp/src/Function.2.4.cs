@@ -32,7 +32,7 @@ namespace velnovan.api.orm.erp
                 // ContractOtherMBGetList queries the same endpoint with a contractId key instead.
                 return ExecsPage<ContractOther>(new API.MethodPara()
                 {
-                    type = API.methodType.get,
+                    type = API.methodType.GET,
                     method = "/contractother/get_all",
                     args = new Dictionary<string, object>()
                     {
@@ -63,7 +63,7 @@ namespace velnovan.api.orm.erp
                 // get_all queries.
                 return Execs<ContractOther>(new API.MethodPara()
                 {
-                    type = API.methodType.get,
+                    type = API.methodType.GET,
                     method = "/contractother/list_by_headId",
                     args = new Dictionary<string, object>()
                     {
@@ -88,7 +88,7 @@ namespace velnovan.api.orm.erp
                 // query is not tied to any real contract.
                 return ExecsPage<ContractOther>(new API.MethodPara()
                 {
-                    type = API.methodType.get,
+                    type = API.methodType.GET,
                     method = "/contractother/get_all",
                     args = new Dictionary<string, object>()
                     {
@@ -115,7 +115,7 @@ namespace velnovan.api.orm.erp
                 // Single record by id, through the single-result Exec.
                 return Exec<ContractOther>(new API.MethodPara()
                 {
-                    type = API.methodType.get,
+                    type = API.methodType.GET,
                     method = "/contractother/get_one",
                     args = new Dictionary<string, object>()
                     {
@@ -141,7 +141,7 @@ namespace velnovan.api.orm.erp
                 // it.
                 return Exec<ContractOther>(new API.MethodPara()
                 {
-                    type = API.methodType.post,
+                    type = API.methodType.POSTJSON,
                     method = "/contractother/add",
                     json = JsonSerialize(rf)
                 });
@@ -163,7 +163,7 @@ namespace velnovan.api.orm.erp
                 // failure.
                 Exec<ContractOther>(new API.MethodPara()
                 {
-                    type = API.methodType.post,
+                    type = API.methodType.POSTJSON,
                     method = "/contractother/edit",
                     json = JsonSerialize(rf)
                 });
@@ -185,7 +185,7 @@ namespace velnovan.api.orm.erp
                 // id; an empty list still makes a request.
                 Execs<ContractOther>(new API.MethodPara()
                 {
-                    type = API.methodType.post,
+                    type = API.methodType.POSTJSON,
                     method = "/contractother/del",
                     json = JsonSerialize(list)
                 });
@@ -206,7 +206,7 @@ namespace velnovan.api.orm.erp
                 // Uses the untyped Exec because the import returns no record here.
                 Exec(new API.MethodPara()
                 {
-                    type = API.methodType.post,
+                    type = API.methodType.POSTJSON,
                     method = "/contractother/import_other_mb",
                     json = JsonSerialize(rf)
                 });
@@ -228,7 +228,7 @@ namespace velnovan.api.orm.erp
                 // created record.
                 return Exec<ContractOther>(new API.MethodPara()
                 {
-                    type = API.methodType.post,
+                    type = API.methodType.POSTJSON,
                     method = "/contractother/add_other",
                     json = JsonSerialize(rf),
                 });

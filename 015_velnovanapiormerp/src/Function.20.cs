@@ -30,7 +30,7 @@ namespace velnovan.api.orm.erp
             // This builds the column layout for the test-report grid. The first column is a
             // 25-pixel button column. Each column's key must match a property name on the bound
             // row objects for the cell to fill.
-            listColumns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+            listColumns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             listColumns.Add(new ColumnAttr("id", "编号", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false, true));
             listColumns.Add(new ColumnAttr("reporterNo", "报告编号", 90, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             // reporterType stays hidden, and reporterTypeName shows beside it with the same
@@ -95,7 +95,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<CompletePrintVo>(new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/complete_print/get_complete_print",
                     args = new Dictionary<string, object> {
                         {"taskId", taskId }
@@ -124,7 +124,7 @@ namespace velnovan.api.orm.erp
             // LazyExec.
             return LazyExec<GoodsCombineListVo>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodscombine/get_all",
                 args = new Dictionary<string, object> {
                     {"startTime", selectDate ? startTime?.ToString("yyyy-MM-dd HH:mm:ss") : null},
@@ -144,7 +144,7 @@ namespace velnovan.api.orm.erp
             // ProductGoodsCombineGetByTranId return the detail view object instead.
             return LazyExec<ProductGoodsCombine>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodscombine/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id }
@@ -161,7 +161,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductGoodsCombine>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodscombine/add",
                 json = JsonSerialize(rf),
             });
@@ -177,7 +177,7 @@ namespace velnovan.api.orm.erp
             // returns nothing.
             LazyExec<ProductGoodsCombine>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodscombine/edit",
                 json = JsonSerialize(rf),
             });
@@ -194,7 +194,7 @@ namespace velnovan.api.orm.erp
             var obj = new { id = id };
             LazyExec<ProductGoodsCombine>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodscombine/del",
                 json = JsonSerialize(obj),
             });
@@ -209,7 +209,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<ProductGoodsCombine>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodscombine/get_list_by_id",
                 args = new Dictionary<string, object> {
                     { "ids", string.Join(",", ids.ToArray()) }
@@ -227,7 +227,7 @@ namespace velnovan.api.orm.erp
             // serializes the request object and returns the resulting merge record.
             return LazyExec<ProductGoodsCombine>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodscombine/merge",
                 json = JsonSerialize(rf),
             });
@@ -263,7 +263,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<GoodsCombineVo>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodscombine/get_by_id",
                 args = new Dictionary<string, object> {
                     { "id", id }
@@ -279,7 +279,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<GoodsCombineVo>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodscombine/get_by_tran_id",
                 args = new Dictionary<string, object> {
                     { "tranId", tranId }
@@ -298,7 +298,7 @@ namespace velnovan.api.orm.erp
             // key here is "btn_Details" with a capital D, while the test-report grid uses
             // "btn_details". Any handler that matches on the column name must use the exact
             // casing.
-            listColumns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.button, true));
+            listColumns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             listColumns.Add(new ColumnAttr("id", "id", 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false, true));
             listColumns.Add(new ColumnAttr("newNo", "新交货单", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             listColumns.Add(new ColumnAttr("oldNo", "原交货单", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -347,7 +347,7 @@ namespace velnovan.api.orm.erp
             // always be given.
             return LazyExec<ProductGoodsRecordVo, ProductGoodsRecordCountVo>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodsrecord/get_all",
                 args = new Dictionary<string, object> {
                     {"startTime", selectDate ? startTime?.ToString("yyyy-MM-dd HH:mm:ss") : null},
@@ -375,7 +375,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductGoodsRecord>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodsrecord/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id }
@@ -392,7 +392,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductGoodsRecord>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodsrecord/add",
                 json = JsonSerialize(rf),
             });
@@ -409,7 +409,7 @@ namespace velnovan.api.orm.erp
             // differ only in the endpoint.
             return LazyExec<ProductGoodsRecord>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodsrecord/add_replenish_record",
                 json = JsonSerialize(rf),
             });
@@ -424,7 +424,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductGoodsRecord>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodsrecord/update_replenish_record",
                 json = JsonSerialize(rf),
             });
@@ -438,7 +438,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductGoodsRecord>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodsrecord/edit",
                 json = JsonSerialize(rf),
             });
@@ -453,7 +453,7 @@ namespace velnovan.api.orm.erp
             var obj = new { id = id };
             LazyExec<ProductGoodsRecord>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodsrecord/del",
                 json = JsonSerialize(obj),
             });
@@ -469,7 +469,7 @@ namespace velnovan.api.orm.erp
             var obj = new { id = id };
             LazyExec<ProductGoodsRecord>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodsrecord/reAnalysis",
                 json = JsonSerialize(obj),
             });
@@ -485,7 +485,7 @@ namespace velnovan.api.orm.erp
             // This uses the non-generic LazyExec because no response body is read for a stock-out.
             LazyExec(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/goodsrecord/stock_out",
                 json = JsonSerialize(obj),
             });
@@ -506,7 +506,7 @@ namespace velnovan.api.orm.erp
             // and task-summary reports below take paging arguments.
             return LazyExecs<GoodsRecordCollectVo>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodsrecord/get_collect",
                 args = new Dictionary<string, object> {
                     {"startTime", selectDate ? startTime?.ToString("yyyy-MM-dd HH:mm:ss") : null},
@@ -535,7 +535,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<GoodsRecordDetailVo>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodsrecord/get_detail",
                 args = new Dictionary<string, object> {
                     {"startTime", selectDate ? startTime?.ToString("yyyy-MM-dd HH:mm:ss") : null},
@@ -566,7 +566,7 @@ namespace velnovan.api.orm.erp
             // /goodsrecord/get_collect, but returns a page from a different endpoint.
             return LazyExec<GoodsRecordCollectVo>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/goodsrecord/get_tran_collect",
                 args = new Dictionary<string, object> {
                     {"startTime", selectDate ? startTime?.ToString("yyyy-MM-dd HH:mm:ss") : null},

@@ -41,7 +41,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // The checkbox column is bound to "chBox_isAck", a name distinct from the "isAck" text
             // column added by ProductTranList, so both columns can exist in the same grid.
-            columns.Add(new ColumnAttr("chBox_isAck", "确认", 45, ColumnType.Check, true));
+            columns.Add(new ColumnAttr("chBox_isAck", "确认", 45, ColumnType.CheckBox, true));
             ProductTranList(columns);
             return columns;
         }
@@ -58,7 +58,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // Action button column placed at index 0 so a click handler can identify it by name or
             // position ahead of the data columns.
-            columns.Add(new ColumnAttr("btn_ok", "√", 25, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_ok", "√", 25, ColumnType.DisableButton, true));
             ProductTranList(columns);
             return columns;
         }
@@ -66,7 +66,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> ProductTranDelColumn()
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("btn_del", "×", 25, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_del", "×", 25, ColumnType.DisableButton, true));
             ProductTranList(columns);
             return columns;
         }

@@ -26,7 +26,7 @@ namespace velnovan.api.orm.erp
             var dict = new Dictionary<string, object>() {}; 
             return this.LazyExec<ProductTaskPlanItemRatio>(new MethodPara
                 {
-                 type=methodType.Get,method="/taskplanitemratio/get_all",args=dict
+                 type=methodType.GET,method="/taskplanitemratio/get_all",args=dict
                 },pageNum, pageSize);
         }
         /**
@@ -46,7 +46,7 @@ namespace velnovan.api.orm.erp
                 }; 
             return this.LazyExec<ProductTaskPlanItemRatio>(new MethodPara
                 { 
-                    type=methodType.Get, method = "/taskplanitemratio/get_product_ratio",args = dict 
+                    type=methodType.GET, method = "/taskplanitemratio/get_product_ratio",args = dict 
                 }); 
         }
         /**
@@ -66,7 +66,7 @@ namespace velnovan.api.orm.erp
                 }; 
             return this.LazyExec<ProductTaskPlanItemRatio>(new MethodPara
                 { 
-                    type=methodType.Get, method = "/taskplanitemratio/get_one",args = dict 
+                    type=methodType.GET, method = "/taskplanitemratio/get_one",args = dict 
                 }); 
         }
         /**
@@ -83,7 +83,7 @@ namespace velnovan.api.orm.erp
             // back to the caller.
             return this.LazyExec<ProductTaskPlanItemRatio>(new MethodPara
                 { 
-                    type=methodType.Post, method = "/taskplanitemratio/add",json = JsonSerialize(rf) 
+                    type=methodType.POSTJSON, method = "/taskplanitemratio/add",json = JsonSerialize(rf) 
                 });
         }
         /**
@@ -99,7 +99,7 @@ namespace velnovan.api.orm.erp
             // The reply is discarded; callers must reload the record to see what was saved.
             this.LazyExec<ProductTaskPlanItemRatio>(new MethodPara
                 { 
-                    type=methodType.Post, method = "/taskplanitemratio/edit",json = JsonSerialize(rf) 
+                    type=methodType.POSTJSON, method = "/taskplanitemratio/edit",json = JsonSerialize(rf) 
                 });
         }
         /**
@@ -116,7 +116,7 @@ namespace velnovan.api.orm.erp
             var args = new { id };
             this.LazyExec<ProductTaskPlanItemRatio>(new MethodPara
                 { 
-                    type=methodType.Post, method = "/taskplanitemratio/del",json = JsonSerialize(args) 
+                    type=methodType.POSTJSON, method = "/taskplanitemratio/del",json = JsonSerialize(args) 
                 });
         }
         /**

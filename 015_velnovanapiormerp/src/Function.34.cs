@@ -1,5 +1,6 @@
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
+using velnovan.api.orm.dataContext.pojo.rf;
 using velnovan.api.orm.erp.modular.thirdApi.model.evvador;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.IntfConcretemixRf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.IntfExpansiveAgentsRf;
@@ -24,7 +25,7 @@ namespace velnovan.api.orm.erp
 			// This builder mirrors the concrete-mix columns but with the flexural-strength,
 			// load-result and representative-value fields, all at a uniform width of 85.
 			List<ColumnAttr> columns = new List<ColumnAttr>();
-			columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.Link, true));
+			columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.LinkButton, true));
 			columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
 			columns.Add(new ColumnAttr("erpCode", "ERP代码(流水号)", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
 			columns.Add(new ColumnAttr("erpEntrustCode", "ERP委托代码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -111,7 +112,7 @@ namespace velnovan.api.orm.erp
 			// therefore excludes records later that same day unless the caller advances it.
 			return LazyExec<IntfConcretemix>(new MethodPara()
 			{
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/concretemix/get_all",
 				args = new Dictionary<string, object>()
 				{
@@ -136,7 +137,7 @@ namespace velnovan.api.orm.erp
 			// a PageInfo; the id travels as a query argument, not in a body.
 			return LazyExec<IntfConcretemix>(new MethodPara()
 			{
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/concretemix/get_one",
 				args = new Dictionary<string, object>()
 				{
@@ -157,7 +158,7 @@ namespace velnovan.api.orm.erp
 			// pick up values the server assigns, such as the id.
 			return LazyExec<IntfConcretemix>(new MethodPara()
 			{
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/concretemix/add",
 				json = JsonSerialize(rf),
 			});
@@ -174,7 +175,7 @@ namespace velnovan.api.orm.erp
 			// caller needing the stored state must fetch it again with the get-one call.
 			LazyExec<IntfConcretemix>(new MethodPara()
 			{
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/concretemix/edit",
 				json = JsonSerialize(rf),
 			});
@@ -187,13 +188,13 @@ namespace velnovan.api.orm.erp
 		/// <param name="id"></param>
 		public void EvvadorIntfConcretemixDel(long id)
 		{
-			// Delete wraps the id in DelPara before serialising, so the body is an object built by
+			// Delete wraps the id in SugarKeyRf before serialising, so the body is an object built by
 			// that type rather than a bare number; the get-one call instead passes the id as a
 			// plain argument.
-			DelPara<long> paras = new DelPara<long>(id);
+			SugarKeyRf paras = new SugarKeyRf(id);
 			LazyExec<IntfConcretemix>(new MethodPara()
 			{
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/concretemix/del",
 				json = JsonSerialize(paras),
 			});
@@ -211,7 +212,7 @@ namespace velnovan.api.orm.erp
 			// a bare JSON array.
 			LazyExec(new MethodPara()
 			{
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/concretemix/import",
 				json = JsonSerialize(ids),
 			});
@@ -229,7 +230,7 @@ namespace velnovan.api.orm.erp
 			List<ColumnAttr> columns = new List<ColumnAttr>();
 			// The first column is a link cell named "btn_import"; its name is what a grid click
 			// handler would match to trigger an import for that row.
-			columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.Link, true));
+			columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.LinkButton, true));
 			// Here the four leading identifier columns pass false for the fifth ColumnAttr
 			// argument while every later column passes true; the other column builders pass true
 			// throughout, so the two grids treat the id and ERP codes differently.
@@ -312,7 +313,7 @@ namespace velnovan.api.orm.erp
 			// expansive-agents path and item type.
 			return LazyExec<IntfExpansiveAgents>(new MethodPara()
 			{
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/expansiveagents/get_all",
 				args = new Dictionary<string, object>()
 				{
@@ -335,7 +336,7 @@ namespace velnovan.api.orm.erp
 		{
 			return LazyExec<IntfExpansiveAgents>(new MethodPara()
 			{
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/expansiveagents/get_one",
 				args = new Dictionary<string, object>()
 				{
@@ -354,7 +355,7 @@ namespace velnovan.api.orm.erp
 		{
 			return LazyExec<IntfExpansiveAgents>(new MethodPara()
 			{
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/expansiveagents/add",
 				json = JsonSerialize(rf),
 			});
@@ -369,7 +370,7 @@ namespace velnovan.api.orm.erp
 		{
 			LazyExec<IntfExpansiveAgents>(new MethodPara()
 			{
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/expansiveagents/edit",
 				json = JsonSerialize(rf),
 			});
@@ -382,11 +383,11 @@ namespace velnovan.api.orm.erp
 		/// <param name="id"></param>
 		public void EvvadorIntfExpansiveAgentsDel(long id)
 		{
-			// As with the concrete-mix delete, the id is wrapped in DelPara before being posted.
-			DelPara<long> paras = new DelPara<long>(id);
+			// As with the concrete-mix delete, the id is wrapped in SugarKeyRf before being posted.
+			SugarKeyRf paras = new SugarKeyRf(id);
 			LazyExec<IntfExpansiveAgents>(new MethodPara()
 			{
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/expansiveagents/del",
 				json = JsonSerialize(paras),
 			});
@@ -403,7 +404,7 @@ namespace velnovan.api.orm.erp
 			// are strings.
 			LazyExec(new MethodPara()
 			{
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/expansiveagents/import",
 				json = JsonSerialize(ids),
 			});

@@ -21,7 +21,7 @@ namespace velnovan.api.orm.erp
             // The button column goes first, and every data column after it shares the same width
             // of 85 and centred cells. The columns are built in list order, so inserting or moving
             // an entry shifts every column after it.
-            pos.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DataGridViewButtonColumn, true));
+            pos.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             pos.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             pos.Add(new ColumnAttr("erpCode", "ERP代码(流水号)", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             pos.Add(new ColumnAttr("erpEntrustCode", "ERP委托代码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -96,7 +96,7 @@ namespace velnovan.api.orm.erp
             // separator, so the text can change with the thread culture.
             return LazyExec<IntfStone>(new MethodPara
             {
-                type = methodType.GetPageList,
+                type = methodType.GET,
                 method = "/stone/get_all",
                 args = new Dictionary<string, object> {
                 {"startTime",startTime.ToString("yyyy-MM-dd HH:mm:ss")},
@@ -115,7 +115,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<IntfStone>(new MethodPara
             {
-                type = methodType.GetModel,
+                type = methodType.GET,
                 method = "/stone/get_one",
                 args = new Dictionary<string, object> {
                 {"id",id}
@@ -129,7 +129,7 @@ namespace velnovan.api.orm.erp
             // pick up values the partner system fills in, such as the id.
             return LazyExec<IntfStone>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/stone/add",
                 json = JsonSerialize<IntfStoneRf>(rf)
             });
@@ -141,7 +141,7 @@ namespace velnovan.api.orm.erp
             // values after an edit has to read them again through EvvadorIntfStoneGetModel.
             LazyExec<IntfStone>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/stone/edit",
                 json = JsonSerialize<IntfStoneRf>(rf)
             });
@@ -149,7 +149,7 @@ namespace velnovan.api.orm.erp
 
         public void EvvadorIntfStoneDel(long id)
         {
-            // Delete sends the id as a JSON body {"id": ...} through PostJson, unlike get_one,
+            // Delete sends the id as a JSON body {"id": ...} through POSTJSON, unlike get_one,
             // which passes it as a plain argument. Keep the property named "id" because the
             // anonymous type's property name becomes the JSON key.
             var para = new
@@ -158,7 +158,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<IntfStone>(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/stone/del",
                 json = JsonSerialize(para)
             });
@@ -173,7 +173,7 @@ namespace velnovan.api.orm.erp
             // uses the non-generic LazyExec, so no record type is read back from the reply.
             LazyExec(new MethodPara
             {
-                type = methodType.PostJson,
+                type = methodType.POSTJSON,
                 method = "/stone/import",
                 json = JsonSerialize(ids)
             });

@@ -11,10 +11,10 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public List<Common.reporter.ColumnAttr> ContractDensityColumns()
         {
-            // Element column first, so the details button is the leftmost column.
+            // Button column first, so the details button is the leftmost column.
             List<Common.reporter.ColumnAttr> list = new List<Common.reporter.ColumnAttr>();
             list.Add(
-                new Common.reporter.ColumnAttr("btn_details", "…", 25, Common.reporter.ColumnType.El, true));
+                new Common.reporter.ColumnAttr("btn_details", "…", 25, Common.reporter.ColumnType.DisableButton, true));
             list.Add(
                 new Common.reporter.ColumnAttr("id", "", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(

@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
             // for all warehouses. Both paging values default to 0.
             return LazyExec<JxcPot>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/pot/get_all",
                 args = new Dictionary<string, object> {
                     { "libId", libId },
@@ -50,7 +50,7 @@ namespace velnovan.api.orm.erp
             // overload instead.
             return LazyExecs<JxcPot>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/pot/get_list",
                 args = new Dictionary<string, object>
                 {
@@ -70,7 +70,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<JxcPot>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/pot/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id }
@@ -87,7 +87,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<JxcPot>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/pot/add",
                 json = JsonSerialize(rf),
             });
@@ -101,7 +101,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<JxcPot>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/pot/edit",
                 json = JsonSerialize(rf),
             });
@@ -120,7 +120,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<JxcPot>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/pot/del",
                 json = JsonSerialize(rf),
             });
@@ -193,7 +193,7 @@ namespace velnovan.api.orm.erp
             // "btn_details" in lower case, unlike "btn_Details" in the other grids, so code that
             // finds it by name must use this spelling.
             var list = new List<ColumnAttr>();
-            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.btn, false, false));
+            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, false) { ReadOnly = false });
             list.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("libId", "仓库id", 85, DataGridViewContentAlignment.MiddleCenter, false,true));
             list.Add(new ColumnAttr("code", "编码", 45, DataGridViewContentAlignment.MiddleCenter, false,true));
@@ -225,7 +225,7 @@ namespace velnovan.api.orm.erp
             // Returns every item for a single potId with no paging, as a plain list.
             return LazyExecs<JxcPotItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/potitem/get_all",
                 args = new Dictionary<string, object> { { "potId", potId } }
 
@@ -241,7 +241,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<JxcPotItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/potitem/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id }
@@ -259,7 +259,7 @@ namespace velnovan.api.orm.erp
             // Returns the silo item as the server sends it back after the add.
             return LazyExec<JxcPotItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/potitem/add",
                 json = JsonSerialize(rf),
             });
@@ -273,7 +273,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<JxcPotItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/potitem/edit",
                 json = JsonSerialize(rf),
             });
@@ -293,7 +293,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<JxcPotItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/potitem/del",
                 json = JsonSerialize(rf),
             });

@@ -14,7 +14,7 @@ namespace velnovan.api.orm.erp
     public partial class Function : DbContext
     {
         /// <summary>
-        /// Sets the same three rates on every record in ids in one PUT; all ids share the values
+        /// Sets the same three rates on every record in ids in one POST; all ids share the values
         /// given here, and an empty list is still sent as a request.
         /// </summary>
         public dynamic WbWeighItemListBatchUpdateValue(List<long> ids, decimal waterRate, decimal keepRate, decimal conRate)
@@ -34,7 +34,7 @@ namespace velnovan.api.orm.erp
             return LazyExec<dynamic>(
               new MethodPara
               {
-                  type = methodType.put,
+                  type = methodType.POSTJSON,
                   method = "/weighitemlist/update_by_ids",
                   json = JsonSerialize(args)
               }
@@ -78,7 +78,7 @@ namespace velnovan.api.orm.erp
                 return ExecsPage<WbWeighItemLog>(
                     new MethodPara
                     {
-                        type = methodType.get,
+                        type = methodType.GET,
                         method = "/weighitemlog/get_all",
                         args = new Dictionary<string, object>
                         {
@@ -145,7 +145,7 @@ namespace velnovan.api.orm.erp
                 return ExecsPage<WbWeighItemLog>(
                     new MethodPara
                     {
-                        type = methodType.get,
+                        type = methodType.GET,
                         method = "/weighitemlog/get_all_by_xsc",
                         args = new Dictionary<string, object>
                         {
@@ -191,7 +191,7 @@ namespace velnovan.api.orm.erp
             return LazyExec<WbWeighItemLogGoodsCompanyVo, WbWeighItemLogGoodsCompanyVo>(
                     new MethodPara
                     {
-                        type = methodType.get,
+                        type = methodType.GET,
                         method = "/weighitemlog/list_count_by_goods_company",
                         args = new Dictionary<string, object>
                         {
@@ -224,7 +224,7 @@ namespace velnovan.api.orm.erp
                 return Exec<WbWeighItemLog>(
                        new MethodPara
                        {
-                           type = methodType.get,
+                           type = methodType.GET,
                            method = "/weighitemlog/get_one",
                            args = new Dictionary<string, object>
                          {
@@ -252,7 +252,7 @@ namespace velnovan.api.orm.erp
                 Exec(
                       new MethodPara
                       {
-                          type = methodType.get,
+                          type = methodType.GET,
                           method = "/weighitemlog/overload_task"
                       }
                   );
@@ -279,7 +279,7 @@ namespace velnovan.api.orm.erp
                 return Exec<WbWeighItemLog>(
                        new MethodPara
                        {
-                           type = methodType.get,
+                           type = methodType.GET,
                            method = "/weighitemlog/get_latest_by_car_code",
                            args = new Dictionary<string, object>
                          {
@@ -307,11 +307,11 @@ namespace velnovan.api.orm.erp
                 {
                     id = id,
                 };
-                // Uses PUT, like every write in this file.
+                // Uses POST, like every write in this file.
                 return Exec<WbWeighItemLog>(
                     new MethodPara
                     {
-                        type = methodType.put,
+                        type = methodType.POSTJSON,
                         method = "/weighitemlog/put_and_execute",
                         json = JsonSerialize(args)
                     }
@@ -339,7 +339,7 @@ namespace velnovan.api.orm.erp
                 return Exec<WbWeighItemLog>(
                     new MethodPara
                     {
-                        type = methodType.put,
+                        type = methodType.POSTJSON,
                         method = "/weighitemlog/cancel_put_and_execute",
                         json = JsonSerialize(args)
                     }
@@ -365,7 +365,7 @@ namespace velnovan.api.orm.erp
                     return Exec<WbWeighItemLog>(
                         new MethodPara
                         {
-                            type = methodType.put,
+                            type = methodType.POSTJSON,
                             method = "/weighitemlog/add",
                             json = JsonSerialize(rf)
                         }
@@ -391,7 +391,7 @@ namespace velnovan.api.orm.erp
                     Exec<WbWeighItemLog>(
                         new MethodPara
                         {
-                            type = methodType.put,
+                            type = methodType.POSTJSON,
                             method = "/weighitemlog/edit",
                             json = JsonSerialize(rf)
                         }
@@ -404,7 +404,7 @@ namespace velnovan.api.orm.erp
         }
 
         /// <summary>
-        /// Deletes one record through a PUT call, not DELETE.
+        /// Deletes one record through a POST call, not DELETE.
         /// </summary>
         public void WbWeighItemLogDel(long id)
         {
@@ -421,7 +421,7 @@ namespace velnovan.api.orm.erp
                     Exec<WbWeighItemLog>(
                         new MethodPara
                         {
-                            type = methodType.put,
+                            type = methodType.POSTJSON,
                             method = "/weighitemlog/del",
                             json = JsonSerialize(args)
                         }
@@ -450,7 +450,7 @@ namespace velnovan.api.orm.erp
             LazyExec(
                 new MethodPara
                 {
-                    type = methodType.put,
+                    type = methodType.POSTJSON,
                     method = "/weighitemlog/weight_item_log_put",
                     json = JsonSerialize(args)
                 }
@@ -467,7 +467,7 @@ namespace velnovan.api.orm.erp
             // returns to other callers.
             List<ColumnAttr> columnList = ColumnAttr();
             // The image button column is always added last, after all shared columns.
-            columnList.Add(new ColumnAttr("btn_Details", "←", 25, ColumnType.ImageColumn, true));
+            columnList.Add(new ColumnAttr("btn_Details", "←", 25, ColumnType.Image, true));
             return columnList;
         }
 
@@ -479,7 +479,7 @@ namespace velnovan.api.orm.erp
             // Same shared columns as WbWeightItemColumns; only the button caption differs.
             List<ColumnAttr> columnList = ColumnAttr();
             // Appended last, after the shared columns.
-            columnList.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.ImageColumn, true));
+            columnList.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Image, true));
             return columnList;
         }
 

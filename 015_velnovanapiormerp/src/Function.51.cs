@@ -26,7 +26,7 @@ namespace velnovan.api.orm.erp
                 // sent to the edit route.
                 Exec<JxcManu>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/manu/edit",
                     json = JsonSerialize(rf)
                 });
@@ -46,14 +46,14 @@ namespace velnovan.api.orm.erp
         {
             try {
                 // Deletes send only the id, wrapped in an object so that it serializes as {"id":
-                // ...}. The delete goes out as a PUT to the del route, not as an HTTP DELETE.
+                // ...}. The delete goes out as a POST to the del route, not as an HTTP DELETE.
                 var obj = new {
                     id = id
                 };
 
                 Exec<JxcManu>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/manu/del",
                     json = JsonSerialize(obj)
                 });
@@ -72,7 +72,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // The button column comes first. Its key is "btn_Details" and it has no data field
             // behind it. Grid code that handles clicks must match this exact key.
-            columns.Add(new ColumnAttr("btn_Details","…",25,ColumnType.BUTTON,true));
+            columns.Add(new ColumnAttr("btn_Details","…",25,ColumnType.DisableButton,true));
             columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false,true));
             columns.Add(new ColumnAttr("serial","序号",45, DataGridViewContentAlignment.MiddleCenter, true,true));
             columns.Add(new ColumnAttr("name","名称",220, DataGridViewContentAlignment.MiddleLeft, true,true));
@@ -246,7 +246,7 @@ namespace velnovan.api.orm.erp
             try {
                 return Exec<JxcOrderAccountLog>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderaccountlog/add",
                     json = JsonSerialize(arg)
                 });
@@ -264,7 +264,7 @@ namespace velnovan.api.orm.erp
             try {
                 Exec<JxcOrderAccountLog>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderaccountlog/edit",
                     json = JsonSerialize(arg)
                 });
@@ -286,7 +286,7 @@ namespace velnovan.api.orm.erp
 
                 Exec<JxcOrderAccountLog>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderaccountlog/del",
                     json = JsonSerialize(obj)
                 });
@@ -408,7 +408,7 @@ namespace velnovan.api.orm.erp
                 // caller must supply a complete body in the shape the add route expects.
                 return Exec<JxcOrderHead>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderhead/add",
                     json = json
                 });
@@ -427,7 +427,7 @@ namespace velnovan.api.orm.erp
                 // This is also a raw JSON body, passed through unchanged, as with JxcOrderHeadAdd.
                 Exec<JxcOrderHead>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderhead/edit",
                     json = json
                 });
@@ -449,7 +449,7 @@ namespace velnovan.api.orm.erp
 
                 Exec<JxcOrderHead>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderhead/del",
                     json = JsonSerialize(obj)
                 });
@@ -473,7 +473,7 @@ namespace velnovan.api.orm.erp
 
                 Exec<JxcOrderLine>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderhead/exec",
                     json = JsonSerialize(obj)
                 });
@@ -490,7 +490,7 @@ namespace velnovan.api.orm.erp
             // Id columns such as libId and fromCompanyId sit next to the matching name columns.
             // This keeps the ids in the bound data for lookups while the names are shown.
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("btn_Details","…",25,ColumnType.BUTTON, true));
+            columns.Add(new ColumnAttr("btn_Details","…",25,ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id","编号",85, DataGridViewContentAlignment.MiddleCenter, false,true));
             columns.Add(new ColumnAttr("code","单号",85, DataGridViewContentAlignment.MiddleCenter, true,true));
             columns.Add(new ColumnAttr("type","类别",85, DataGridViewContentAlignment.MiddleCenter, false,true));
@@ -611,7 +611,7 @@ namespace velnovan.api.orm.erp
 
                 return Exec<JxcOrderLine>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderline/add",
                     json = JsonSerialize(obj)
                 });
@@ -631,7 +631,7 @@ namespace velnovan.api.orm.erp
                 // edit route expects, because nothing is checked here.
                 Exec<JxcOrderLine>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderline/edit",
                     json = JsonSerialize(arg)
                 });
@@ -653,7 +653,7 @@ namespace velnovan.api.orm.erp
 
                 Exec<JxcOrderLine>(new MethodPara()
                 {
-                    type = methodType.PUT,
+                    type = methodType.POSTJSON,
                     method = "/orderline/del",
                     json = JsonSerialize(obj)
                 });
@@ -670,7 +670,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // The first column is a delete button keyed "btn_Del". Click handlers must match this
             // key exactly.
-            columns.Add(new ColumnAttr("btn_Del","×",25,ColumnType.BUTTON,true));
+            columns.Add(new ColumnAttr("btn_Del","×",25,ColumnType.DisableButton,true));
             columns.Add(new ColumnAttr("id","编号",65, DataGridViewContentAlignment.MiddleCenter, false,true));
             columns.Add(new ColumnAttr("headId","单号id",85, DataGridViewContentAlignment.MiddleCenter, false,true));
             columns.Add(new ColumnAttr("batchNo","批号",85, DataGridViewContentAlignment.MiddleCenter, true,true));

@@ -23,7 +23,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> column = new List<ColumnAttr>();
             // The view button is the only button column. It comes first so it stays at the left
             // edge when the wide text columns scroll.
-            column.Add(new ColumnAttr("btn_view", "查看", 45, ColumnType.Button));
+            column.Add(new ColumnAttr("btn_view", "查看", 45, ColumnType.DisableButton));
             column.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter));
             column.Add(new ColumnAttr("contractType", "合同类型", 85, DataGridViewContentAlignment.MiddleCenter));
             // Only some columns pass the two extra true arguments. Keep both when copying or
@@ -113,7 +113,7 @@ namespace velnovan.api.orm.erp
                 // 24-hour clock down to seconds.
                 var m = new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractpay/get_all",
                     args = new Dictionary<string, object>
                     {
@@ -144,7 +144,7 @@ namespace velnovan.api.orm.erp
                 // The query takes only the numeric id; no department or user filter is added here.
                 var m = new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractpay/get_one",
                     args = new Dictionary<string, object>
                     {
@@ -170,7 +170,7 @@ namespace velnovan.api.orm.erp
                 // including zero ids and null strings, is sent.
                 var m = new MethodPara
                 {
-                    type = methodType.add,
+                    type = methodType.POSTJSON,
                     method = "/contractpay/add",
                     json = JsonSerialize(rf)
                 };
@@ -193,7 +193,7 @@ namespace velnovan.api.orm.erp
                 // their default values.
                 var m = new MethodPara
                 {
-                    type = methodType.add,
+                    type = methodType.POSTJSON,
                     method = "/contractpay/edit",
                     json = JsonSerialize(rf)
                 };
@@ -219,7 +219,7 @@ namespace velnovan.api.orm.erp
                 var m = new { id };
                 var m2 = new MethodPara
                 {
-                    type = methodType.add,
+                    type = methodType.POSTJSON,
                     method = "/contractpay/del",
                     json = JsonSerialize(m)
                 };
@@ -242,7 +242,7 @@ namespace velnovan.api.orm.erp
                 // The totals come back in a ContractPay object; only the id is sent as a filter.
                 var m = new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractfp/get_sum",
                     args = new Dictionary<string, object>
                     {

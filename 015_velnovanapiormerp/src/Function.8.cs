@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
             // a get call if fresh data is needed.
             base.LazyExec<LibIntfCementStval>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfcementstval/edit",
                 json = base.JsonSerialize(rf)
             });
@@ -45,7 +45,7 @@ namespace velnovan.api.orm.erp
             };
             base.LazyExec<LibIntfCementStval>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfcementstval/del",
                 json = base.JsonSerialize(o)
             });
@@ -62,7 +62,7 @@ namespace velnovan.api.orm.erp
             };
             base.LazyExec<LibIntfCementStval>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfcementstval/check",
                 json = base.JsonSerialize(o)
             });
@@ -76,29 +76,29 @@ namespace velnovan.api.orm.erp
             // This column list has no button column, unlike the flexural list. The names must
             // match the record's field names so the grid can bind them.
             var ls = new List<ColumnAttr>();
-            ls.Add(new ColumnAttr { name = "id", label = "编号", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "sampleId", label = "水泥表编号", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "type", label = "类型(1.抗折，2.抗压)", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
+            ls.Add(new ColumnAttr { Name = "id", HeaderText = "编号", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "sampleId", HeaderText = "水泥表编号", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "type", HeaderText = "类型(1.抗折，2.抗压)", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
             // testAge here allows only 3 or 28 days, going by the label, while the flexural label
             // lists 1, 3, 7 and 28.
-            ls.Add(new ColumnAttr { name = "testAge", label = "龄期(3为3天，28为28天)", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "targetValue1", label = "指标值1", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "targetValue2", label = "指标值2", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "targetValue3", label = "指标值3", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "targetValue4", label = "指标值4", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "targetValue5", label = "指标值5", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "targetValue6", label = "指标值6", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "repreValue", label = "代表值", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "createUser", label = "创建人", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
+            ls.Add(new ColumnAttr { Name = "testAge", HeaderText = "龄期(3为3天，28为28天)", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "targetValue1", HeaderText = "指标值1", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "targetValue2", HeaderText = "指标值2", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "targetValue3", HeaderText = "指标值3", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "targetValue4", HeaderText = "指标值4", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "targetValue5", HeaderText = "指标值5", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "targetValue6", HeaderText = "指标值6", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "repreValue", HeaderText = "代表值", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "createUser", HeaderText = "创建人", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
             // The createUserName label says "ID" while createUser's label does not; the names are
             // kept as given.
-            ls.Add(new ColumnAttr { name = "createUserName", label = "创建人ID", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "createTime", label = "创建时间", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "updateUser", label = "更新人", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "updateUserName", label = "更新人ID", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "updateTime", label = "更新时间", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "useflag", label = "使用标志(0:未使用 1：使用)", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "deptId", label = "部门ID", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
+            ls.Add(new ColumnAttr { Name = "createUserName", HeaderText = "创建人ID", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "createTime", HeaderText = "创建时间", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "updateUser", HeaderText = "更新人", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "updateUserName", HeaderText = "更新人ID", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "updateTime", HeaderText = "更新时间", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "useflag", HeaderText = "使用标志(0:未使用 1：使用)", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "deptId", HeaderText = "部门ID", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
             return ls;
         }
         #endregion ==【LibIntfCementStval】==
@@ -123,7 +123,7 @@ namespace velnovan.api.orm.erp
             // parse this exact layout.
             return base.LazyExec<LibIntfConcbend>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/intfconcbend/get_all",
                 args = new Dictionary<string, object> {
                         { "startTime", isSelected ? startTime.ToString("yyyy-MM-dd HH:mm:ss") : null },
@@ -149,7 +149,7 @@ namespace velnovan.api.orm.erp
             // the caller's job; no date formatting is applied here as it is in the overload above.
             return base.LazyExec<LibIntfConcbend>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/intfconcbend/get_all",
                 args = args
             },
@@ -168,7 +168,7 @@ namespace velnovan.api.orm.erp
             // The id goes in as a query argument, not a JSON body, because this is a get request.
             return base.LazyExec<LibIntfConcbend>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/intfconcbend/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -185,7 +185,7 @@ namespace velnovan.api.orm.erp
             // get the new record.
             return base.LazyExec<LibIntfConcbend>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfconcbend/add",
                 json = base.JsonSerialize(rf)
             });
@@ -199,7 +199,7 @@ namespace velnovan.api.orm.erp
             // current values are needed.
             base.LazyExec<LibIntfConcbend>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfconcbend/edit",
                 json = base.JsonSerialize(rf)
             });
@@ -216,7 +216,7 @@ namespace velnovan.api.orm.erp
             };
             base.LazyExec<LibIntfConcbend>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfconcbend/del",
                 json = base.JsonSerialize(o)
             });
@@ -233,7 +233,7 @@ namespace velnovan.api.orm.erp
             };
             base.LazyExec<LibIntfConcbend>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfconcbend/check",
                 json = base.JsonSerialize(o)
             });
@@ -249,67 +249,67 @@ namespace velnovan.api.orm.erp
             var ls = new List<ColumnAttr>();
             // The button column comes first and has no visible flag or alignment set, unlike every
             // data column; it holds the "…" detail action rather than a record field.
-            ls.Add(new ColumnAttr { name = "btn_details", label = "…", width = 25, columnType= ColumnType.Button, remain = true});
-            ls.Add(new ColumnAttr { name = "id", label = "编号", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "erpCode", label = "ERP代码(流水号)", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "erpEntrustCode", label = "ERP委托代码", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "erpSampleCode", label = "ERP样品代码", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "sampleName", label = "样品名称", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "entrustCode", label = "委托代码", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "sampleCode", label = "样品代码", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "reportCode", label = "报告代码", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "entrustDate", label = "委托日期", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "shapingDate", label = "成型日期", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "testDate", label = "检验日期", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "reportDate", label = "报告日期", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "checkNature", label = "检测性质", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "testItemCode", label = "检测项目代码", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "testItems", label = "检测项目", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "certificateCode", label = "证书编号", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "projectId", label = "工程编号", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "projectName", label = "工程名称", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "entrustUnitName", label = "委托单位", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "builderUnitName", label = "施工单位", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "mixingMethod", label = "拌制方法", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "curingMethod", label = "养护方法", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "specimenSize", label = "试件尺寸", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "prodUnit", label = "拌制单位", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "designBendingStrength", label = "设计抗折强度", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "prodSerialNo", label = "生产流水号", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "usesSite", label = "使用部位", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "sampledBy", label = "取样人", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "samplingPersonNo", label = "取样人编号", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
+            ls.Add(new ColumnAttr { Name = "btn_details", HeaderText = "…", Width = 25, TypeFlag= ColumnType.DisableButton, ReadOnly = true});
+            ls.Add(new ColumnAttr { Name = "id", HeaderText = "编号", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "erpCode", HeaderText = "ERP代码(流水号)", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "erpEntrustCode", HeaderText = "ERP委托代码", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "erpSampleCode", HeaderText = "ERP样品代码", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "sampleName", HeaderText = "样品名称", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "entrustCode", HeaderText = "委托代码", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "sampleCode", HeaderText = "样品代码", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "reportCode", HeaderText = "报告代码", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "entrustDate", HeaderText = "委托日期", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "shapingDate", HeaderText = "成型日期", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "testDate", HeaderText = "检验日期", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "reportDate", HeaderText = "报告日期", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "checkNature", HeaderText = "检测性质", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "testItemCode", HeaderText = "检测项目代码", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "testItems", HeaderText = "检测项目", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "certificateCode", HeaderText = "证书编号", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "projectId", HeaderText = "工程编号", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "projectName", HeaderText = "工程名称", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "entrustUnitName", HeaderText = "委托单位", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "builderUnitName", HeaderText = "施工单位", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "mixingMethod", HeaderText = "拌制方法", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "curingMethod", HeaderText = "养护方法", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "specimenSize", HeaderText = "试件尺寸", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "prodUnit", HeaderText = "拌制单位", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "designBendingStrength", HeaderText = "设计抗折强度", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "prodSerialNo", HeaderText = "生产流水号", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "usesSite", HeaderText = "使用部位", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "sampledBy", HeaderText = "取样人", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "samplingPersonNo", HeaderText = "取样人编号", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
             // This label allows 1, 3, 7 or 28 days, more ages than the cement column takes.
-            ls.Add(new ColumnAttr { name = "testAge", label = "试验龄期(1为1天，3为3天，7为7天，28为28天)", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "flexuralStrength", label = "抗折强度", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "strengthGrade", label = "强度等级", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "mixNo", label = "配合比编号", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "testResults1", label = "检验结果1", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "testResults2", label = "检验结果2", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "testResults3", label = "检验结果3", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "testResults4", label = "荷载检验结果4", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "testResults5", label = "荷载检验结果5", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "testResults6", label = "荷载检验结果6", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "repreValue", label = "代表值", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "reachDesignStrength", label = "达到设计强度", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "sampleQuantity", label = "样品数量", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "representQuantity", label = "代表数量", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "standards", label = "依据标准(检测依据)", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "conclusion", label = "结论", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "declares", label = "声明", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
+            ls.Add(new ColumnAttr { Name = "testAge", HeaderText = "试验龄期(1为1天，3为3天，7为7天，28为28天)", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "flexuralStrength", HeaderText = "抗折强度", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "strengthGrade", HeaderText = "强度等级", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "mixNo", HeaderText = "配合比编号", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "testResults1", HeaderText = "检验结果1", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "testResults2", HeaderText = "检验结果2", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "testResults3", HeaderText = "检验结果3", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "testResults4", HeaderText = "荷载检验结果4", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "testResults5", HeaderText = "荷载检验结果5", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "testResults6", HeaderText = "荷载检验结果6", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "repreValue", HeaderText = "代表值", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "reachDesignStrength", HeaderText = "达到设计强度", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "sampleQuantity", HeaderText = "样品数量", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "representQuantity", HeaderText = "代表数量", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "standards", HeaderText = "依据标准(检测依据)", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "conclusion", HeaderText = "结论", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "declares", HeaderText = "声明", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
             // This label ends with a tab character, which shows in the header text.
-            ls.Add(new ColumnAttr { name = "contactAddress", label = "联系地址\t", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "conclusionCode", label = "结论代码", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "remarks", label = "备注", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "pdfFileAddress", label = "pdf文件地址", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "instrumentDevice", label = "主要仪器设备", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
+            ls.Add(new ColumnAttr { Name = "contactAddress", HeaderText = "联系地址\t", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "conclusionCode", HeaderText = "结论代码", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "remarks", HeaderText = "备注", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "pdfFileAddress", HeaderText = "pdf文件地址", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "instrumentDevice", HeaderText = "主要仪器设备", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
             // The status column tracks a hand-off cycle between ERP and the testing software,
             // using the values 1 to 4 given in the label.
-            ls.Add(new ColumnAttr { name = "status", label = "状态(1为ERP写入，2为检测软件读取，3为检测软件写入，4为ERP读取)", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "createBy", label = "创建人", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "createTime", label = "创建时间", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "updateBy", label = "更新人", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
-            ls.Add(new ColumnAttr { name = "updateTime", label = "更新时间", width = 85, align = DataGridViewContentAlignment.MiddleCenter, remain = true, visible = true });
+            ls.Add(new ColumnAttr { Name = "status", HeaderText = "状态(1为ERP写入，2为检测软件读取，3为检测软件写入，4为ERP读取)", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "createBy", HeaderText = "创建人", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "createTime", HeaderText = "创建时间", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "updateBy", HeaderText = "更新人", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
+            ls.Add(new ColumnAttr { Name = "updateTime", HeaderText = "更新时间", Width = 85, Align = DataGridViewContentAlignment.MiddleCenter, ReadOnly = true, Visible = true });
             return ls;
         }
         #endregion ==【LibIntfConcbend】==
@@ -333,7 +333,7 @@ namespace velnovan.api.orm.erp
             // flexural list, as both go to the same kind of server query.
             return base.LazyExec<LibIntfConcresist>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/intfconcresist/get_all",
                 args = new Dictionary<string, object> {
                         { "startTime", isSelected ? startTime.ToString("yyyy-MM-dd HH:mm:ss") : null },
@@ -359,7 +359,7 @@ namespace velnovan.api.orm.erp
             // added, so they must already match what /intfconcresist/get_all expects.
             return base.LazyExec<LibIntfConcresist>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/intfconcresist/get_all",
                 args = args
             },
@@ -378,7 +378,7 @@ namespace velnovan.api.orm.erp
             // The id is sent as a query argument on a get call.
             return base.LazyExec<LibIntfConcresist>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/intfconcresist/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -394,7 +394,7 @@ namespace velnovan.api.orm.erp
             // Returns the result of the add call to the caller.
             return base.LazyExec<LibIntfConcresist>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfconcresist/add",
                 json = base.JsonSerialize(rf)
             });
@@ -407,7 +407,7 @@ namespace velnovan.api.orm.erp
             // The return value is dropped, so the caller never sees what the server stored.
             base.LazyExec<LibIntfConcresist>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfconcresist/edit",
                 json = base.JsonSerialize(rf)
             });
@@ -424,7 +424,7 @@ namespace velnovan.api.orm.erp
             };
             base.LazyExec<LibIntfConcresist>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfconcresist/del",
                 json = base.JsonSerialize(o)
             });
@@ -441,7 +441,7 @@ namespace velnovan.api.orm.erp
         {
             base.LazyExec<LibIntfConcresist>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/intfconcresist/check",
                 json = base.JsonSerialize(ids)
             });

@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.rfid.model;
 using velnovan.api.orm.erp.modular.rfid.pojo.vo.carCardVo;
 using System;
@@ -21,9 +22,9 @@ namespace velnovan.api.orm.erp
             {
                 // Execs returns a list for the whole response; this call is not paged, so every
                 // card bound to carId comes back at once.
-                return Execs<CarCardVo>(new method.MethodPara
+                return Execs<CarCardVo>(new MethodPara
                 {
-                    type = method.methodType.get,
+                    type = methodType.GET,
                     method = "/card/get_car_card",
                     args = new Dictionary<string, object>() { { "carId", carId } }
                 });
@@ -48,9 +49,9 @@ namespace velnovan.api.orm.erp
             {
                 // This reads from "/carcard/get_one" while add, edit and delete use the "/card/"
                 // prefix, so a rename on one side does not carry to the other.
-                return Exec<CarCard>(new method.MethodPara
+                return Exec<CarCard>(new MethodPara
                 {
-                    type = method.methodType.get,
+                    type = methodType.GET,
                     method = "/carcard/get_one",
                     args = new Dictionary<string, object>() { { "id", id } }
                 });
@@ -82,9 +83,9 @@ namespace velnovan.api.orm.erp
 
                 // Returns the record the server sends back, which is where the caller gets the new
                 // id.
-                return Exec<CarCard>(new method.MethodPara
+                return Exec<CarCard>(new MethodPara
                 {
-                    type = method.methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/card/add",
                     json = JsonSerialize(o),
                 });
@@ -116,9 +117,9 @@ namespace velnovan.api.orm.erp
 
                 // The server's reply is discarded; only a failure, raised as an exception, reaches
                 // the caller.
-                Exec<CarCard>(new method.MethodPara
+                Exec<CarCard>(new MethodPara
                 {
-                    type = method.methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/card/edit",
                     json = JsonSerialize(o)
                 });
@@ -145,9 +146,9 @@ namespace velnovan.api.orm.erp
                     Id = id
                 };
 
-                Exec<CarCard>(new method.MethodPara
+                Exec<CarCard>(new MethodPara
                 {
-                    type = method.methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/card/del",
                     json = JsonSerialize(o)
                 });

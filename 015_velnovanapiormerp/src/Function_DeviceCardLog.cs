@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.rfid.model;
 using velnovan.api.orm.erp.modular.rfid.pojo.rf.deviceCardLog;
 using velnovan.api.orm.erp.modular.rfid.pojo.vo.DeviceCardLogVo;
@@ -24,9 +25,9 @@ namespace velnovan.api.orm.erp
             {
                 // The time bounds go out as the strings the caller gives, so their format must
                 // match what the server parses.
-                return ExecsPage<DeviceCardLogInfoVo>(new method.MethodPara
+                return ExecsPage<DeviceCardLogInfoVo>(new MethodPara
                 {
-                    type = method.methodType.get,
+                    type = methodType.GET,
                     method = "/devicecardlog/list_device_card_log",
                     args = new Dictionary<string, object>() { { "startTime", startTime }, { "endTime", endTime }, { "name", name } }
                 }, pageNum, pageSize);
@@ -48,9 +49,9 @@ namespace velnovan.api.orm.erp
             {
                 // LazyExec is the base-class helper; the catch below wraps its errors with this
                 // method's name.
-                base.LazyExec<DeviceCardLog>(new method.MethodPara
+                base.LazyExec<DeviceCardLog>(new MethodPara
                 {
-                    type = method.methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/devicecardlog/edit",
                     json = JsonSerialize(rf)
                 });

@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.pojo.rf.sysNumberingRuleRf;
 using System;
@@ -20,9 +21,9 @@ namespace velnovan.api.orm.erp
             // An empty argument dictionary is still passed, so only the paging values go to the
             // server.
             return LazyExec<SysNumberingRule>(
-                new method.MethodPara
+                new MethodPara
                 {
-                    type = method.methodType.get,
+                    type = methodType.GET,
                     method = "/numbering_rule/get_all",
                     args = new Dictionary<string, object>()
                 },
@@ -38,9 +39,9 @@ namespace velnovan.api.orm.erp
         /// <returns></returns>
         public SysNumberingRule SysNumberingRuleGetModel(long id)
         {
-            return LazyExec<SysNumberingRule>(new method.MethodPara
+            return LazyExec<SysNumberingRule>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/numbering_rule/get_one",
                 args = new Dictionary<string, object>() { { "id", id } }
             });
@@ -53,9 +54,9 @@ namespace velnovan.api.orm.erp
         /// <returns></returns>
         public SysNumberingRule SysNumberingRuleAdd(SysNumberingRuleRf rf)
         {
-            return LazyExec<SysNumberingRule>(new method.MethodPara
+            return LazyExec<SysNumberingRule>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/numbering_rule/add",
                 json = JsonSerialize(rf)
             });
@@ -66,9 +67,9 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void SysNumberingRuleUpdate(SysNumberingRuleRf rf)
         {
-            LazyExec<SysNumberingRule>(new method.MethodPara
+            LazyExec<SysNumberingRule>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/numbering_rule/edit",
                 json = JsonSerialize(rf)
             });
@@ -82,9 +83,9 @@ namespace velnovan.api.orm.erp
             };
 
             // The body is {"Id": id}.
-            LazyExec<SysNumberingRule>(new method.MethodPara
+            LazyExec<SysNumberingRule>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/numbering_rule/del",
                 json = JsonSerialize(o)
             });

@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.system.model;
 using System;
 using System.Collections.Generic;
@@ -18,9 +19,9 @@ namespace velnovan.api.orm.erp
         {
             // The type and uid go to the server as query values; the reply says whether that view
             // should reload.
-            return LazyExec<AutoRefreshVo>(new method.MethodPara
+            return LazyExec<AutoRefreshVo>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/refresh_ui/get_refresh_status",
                 args = new Dictionary<string, object>() { { "type", type }, { "uid", uid } }
             });
