@@ -455,7 +455,7 @@ namespace velnovan.api.orm.erp
             // The id is sent as a query argument rather than as a JSON body.
             return LazyExec<ProductGoodsRecordItem>(new MethodPara
             {
-                type = methodType.web,
+                type = methodType.GET,
                 method = "/goodsrecorditem/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -468,7 +468,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductGoodsRecordItem>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/goodsrecorditem/add",
                 json = JsonSerialize(rf)
             });
@@ -479,7 +479,7 @@ namespace velnovan.api.orm.erp
             // The backend's returned item is discarded; callers get no confirmation object.
             LazyExec<ProductGoodsRecordItem>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/goodsrecorditem/edit",
                 json = JsonSerialize(rf)
             });
@@ -491,7 +491,7 @@ namespace velnovan.api.orm.erp
             var jsonObj = new { id = id };
             LazyExec<ProductGoodsRecordItem>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/goodsrecorditem/del",
                 json = JsonSerialize(jsonObj)
             });

@@ -84,7 +84,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -114,7 +114,7 @@ namespace velnovan.api.orm.erp
             // omits them gets at most the first ten records.
             return this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -131,7 +131,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_one",
                 args = new Dictionary<string, Object>
                 {
@@ -149,7 +149,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratio/add",
                 json = JsonSerialize(rf)
             });
@@ -165,7 +165,7 @@ namespace velnovan.api.orm.erp
             // argument LazyExec needs, so callers get nothing back to confirm the saved state.
             this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratio/edit",
                 json = JsonSerialize(rf)
             });
@@ -182,7 +182,7 @@ namespace velnovan.api.orm.erp
             ID<long> o = new ID<long>(id);
             this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratio/del",
                 json = JsonSerialize(o)
             });
@@ -199,7 +199,7 @@ namespace velnovan.api.orm.erp
             // the plain LibRatio model from "/ratio/get_one".
             return this.LazyExec<LibRatioVo>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_info",
                 args = new Dictionary<string, Object>
                 {
@@ -220,7 +220,7 @@ namespace velnovan.api.orm.erp
             // keyed by the ratio's own id.
             return this.LazyExec<LibRatioVo>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_add_info",
                 args = new Dictionary<string, Object>
                 {
@@ -240,7 +240,7 @@ namespace velnovan.api.orm.erp
             // or inspect it themselves.
             return this.LazyExec<object>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_print_info",
                 args = new Dictionary<string, Object>
                 {
@@ -338,7 +338,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reportercheckitem/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -352,7 +352,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reportercheckitem/get_one",
                 args = new Dictionary<string, Object>
                 {
@@ -365,7 +365,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportercheckitem/add",
                 json = JsonSerialize(rf)
             });
@@ -377,7 +377,7 @@ namespace velnovan.api.orm.erp
             // the type argument.
             this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportercheckitem/edit",
                 json = JsonSerialize(rf)
             });
@@ -390,7 +390,7 @@ namespace velnovan.api.orm.erp
             ID<long> o = new ID<long>(id);
             this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportercheckitem/del",
                 json = JsonSerialize(o)
             });
@@ -404,7 +404,7 @@ namespace velnovan.api.orm.erp
             // Every fill item for the reporterId comes back in one call.
             return this.LazyExecs<LibReporterFill>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporterfill/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -417,7 +417,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterFill>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporterfill/get_one",
                 args = new Dictionary<string, Object>
                 {
@@ -430,7 +430,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterFill>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterfill/add",
                 json = JsonSerialize(rf)
             });
@@ -440,7 +440,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec<LibReporterFill>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterfill/edit",
                 json = JsonSerialize(rf)
             });
@@ -452,7 +452,7 @@ namespace velnovan.api.orm.erp
             ID<long> o = new ID<long>(id);
             this.LazyExec<LibReporterFill>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterfill/del",
                 json = JsonSerialize(o)
             });
@@ -465,7 +465,7 @@ namespace velnovan.api.orm.erp
             // Returns every device for the reporterId as a List, with no paging.
             return this.LazyExecs<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporterdevice/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -478,7 +478,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporterdevice/get_one",
                 args = new Dictionary<string, Object>
                 {
@@ -491,7 +491,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterdevice/add",
                 json = JsonSerialize(rf)
             });
@@ -501,7 +501,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterdevice/edit",
                 json = JsonSerialize(rf)
             });
@@ -513,7 +513,7 @@ namespace velnovan.api.orm.erp
             ID<long> o = new ID<long>(id);
             this.LazyExec<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterdevice/del",
                 json = JsonSerialize(o)
             });
@@ -528,7 +528,7 @@ namespace velnovan.api.orm.erp
             // add, edit or delete.
             return this.LazyExecs<LibReporterItem>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporteritem/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -544,7 +544,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterItem>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporteritem/get_one",
                 args = new Dictionary<string, Object>
                 {

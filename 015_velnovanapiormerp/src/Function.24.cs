@@ -22,7 +22,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void ProductTaskPlanUpdateRatioIndex(long id, int ratioIndex) => LazyExec<ProductTaskPlanItem>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POST,
             method = "/taskplan/edit_ratio_index",
             args = new Dictionary<string, object>{
                 {"id",id },
@@ -39,7 +39,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void ProductTaskPlanDel(long id) => LazyExec<ProductTaskPlan>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/taskplan/del",
             json = JsonSerialize(new
             {
@@ -55,7 +55,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTaskPlanSumVo ProductTaskPlanGetSum(long id) => LazyExec<ProductTaskPlanSumVo>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/taskplan/get_sum",
             args = new Dictionary<string, object>{
                 {"id",id },
@@ -76,7 +76,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // The first column is a narrow button cell, 25 wide, with "+" as its caption. It uses
             // the ColumnType overload instead of an alignment.
-            columns.Add(new ColumnAttr("btn_add", "+", 25, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_add", "+", 25, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id", "编号", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
             columns.Add(new ColumnAttr("taskPlanNo", "排单单号", 110, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
             columns.Add(new ColumnAttr("taskNo", "任务单号", 75));
@@ -133,7 +133,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public PageInfo<ProductDeliveryOrder> ProductTaskPlanPrintGetList(bool selectDate, DateTime? startTime, DateTime? endTime, string taskNo, int pageNum = 0, int pageSize = 0) => LazyExec<ProductDeliveryOrder>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/delivery_order/get_all",
             args = new Dictionary<string, object>{
                 {"startTime", selectDate? startTime?.ToString("yyyy-MM-dd HH:mm:ss"): null},
@@ -145,7 +145,7 @@ namespace velnovan.api.orm.erp
         #region 通知单_获取通知单Model
         public ProductDeliveryOrder ProductTaskPlanPrintGetModel(long id) => LazyExec<ProductDeliveryOrder>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/delivery_order/get_one",
             args = new Dictionary<string, object>{
                 {"id",id}
@@ -159,7 +159,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductDeliveryOrder ProductTaskPlanPrintAdd(ProductDeliveryOrderRf rf) => LazyExec<ProductDeliveryOrder>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/delivery_order/add",
             json = JsonSerialize(rf)
         });
@@ -167,7 +167,7 @@ namespace velnovan.api.orm.erp
         #region 通知单_修改通知单数据
         public void ProductTaskPlanPrintUpdate(ProductDeliveryOrderRf rf) => LazyExec<ProductDeliveryOrder>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/delivery_order/edit",
             json = JsonSerialize(rf)
         });
@@ -175,7 +175,7 @@ namespace velnovan.api.orm.erp
         #region 通知单_删除数据
         public void ProductTaskPlanPrintDel(long id) => LazyExec<ProductDeliveryOrder>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/delivery_order/del",
             json = JsonSerialize(new
             {
@@ -191,7 +191,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> ProductTaskPlanPrintColumns()
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id", "id", 30, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
             columns.Add(new ColumnAttr("taskPlanNo", "排单单号", 125));
             columns.Add(new ColumnAttr("taskNo", "任务单号", 85));
@@ -239,7 +239,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public List<ProductTossRatio> ProductTossRatioGetList(int flag, string taskNo, string productRatioNo = "", string libRatioNo = "") => LazyExecs<ProductTossRatio>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/tossratio/get_all",
             args = new Dictionary<string, object>{
                 {"flag", flag },
@@ -257,7 +257,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTossRatio ProductTossRatioGetProductRatio(string taskNo) => LazyExec<ProductTossRatio>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/tossratio/get_product_ratio",
             args = new Dictionary<string, object>{
                 {"taskNo",taskNo }
@@ -267,7 +267,7 @@ namespace velnovan.api.orm.erp
         #region 搅拌配比_获取配比Model
         public ProductTossRatio ProductTossRatioGetModel(long id) => LazyExec<ProductTossRatio>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/tossratio/get_one",
             args = new Dictionary<string, object>{
                 {"id",id}
@@ -277,7 +277,7 @@ namespace velnovan.api.orm.erp
         #region 搅拌配比_添加配比Model
         public ProductTossRatio ProductTossRatioAdd(ProductTossRatioRf rf) => LazyExec<ProductTossRatio>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/tossratio/add",
             json = JsonSerialize(rf),
         });
@@ -289,7 +289,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTossRatio ProductTossRatioSelectRatio(ProductTossRatioRf rf) => LazyExec<ProductTossRatio>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/tossratio/select_ratio",
             json = JsonSerialize(rf),
         });
@@ -297,7 +297,7 @@ namespace velnovan.api.orm.erp
         #region 生产配比_修改配比Model
         public void ProductTossRatioUpdate(ProductTossRatioRf rf) => LazyExec<ProductTossRatio>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/tossratio/edit",
             json = JsonSerialize(rf),
         });
@@ -309,7 +309,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void ProductTossRatioDel(long id) => LazyExec(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/tossratio/del",
             json = JsonSerialize(new
             {
@@ -328,7 +328,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public PageInfo<ProductTranAccount> ProductTranAccountGetList(bool selectDate, DateTime startTime, DateTime endTime, string contractNo, string demander, string projectName, string commercialName, long? contractId, int pageNum = 0, int pageSize = 0) => LazyExec<ProductTranAccount>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/tran_account/get_all",
             args = new Dictionary<string, object>{
                 {"startTime", selectDate? startTime.ToString("yyyy-MM-dd HH:mm:ss"): null},
@@ -348,7 +348,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public PageInfo<ProductTranAccount> ProductTranAccountGetList(string commercialName,long contractId, int pageNum = 0, int pageSize = 0) => LazyExec<ProductTranAccount>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/tran_account/get_all",
             args = new Dictionary<string, object>{
                 {"contractId", contractId},
@@ -359,7 +359,7 @@ namespace velnovan.api.orm.erp
         #region 转账管理_获取转账管理Model
         public ProductTranAccount ProductTranAccountGetModel(long id) => LazyExec<ProductTranAccount>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/tran_account/get_one",
             args = new Dictionary<string, object>{
                 {"id",id}
@@ -373,7 +373,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTranAccount ProductTranAccountAdd(ProductTranAccountRf rf) => LazyExec<ProductTranAccount>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/tran_account/add",
             json = JsonSerialize(rf)
         });
@@ -381,7 +381,7 @@ namespace velnovan.api.orm.erp
         #region 转账管理_修改转账管理Model
         public void ProductTranAccountUpdate(ProductTranAccountRf rf) => LazyExec<ProductTranAccount>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/tran_account/edit",
             json = JsonSerialize(rf)
         });
@@ -389,7 +389,7 @@ namespace velnovan.api.orm.erp
         #region 转账管理_删除转账管理记录
         public void ProductTranAccountDel(long id) => LazyExec<ProductTranAccount>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/tran_account/del",
             json = JsonSerialize(new
             {
@@ -405,7 +405,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void switchApproveStatus(long id) => LazyExec<ProductTranAccount>(new MethodPara
         {
-            type = methodType.post,
+            type = methodType.POSTJSON,
             method = "/tran_account/switch_approve_status",
             json = JsonSerialize(new
             {
@@ -420,7 +420,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTranAccount ProductTranAccountGetLatestByContractAndCommercial(long contractId, string commercialName) => LazyExec<ProductTranAccount>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/tran_account/get_latest_by_contract_and_commercial",
             args = new Dictionary<string, object>{
                 {"contractId", contractId},
@@ -435,7 +435,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTranAccountExportVo ProductTranAccountGetExporData(long id,bool mergeByStrength) => LazyExec<ProductTranAccountExportVo>(new MethodPara
         {
-            type = methodType.@return,
+            type = methodType.GET,
             method = "/tran_account/get_export_data",
             args = new Dictionary<string, object>{
                         {"id",id},

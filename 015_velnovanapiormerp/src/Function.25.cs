@@ -21,38 +21,38 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> ProductTranAccountColumns()
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("contractId", "合同Id", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("contractId", "合同Id", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("contractNo", "合同编号", 150, DataGridViewContentAlignment.MiddleCenter));
             columns.Add(new ColumnAttr("productDetails", "生产备注", 200, DataGridViewContentAlignment.MiddleLeft));
-            columns.Add(new ColumnAttr("commercialId", "商户Id", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("commercialId", "商户Id", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("commercialName", "商户名称", 200, DataGridViewContentAlignment.MiddleLeft));
             columns.Add(new ColumnAttr("demander", "购砼单位", 200, DataGridViewContentAlignment.MiddleLeft));
-            columns.Add(new ColumnAttr("taxStatus", "是否含税 0-不含税 1-含税", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("texNum", "税率", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("taxStatus", "是否含税 0-不含税 1-含税", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("texNum", "税率", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("accountTime", "对账日期", 125, DataGridViewContentAlignment.MiddleCenter));
-            columns.Add(new ColumnAttr("printTemplate", "打印模板", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("printTemplate", "打印模板", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("payUnit", "收款人", 200, DataGridViewContentAlignment.MiddleLeft));
             columns.Add(new ColumnAttr("bankName", "开户行", 150, DataGridViewContentAlignment.MiddleLeft));
             columns.Add(new ColumnAttr("bankNo", "银行账号", 150, DataGridViewContentAlignment.MiddleLeft));
-            columns.Add(new ColumnAttr("salesman", "业务员", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("reviewer", "复核人", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("lister", "制表人", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("startTime", "明细起始时间", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("endTime", "明细截止时间", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("salesman", "业务员", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("reviewer", "复核人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("lister", "制表人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("startTime", "明细起始时间", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("endTime", "明细截止时间", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("projectName", "工程名称", 300, DataGridViewContentAlignment.MiddleLeft));
             columns.Add(new ColumnAttr("lastDebtPrice", "上月欠款金额", 85, DataGridViewContentAlignment.MiddleRight));
             columns.Add(new ColumnAttr("thisDebtPrice", "本月金额", 85, DataGridViewContentAlignment.MiddleRight));
             columns.Add(new ColumnAttr("thisPrice", "本月还款", 85, DataGridViewContentAlignment.MiddleRight));
             columns.Add(new ColumnAttr("sumPrice", "累计金额", 85, DataGridViewContentAlignment.MiddleRight));
-            columns.Add(new ColumnAttr("createUser", "创建人ID", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("createUser", "创建人ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter));
             columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter));
-            columns.Add(new ColumnAttr("updateUser", "更新人ID", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("updateUserName", "更新人", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("updateTime", "更新时间", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("useflag", "使用标志(0:未使用 1：使用)", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("deptId", "部门ID", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("updateUser", "更新人ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("updateUserName", "更新人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("updateTime", "更新时间", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("useflag", "使用标志(0:未使用 1：使用)", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("deptId", "部门ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
 
             return columns;
         }
@@ -65,38 +65,38 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> ProductTranAccountMiniColumns()
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("contractId", "合同Id", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("contractNo", "合同编号", 150, DataGridViewContentAlignment.MiddleLeft, isDisplay: false));
-            columns.Add(new ColumnAttr("productDetails", "生产备注", 200, DataGridViewContentAlignment.MiddleLeft, isDisplay: false));
-            columns.Add(new ColumnAttr("commercialId", "商户Id", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("commercialName", "商户名称", 200, DataGridViewContentAlignment.MiddleLeft, isDisplay: false));
-            columns.Add(new ColumnAttr("demander", "购砼单位", 200, DataGridViewContentAlignment.MiddleLeft, isDisplay: false));
-            columns.Add(new ColumnAttr("taxStatus", "是否含税 0-不含税 1-含税", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("texNum", "税率", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("contractId", "合同Id", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("contractNo", "合同编号", 150, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            columns.Add(new ColumnAttr("productDetails", "生产备注", 200, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            columns.Add(new ColumnAttr("commercialId", "商户Id", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("commercialName", "商户名称", 200, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            columns.Add(new ColumnAttr("demander", "购砼单位", 200, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            columns.Add(new ColumnAttr("taxStatus", "是否含税 0-不含税 1-含税", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("texNum", "税率", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("accountTime", "对账日期", 125, DataGridViewContentAlignment.MiddleCenter));
-            columns.Add(new ColumnAttr("printTemplate", "打印模板", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("printTemplate", "打印模板", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("payUnit", "收款人", 200, DataGridViewContentAlignment.MiddleLeft));
             columns.Add(new ColumnAttr("bankName", "开户行", 200, DataGridViewContentAlignment.MiddleLeft));
             columns.Add(new ColumnAttr("bankNo", "银行账号", 150, DataGridViewContentAlignment.MiddleLeft));
-            columns.Add(new ColumnAttr("salesman", "业务员", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("reviewer", "复核人", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("lister", "制表人", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("startTime", "明细起始时间", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("endTime", "明细截止时间", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("salesman", "业务员", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("reviewer", "复核人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("lister", "制表人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("startTime", "明细起始时间", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("endTime", "明细截止时间", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("projectName", "工程名称", 300, DataGridViewContentAlignment.MiddleLeft));
             columns.Add(new ColumnAttr("lastDebtPrice", "上月欠款金额", 85, DataGridViewContentAlignment.MiddleRight));
             columns.Add(new ColumnAttr("thisDebtPrice", "本月金额", 85, DataGridViewContentAlignment.MiddleRight));
             columns.Add(new ColumnAttr("thisPrice", "本月还款", 85, DataGridViewContentAlignment.MiddleRight));
             columns.Add(new ColumnAttr("sumPrice", "累计金额", 85, DataGridViewContentAlignment.MiddleRight));
-            columns.Add(new ColumnAttr("createUser", "创建人ID", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("createUser", "创建人ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter));
             columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter));
-            columns.Add(new ColumnAttr("updateUser", "更新人ID", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("updateUserName", "更新人", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("updateTime", "更新时间", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("useflag", "使用标志(0:未使用 1：使用)", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("deptId", "部门ID", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("updateUser", "更新人ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("updateUserName", "更新人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("updateTime", "更新时间", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("useflag", "使用标志(0:未使用 1：使用)", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("deptId", "部门ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
 
             return columns;
         }
@@ -163,42 +163,42 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> ProductTranAccountItemColumns()
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("accountId", "对账单Id", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("tranSaleId", "销售明细Id", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("accountId", "对账单Id", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("tranSaleId", "销售明细Id", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("taskNo", "任务单号", 70, DataGridViewContentAlignment.MiddleCenter));
             // contractId and contractNo share one caption; both are hidden, so the clash never
             // shows in the grid.
-            columns.Add(new ColumnAttr("contractId", "合同编号", 65, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("contractNo", "合同编号", 100, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("demander", "合同需方", 150, DataGridViewContentAlignment.MiddleLeft, isDisplay: false));
-            columns.Add(new ColumnAttr("productDetails", "生产备注", 120, DataGridViewContentAlignment.MiddleLeft, isDisplay: false));
+            columns.Add(new ColumnAttr("contractId", "合同编号", 65, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("contractNo", "合同编号", 100, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("demander", "合同需方", 150, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            columns.Add(new ColumnAttr("productDetails", "生产备注", 120, DataGridViewContentAlignment.MiddleLeft, visible: false));
             columns.Add(new ColumnAttr("dateTime", "日期", 70, DataGridViewContentAlignment.MiddleCenter));
-            columns.Add(new ColumnAttr("productConstructionName", "施工单位", 150, DataGridViewContentAlignment.MiddleLeft, isDisplay: false));
-            columns.Add(new ColumnAttr("productConstructionNameJpm", "施工单位（生产）简拼码", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("productConstructionName", "施工单位", 150, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            columns.Add(new ColumnAttr("productConstructionNameJpm", "施工单位（生产）简拼码", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             columns.Add(new ColumnAttr("productProjectName", "工程名称", 250, DataGridViewContentAlignment.MiddleLeft));
-            columns.Add(new ColumnAttr("productProjectNameJpm", "工程名称（生产）简拼码", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("commercialTenant", "商户", 150, DataGridViewContentAlignment.MiddleLeft, System.Drawing.Color.FromArgb(194, 255, 170), System.Drawing.Color.Black));
+            columns.Add(new ColumnAttr("productProjectNameJpm", "工程名称（生产）简拼码", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("commercialTenant", "商户", 150, DataGridViewContentAlignment.MiddleLeft) { BackColor = System.Drawing.Color.FromArgb(194, 255, 170), ForeColor = System.Drawing.Color.Black });
             columns.Add(new ColumnAttr("strengthLevel", "强度级别", 85, DataGridViewContentAlignment.MiddleLeft));
             columns.Add(new ColumnAttr("pumpMethod", "泵送方式", 85, DataGridViewContentAlignment.MiddleLeft));
             columns.Add(new ColumnAttr("pourPosition", "浇筑部位", 250, DataGridViewContentAlignment.MiddleLeft));
-            columns.Add(new ColumnAttr("carNum", "车数", 45, DataGridViewContentAlignment.MiddleCenter, System.Drawing.Color.FromArgb(194, 255, 194), System.Drawing.Color.Black));
-            columns.Add(new ColumnAttr("num", "生产方量", 65, DataGridViewContentAlignment.MiddleRight, System.Drawing.Color.FromArgb(194, 255, 194), System.Drawing.Color.Black));
+            columns.Add(new ColumnAttr("carNum", "车数", 45, DataGridViewContentAlignment.MiddleCenter) { BackColor = System.Drawing.Color.FromArgb(194, 255, 194), ForeColor = System.Drawing.Color.Black });
+            columns.Add(new ColumnAttr("num", "生产方量", 65, DataGridViewContentAlignment.MiddleRight) { BackColor = System.Drawing.Color.FromArgb(194, 255, 194), ForeColor = System.Drawing.Color.Black });
             // Adjusted volume has its own shade so it stands out from the produced volume beside
             // it.
-            columns.Add(new ColumnAttr("adjustNum", "调整方量", 65, DataGridViewContentAlignment.MiddleRight, System.Drawing.Color.FromArgb(194, 255, 130), System.Drawing.Color.Black));
+            columns.Add(new ColumnAttr("adjustNum", "调整方量", 65, DataGridViewContentAlignment.MiddleRight) { BackColor = System.Drawing.Color.FromArgb(194, 255, 130), ForeColor = System.Drawing.Color.Black });
             columns.Add(new ColumnAttr("settleNum", "结算方量", 65, DataGridViewContentAlignment.MiddleRight));
-            columns.Add(new ColumnAttr("price", "价格", 50, DataGridViewContentAlignment.MiddleRight, System.Drawing.Color.FromArgb(162, 255, 231), System.Drawing.Color.Black));
-            columns.Add(new ColumnAttr("pumpPrice", "泵送价格", 65, DataGridViewContentAlignment.MiddleRight, System.Drawing.Color.FromArgb(194, 255, 180), System.Drawing.Color.Black));
+            columns.Add(new ColumnAttr("price", "价格", 50, DataGridViewContentAlignment.MiddleRight) { BackColor = System.Drawing.Color.FromArgb(162, 255, 231), ForeColor = System.Drawing.Color.Black });
+            columns.Add(new ColumnAttr("pumpPrice", "泵送价格", 65, DataGridViewContentAlignment.MiddleRight) { BackColor = System.Drawing.Color.FromArgb(194, 255, 180), ForeColor = System.Drawing.Color.Black });
             columns.Add(new ColumnAttr("totalFee", "总金额", 65, DataGridViewContentAlignment.MiddleRight));
-            columns.Add(new ColumnAttr("pumpTotalFee", "泵送金额", 65, DataGridViewContentAlignment.MiddleRight, System.Drawing.Color.FromArgb(194, 255, 180), System.Drawing.Color.Black));
-            columns.Add(new ColumnAttr("tranFee", "运费", 65, DataGridViewContentAlignment.MiddleRight, System.Drawing.Color.FromArgb(194, 255, 220), System.Drawing.Color.Black));
+            columns.Add(new ColumnAttr("pumpTotalFee", "泵送金额", 65, DataGridViewContentAlignment.MiddleRight) { BackColor = System.Drawing.Color.FromArgb(194, 255, 180), ForeColor = System.Drawing.Color.Black });
+            columns.Add(new ColumnAttr("tranFee", "运费", 65, DataGridViewContentAlignment.MiddleRight) { BackColor = System.Drawing.Color.FromArgb(194, 255, 220), ForeColor = System.Drawing.Color.Black });
             columns.Add(new ColumnAttr("specialFee", "特殊砼税费", 75, DataGridViewContentAlignment.MiddleRight));
             columns.Add(new ColumnAttr("testFee", "检测费", 50, DataGridViewContentAlignment.MiddleRight));
             columns.Add(new ColumnAttr("sumFee", "合计金额", 70, DataGridViewContentAlignment.MiddleRight));
-            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("createUserName", "创建人", 70, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
-            columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, isDisplay: false));
+            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("createUserName", "创建人", 70, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, visible: false));
             return columns;
         }
         #endregion

@@ -24,7 +24,7 @@ namespace velnovan.api.orm.erp
                 // Unpaged list of every file of one contract head.
                 return Execs<ContractFile>(new API.MethodPara()
                 {
-                    type = API.methodType.get,
+                    type = API.methodType.GET,
                     method = "/contractfile/list_by_headId",
                     args = new Dictionary<string, object>()
                     {
@@ -53,7 +53,7 @@ namespace velnovan.api.orm.erp
                 // Unlike the other queries, this uses LazyExec with paging arguments.
                 return LazyExec<ContractFile>(new API.MethodPara()
                 {
-                    type = API.methodType.get,
+                    type = API.methodType.GET,
                     method = "/contractfile/get_all",
                     args = new Dictionary<string, object>()
                     {
@@ -80,7 +80,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<ContractFile>(new API.MethodPara()
                 {
-                    type = API.methodType.get,
+                    type = API.methodType.GET,
                     method = "/contractfile/get_one",
                     args = new Dictionary<string, object>()
                     {
@@ -123,7 +123,7 @@ namespace velnovan.api.orm.erp
                 // Sends the possibly updated rf, so the record points at the file just uploaded.
                 return Exec<ContractFile>(new API.MethodPara()
                 {
-                    type = API.methodType.post,
+                    type = API.methodType.POSTJSON,
                     method = "/contractfile/add",
                     json = JsonSerialize(rf)
                 });
@@ -145,7 +145,7 @@ namespace velnovan.api.orm.erp
                 // means adding a new record.
                 Exec<ContractFile>(new API.MethodPara()
                 {
-                    type = API.methodType.post,
+                    type = API.methodType.POSTJSON,
                     method = "/contractfile/edit",
                     json = JsonSerialize(rf)
                 });
@@ -166,7 +166,7 @@ namespace velnovan.api.orm.erp
                 // Bulk delete by id list in one request body.
                 Execs<ContractFile>(new API.MethodPara()
                 {
-                    type = API.methodType.post,
+                    type = API.methodType.POSTJSON,
                     method = "/contractfile/del",
                     json = JsonSerialize(list)
                 });

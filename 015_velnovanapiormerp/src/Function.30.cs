@@ -35,9 +35,7 @@ namespace velnovan.api.orm.erp
             cs.Add(new ColumnAttr("uid", "计算机uid", 120, DataGridViewContentAlignment.MiddleCenter, false));
             cs.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, true));
             cs.Add(new ColumnAttr("code", "编码", 85, DataGridViewContentAlignment.MiddleCenter, true));
-            // This entry uses the overload with an extra bool before the alignment, unlike its
-            // neighbours, so the argument order differs from the other lines in this list.
-            cs.Add(new ColumnAttr("name", "名称", 150, true, DataGridViewContentAlignment.MiddleLeft, true));
+            cs.Add(new ColumnAttr("name", "名称", 150, DataGridViewContentAlignment.MiddleLeft, true));
             cs.Add(new ColumnAttr("jpm", "简拼码", 85, DataGridViewContentAlignment.MiddleCenter,false));
             cs.Add(new ColumnAttr("reporter", "报表内容", 85, DataGridViewContentAlignment.MiddleCenter, false));
             cs.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, false));
@@ -60,7 +58,7 @@ namespace velnovan.api.orm.erp
             // exactly one key; LazyExec decides how a null value is put on the request.
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/device/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -80,7 +78,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/device/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -97,7 +95,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/device/add",
                 json = this.JsonSerialize<SysDeviceRf>(rf)
             };
@@ -112,7 +110,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/device/edit",
                 json = this.JsonSerialize<SysDeviceRf>(rf)
             };
@@ -130,7 +128,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id = id };
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/device/del",
                 json = this.JsonSerialize<dynamic>(rf)
             };
@@ -148,7 +146,7 @@ namespace velnovan.api.orm.erp
             // btn_details is listed first as a button column of width 25, so it sits at the left
             // edge of the grid.
             List< ColumnAttr> cs=new List<ColumnAttr>();
-            cs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+            cs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             cs.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, true));
             cs.Add(new ColumnAttr("name", "名称", 150, DataGridViewContentAlignment.MiddleLeft, true));
             cs.Add(new ColumnAttr("jpm", "简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false));
@@ -178,7 +176,7 @@ namespace velnovan.api.orm.erp
             // trimming or validation here.
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/group/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -200,7 +198,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/group/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -217,7 +215,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/group/add",
                 json = this.JsonSerialize<SysGroupRf>(rf)
             };
@@ -230,7 +228,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/group/edit",
                 json = this.JsonSerialize<SysGroupRf>(rf)
             };
@@ -244,7 +242,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id = id };
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/group/del",
                 json = this.JsonSerialize<dynamic>(rf)
             };
@@ -260,7 +258,7 @@ namespace velnovan.api.orm.erp
             List< ColumnAttr> cs=new List<ColumnAttr>();
             // Unlike the device list, the id column here has false as its last flag and serial has
             // true.
-            cs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+            cs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             cs.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false));
             cs.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, true));
             cs.Add(new ColumnAttr("name", "名称", 200, DataGridViewContentAlignment.MiddleLeft, true));
@@ -285,7 +283,7 @@ namespace velnovan.api.orm.erp
             // any other number.
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/groupmsg/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -305,7 +303,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/groupmsg/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -322,7 +320,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/groupmsg/add",
                 json = this.JsonSerialize<SysGroupMsgRf>(rf)
             };
@@ -335,7 +333,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/groupmsg/edit",
                 json = this.JsonSerialize<SysGroupMsgRf>(rf)
             };
@@ -349,7 +347,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id = id };
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/groupmsg/del",
                 json = this.JsonSerialize<dynamic>(rf)
             };
@@ -389,7 +387,7 @@ namespace velnovan.api.orm.erp
             // values vary.
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/msg/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -405,7 +403,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/msg/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -424,7 +422,7 @@ namespace velnovan.api.orm.erp
             // No args dictionary is set here, unlike the other GET calls in this file.
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/msg/list_option",
             };
             // LazyExecs returns a plain list rather than a PageInfo, so option lists are not
@@ -438,7 +436,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/msg/add",
                 json = this.JsonSerialize<SysMsgRf>(rf)
             };
@@ -451,7 +449,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/msg/edit",
                 json = this.JsonSerialize<SysMsgRf>(rf)
             };
@@ -465,7 +463,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id = id };
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/msg/del",
                 json = this.JsonSerialize<dynamic>(rf)
             };
@@ -509,7 +507,7 @@ namespace velnovan.api.orm.erp
                 // the same three keys.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/carcar/get_all",
                     args = new Dictionary<string, object>
                     {
@@ -541,7 +539,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/carcar/get_one",
                     args = new Dictionary<string, object>
                     {
@@ -567,7 +565,7 @@ namespace velnovan.api.orm.erp
                 // match, the value returned is whatever Exec produces for that response.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/carcar/get_by_car_code",
                     args = new Dictionary<string, object>
                     {
@@ -593,7 +591,7 @@ namespace velnovan.api.orm.erp
                 // two keys are never mixed in one call.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/carcar/get_by_car_no",
                     args = new Dictionary<string, object>
                     {
@@ -616,7 +614,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/carcar/add",
                     json = this.JsonSerialize<CarRf>(rf)
                 };
@@ -636,7 +634,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/carcar/edit",
                     json = this.JsonSerialize<CarRf>(rf)
                 };
@@ -659,7 +657,7 @@ namespace velnovan.api.orm.erp
                 var rf = new { id = id };
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/carcar/del",
                     json = this.JsonSerialize<dynamic>(rf)
                 };
@@ -682,7 +680,7 @@ namespace velnovan.api.orm.erp
                 // imported.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.put,
+                    type = methodType.POST,
                     method = "/carcar/import_from_third",
                 };
                 // The call is typed to Car, but the result is discarded; only an exception tells
@@ -704,8 +702,8 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> cs = new List<ColumnAttr>();
             // The two button columns, details and delete, lead the grid in that order, ahead of
             // every data column.
-            cs.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.button, true));
-            cs.Add(new ColumnAttr("btn_Del", "×", 25, ColumnType.button, true));
+            cs.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
+            cs.Add(new ColumnAttr("btn_Del", "×", 25, ColumnType.DisableButton, true));
             cs.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, false));
             cs.Add(new ColumnAttr("code", "车辆编号", 65, DataGridViewContentAlignment.MiddleCenter, true));
             cs.Add(new ColumnAttr("no", "车牌号", 100, DataGridViewContentAlignment.MiddleCenter, true));
@@ -743,7 +741,7 @@ namespace velnovan.api.orm.erp
                 // number filter are separate keys.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/cardlist/get_all",
                     args = new Dictionary<string, object>
                 {
@@ -770,7 +768,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/cardlist/get_one",
                     args = new Dictionary<string, object>
                     {
@@ -796,7 +794,7 @@ namespace velnovan.api.orm.erp
                 // what the server sends back is read as a CardList.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/cardlist/add",
                     json = this.JsonSerialize<CardRf>(rf)
                 };

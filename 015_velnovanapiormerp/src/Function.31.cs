@@ -24,7 +24,7 @@ namespace velnovan.api.orm.erp
                 // nothing is returned.
                 base.Exec<CardList>(new MethodPara
                 {
-                    type = methodType.put,
+                    type = methodType.POSTJSON,
                     method = "/cardlist/edit",
                     json = this.JsonSerialize(rf)
                 });
@@ -49,7 +49,7 @@ namespace velnovan.api.orm.erp
                 // Deletion is sent as a PUT to "/cardlist/del", not as an HTTP DELETE.
                 this.Exec<CardList>(new MethodPara
                 {
-                    type = methodType.put,
+                    type = methodType.POSTJSON,
                     method = "/cardlist/del",
                     json = this.JsonSerialize(model)
                 });
@@ -585,7 +585,7 @@ namespace velnovan.api.orm.erp
                 // unlike every other path in this file. Keep both as they are when editing.
                 var list = this.Execs<ConfigInfo>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "api/config/get_value",
                     isIgnorRouter = true
                 });
@@ -628,7 +628,7 @@ namespace velnovan.api.orm.erp
             {
                 return this.Execs<SysAreas>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/areas/get_areas",
                     args = new Dictionary<string, object>
                     {
@@ -657,7 +657,7 @@ namespace velnovan.api.orm.erp
             {
                 return this.Execs<SysCities>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/cities/get_cities",
                     args = new Dictionary<string, object>
                     {
@@ -683,7 +683,7 @@ namespace velnovan.api.orm.erp
             {
                 return this.Execs<SysProvinces>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/provinces/get_provinces",
                     args = new Dictionary<string, object>
                     {
@@ -715,7 +715,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<IntfAdmixture>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/laboratory/list_admixture",
                 args = new Dictionary<string, object>
                     {
@@ -736,7 +736,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POSTJSON,
                 method = "/laboratory/admixture_import",
                 json = this.JsonSerialize(ids)
             });
@@ -751,7 +751,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<IntfCement>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/laboratory/list_cement",
                 args = new Dictionary<string, object>
                     {
@@ -771,7 +771,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POSTJSON,
                 method = "/laboratory/cement_import",
                 json = this.JsonSerialize(ids)
             });
@@ -784,7 +784,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<IntfExpansiveAgents>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/laboratory/list_expansiveagents",
                 args = new Dictionary<string, object>
                     {
@@ -800,7 +800,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POSTJSON,
                 method = "/laboratory/expansiveagents_import",
                 json = this.JsonSerialize(ids)
             });
@@ -813,7 +813,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<IntfFlyash>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/laboratory/list_flyash",
                 args = new Dictionary<string, object>
                     {
@@ -829,7 +829,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POSTJSON,
                 method = "/laboratory/flyash_import",
                 json = this.JsonSerialize(ids)
             });
@@ -841,7 +841,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<IntfSand>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/laboratory/list_sand",
                 args = new Dictionary<string, object>
                     {
@@ -861,7 +861,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POSTJSON,
                 method = "/laboratory/import_sand",
                 json = this.JsonSerialize(ids)
             });
@@ -877,7 +877,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<IntfSlagPowder>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/laboratory/list_slag_powder",
                 args = new Dictionary<string, object>
                     {
@@ -893,7 +893,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POSTJSON,
                 method = "/laboratory/slag_powder_import",
                 json = this.JsonSerialize(ids)
             });
@@ -905,7 +905,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<IntfStone>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/laboratory/list_stone",
                 args = new Dictionary<string, object>
                     {
@@ -924,7 +924,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POSTJSON,
                 method = "/laboratory/stone_import",
                 json = this.JsonSerialize(ids)
             });

@@ -21,7 +21,7 @@ namespace velnovan.api.orm.erp
             // The import button comes first, before any data field, and uses the button
             // constructor, which takes no alignment. This keeps the button at the left edge of
             // each row.
-            columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.button));
+            columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton));
             // The id and the three ERP code columns pass false as an extra argument. In this
             // method they are the only ones that do, and the concbend columns leave it out for id.
             columns.Add(new ColumnAttr("id", "编号", 120, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
@@ -108,7 +108,7 @@ namespace velnovan.api.orm.erp
             // on that day.
             return LazyExec<IntfConcbend>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/concbend/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -130,7 +130,7 @@ namespace velnovan.api.orm.erp
             // sends it in a JSON body.
             return LazyExec<IntfConcbend>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/concbend/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -148,7 +148,7 @@ namespace velnovan.api.orm.erp
             // returned typed as IntfConcbend.
             return LazyExec<IntfConcbend>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/concbend/add",
                 json = JsonSerialize(rf)
             });
@@ -163,7 +163,7 @@ namespace velnovan.api.orm.erp
             // record back from edit.
             LazyExec<IntfConcbend>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/concbend/edit",
                 json = JsonSerialize(rf)
             });
@@ -184,7 +184,7 @@ namespace velnovan.api.orm.erp
             // returned to the caller.
             LazyExec<IntfConcbend>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/concbend/del",
                 json = JsonSerialize(o)
             });
@@ -200,7 +200,7 @@ namespace velnovan.api.orm.erp
             // the import.
             LazyExec(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/concbend/import",
                 json = JsonSerialize(ids)
             });
@@ -217,7 +217,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // The import button comes first here as well, so the grid puts it at the left edge of
             // each row.
-            columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.button));
+            columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton));
             columns.Add(new ColumnAttr("id", "编号", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
             columns.Add(new ColumnAttr("erpCode", "ERP代码(流水号)", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
             columns.Add(new ColumnAttr("erpEntrustCode", "ERP委托代码", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
@@ -302,7 +302,7 @@ namespace velnovan.api.orm.erp
             // on that day.
             return LazyExec<IntfConcresist>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/concresist/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -324,7 +324,7 @@ namespace velnovan.api.orm.erp
             // sends it in a JSON body.
             return LazyExec<IntfConcresist>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/concresist/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -342,7 +342,7 @@ namespace velnovan.api.orm.erp
             // returned typed as IntfConcresist.
             return LazyExec<IntfConcresist>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/concresist/add",
                 json = JsonSerialize(rf)
             });
@@ -357,7 +357,7 @@ namespace velnovan.api.orm.erp
             // record back from edit.
             LazyExec<IntfConcresist>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/concresist/edit",
                 json = JsonSerialize(rf)
             });
@@ -378,7 +378,7 @@ namespace velnovan.api.orm.erp
             // is returned to the caller.
             LazyExec<IntfConcresist>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/concresist/del",
                 json = JsonSerialize(o)
             });
@@ -394,7 +394,7 @@ namespace velnovan.api.orm.erp
             // the import.
             LazyExec(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/concresist/import",
                 json = JsonSerialize(ids)
             });

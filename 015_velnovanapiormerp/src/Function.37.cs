@@ -29,7 +29,7 @@ namespace velnovan.api.orm.erp
             var list = new List<ColumnAttr>();
             // The first entry is the only one built with the ColumnType.BUTTON overload. Its key,
             // btn_import, matches the key in the slag-powder list.
-            list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.BUTTON, true));
+            list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             // The entries for id, erpCode, erpEntrustCode and erpSampleCode pass false as the
             // fifth argument. Every later column passes true.
             list.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -130,7 +130,7 @@ namespace velnovan.api.orm.erp
             var list = new List<ColumnAttr>();
             // This is the only entry built with the ColumnType.BUTTON overload. Its key,
             // btn_import, matches the sand list.
-            list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.BUTTON, true));
+            list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             list.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
             // As in the sand list, the entries for id, erpCode, erpEntrustCode and erpSampleCode
             // pass false as the fifth argument. All later columns pass true.
@@ -216,7 +216,7 @@ namespace velnovan.api.orm.erp
             // so leaving both out sends a range from and to the same instant.
             return LazyExec<IntfSlagPowder>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/slagpowder/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -240,7 +240,7 @@ namespace velnovan.api.orm.erp
             // the same key the delete call builds through its anonymous object.
             return LazyExec<IntfSlagPowder>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/slagpowder/get_one",
                 args = new Dictionary<string, object>() { { "id", id } }
             });
@@ -258,7 +258,7 @@ namespace velnovan.api.orm.erp
             // value.
             return LazyExec<IntfSlagPowder>(new MethodPara
             {
-                type = methodType.Post_Json,
+                type = methodType.POSTJSON,
                 method = "/slagpowder/add",
                 json = JsonSerialize<IntfSlagPowderRf>(rf)
             });
@@ -275,7 +275,7 @@ namespace velnovan.api.orm.erp
             // of the edit is discarded.
             LazyExec<IntfSlagPowder>(new MethodPara
             {
-                type = methodType.Post_Json,
+                type = methodType.POSTJSON,
                 method = "/slagpowder/edit",
                 json = JsonSerialize<IntfSlagPowderRf>(rf)
             });
@@ -295,7 +295,7 @@ namespace velnovan.api.orm.erp
             // returns nothing. Callers get no record back from a delete.
             LazyExec<IntfSlagPowder>(new MethodPara
             {
-                type = methodType.Post_Json,
+                type = methodType.POSTJSON,
                 method = "/slagpowder/del",
                 json = JsonSerialize(of)
             });
@@ -313,7 +313,7 @@ namespace velnovan.api.orm.erp
             // an empty array. A null list is passed to JsonSerialize as it stands.
             LazyExec(new MethodPara
             {
-                type = methodType.Post_Json,
+                type = methodType.POSTJSON,
                 method = "/slagpowder/import",
                 json = JsonSerialize<List<string>>(ids)
             });
@@ -341,7 +341,7 @@ namespace velnovan.api.orm.erp
             // pageSize = 100 ask for the first 100 records.
             return LazyExec<IntfSteelFibre>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/steelfibre/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -365,7 +365,7 @@ namespace velnovan.api.orm.erp
             // the key the delete payload uses.
             return LazyExec<IntfSteelFibre>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/steelfibre/get_one",
                 args = new Dictionary<string, object>() { { "id", id } }
             });
@@ -382,7 +382,7 @@ namespace velnovan.api.orm.erp
             // delete calls return nothing.
             return LazyExec<IntfSteelFibre>(new MethodPara
             {
-                type = methodType.Post_Json,
+                type = methodType.POSTJSON,
                 method = "/steelfibre/add",
                 json = JsonSerialize<IntfSteelFibreRf>(rf)
             });
@@ -398,7 +398,7 @@ namespace velnovan.api.orm.erp
             // both serialize identical fields. The IntfSteelFibre result of the edit is discarded.
             LazyExec<IntfSteelFibre>(new MethodPara
             {
-                type = methodType.Post_Json,
+                type = methodType.POSTJSON,
                 method = "/steelfibre/edit",
                 json = JsonSerialize<IntfSteelFibreRf>(rf)
             });
@@ -417,7 +417,7 @@ namespace velnovan.api.orm.erp
             // gives the caller nothing back.
             LazyExec<IntfSteelFibre>(new MethodPara
             {
-                type = methodType.Post_Json,
+                type = methodType.POSTJSON,
                 method = "/steelfibre/del",
                 json = JsonSerialize(of)
             });
@@ -434,7 +434,7 @@ namespace velnovan.api.orm.erp
             // ["12","15"]. An empty list is still sent, and no check is made for duplicate ids.
             LazyExec(new MethodPara
             {
-                type = methodType.Post_Json,
+                type = methodType.POSTJSON,
                 method = "/steelfibre/import",
                 json = JsonSerialize<List<string>>(ids)
             });

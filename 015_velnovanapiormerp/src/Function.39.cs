@@ -25,7 +25,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> list = new List<ColumnAttr>();
             // The first column is an "import" button rather than a data field, and it is the only
             // column built with the ColumnType overload.
-            list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.button, true));
+            list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             // The id and the three ERP code columns pass false for the fifth argument, while every
             // later data column passes true.
             list.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -156,7 +156,7 @@ namespace velnovan.api.orm.erp
             // rather than added to the argument dictionary.
             return base.LazyExec<IntfWaterproof>(new MethodPara()
             {
-                type = methodType.evvadorGet,
+                type = methodType.GET,
                 method = "/waterproof/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -180,7 +180,7 @@ namespace velnovan.api.orm.erp
             // way the dates are in the list query.
             return base.LazyExec<IntfWaterproof>(new MethodPara()
             {
-                type = methodType.evvadorGet,
+                type = methodType.GET,
                 method = "/waterproof/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -201,7 +201,7 @@ namespace velnovan.api.orm.erp
             // and returns the record built from the reply.
             return base.LazyExec<IntfWaterproof>(new MethodPara()
             {
-                type = methodType.evvadorJson,
+                type = methodType.POSTJSON,
                 method = "/waterproof/add",
                 json = base.JsonSerialize(rf),
             });
@@ -216,7 +216,7 @@ namespace velnovan.api.orm.erp
             // the caller gets no confirmation of the stored values.
             base.LazyExec<IntfWaterproof>(new MethodPara()
             {
-                type = methodType.evvadorJson,
+                type = methodType.POSTJSON,
                 method = "/waterproof/edit",
                 json = base.JsonSerialize(rf),
             });
@@ -236,7 +236,7 @@ namespace velnovan.api.orm.erp
             };
             base.LazyExec<IntfWaterproof>(new MethodPara()
             {
-                type = methodType.evvadorJson,
+                type = methodType.POSTJSON,
                 method = "/waterproof/del",
                 json = base.JsonSerialize(obj),
             });
@@ -253,7 +253,7 @@ namespace velnovan.api.orm.erp
             // is read back from the response.
             base.LazyExec(new MethodPara()
             {
-                type = methodType.evvadorJson,
+                type = methodType.POSTJSON,
                 method = "/waterproof/import",
                 json = base.JsonSerialize(ids),
             });

@@ -25,7 +25,7 @@ namespace velnovan.api.orm.erp
             var dict = new Dictionary<string, object>() {}; 
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_all", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_all", args = dict
                 }, pageNum, pageSize);
         }
         /// <summary>
@@ -47,7 +47,7 @@ namespace velnovan.api.orm.erp
             // below use LazyExec.
             return this.LazyExecs<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_list", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_list", args = dict
                 });
         }
         
@@ -67,7 +67,7 @@ namespace velnovan.api.orm.erp
             // reply as a list, not a single object.
             return this.LazyExecs<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_info", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_info", args = dict
                 });
         }
         /// <summary>
@@ -83,7 +83,7 @@ namespace velnovan.api.orm.erp
             }; 
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_one", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_one", args = dict
                 });
         }
         /// <summary>
@@ -103,7 +103,7 @@ namespace velnovan.api.orm.erp
             // well and the reply is read as a single object.
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_info", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_info", args = dict
                 });
         }
         #endregion
@@ -120,7 +120,7 @@ namespace velnovan.api.orm.erp
             // The added record returned by the service is passed back to the caller.
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/tossplantratio/add",
                 json = JsonSerialize(rf)
             });
@@ -137,7 +137,7 @@ namespace velnovan.api.orm.erp
             var args = new { id };
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/tossplantratio/cancel_approve",
                 json = JsonSerialize(args)
             });
@@ -153,7 +153,7 @@ namespace velnovan.api.orm.erp
             // saved.
             this.LazyExec<ProductTossPlantRatio>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/tossplantratio/edit",
                 json = JsonSerialize(rf)
             });
@@ -169,7 +169,7 @@ namespace velnovan.api.orm.erp
             var args = new { id };
             this.LazyExec<ProductTossPlantRatio>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/tossplantratio/del",
                 json = JsonSerialize(args)
             });

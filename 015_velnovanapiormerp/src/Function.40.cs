@@ -22,7 +22,7 @@ namespace velnovan.api.orm.erp{
             List<ColumnAttr> list = new List<ColumnAttr>();
             // This import button column is the only one here that uses the ColumnType overload. It
             // must stay separate from the data fields that follow it.
-            list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.Button, true));
+            list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             // The id, erpCode, erpEntrustCode and erpSampleCode entries pass false as the first
             // flag, unlike the report fields after them.
             list.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -95,7 +95,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public PageInfo<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateCar> VirtualCreateCarGetList(string code, string no, int pageNum = 0, int pageSize = 0) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateCar>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/createcar/get_all",
                 args = new Dictionary<string, object> {
                     { "code", code },
@@ -109,7 +109,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateCar VirtualCreateCarGetModel(long id) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateCar>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/createcar/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id },
@@ -123,7 +123,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateCar VirtualCreateCarAdd(velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateCarRf.VirtualCreateCarRf rf) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateCar>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/createcar/add",
                 json = JsonSerialize(rf)
             });
@@ -135,7 +135,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public void VirtualCreateCarUpdate(velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateCarRf.VirtualCreateCarRf rf) {
             LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateCar>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/createcar/edit",
                 json = JsonSerialize(rf)
             });
@@ -146,7 +146,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public void VirtualCreateCarDel(List<long> ids) {
             LazyExec(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/createcar/del",
                 json = JsonSerialize(ids)
             });
@@ -192,7 +192,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public PageInfo<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTask> VirtualCreateTaskGetList(bool isSelectedTime,DateTime startTime,DateTime endTime, string no, string productProjectName, string productConstructionName, string strengthLevel, string pourPosition, int pageNum = 0, int pageSize = 0) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTask>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/createtask/get_all",
                 args = new Dictionary<string, object> {
                     { "startTime",isSelectedTime? startTime.ToString("yyyy-MM-dd HH:mm:ss"):null },
@@ -210,7 +210,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTask VirtualCreateTaskGetModel(long id) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTask>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/createtask/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id },
@@ -223,7 +223,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTask VirtualCreateTaskGetByTaskNo(string taskNo) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTask>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/createtask/get_by_task_no",
                 args = new Dictionary<string, object> {
                     { "taskNo", taskNo },
@@ -236,7 +236,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTask VirtualCreateTaskAdd(velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateTaskRf.VirtualCreateTaskRf rf) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTask>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/createtask/add",
                 json = JsonSerialize(rf)
             });
@@ -249,7 +249,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public void VirtualCreateTaskUpdate(velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateTaskRf.VirtualCreateTaskRf rf) {
             LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTask>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/createtask/edit",
                 json = JsonSerialize(rf)
             });
@@ -260,7 +260,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public void VirtualCreateTaskDel(List<long> ids) {
             LazyExec(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/createtask/del",
                 json = JsonSerialize(ids)
             });
@@ -271,7 +271,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public void VirtualCreate(velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateTaskRf.VirtualCreateRf rf) {
             LazyExec(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/createtask/virtual_create",
                 json = JsonSerialize(rf)
             });
@@ -282,7 +282,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public void VirtualCreateImportTask(List<long> taskIds) {
             LazyExec(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/createtask/import_task",
                 json = JsonSerialize(taskIds)
             });
@@ -338,7 +338,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public PageInfo<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTran> VirtualCreateTranGetList(bool checkFlag, DateTime startTime,DateTime endTime, string taskNo, string productConstructionName, string productProjectName, string pourPosition, string strengthLevel, string plantName,string carNo,int isPrint, int pageNum = 0, int pageSize = 0) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTran>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/createtran/get_all",
                 args = new Dictionary<string, object> {
 					{ "startTime", checkFlag?startTime.ToString("yyyy-MM-dd HH:mm:ss"):null },
@@ -362,7 +362,7 @@ namespace velnovan.api.orm.erp{
 		/// </summary>
 		public PageInfo<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTran> VirtualCreateTranGetList(string taskNo, int pageNum = 0, int pageSize = 0) {
 			return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTran>(new MethodPara {
-				type = methodType.get,
+				type = methodType.GET,
 				method = "/createtran/get_all",
 				args = new Dictionary<string, object> {
 					{ "taskNo", taskNo }
@@ -374,7 +374,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTran VirtualCreateTranGetModel(long id) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTran>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/createtran/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id },
@@ -388,7 +388,7 @@ namespace velnovan.api.orm.erp{
         /// </summary>
         public velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTran VirtualCreateTranAdd(velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateTranRf.VirtualCreateTranRf rf) {
             return LazyExec<velnovan.api.orm.erp.modular.VirtualCreate.model.VirtualCreateTran>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/createtran/add",
                 json = JsonSerialize(rf)
             });

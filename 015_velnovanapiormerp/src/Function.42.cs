@@ -25,7 +25,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> cols = new List<ColumnAttr>();
             #region header
             // The delete button column comes first, ahead of the data columns.
-            cols.Add(new ColumnAttr("btn_del", "×", 25, ColumnType.BtnColumn));
+            cols.Add(new ColumnAttr("btn_del", "×", 25, ColumnType.DisableButton));
             cols.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, true));
             cols.Add(new ColumnAttr("accountId", "对账单编号", 85, DataGridViewContentAlignment.MiddleCenter, false));
             cols.Add(new ColumnAttr("itemId", "项目编号", 85, DataGridViewContentAlignment.MiddleCenter, false));
@@ -33,7 +33,7 @@ namespace velnovan.api.orm.erp
             cols.Add(new ColumnAttr("carCode", "车辆编号", 65, DataGridViewContentAlignment.MiddleCenter, true));
             cols.Add(new ColumnAttr("carNo", "车牌号", 85, DataGridViewContentAlignment.MiddleCenter, true));
             cols.Add(new ColumnAttr("supplierTime", "出厂时间", 125, DataGridViewContentAlignment.MiddleCenter, true));
-            cols.Add(new ColumnAttr("itemName", "项目名称", 85, DataGridViewContentAlignment.MiddleCenter, Color.FromArgb(194, 255, 194), Color.Black, true));
+            cols.Add(new ColumnAttr("itemName", "项目名称", 85, DataGridViewContentAlignment.MiddleCenter, true) { BackColor = Color.FromArgb(194, 255, 194), ForeColor = Color.Black });
             cols.Add(new ColumnAttr("unit", "单位", 85, DataGridViewContentAlignment.MiddleCenter, false));
             cols.Add(new ColumnAttr("settleNum", "过磅数量(吨)", 85, DataGridViewContentAlignment.MiddleRight, true));
             cols.Add(new ColumnAttr("dedNum", "扣减(吨)", 75, DataGridViewContentAlignment.MiddleRight, true));
@@ -64,7 +64,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<WbWeighItemAccrual>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/weighitemaccrual/get_all",
                 args = new Dictionary<string, object>() {
                     { "startTime", isSelectTime ? startTime.ToString("yyyy-MM-dd HH:mm:ss") : null },
@@ -91,7 +91,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<WbWeighItemAccrual>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/weighitemaccrual/get_one",
                 args = new Dictionary<string, object>() {
                     {"id",id }
@@ -106,7 +106,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<WbWeighItemAccrual>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccrual/add",
                 json = JsonSerialize(rf)
             });
@@ -120,7 +120,7 @@ namespace velnovan.api.orm.erp
             // The returned model is discarded, so callers receive nothing back from an edit.
             LazyExec<WbWeighItemAccrual>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccrual/edit",
                 json = JsonSerialize(rf)
             });
@@ -140,7 +140,7 @@ namespace velnovan.api.orm.erp
 
             LazyExec<WbWeighItemAccrual>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccrual/del",
                 json = JsonSerialize(rf)
             });
@@ -153,7 +153,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<WeighItemAccrualVo>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/weighitemaccrual/get_accrual",
                 args = new Dictionary<string, object>() {
                     {"manuId", manuId },
@@ -205,7 +205,7 @@ namespace velnovan.api.orm.erp
             // pageNum and pageSize default to 0 and are passed through unchanged to LazyExec.
             return LazyExec<WbWeighItemList>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/weighitemlist/get_all",
                 args = new Dictionary<string, object>() {
                     {"startTime",   isSelectTime ? startTime.ToString("yyyy-MM-dd HH:mm:ss") : null},
@@ -231,7 +231,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<WbWeighItemList>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/weighitemlist/get_one",
                 args = new Dictionary<string, object>() {
                     {"id", id }
@@ -246,7 +246,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<WbWeighItemList>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/weighitemlist/add",
                 json = JsonSerialize(rf)
             });
@@ -268,7 +268,7 @@ namespace velnovan.api.orm.erp
             };
             return LazyExec<WbWeighItemList>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/weighitemlist/approve_status",
                 json = JsonSerialize(rf)
             });
@@ -282,7 +282,7 @@ namespace velnovan.api.orm.erp
             // The returned model is discarded, so callers receive nothing back from an edit.
             LazyExec<WbWeighItemList>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/weighitemlist/edit",
                 json = JsonSerialize(rf)
             });
@@ -302,7 +302,7 @@ namespace velnovan.api.orm.erp
 
             LazyExec<WbWeighItemList>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/weighitemlist/del",
                 json = JsonSerialize(rf)
             });
@@ -320,7 +320,7 @@ namespace velnovan.api.orm.erp
 
             LazyExec<WbWeighItemList>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/weighitemlist/update",
                 json = JsonSerialize(rf)
             });
@@ -337,7 +337,7 @@ namespace velnovan.api.orm.erp
             // The untyped LazyExec is used, and no result is read back.
             LazyExec(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/weighitemlist/import",
                 json = JsonSerialize(rf)
             });
@@ -351,7 +351,7 @@ namespace velnovan.api.orm.erp
             // The result is typed as object, so callers have to interpret its shape themselves.
             return LazyExec<object>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/weighitemlist/get_age_list",
                 args = new Dictionary<string, object>() {
                     {"date",        date},
@@ -371,7 +371,7 @@ namespace velnovan.api.orm.erp
             // elsewhere.
             return LazyExecs<WeighItemAccrualPrintVo>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/weighitemlist/get_print",
                 args = new Dictionary<string, object>() {
                     {"date",        date},
@@ -393,8 +393,8 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> cols = new List<ColumnAttr>();
             #region header
             // The detail button and the approval check box come first, ahead of the data columns.
-            cols.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.BtnColumn));
-            cols.Add(new ColumnAttr("chBox_approveStatus", "审核", 35, ColumnType.ChkColumn));
+            cols.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton));
+            cols.Add(new ColumnAttr("chBox_approveStatus", "审核", 35, ColumnType.CheckBox));
             cols.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false));
             cols.Add(new ColumnAttr("no", "编码", 70, DataGridViewContentAlignment.MiddleCenter, false));
             cols.Add(new ColumnAttr("type", "类别", 70, DataGridViewContentAlignment.MiddleCenter, true));
@@ -408,7 +408,7 @@ namespace velnovan.api.orm.erp
             cols.Add(new ColumnAttr("manuJpm", "供货商简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false));
             cols.Add(new ColumnAttr("supplierTime", "称皮时间", 125, DataGridViewContentAlignment.MiddleCenter, true));
             cols.Add(new ColumnAttr("itemId", "项目编号", 85, DataGridViewContentAlignment.MiddleCenter, false));
-            cols.Add(new ColumnAttr("itemName", "项目名称", 85, DataGridViewContentAlignment.MiddleCenter, Color.FromArgb(194, 255, 194), Color.Black, true));
+            cols.Add(new ColumnAttr("itemName", "项目名称", 85, DataGridViewContentAlignment.MiddleCenter, true) { BackColor = Color.FromArgb(194, 255, 194), ForeColor = Color.Black });
             cols.Add(new ColumnAttr("itemSpec", "规格", 85, DataGridViewContentAlignment.MiddleCenter, true));
             cols.Add(new ColumnAttr("itemJpm", "项目简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false));
             cols.Add(new ColumnAttr("unit", "单位", 85, DataGridViewContentAlignment.MiddleCenter, false));
@@ -444,7 +444,7 @@ namespace velnovan.api.orm.erp
             #region header
             // Only the detail button leads this layout; unlike the weighing list, it has no
             // approval check box.
-            cols.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.BtnColumn));
+            cols.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton));
 
             cols.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false));
             cols.Add(new ColumnAttr("no", "编码", 85, DataGridViewContentAlignment.MiddleCenter, false));

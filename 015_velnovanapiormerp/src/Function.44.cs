@@ -47,7 +47,7 @@ namespace velnovan.api.orm.erp
             //构建接口与参数
             MethodPara methodPara = new MethodPara()
             {
-                type = methodType.Interface,
+                type = methodType.POST,
                 method = "/wbcar/get_all",
                 args = args
             };
@@ -73,7 +73,7 @@ namespace velnovan.api.orm.erp
             //构建接口与参数
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.Interface,
+                type = methodType.POST,
                 method = "/wbcar/get_one",
                 args = args
             };
@@ -97,7 +97,7 @@ namespace velnovan.api.orm.erp
             //构建接口与参数
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.Interface,
+                type = methodType.POST,
                 method = "/wbcar/get_latest_by_car_code",
                 args = args
             };
@@ -114,7 +114,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.InterfaceJson,
+                type = methodType.POSTJSON,
                 method = "/wbcar/add",
                 json = JsonSerialize(rf)
             };
@@ -130,7 +130,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.InterfaceJson,
+                type = methodType.POSTJSON,
                 method = "/wbcar/edit",
                 json = JsonSerialize(rf)
             };
@@ -155,7 +155,7 @@ namespace velnovan.api.orm.erp
 
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.InterfaceJson,
+                type = methodType.POSTJSON,
                 method = "/wbcar/del",
                 json = JsonSerialize(mapList)
             };
@@ -167,7 +167,7 @@ namespace velnovan.api.orm.erp
         {
             List<ColumnAttr> columnAttrs = new List<ColumnAttr>();
             // The button column is added first, so it sits at the left edge of the grid.
-            columnAttrs.Add(new ColumnAttr("btn_Details", "←", 25, ColumnType.Button, true));
+            columnAttrs.Add(new ColumnAttr("btn_Details", "←", 25, ColumnType.DisableButton, true));
             columnAttrs.Add(new ColumnAttr("id", "编号", 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             columnAttrs.Add(new ColumnAttr("weighNo", "过磅单号", 110, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             columnAttrs.Add(new ColumnAttr("carSerial", "车号", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -230,7 +230,7 @@ namespace velnovan.api.orm.erp
             //构建接口与参数
             MethodPara methodPara = new MethodPara()
             {
-                type = methodType.Interface,
+                type = methodType.POST,
                 method = "/weighitempay/get_all",
                 args = args
             };
@@ -254,7 +254,7 @@ namespace velnovan.api.orm.erp
             //构建接口与参数
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.Interface,
+                type = methodType.POST,
                 method = "/weighitempay/get_one",
                 args = args
             };
@@ -271,7 +271,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.InterfaceJson,
+                type = methodType.POSTJSON,
                 method = "/weighitempay/add",
                 json = JsonSerialize(rf)
             };
@@ -287,7 +287,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.InterfaceJson,
+                type = methodType.POSTJSON,
                 method = "/weighitempay/edit",
                 json = JsonSerialize(rf)
             };
@@ -308,7 +308,7 @@ namespace velnovan.api.orm.erp
 
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.InterfaceJson,
+                type = methodType.POSTJSON,
                 method = "/weighitempay/del",
                 json = JsonSerialize(mapList)
             };
@@ -377,7 +377,7 @@ namespace velnovan.api.orm.erp
                 };
                 MethodPara methodPara = new MethodPara()
                 {
-                    type = methodType.Interface,
+                    type = methodType.POST,
                     method = "/weighproductlog/get_all",
                     args = args
                 };
@@ -417,7 +417,7 @@ namespace velnovan.api.orm.erp
                 };
                 MethodPara methodPara = new MethodPara()
                 {
-                    type = methodType.Interface,
+                    type = methodType.POST,
                     method = "/weighproductlog/get_list",
                     args = args
                 };
@@ -453,7 +453,7 @@ namespace velnovan.api.orm.erp
                 //构建接口与参数
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Interface,
+                    type = methodType.POST,
                     method = "/weighproductlog/get_one",
                     args = args
                 };
@@ -478,7 +478,7 @@ namespace velnovan.api.orm.erp
                 //构建接口与参数
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Interface,
+                    type = methodType.POST,
                     method = "/weighproductlog/overload_task"
                 };
 
@@ -502,7 +502,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.InterfaceJson,
+                    type = methodType.POSTJSON,
                     method = "/weighproductlog/add",
                     json = JsonSerialize(rf)
                 };
@@ -525,7 +525,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.InterfaceJson,
+                    type = methodType.POSTJSON,
                     method = "/weighproductlog/edit",
                     json = JsonSerialize(rf)
                 };
@@ -555,7 +555,7 @@ namespace velnovan.api.orm.erp
                 };
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.InterfaceJson,
+                    type = methodType.POSTJSON,
                     method = "/weighproductlog/del",
                     json = JsonSerialize(mapList)
                 };
@@ -575,7 +575,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> WbWeightProductLogColumns()
         {
             List<ColumnAttr> columnAttrs = new List<ColumnAttr>();
-            columnAttrs.Add(new ColumnAttr("btn_Details", "←", 25, ColumnType.Button, true));
+            columnAttrs.Add(new ColumnAttr("btn_Details", "←", 25, ColumnType.DisableButton, true));
             WbWeightProductLog(columnAttrs);
             return columnAttrs;
         }
@@ -632,7 +632,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columnAttrs = new List<ColumnAttr>();
             // This grid uses "…" as the button caption, where the other production-log grid uses
             // "←".
-            columnAttrs.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, true));
+            columnAttrs.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             WbWeightProductLog(columnAttrs);
             return columnAttrs;
         }
@@ -665,7 +665,7 @@ namespace velnovan.api.orm.erp
             //构建接口与参数
             MethodPara methodPara = new MethodPara()
             {
-                type = methodType.Interface,
+                type = methodType.POST,
                 method = "/weighweighinglistcar/get_all",
                 args = args
             };
@@ -695,7 +695,7 @@ namespace velnovan.api.orm.erp
             //构建接口与参数
             MethodPara methodPara = new MethodPara()
             {
-                type = methodType.Interface,
+                type = methodType.POST,
                 method = "/weighweighinglistcar/get_all",
                 args = args
             };
@@ -723,7 +723,7 @@ namespace velnovan.api.orm.erp
             //构建接口与参数
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.Interface,
+                type = methodType.POST,
                 method = "/weighweighinglistcar/get_one",
                 args = args
             };
@@ -740,7 +740,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.InterfaceJson,
+                type = methodType.POSTJSON,
                 method = "/weighweighinglistcar/add",
                 json = JsonSerialize(rf)
             };
@@ -756,7 +756,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.InterfaceJson,
+                type = methodType.POSTJSON,
                 method = "/weighweighinglistcar/edit",
                 json = JsonSerialize(rf)
             };
@@ -777,7 +777,7 @@ namespace velnovan.api.orm.erp
 
             MethodPara methodPara = new MethodPara
             {
-                type = methodType.InterfaceJson,
+                type = methodType.POSTJSON,
                 method = "/weighweighinglistcar/del",
                 json = JsonSerialize(mapList)
             };
@@ -795,7 +795,7 @@ namespace velnovan.api.orm.erp
             // The button column is added first. The id and user-id columns follow with false in
             // the fifth argument, the same value used for the supplier-id column in the payment
             // grid.
-            columnAttrs.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, true));
+            columnAttrs.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             columnAttrs.Add(new ColumnAttr("id", "id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false, true));
             columnAttrs.Add(new ColumnAttr("companyId", "供应商（地磅单生成）id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false, true));
             columnAttrs.Add(new ColumnAttr("companyName", "供应商", 300, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -834,7 +834,7 @@ namespace velnovan.api.orm.erp
             //构建接口与参数
             MethodPara methodPara = new MethodPara()
             {
-                type = methodType.Interface,
+                type = methodType.POST,
                 method = "/weighweighinglistcompany/get_all",
                 args = args
             };

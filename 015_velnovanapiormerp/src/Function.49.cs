@@ -775,7 +775,7 @@ namespace velnovan.api.orm.erp
         {
             var columns = new List<ColumnAttr>();
             // A narrow 25-pixel button column that opens the details of the row.
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             columns.Add(new ColumnAttr("dictLabel", "名称", 200, DataGridViewContentAlignment.MiddleCenter, true, true));
             columns.Add(new ColumnAttr("dictValue", "值", 85, DataGridViewContentAlignment.MiddleCenter, true, true));

@@ -22,14 +22,14 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> JxcPotItemColumns()
         {
             var columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("btn_del", "×", 25, ColumnType.BtnDel, ShowColumn: true));
-            columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
+            columns.Add(new ColumnAttr("btn_del", "×", 25, ColumnType.DisableButton, visible: true));
+            columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, visible: true));
             columns.Add(new ColumnAttr("potId", "罐号", 85, DataGridViewContentAlignment.MiddleCenter));
-            columns.Add(new ColumnAttr("itemId", "项目编号", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("itemName", "名称", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
+            columns.Add(new ColumnAttr("itemId", "项目编号", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("itemName", "名称", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
             columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter));
-            columns.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
+            columns.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, visible: true));
             return columns;
         }
 
@@ -153,23 +153,23 @@ namespace velnovan.api.orm.erp
              
             // The checkbox column comes first so the user can select rows. The hidden id column
             // after it still carries the key of each row.
-            columns.Add(new ColumnAttr("chBox_select", "选择", 45, ColumnType.CheckBoxColumn, ShowColumn: true));
+            columns.Add(new ColumnAttr("chBox_select", "选择", 45, ColumnType.CheckBox, visible: true));
             // This column stays in the list even though it is hidden, so each row keeps its id for
             // later edit or delete calls.
-            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("plantName", "搅拌楼名称", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("name", "名称", 65, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("jpm", "简拼码", 65, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("siloId", "筒仓编号", 75, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("siloName", "筒仓名称", 75, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("siloType", "筒仓类别", 75, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("stuffId", "原材料编号", 75, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("stuffName", "原材料名称", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
+            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("plantName", "搅拌楼名称", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("name", "名称", 65, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("jpm", "简拼码", 65, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("siloId", "筒仓编号", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("siloName", "筒仓名称", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("siloType", "筒仓类别", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("stuffId", "原材料编号", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("stuffName", "原材料名称", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
             // isEnable and details are defined but hidden. Removing them would drop those fields
             // from the grid's column set, not just from view.
-            columns.Add(new ColumnAttr("isEnable", "是否启用", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
+            columns.Add(new ColumnAttr("isEnable", "是否启用", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, visible: true));
             return columns;
         }
 
@@ -183,17 +183,17 @@ namespace velnovan.api.orm.erp
             // This list has the same shape as JxcPotSiloColumns, but there is no selection
             // checkbox and the first visible column is the tower's potName. The text columns are
             // left-aligned here, while the pot-silo list centres them.
-            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("potName", "罐名称", 100, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
-            columns.Add(new ColumnAttr("dedeLibName", "扣减仓库", 65, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
-            columns.Add(new ColumnAttr("siloId", "筒仓编号", 75, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("siloName", "筒仓名称", 75, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
-            columns.Add(new ColumnAttr("siloType", "筒仓类别", 75, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("stuffId", "原材料编号", 75, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("stuffName", "原材料名称", 85, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
-            columns.Add(new ColumnAttr("isEnable", "是否启用", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
+            columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("potName", "罐名称", 100, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new ColumnAttr("dedeLibName", "扣减仓库", 65, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new ColumnAttr("siloId", "筒仓编号", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("siloName", "筒仓名称", 75, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new ColumnAttr("siloType", "筒仓类别", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("stuffId", "原材料编号", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("stuffName", "原材料名称", 85, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new ColumnAttr("isEnable", "是否启用", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, visible: true));
             return columns;
         }
 
@@ -353,38 +353,38 @@ namespace velnovan.api.orm.erp
             // This first button column has the type ColumnType.BtnDel but shows "…" and is keyed
             // "btn_Details". Code that handles clicks has to tell it apart by its key, not by its
             // type.
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.BtnDel, ShowColumn: true));
-            columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("code", "单号", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("orderTime", "单据时间", 125, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, visible: true));
+            columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("code", "单号", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("orderTime", "单据时间", 125, DataGridViewContentAlignment.MiddleCenter, visible: true));
             // The id columns (libId, manuId, buyerId, belongDeptId, transportationManuId) are
             // hidden but kept, so that each row still holds the ids behind the names shown next to
             // them.
-            columns.Add(new ColumnAttr("libId", "仓库id", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("libName", "仓库名称", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("manuId", "供货商ID", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("manuName", "供货商名称", 150, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
-            columns.Add(new ColumnAttr("managerUser", "经手人", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("totalfee", "金额", 85, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("checkUser", "审核人", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
+            columns.Add(new ColumnAttr("libId", "仓库id", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("libName", "仓库名称", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("manuId", "供货商ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("manuName", "供货商名称", 150, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new ColumnAttr("managerUser", "经手人", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("totalfee", "金额", 85, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("checkUser", "审核人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             // The key "souce" is kept exactly as written. It has to match the field name on the
             // records shown in the grid.
-            columns.Add(new ColumnAttr("souce", "资料来源", 85, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
+            columns.Add(new ColumnAttr("souce", "资料来源", 85, DataGridViewContentAlignment.MiddleLeft, visible: true));
 
 
-            columns.Add(new ColumnAttr("freight", "每吨运费", 65, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("transportationMode", "运输方式", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("transportationAddress", "运送地址", 85, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
-            columns.Add(new ColumnAttr("weightDeduction", "称重扣减", 65, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("weightDeductionMode", "称重扣减方式", 75, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("buyerName", "采购员", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("buyerId", "采购员ID", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("deptName", "所属部门", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("belongDeptId", "所属部门ID", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("transportationManuId", "承运供应商ID", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("transportationManuName", "承运供应商名称", 150, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
-            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
-            columns.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
+            columns.Add(new ColumnAttr("freight", "每吨运费", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("transportationMode", "运输方式", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("transportationAddress", "运送地址", 85, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new ColumnAttr("weightDeduction", "称重扣减", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("weightDeductionMode", "称重扣减方式", 75, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("buyerName", "采购员", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("buyerId", "采购员ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("deptName", "所属部门", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("belongDeptId", "所属部门ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("transportationManuId", "承运供应商ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("transportationManuName", "承运供应商名称", 150, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
             // Here the last argument is passed by position, not named as ShowColumn like the other
             // columns.
             columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, true));
@@ -484,39 +484,39 @@ namespace velnovan.api.orm.erp
             var columns = new List<ColumnAttr>();
             // The button column is keyed "btn_Details" but shows "×" with the type BtnDel, so in
             // this grid it is the delete control for a line.
-            columns.Add(new ColumnAttr("btn_Details", "×", 25, ColumnType.BtnDel, ShowColumn: true));
-            columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("purchaseHeadId", "采购单头ID", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("stockId", "库存编号", 75, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("itemId", "物料ID", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("itemName", "物料名称", 150, DataGridViewContentAlignment.MiddleLeft, ShowColumn: true));
-            columns.Add(new ColumnAttr("itemCode", "物料编码", 100, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("itemSpec", "物料规格", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("libId", "仓库ID", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("libName", "仓库名称", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("potId", "罐ID", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("potName", "罐名称", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
+            columns.Add(new ColumnAttr("btn_Details", "×", 25, ColumnType.DisableButton, visible: true));
+            columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("purchaseHeadId", "采购单头ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("stockId", "库存编号", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("itemId", "物料ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("itemName", "物料名称", 150, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new ColumnAttr("itemCode", "物料编码", 100, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("itemSpec", "物料规格", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("libId", "仓库ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("libName", "仓库名称", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("potId", "罐ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("potName", "罐名称", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
             // purchaseUnitKey is shown while the matching purchaseUnitValue stays hidden. Both are
             // kept so each row carries the unit's key and its value.
-            columns.Add(new ColumnAttr("purchaseUnitKey", "采购单位", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: true));
-            columns.Add(new ColumnAttr("purchaseUnitValue", "采购单位Value", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("purchaseSlewRate", "采购转换率", 85, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
+            columns.Add(new ColumnAttr("purchaseUnitKey", "采购单位", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("purchaseUnitValue", "采购单位Value", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("purchaseSlewRate", "采购转换率", 85, DataGridViewContentAlignment.MiddleRight, visible: true));
             // The plain price column is hidden and cgPrice is shown. Both stay in the list so both
             // values remain on the row.
-            columns.Add(new ColumnAttr("price", "单价", 65, DataGridViewContentAlignment.MiddleRight, ShowColumn: false));
-            columns.Add(new ColumnAttr("cgPrice", "采购价", 65, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("cgNum", "数量", 65, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("slewRateNum", "转换后数量", 85, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("cgTotalFee", "金额", 65, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("waterRate", "含水率", 65, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("conRate", "换算比率", 65, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("freight", "每吨运费", 85, DataGridViewContentAlignment.MiddleRight, ShowColumn: true));
-            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
+            columns.Add(new ColumnAttr("price", "单价", 65, DataGridViewContentAlignment.MiddleRight, visible: false));
+            columns.Add(new ColumnAttr("cgPrice", "采购价", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("cgNum", "数量", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("slewRateNum", "转换后数量", 85, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("cgTotalFee", "金额", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("waterRate", "含水率", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("conRate", "换算比率", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("freight", "每吨运费", 85, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             // createUser and createUserName share the header "创建人". Both are hidden, so the
             // duplicate header is never seen.
-            columns.Add(new ColumnAttr("createUser", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
-            columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, ShowColumn: false));
+            columns.Add(new ColumnAttr("createUser", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, visible: false));
             return columns;
         }
 

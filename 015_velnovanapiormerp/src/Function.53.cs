@@ -22,7 +22,7 @@ namespace velnovan.api.orm.erp {
         public List<DbInfo> selectAccountSet() {
             return LazyExec(() => {
                 return Execs<DbInfo>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/selectAccountSet"
                 });
             });
@@ -64,7 +64,7 @@ namespace velnovan.api.orm.erp {
         public ValueTuple<string, Bitmap> GetCode() {
             return LazyExec(() => {
                 VerificationCode info = Exec<VerificationCode>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/getCode"
                 });
                 byte[] bytes = API.Base64StringToBytes(info.img);
@@ -78,7 +78,7 @@ namespace velnovan.api.orm.erp {
         public LoginInfo Login(LoginPara para) {
             return LazyExec(() => {
                 LoginInfo info = Exec<LoginInfo>(new MethodPara {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/login/pc_login",
                     json = JsonSerialize(para) 
                 });
@@ -93,7 +93,7 @@ namespace velnovan.api.orm.erp {
         public void Logout() {
             try {
                 Exec(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/logout",
                     args = null
                 });
@@ -110,7 +110,7 @@ namespace velnovan.api.orm.erp {
         public LoginInfo Refresh() {
             return LazyExec(() => {
                 LoginInfo info = Exec<LoginInfo>(new MethodPara {
-                    type = methodType.delete,
+                    type = methodType.POST,
                     method = "/login/refresh",
                     args = null
                 });
@@ -121,7 +121,7 @@ namespace velnovan.api.orm.erp {
         public UserInfoVo GetInfo() {
             return LazyExec(() => {
                 UserInfoVo info = Exec<UserInfoVo>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/getInfo",
                     args = new Dictionary<string, object>() {
                         { "tree", false}
@@ -134,7 +134,7 @@ namespace velnovan.api.orm.erp {
         public UserInfoVo GetInfoList() {
             return LazyExec(() => {
                 UserInfoVo info = Exec<UserInfoVo>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/getInfoList"
                 });
                 return info;
@@ -197,7 +197,7 @@ namespace velnovan.api.orm.erp {
 
         public List<MenuTree> MenuListAll(string menuName, Int32 status, Int32 genre = 2) {
             return LazyExecs<MenuTree>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/menu/listAll",
                 args = new Dictionary<string, object>() {
                     { "menuName", menuName}, {"status", status }, { "genre", genre }
@@ -211,7 +211,7 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public List<MenuTree> MenuGetList(Int32 genre = 2) {
             return LazyExecs<MenuTree>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/menu/listAll",
                 args = new Dictionary<string, object>() {
                     { "genre", genre }
@@ -221,7 +221,7 @@ namespace velnovan.api.orm.erp {
 
         public Menu MenuGetModel(Int64 menuId) {
             return LazyExec<Menu>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/menu/getOne",
                 args = new Dictionary<string, object>() {
                     { "menuId", menuId }
@@ -231,7 +231,7 @@ namespace velnovan.api.orm.erp {
 
         public Menu MenuAdd(MenuRf rf) {
             return LazyExec<Menu>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/menu/add",
                 json = base.JsonSerialize(rf)
             });
@@ -243,7 +243,7 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public void MenuUpdate(MenuRf rf) {
             LazyExec<Menu>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/menu/edit",
                 json = base.JsonSerialize(rf)
             });
@@ -256,7 +256,7 @@ namespace velnovan.api.orm.erp {
         public void MenuDel(Int64 menuId) {
             Array<Int64> rf = new Array<Int64>(menuId);
             LazyExec<Menu>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/menu/del",
                 json = base.JsonSerialize(rf)
             });
@@ -264,7 +264,7 @@ namespace velnovan.api.orm.erp {
 
         public List<XsContractOtherItem> XsContractOtherItemGetList(long otherId) {
             return LazyExecs<XsContractOtherItem>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractotheritem/get_all",
                 args = new Dictionary<string, object>() {
                     { "otherId", otherId }
@@ -274,7 +274,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherItem XsContractOtherItemGetModel(long id) {
             return LazyExec<XsContractOtherItem>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractotheritem/get_one",
                 args = new Dictionary<string, object>() {
                     { "id", id }
@@ -284,7 +284,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherItem XsContractOtherItemAdd(XsContractOtherItemRf rf) {
             return LazyExec<XsContractOtherItem>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractotheritem/add",
                 json = base.JsonSerialize(rf)
             });
@@ -292,7 +292,7 @@ namespace velnovan.api.orm.erp {
 
         public void XsContractOtherItemUpdate(XsContractOtherItemRf rf) {
             LazyExec<XsContractOtherItem>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractotheritem/edit",
                 json = base.JsonSerialize(rf)
             });
@@ -301,7 +301,7 @@ namespace velnovan.api.orm.erp {
         public void XsContractOtherItemDel(long id) {
             Array<long> rf = new Array<long>(id);
             LazyExec<XsContractOtherItem>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractotheritem/del",
                 json = base.JsonSerialize(rf)
             });
@@ -313,7 +313,7 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public PageInfo<XsContractOtherMb> XsContractOtherMbGetList(string name, Int32 pageNum, Int32 pageSize) {
             return LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractothermb/get_all",
                 args = new Dictionary<string, object>() {
                     { "name", name }
@@ -323,7 +323,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherMb XsContractOtherMbGetModel(long id) {
             return LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractothermb/get_one",
                 args = new Dictionary<string, object>() {
                     { "id", id }
@@ -333,7 +333,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherMb XsContractOtherMbAdd(XsContractOtherMbRf rf) {
             return LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermb/add",
                 json = base.JsonSerialize(rf)
             });
@@ -341,7 +341,7 @@ namespace velnovan.api.orm.erp {
 
         public void XsContractOtherMbUpdate(XsContractOtherMbRf rf) {
             LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermb/edit",
                 json = base.JsonSerialize(rf)
             });
@@ -350,7 +350,7 @@ namespace velnovan.api.orm.erp {
         public void XsContractOtherMbDel(long id) {
             Array<long> rf = new Array<long>(id);
             LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermb/del",
                 json = base.JsonSerialize(rf)
             });
@@ -361,7 +361,7 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public PageInfo<XsContractOtherMbListVo> XsContractOtherMbListGetList(long mbId, int pageNum, int pageSize) {
             return LazyExec<XsContractOtherMbListVo>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractothermblist/get_all",
                 args = new Dictionary<string, object>() {
                     { "mbId", mbId }
@@ -371,7 +371,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherMbList XsContractOtherMbListGetModel(long id) {
             return LazyExec<XsContractOtherMbList>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractothermblist/get_one",
                 args = new Dictionary<string, object>() {
                     { "id", id }
@@ -381,7 +381,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherMbList XsContractOtherMbListAdd(XsContractOtherMbListRf rf) {
             return LazyExec<XsContractOtherMbList>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermblist/add",
                 json = base.JsonSerialize(rf)
             });
@@ -389,7 +389,7 @@ namespace velnovan.api.orm.erp {
 
         public void XsContractOtherMbListUpdate(XsContractOtherMbListRf rf) {
             LazyExec<XsContractOtherMbList>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermblist/edit",
                 json = base.JsonSerialize(rf)
             });
@@ -398,7 +398,7 @@ namespace velnovan.api.orm.erp {
         public void XsContractOtherMbListDel(long id) {
             Array<long> rf = new Array<long>(id);
             LazyExec<XsContractOtherMbList>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermblist/del",
                 json = base.JsonSerialize(rf)
             });
@@ -410,7 +410,7 @@ namespace velnovan.api.orm.erp {
         public PageInfo<XsCustomer> XsCustomerGetList(string code, string name, int type, int pageNum, int pageSize) {
             try {
                 return ExecsPage<XsCustomer>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/customer/get_all",
                     args = new Dictionary<string, object>() {
                         { "code", code }, { "name", name }, { "type", type }
@@ -447,7 +447,7 @@ namespace velnovan.api.orm.erp {
         public XsCustomer XsCustomerGetModel(long id) {
             try {
                 return this.Exec<XsCustomer>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/customer/get_one",
                     args = new Dictionary<string, object>() {
                         { "id",id }
@@ -461,7 +461,7 @@ namespace velnovan.api.orm.erp {
         public XsCustomer XsCustomerAdd(XsCustomerRf rf) {
             try {
                 return this.Exec<XsCustomer>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/customer/add",
                     json = base.JsonSerialize(rf)
                 });
@@ -473,7 +473,7 @@ namespace velnovan.api.orm.erp {
         public void XsCustomerUpdate(XsCustomerRf rf) {
             try {
                 this.Exec<XsCustomer>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/customer/edit",
                     json = base.JsonSerialize(rf)
                 });
@@ -486,7 +486,7 @@ namespace velnovan.api.orm.erp {
             try {
                 Array<long> rf = new Array<long>(id);
                 this.Exec<XsCustomer>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/customer/del",
                     json = base.JsonSerialize(rf)
                 });
@@ -499,7 +499,7 @@ namespace velnovan.api.orm.erp {
         public List<velnovan.api.orm.erp.modular.xsht.model.ContractAdd> ContractAddGetList(long headId) {
             try {
                 return this.Execs<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractadd/list_by_headId",
                     args = new Dictionary<string, object>() {
                         { "headId",headId }
@@ -513,7 +513,7 @@ namespace velnovan.api.orm.erp {
         public velnovan.api.orm.erp.modular.xsht.model.ContractAdd ContractAddGetModel(long id) {
             try {
                 return this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractadd/get_one",
                     args = new Dictionary<string, object>() {
                         { "id",id }
@@ -527,7 +527,7 @@ namespace velnovan.api.orm.erp {
         public velnovan.api.orm.erp.modular.xsht.model.ContractAdd ContractAddAdd(ContractAddRf rf) {
             try {
                 return this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractadd/add",
                     json = base.JsonSerialize(rf)
                 });
@@ -539,7 +539,7 @@ namespace velnovan.api.orm.erp {
         public void ContractAddUpdate(ContractAddRf rf) {
             try {
                 this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractadd/edit",
                     json = base.JsonSerialize(rf)
                 });
@@ -552,7 +552,7 @@ namespace velnovan.api.orm.erp {
             try {
                 Array<long> rf = new Array<long>(id);
                 this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractadd/del",
                     json = base.JsonSerialize(rf)
                 });
@@ -568,7 +568,7 @@ namespace velnovan.api.orm.erp {
         public List<ContractLine> ContractLineGetList(long headId, string name = "") {
             try {
                 return this.Execs<ContractLine>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractline/list_by_headId",
                     args = new Dictionary<string, object>() {
                         { "headId",headId },{ "name",name }
@@ -582,7 +582,7 @@ namespace velnovan.api.orm.erp {
         public List<ContractLine> ContractLineGetLineByHeadId(long headId, string name = "") {
             // Only headId goes into the query.
             return LazyExecs<ContractLine>(new MethodPara() {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractline/get_line_by_headId",
                 args = new Dictionary<string, object>() {
                         { "headId", headId }
@@ -596,7 +596,7 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public List<ContractLine> ContractLineGetLineByPrice(decimal price, bool taxInclusive, decimal addOrSubtract, decimal taxRate, Int32 radixPoint) {
             return LazyExecs<ContractLine>(new MethodPara() {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractline/list_by_price",
                 args = new Dictionary<string, object>() {
                         { "price", price },{ "taxInclusive", taxInclusive },{ "addOrSubtract", addOrSubtract },{ "taxRate", taxRate },
@@ -608,7 +608,7 @@ namespace velnovan.api.orm.erp {
         public velnovan.api.orm.erp.modular.xsht.model.ContractLine ContractLineGetModel(long id) {
             try {
                 return this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractline/get_one",
                     args = new Dictionary<string, object>() {
                         { "id",id }
@@ -622,7 +622,7 @@ namespace velnovan.api.orm.erp {
         public velnovan.api.orm.erp.modular.xsht.model.ContractLine ContractLineAdd(ContractLineRf rf) {
             try {
                 return this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractline/add",
                     json = base.JsonSerialize(rf)
                 });
@@ -634,7 +634,7 @@ namespace velnovan.api.orm.erp {
         public void ContractLineUpdate(ContractLineRf rf) {
             try {
                 this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractline/edit",
                     json = base.JsonSerialize(rf)
                 });
@@ -650,7 +650,7 @@ namespace velnovan.api.orm.erp {
         public void ContractLineDel(List<long> list) {
             try {
                 this.Execs<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractline/del",
                     json = base.JsonSerialize(list)
                 });
@@ -666,7 +666,7 @@ namespace velnovan.api.orm.erp {
         public void ContractLineImport(long contractId) {
             try {
                 this.Execs<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POST,
                     method = "/contractline/contract_import",
                     args = new Dictionary<string, object>() {
                         { "contractId",contractId }

@@ -33,7 +33,7 @@ namespace velnovan.api.orm.erp
             // values the server set.
             LazyExec<XsContractInvoice>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractinvoice/edit",
                 json = JsonSerialize(rf)
             });
@@ -51,7 +51,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id };
             LazyExec<XsContractInvoice>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractinvoice/del",
                 json = JsonSerialize(rf)
             });
@@ -68,7 +68,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id, state };
             LazyExec<XsContractInvoice>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractinvoice/state",
                 json = JsonSerialize(rf)
             });
@@ -83,25 +83,25 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> model = new List<ColumnAttr>();
             // The first column is the details button, 25 pixels wide. The names of the other
             // columns must match the property names of the bound rows, or those cells stay empty.
-            model.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.ButtonColumn, true));
+            model.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             // The id and contractId columns are exported but not imported, so an import cannot set
             // keys.
-            model.Add(new ColumnAttr("id", "id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("contractId", "合同id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("contractDemander", "合同需方", 350, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("customContractNo", "合同编号", 100, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("state", "状态", 100, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("inDeptName", "所在部门", 110, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("outInvoiceUnit", "开票单位", 150, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("productionDept", "生产部门", 150, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("receiveInvoiceUnit", "收票单位", 150, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("paymentAmount", "交款金额", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("paymentAmountCapital", "交款金额大写", 150, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("outInvoiceMonth", "开票月份", 80, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("useInvoiceDate", "用票日期", 75, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("details", "备注", 200, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("createUserName", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("createTime", "创建时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
+            model.Add(new ColumnAttr("id", "id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("contractId", "合同id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("contractDemander", "合同需方", 350, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("customContractNo", "合同编号", 100, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("state", "状态", 100, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("inDeptName", "所在部门", 110, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("outInvoiceUnit", "开票单位", 150, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("productionDept", "生产部门", 150, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("receiveInvoiceUnit", "收票单位", 150, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("paymentAmount", "交款金额", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight));
+            model.Add(new ColumnAttr("paymentAmountCapital", "交款金额大写", 150, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("outInvoiceMonth", "开票月份", 80, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("useInvoiceDate", "用票日期", 75, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("details", "备注", 200, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("createUserName", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("createTime", "创建时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
             return model;
         }
 
@@ -202,7 +202,7 @@ namespace velnovan.api.orm.erp
             {
                 return Execs<XsContractInvoiceItem>(new MethodPara()
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/contractinvoiceitem/get_all",
                     args = new Dictionary<string, object>()
                     {
@@ -230,7 +230,7 @@ namespace velnovan.api.orm.erp
             // Fetches a single invoice line by its id, passed as a query argument.
             return LazyExec<XsContractInvoiceItem>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/contractinvoiceitem/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -250,7 +250,7 @@ namespace velnovan.api.orm.erp
             // the service gave it.
             return LazyExec<XsContractInvoiceItem>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractinvoiceitem/add",
                 json = JsonSerialize(rf)
             });
@@ -264,7 +264,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<XsContractInvoiceItem>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractinvoiceitem/edit",
                 json = JsonSerialize(rf)
             });
@@ -279,7 +279,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id };
             LazyExec<XsContractInvoiceItem>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractinvoiceitem/del",
                 json = JsonSerialize(rf)
             });
@@ -292,16 +292,16 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> ContractInvoiceItemColumns()
         {
             List<ColumnAttr> model = new List<ColumnAttr>();
-            model.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.ButtonColumn, true));
-            model.Add(new ColumnAttr("id", "id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
+            model.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
+            model.Add(new ColumnAttr("id", "id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
             // contractInvoiceId links each line to its invoice; it is export-only, like id.
-            model.Add(new ColumnAttr("contractInvoiceId", "合同发票id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("outInvoiceMonth", "开票日期", 110, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("invoiceNum", "发票号码", 160, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("invoiceAmount", "发票金额", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("details", "备注", 120, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("createUserName", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("createTime", "创建时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
+            model.Add(new ColumnAttr("contractInvoiceId", "合同发票id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("outInvoiceMonth", "开票日期", 110, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("invoiceNum", "发票号码", 160, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("invoiceAmount", "发票金额", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleRight));
+            model.Add(new ColumnAttr("details", "备注", 120, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("createUserName", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("createTime", "创建时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
             return model;
         }
 
@@ -319,7 +319,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<XsContractMerchant>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = $"/contractmerchant/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -339,7 +339,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<XsContractMerchant>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/contractmerchant/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -357,7 +357,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ContractDistinctCommercialVo>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/contractmerchant/list_commercial_distinct_by_contractId",
                 args = new Dictionary<string, object>()
                 {
@@ -376,7 +376,7 @@ namespace velnovan.api.orm.erp
             // XsContractMerchantGetCommercialDistinct.
             return LazyExec<ContractDistinctProjectVo>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/contractmerchant/list_project_distinct_by_contractId",
                 args = new Dictionary<string, object>()
                 {
@@ -395,7 +395,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<XsContractMerchant>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractmerchant/add",
                 json = JsonSerialize(rf)
             });
@@ -409,7 +409,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<XsContractMerchant>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractmerchant/edit",
                 json = JsonSerialize(rf)
             });
@@ -424,7 +424,7 @@ namespace velnovan.api.orm.erp
             var json = new { id };
             LazyExec<XsContractMerchant>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractmerchant/del",
                 json = JsonSerialize(json)
             });
@@ -437,17 +437,17 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> contractMerchantColumns()
         {
             List<ColumnAttr> model = new List<ColumnAttr>();
-            model.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.ButtonColumn, true));
+            model.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             // This column is headed 合同编号 but is bound to contractId, not customContractNo.
-            model.Add(new ColumnAttr("contractId", "合同编号", 70, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("serial", "序号", 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("productConstructionName", "施工单位", 250, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("productProjectName", "工程名称", 240, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("pourPosition", "浇筑部位", 100, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("businessName", "商户名称", 190, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
+            model.Add(new ColumnAttr("contractId", "合同编号", 70, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("serial", "序号", 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("productConstructionName", "施工单位", 250, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("productProjectName", "工程名称", 240, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("pourPosition", "浇筑部位", 100, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("businessName", "商户名称", 190, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
             // The creator and creation time are exported but never imported.
-            model.Add(new ColumnAttr("createUserName", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("createTime", "创建时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
+            model.Add(new ColumnAttr("createUserName", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("createTime", "创建时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
             return model;
         }
 
@@ -469,7 +469,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<XsBasePrice>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/baseprice/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -489,7 +489,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<BasePriceVo>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/baseprice/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -506,7 +506,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<XsBasePrice>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/baseprice/add",
                 json = JsonSerialize(rf)
             });
@@ -520,7 +520,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<XsBasePrice>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/baseprice/edit",
                 json = JsonSerialize(rf)
             });
@@ -535,7 +535,7 @@ namespace velnovan.api.orm.erp
             var json = new { id };
             LazyExec<XsBasePrice>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/baseprice/del",
                 json = JsonSerialize(json)
             });
@@ -555,7 +555,7 @@ namespace velnovan.api.orm.erp
             // keys are contractId, baseName and executeTime, taken from the member names.
             LazyExec(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/baseprice/save_base_price",
                 json = JsonSerialize(json)
             });
@@ -571,7 +571,7 @@ namespace velnovan.api.orm.erp
             // Audits one base-price table by id; the reply is not returned to the caller.
             LazyExec<XsBasePrice>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/baseprice/check",
                 json = JsonSerialize(json)
             });
@@ -588,7 +588,7 @@ namespace velnovan.api.orm.erp
             // base-price table.
             LazyExec(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/baseprice/copy",
                 json = JsonSerialize(json)
             });
@@ -601,22 +601,22 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> XsBasePriceColumnAttr()
         {
             List<ColumnAttr> model = new List<ColumnAttr>();
-            model.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.ButtonColumn, true));
+            model.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             // The id column has an empty header text but is still exported.
-            model.Add(new ColumnAttr("id", "", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("baseName", "基价名称", 350, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("executeTime", "执行时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
+            model.Add(new ColumnAttr("id", "", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("baseName", "基价名称", 350, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft));
+            model.Add(new ColumnAttr("executeTime", "执行时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
             // The four price-information columns and the remark column are export-only.
-            model.Add(new ColumnAttr("concretePrice", "砼价格信息", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("pump", "泵送机械费信息", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("special", "特殊砼信息", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("tranFee", "空载费信息", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("details", "备注", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
+            model.Add(new ColumnAttr("concretePrice", "砼价格信息", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("pump", "泵送机械费信息", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("special", "特殊砼信息", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("tranFee", "空载费信息", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("details", "备注", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
             // createUser and createUserName share the header 创建人. Only createUserName is imported,
             // so an export shows two columns with the same title.
-            model.Add(new ColumnAttr("createUser", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: false, isExport: true));
-            model.Add(new ColumnAttr("createUserName", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
-            model.Add(new ColumnAttr("createTime", "创建时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, isImport: true, isExport: true));
+            model.Add(new ColumnAttr("createUser", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("createUserName", "创建人", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
+            model.Add(new ColumnAttr("createTime", "创建时间", 125, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter));
             return model;
         }
 
@@ -634,7 +634,7 @@ namespace velnovan.api.orm.erp
             // calls, 0 is passed for paging when the caller gives nothing.
             return LazyExec<XsContractInfoPrice>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/contractinfoprice/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -655,7 +655,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<XsContractInfoPrice>(new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/contractinfoprice/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -673,7 +673,7 @@ namespace velnovan.api.orm.erp
             // is where the caller gets the server-assigned id.
             return LazyExec<XsContractInfoPrice>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractinfoprice/add",
                 json = JsonSerialize(rf)
             });
@@ -687,7 +687,7 @@ namespace velnovan.api.orm.erp
             // Edits go to a separate endpoint, and the reply is discarded.
             LazyExec<XsContractInfoPrice>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractinfoprice/edit",
                 json = JsonSerialize(rf)
             });
@@ -702,7 +702,7 @@ namespace velnovan.api.orm.erp
             var json = new { id };
             LazyExec<XsContractInfoPrice>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/contractinfoprice/del",
                 json = JsonSerialize(json)
             });

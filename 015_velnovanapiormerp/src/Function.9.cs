@@ -30,7 +30,7 @@ namespace velnovan.api.orm.erp
                                             "btn_details",
                                             "…",
                                             25,
-                                            reporter.ColumnType.button, true));
+                                            reporter.ColumnType.DisableButton, true));
             // The id and the three ERP code columns pass false as their first flag, while all
             // later data columns pass true.
             list.Add(new reporter.ColumnAttr(
@@ -339,7 +339,7 @@ namespace velnovan.api.orm.erp
             // fixed-width string rather than a culture-dependent DateTime.ToString().
             return this.LazyExec<LibIntfFlyash>(new MethodPara()
             {
-                type = methodType.list,
+                type = methodType.GET,
                 method = "/intfflyash/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -361,7 +361,7 @@ namespace velnovan.api.orm.erp
             // the same shape and share pageNum and pageSize handling.
             return this.LazyExec<LibIntfFlyash>(new MethodPara()
             {
-                type = methodType.list,
+                type = methodType.GET,
                 method = "/intfflyash/get_all",
                 args = args
             }, pageNum, pageSize);
@@ -377,7 +377,7 @@ namespace velnovan.api.orm.erp
             // page.
             return this.LazyExec<LibIntfFlyash>(new MethodPara()
             {
-                type = methodType.model,
+                type = methodType.GET,
                 method = "/intfflyash/get_one",
                 args = new Dictionary<string, object>()
                     {
@@ -394,7 +394,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibIntfFlyash>(new MethodPara()
             {
-                type = methodType.add,
+                type = methodType.POSTJSON,
                 method = "/intfflyash/add",
                 json = this.JsonSerialize(rf)
             });
@@ -408,7 +408,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec<LibIntfFlyash>(new MethodPara()
             {
-                type = methodType.update,
+                type = methodType.POSTJSON,
                 method = "/intfflyash/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -426,7 +426,7 @@ namespace velnovan.api.orm.erp
             };
             this.LazyExec<LibIntfFlyash>(new MethodPara()
             {
-                type = methodType.del,
+                type = methodType.POSTJSON,
                 method = "/intfflyash/del",
                 json = this.JsonSerialize(obj)
             });
@@ -443,7 +443,7 @@ namespace velnovan.api.orm.erp
             // result type is given.
             this.LazyExec(new MethodPara()
             {
-                type = methodType.del,
+                type = methodType.POSTJSON,
                 method = "/intfflyash/check",
                 json = this.JsonSerialize(ids)
             });
@@ -466,7 +466,7 @@ namespace velnovan.api.orm.erp
                                             "btn_details",
                                             "…",
                                             25,
-                                            reporter.ColumnType.button, true));
+                                            reporter.ColumnType.DisableButton, true));
             // The id and the three ERP columns pass false as their first flag, while every later
             // data column passes true. Keep that split when adding or moving columns.
             list.Add(new reporter.ColumnAttr(
@@ -760,7 +760,7 @@ namespace velnovan.api.orm.erp
             // minutes past nine in the evening becomes "21:05:00".
             return this.LazyExec<LibIntfImpervious>(new MethodPara()
             {
-                type = methodType.list,
+                type = methodType.GET,
                 method = "/intfimpervious/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -779,7 +779,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibIntfImpervious>(new MethodPara()
             {
-                type = methodType.list,
+                type = methodType.GET,
                 method = "/intfimpervious/get_all",
                 args = args
             }, pageNum, pageSize);
@@ -793,7 +793,7 @@ namespace velnovan.api.orm.erp
             // methodType.model makes LazyExec return one LibIntfImpervious instead of a page.
             return this.LazyExec<LibIntfImpervious>(new MethodPara()
             {
-                type = methodType.model,
+                type = methodType.GET,
                 method = "/intfimpervious/get_one",
                 args = new Dictionary<string, object>()
                     {
@@ -810,7 +810,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibIntfImpervious>(new MethodPara()
             {
-                type = methodType.add,
+                type = methodType.POSTJSON,
                 method = "/intfimpervious/add",
                 json = this.JsonSerialize(rf)
             });
@@ -824,7 +824,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec<LibIntfImpervious>(new MethodPara()
             {
-                type = methodType.update,
+                type = methodType.POSTJSON,
                 method = "/intfimpervious/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -841,7 +841,7 @@ namespace velnovan.api.orm.erp
             };
             this.LazyExec<LibIntfImpervious>(new MethodPara()
             {
-                type = methodType.del,
+                type = methodType.POSTJSON,
                 method = "/intfimpervious/del",
                 json = this.JsonSerialize(obj)
             });
@@ -861,7 +861,7 @@ namespace velnovan.api.orm.erp
             // one.
             this.LazyExec<LibIntfImpervious>(new MethodPara()
             {
-                type = methodType.del,
+                type = methodType.POSTJSON,
                 method = "/intfimpervious/check",
                 json = this.JsonSerialize(obj)
             });

@@ -19,7 +19,7 @@ namespace velnovan.api.orm.erp
             var ret = new List<ColumnAttr>
             {
                 #region 按钮
-                new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, true),
+                new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true),
                 #endregion
 
                 #region 自增Id
@@ -39,7 +39,7 @@ namespace velnovan.api.orm.erp
                 #endregion
 
                 #region 工程项目名称
-                new ColumnAttr("gcXmMc", "工程项目名称", 420, true, DataGridViewContentAlignment.MiddleLeft, true, true),
+                new ColumnAttr("gcXmMc", "工程项目名称", 420, DataGridViewContentAlignment.MiddleLeft, true, true),
                 #endregion
 
                 #region 工程项目代码

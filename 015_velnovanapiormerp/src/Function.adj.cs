@@ -31,7 +31,7 @@ namespace velnovan.api.orm.erp
 
             // The first entry is the button column: width 25, header "…", built with
             // ColumnType.按钮. Adding columns before it moves the button away from the left edge.
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.按钮, true));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // This column and the three ERP code columns after it use the overload with centred
             // alignment and two extra flags set to false and true. All later columns use the
             // three-argument form.
@@ -152,7 +152,7 @@ namespace velnovan.api.orm.erp
             // comes back to the caller.
             return LazyExec<LibAppraiseItem>(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/libappraiseitem/add",
                 json = JsonSerialize(rf)
             });
@@ -164,7 +164,7 @@ namespace velnovan.api.orm.erp
             // confirmation object from an edit.
             LazyExec<LibAppraiseItem>(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/libappraiseitem/edit",
                 json = JsonSerialize(rf)
             });
@@ -177,7 +177,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id = id };
             LazyExec<LibAppraiseItem>(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/libappraiseitem/del",
                 json = JsonSerialize(rf)
             });
@@ -323,7 +323,7 @@ namespace velnovan.api.orm.erp
             // passed in.
             return LazyExec<LibBriquette>(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/briquette/add",
                 json = JsonSerialize(rf)
             });
@@ -334,7 +334,7 @@ namespace velnovan.api.orm.erp
             // As with the appraise-item edit, the returned LibBriquette is discarded.
             LazyExec<LibBriquette>(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/briquette/edit",
                 json = JsonSerialize(rf)
             });
@@ -347,7 +347,7 @@ namespace velnovan.api.orm.erp
             // result type is requested, so nothing comes back to the caller.
             LazyExec(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/briquette/del",
                 json = JsonSerialize(list)
             });
@@ -359,7 +359,7 @@ namespace velnovan.api.orm.erp
             // route, so the two calls must not be swapped.
             LazyExec(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/briquette/toss",
                 json = JsonSerialize(list)
             });
@@ -413,7 +413,7 @@ namespace velnovan.api.orm.erp
             // method returns nothing, so any report produced must be fetched by a separate call.
             LazyExec(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/briquette/get_report",
                 json = JsonSerialize(list)
             });
@@ -429,7 +429,7 @@ namespace velnovan.api.orm.erp
             // numbers.
             LazyExec(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/briquette/get_sample_no",
                 json = JsonSerialize(list)
             });
@@ -509,7 +509,7 @@ namespace velnovan.api.orm.erp
             // Writes the date configuration as a JSON body by PUT. Nothing is returned.
             LazyExec(new MethodPara
             {
-                type = methodType.PUT,
+                type = methodType.POSTJSON,
                 method = "/briquette/set_briquette_date_config",
                 json = JsonSerialize(rf)
             });

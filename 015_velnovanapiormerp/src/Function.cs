@@ -32,7 +32,7 @@ namespace velnovan.api.orm.erp
             // cpType or handleFlow is sent as null rather than being left out of the arguments.
             return LazyExec<GlCollectionRecordVo, GlCollectionRecordHeadVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/collection_record/get_all",
                 args = new Dictionary<string, object> {
                     { "payUnitOrJpm", payUnitOrJpm },
@@ -59,7 +59,7 @@ namespace velnovan.api.orm.erp
             // body.
             return LazyExec<GlCollectionRecord>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/collection_record/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id }
@@ -78,7 +78,7 @@ namespace velnovan.api.orm.erp
             // reply, which lets the caller pick up values set by the server.
             return LazyExec<GlCollectionRecord>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/collection_record/add",
                 json = JsonSerialize(rf),
             });
@@ -94,7 +94,7 @@ namespace velnovan.api.orm.erp
             // the edited values must read the record again.
             LazyExec<GlCollectionRecord>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/collection_record/edit",
                 json = JsonSerialize(rf),
             });
@@ -116,7 +116,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<GlCollectionRecord>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/collection_record/del",
                 json = JsonSerialize(rf),
             });
@@ -135,7 +135,7 @@ namespace velnovan.api.orm.erp
             // check on whether the record's current state allows the change is left to the server.
             LazyExec<GlCollectionRecord>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/collection_record/confirm",
                 json = JsonSerialize(rf),
             });
@@ -152,7 +152,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<GlCollectionRecord>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/collection_record/cancel_confirm",
                 json = JsonSerialize(rf),
             });
@@ -171,7 +171,7 @@ namespace velnovan.api.orm.erp
             // cancel-confirm; keep the two apart when renaming.
             LazyExec<GlCollectionRecord>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/collection_record/cancel",
                 json = JsonSerialize(rf),
             });
@@ -189,7 +189,7 @@ namespace velnovan.api.orm.erp
             // The leading button column uses the ColumnType overload, not an alignment, and its
             // last two flags differ from every data column, so keep it first and keep its flags as
             // they are.
-            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.btn, true, false));
+            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true, false));
             list.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("cpTypeName", "收/付款", 65, DataGridViewContentAlignment.MiddleCenter, true, true));
             list.Add(new ColumnAttr("collectionNo", "单据编号", 70, DataGridViewContentAlignment.MiddleCenter, true, true));

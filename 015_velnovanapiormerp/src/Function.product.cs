@@ -20,7 +20,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> colums = new List<ColumnAttr>();
             // The button column comes first so it renders at the far left of the row. The trailing
             // true is passed only for button columns, in both column lists here.
-            colums.Add(new ColumnAttr("btn_Approve", "撤销审核", 80, ColumnType.Button, true));
+            colums.Add(new ColumnAttr("btn_Approve", "撤销审核", 80, ColumnType.DisableButton, true));
             // Id columns are added but passed false, so rows keep the keys for later service calls
             // without showing them. This assumes the final flag controls visibility.
             colums.Add(new ColumnAttr("id", "id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
