@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
+using velnovan.api.orm.dataContext.pojo.rf;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.Common.reporter;
@@ -177,9 +178,9 @@ namespace velnovan.api.orm.erp
         /// <param name="id"></param>
         public void LibRatioDel(long id)
         {
-            // The delete sends the id as a JSON body wrapped in ID<long> through a post, not as a
-            // query argument like the get calls. The body shape therefore comes from ID<long>.
-            ID<long> o = new ID<long>(id);
+            // The delete sends the id as a JSON body wrapped in SugarKeyRf through a post, not as a
+            // query argument like the get calls. The body shape therefore comes from SugarKeyRf.
+            SugarKeyRf o = new SugarKeyRf(id);
             this.LazyExec<LibRatio>(new MethodPara()
             {
                 type = methodType.POSTJSON,
@@ -385,9 +386,9 @@ namespace velnovan.api.orm.erp
 
         public void LibReporterCheckItemDel(long id)
         {
-            // Same delete shape as the ratio delete: the id is wrapped in ID<long> and posted as
+            // Same delete shape as the ratio delete: the id is wrapped in SugarKeyRf and posted as
             // JSON.
-            ID<long> o = new ID<long>(id);
+            SugarKeyRf o = new SugarKeyRf(id);
             this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
                 type = methodType.POSTJSON,
@@ -448,8 +449,8 @@ namespace velnovan.api.orm.erp
 
         public void LibReporterFillDel(long id)
         {
-            // The id is wrapped in ID<long> and posted to the del endpoint as JSON.
-            ID<long> o = new ID<long>(id);
+            // The id is wrapped in SugarKeyRf and posted to the del endpoint as JSON.
+            SugarKeyRf o = new SugarKeyRf(id);
             this.LazyExec<LibReporterFill>(new MethodPara()
             {
                 type = methodType.POSTJSON,
@@ -509,8 +510,8 @@ namespace velnovan.api.orm.erp
 
         public void LibReporterDeviceDel(long id)
         {
-            // The id is wrapped in ID<long> and posted to the del endpoint as JSON.
-            ID<long> o = new ID<long>(id);
+            // The id is wrapped in SugarKeyRf and posted to the del endpoint as JSON.
+            SugarKeyRf o = new SugarKeyRf(id);
             this.LazyExec<LibReporterDevice>(new MethodPara()
             {
                 type = methodType.POSTJSON,

@@ -107,12 +107,12 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public PageInfo<ProductTranAccountItem> ProductTranAccountItemGetList(long accountId, DateTime startTime, DateTime endTime, string projectName, int pageNum = 0, int pageSize = 0)
         {
-            return LazyExec<ProductTranAccountItem>("/tran_account_item/get_all", new Dictionary<string, object>() {
+            return LazyExec<ProductTranAccountItem>(new MethodPara { type = methodType.GET, method = "/tran_account_item/get_all", args = new Dictionary<string, object>() {
                           {"accountId",accountId},
                           {"startTime",startTime.ToString("yyyy-MM-dd HH:mm:ss")},
                           {"endTime",endTime.ToString("yyyy-MM-dd HH:mm:ss")},
                           {"projectName",projectName}
-                     }, pageNum, pageSize);
+                     } }, pageNum, pageSize);
         }
 
         /// <summary>
@@ -121,22 +121,22 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public PageInfo<ProductTranAccountItem> ProductTranAccountItemGetListByAccountId(long accountId, int pageNum = 0, int pageSize = 0)
         {
-            return LazyExec<ProductTranAccountItem>("/tran_account_item/get_all", new Dictionary<string, object>() {
+            return LazyExec<ProductTranAccountItem>(new MethodPara { type = methodType.GET, method = "/tran_account_item/get_all", args = new Dictionary<string, object>() {
                           {"accountId",accountId}
 
-                     }, pageNum, pageSize);
+                     } }, pageNum, pageSize);
         }
 
         public ProductTranAccountItem ProductTranAccountItemGetModel(long id)
         {
-            return LazyExec<ProductTranAccountItem>("/tran_account_item/get_one", new Dictionary<string, object>() {
+            return LazyExec<ProductTranAccountItem>(new MethodPara { type = methodType.GET, method = "/tran_account_item/get_one", args = new Dictionary<string, object>() {
                 {"id",id }
-            });
+            } });
         }
 
         public ProductTranAccountItem ProductTranAccountItemAdd(ProductTranAccountItemRf rf)
         {
-            return LazyExec<ProductTranAccountItem>("/tran_account_item/add", rf, methodType.POST);
+            return LazyExec<ProductTranAccountItem>(new MethodPara { type = methodType.POSTJSON, method = "/tran_account_item/add", json = JsonSerialize(rf) });
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void ProductTranAccountItemUpdate(ProductTranAccountItemRf rf)
         {
-            LazyExec<ProductTranAccountItem>("/tran_account_item/edit", rf, methodType.POST);
+            LazyExec<ProductTranAccountItem>(new MethodPara { type = methodType.POSTJSON, method = "/tran_account_item/edit", json = JsonSerialize(rf) });
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace velnovan.api.orm.erp
         public void ProductTranAccountItemDel(long id)
         {
             var arg = new { id = id };
-            LazyExec<ProductTranAccountItem>("/tran_account_item/del", arg, methodType.POST);
+            LazyExec<ProductTranAccountItem>(new MethodPara { type = methodType.POSTJSON, method = "/tran_account_item/del", json = JsonSerialize(arg) });
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace velnovan.api.orm.erp
                 flags = null;
             }
 
-            return LazyExec<ProductTranVo, ProductTranHeadVo>("/tran/get_all", new Dictionary<string, object>() {
+            return LazyExec<ProductTranVo, ProductTranHeadVo>(new MethodPara { type = methodType.GET, method = "/tran/get_all", args = new Dictionary<string, object>() {
                 {"startTime",checkFlag?startTime.ToString("yyyy-MM-dd HH:mm:ss"):null },
                 {"endTime",checkFlag?endTime.ToString("yyyy-MM-dd HH:mm:ss"):null },
                 {"taskNo",taskNo },
@@ -236,14 +236,14 @@ namespace velnovan.api.orm.erp
                 {"isNoStatistic",isNoStatistic },
                 {"contractId",contractId },
                 {"pourPosition",pourPosition }
-            }, pageNum, pageSize);
+            } }, pageNum, pageSize);
         }
 
         public ProductTran ProductTranGetModel(long id)
         {
-            return LazyExec<ProductTran>("/tran/get_one", new Dictionary<string, object>() {
+            return LazyExec<ProductTran>(new MethodPara { type = methodType.GET, method = "/tran/get_one", args = new Dictionary<string, object>() {
                 {"id",id }
-            });
+            } });
         }
 
         /// <summary>
@@ -251,9 +251,9 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTran ProductTranGetLatestByTaskNo(string taskNo)
         {
-            return LazyExec<ProductTran>("/tran/get_latest_by_task_no", new Dictionary<string, object>() {
+            return LazyExec<ProductTran>(new MethodPara { type = methodType.GET, method = "/tran/get_latest_by_task_no", args = new Dictionary<string, object>() {
                 {"taskNo",taskNo }
-            });
+            } });
         }
 
         /// <summary>
@@ -261,25 +261,25 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTran ProductTranGetFirstByCarNoModel(string carNo)
         {
-            return LazyExec<ProductTran>("/tran/get_first_by_car_no", new Dictionary<string, object>() {
+            return LazyExec<ProductTran>(new MethodPara { type = methodType.GET, method = "/tran/get_first_by_car_no", args = new Dictionary<string, object>() {
                 {"carNo",carNo }
-            });
+            } });
         }
 
         public ProductTran ProductTranAdd(ProductTranRf rf)
         {
-            return LazyExec<ProductTran>("/tran/add", rf, methodType.POST);
+            return LazyExec<ProductTran>(new MethodPara { type = methodType.POSTJSON, method = "/tran/add", json = JsonSerialize(rf) });
         }
 
         public void ProductTranUpdate(ProductTranRf rf)
         {
-            LazyExec<ProductTran>("/tran/edit", rf, methodType.POST);
+            LazyExec<ProductTran>(new MethodPara { type = methodType.POSTJSON, method = "/tran/edit", json = JsonSerialize(rf) });
         }
 
         public void ProductTranDel(long id)
         {
             var arg = new { id = id };
-            LazyExec<ProductTran>("/tran/del", arg, methodType.POST);
+            LazyExec<ProductTran>(new MethodPara { type = methodType.POSTJSON, method = "/tran/del", json = JsonSerialize(arg) });
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace velnovan.api.orm.erp
         public void ProductTranAck(long id)
         {
             var arg = new { id = id };
-            LazyExec<ProductTran>("/tran/ack", arg, methodType.POST);
+            LazyExec<ProductTran>(new MethodPara { type = methodType.POSTJSON, method = "/tran/ack", json = JsonSerialize(arg) });
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace velnovan.api.orm.erp
         public void ProductTranRevocation(long id)
         {
             var arg = new { id = id };
-            LazyExec("/tran/revocation", arg, methodType.POST);
+            LazyExec(new MethodPara { type = methodType.POSTJSON, method = "/tran/revocation", json = JsonSerialize(arg) });
         }
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace velnovan.api.orm.erp
         public void ProductTranSwatchIsNoStatistic(long id)
         {
             var arg = new { id = id };
-            LazyExec<ProductTran>("/tran/swatch_is_no_statistic", arg, methodType.POST);
+            LazyExec<ProductTran>(new MethodPara { type = methodType.POSTJSON, method = "/tran/swatch_is_no_statistic", json = JsonSerialize(arg) });
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace velnovan.api.orm.erp
                 flags = null;
             }
 
-            return LazyExec<TranListSumVo, ProductTranHeadVo>("/tran/list_sum", new Dictionary<string, object>() {
+            return LazyExec<TranListSumVo, ProductTranHeadVo>(new MethodPara { type = methodType.GET, method = "/tran/list_sum", args = new Dictionary<string, object>() {
                 {"startTime",checkFlag?startTime.ToString("yyyy-MM-dd HH:mm:ss"):null },
                 {"endTime",checkFlag?endTime.ToString("yyyy-MM-dd HH:mm:ss"):null },
                 {"taskNo",taskNo },
@@ -340,7 +340,7 @@ namespace velnovan.api.orm.erp
                 {"isCheck",isCheck?1:0 },
                 {"isNoStatistic",isNoStatistic },
                 {"contractId",contractId }
-            }, pageNum, pageSize);
+            } }, pageNum, pageSize);
         }
         #endregion
     }

@@ -676,7 +676,7 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                // This PUT carries no args and no json, so the server alone decides what gets
+                // This POST carries no args and no json, so the server alone decides what gets
                 // imported.
                 MethodPara methodPara = new MethodPara
                 {

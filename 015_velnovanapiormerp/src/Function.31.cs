@@ -46,7 +46,7 @@ namespace velnovan.api.orm.erp
                 {
                     id = id
                 };
-                // Deletion is sent as a PUT to "/cardlist/del", not as an HTTP DELETE.
+                // Deletion is sent as a POST to "/cardlist/del", not as an HTTP DELETE.
                 this.Exec<CardList>(new MethodPara
                 {
                     type = methodType.POSTJSON,
@@ -729,7 +729,7 @@ namespace velnovan.api.orm.erp
         }
 
         /// <summary>
-        /// The ids list is serialized as a bare JSON array, such as ["a","b"], and sent by PUT. An
+        /// The ids list is serialized as a bare JSON array, such as ["a","b"], and sent by POST. An
         /// empty list is still sent.
         /// </summary>
         public void LaboratoryAdmixtureImport(List<string> ids)

@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
             // Columns appear in the order they are added here. Inserting or moving an entry shifts
             // every column after it.
             var list = new List<ColumnAttr>();
-            // The first entry is the only one built with the ColumnType.BUTTON overload. Its key,
+            // The first entry is the only one built with the ColumnType.DisableButton overload. Its key,
             // btn_import, matches the key in the slag-powder list.
             list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             // The entries for id, erpCode, erpEntrustCode and erpSampleCode pass false as the
@@ -128,7 +128,7 @@ namespace velnovan.api.orm.erp
             // Columns appear in insertion order. This list shares its leading keys with the sand
             // list: btn_import, then id, erpCode, erpEntrustCode, erpSampleCode.
             var list = new List<ColumnAttr>();
-            // This is the only entry built with the ColumnType.BUTTON overload. Its key,
+            // This is the only entry built with the ColumnType.DisableButton overload. Its key,
             // btn_import, matches the sand list.
             list.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             list.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));

@@ -197,7 +197,7 @@ namespace velnovan.api.orm.erp
         /// <returns></returns>
         public IntfWaterproof EvvadorIntfWaterproofAdd(IntfWaterproofRf rf)
         {
-            // Add posts the request object as a JSON body (evvadorJson) instead of query arguments,
+            // Add posts the request object as a JSON body (POSTJSON) instead of query arguments,
             // and returns the record built from the reply.
             return base.LazyExec<IntfWaterproof>(new MethodPara()
             {

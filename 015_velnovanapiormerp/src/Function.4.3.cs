@@ -15,7 +15,7 @@ namespace velnovan.api.orm.erp
         #region 获取数据
         /// <summary>
         /// 获取配比申请列表
-        /// 对应路由：/tossplantratio/get_all  操作类型：POST
+        /// 对应路由：/tossplantratio/get_all  操作类型：GET
         /// path：outers/producttossplantratio_get_all
         /// parm loadRegular[①]系统字段|business:rf.pageNum页码|business:rf.pageSize每页条数 
         /// </summary>
@@ -30,7 +30,7 @@ namespace velnovan.api.orm.erp
         }
         /// <summary>
         /// 根据方案编号和搅拌楼获取方案
-        /// 对应路由：/tossplantratio/get_list  操作类型：POST
+        /// 对应路由：/tossplantratio/get_list  操作类型：GET
         /// path：outers/get_tossplantratio_info
         /// parm：planId[number]&#44;方案编号(必填)
         /// parm：plantId[number]&#44;搅拌楼(必填) 
@@ -53,7 +53,7 @@ namespace velnovan.api.orm.erp
         
         /// <summary>
         /// 根据方案编号获取配比申请
-        /// 对应路由：/tossplantratio/get_info  操作类型：POST
+        /// 对应路由：/tossplantratio/get_info  操作类型：GET
         /// path：outers/get_tossplantratio_info
         /// parm：planId[number]&#44;方案编号(必填) 
         /// </summary>
@@ -72,7 +72,7 @@ namespace velnovan.api.orm.erp
         }
         /// <summary>
         /// 根据主键id查找配比申请
-        /// 对应路由：/tossplantratio/get_one  操作类型：POST
+        /// 对应路由：/tossplantratio/get_one  操作类型：GET
         /// path：outers/get_tossplantratio_one
         /// parm：id[number]&#44;编号(必填) 
         /// </summary>
@@ -88,7 +88,7 @@ namespace velnovan.api.orm.erp
         }
         /// <summary>
         /// 根据方案编号和搅拌楼获取方案
-        /// 对应路由：/tossplantratio/get_info  操作类型：POST
+        /// 对应路由：/tossplantratio/get_info  操作类型：GET
         /// path：outers/get_tossplantratio_info
         /// parm：planId[number]&#44;方案编号(必填)
         /// parm：plantId[number]&#44;搅拌楼(必填) 

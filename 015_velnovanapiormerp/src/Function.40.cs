@@ -14,7 +14,7 @@ namespace velnovan.api.orm.erp{
 
         /// <summary>
         /// Each entry pairs a field key with a Chinese header. Only the first entry is built as a
-        /// button column, through ColumnType.Button. Every other entry uses center alignment with
+        /// button column, through ColumnType.DisableButton. Every other entry uses center alignment with
         /// the same width, except id. The list is rebuilt on every call, so callers may change the
         /// returned list without touching other callers.
         /// </summary>

@@ -350,7 +350,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> JxcPurchaseHeadColumns()
         {
             var columns = new List<ColumnAttr>();
-            // This first button column has the type ColumnType.BtnDel but shows "…" and is keyed
+            // This first button column has the type ColumnType.DisableButton but shows "…" and is keyed
             // "btn_Details". Code that handles clicks has to tell it apart by its key, not by its
             // type.
             columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, visible: true));
@@ -385,7 +385,7 @@ namespace velnovan.api.orm.erp
             columns.Add(new ColumnAttr("transportationManuName", "承运供应商名称", 150, DataGridViewContentAlignment.MiddleLeft, visible: true));
             columns.Add(new ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleLeft, visible: true));
             columns.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
-            // Here the last argument is passed by position, not named as ShowColumn like the other
+            // Here the last argument is passed by position, not named as visible like the other
             // columns.
             columns.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, true));
             return columns;
@@ -482,7 +482,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> JxcPurchaseHeadLineColumns()
         {
             var columns = new List<ColumnAttr>();
-            // The button column is keyed "btn_Details" but shows "×" with the type BtnDel, so in
+            // The button column is keyed "btn_Details" but shows "×" with the type DisableButton; in
             // this grid it is the delete control for a line.
             columns.Add(new ColumnAttr("btn_Details", "×", 25, ColumnType.DisableButton, visible: true));
             columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, visible: false));

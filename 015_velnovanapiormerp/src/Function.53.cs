@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using velnovan.Common.Common;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
+using velnovan.api.orm.dataContext.pojo.rf;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractOtherItemrf;
@@ -250,11 +251,11 @@ namespace velnovan.api.orm.erp {
         }
 
         /// <summary>
-        /// Wraps the single id in an Array so the delete body is serialized as an array. The other
+        /// Wraps the single id in a SugarKeyRf so the delete body is serialized as {"id": ...}. The other
         /// Del methods follow the same pattern.
         /// </summary>
         public void MenuDel(Int64 menuId) {
-            Array<Int64> rf = new Array<Int64>(menuId);
+            SugarKeyRf rf = new SugarKeyRf(menuId);
             LazyExec<Menu>(new MethodPara {
                 type = methodType.POSTJSON,
                 method = "/menu/del",
@@ -299,7 +300,7 @@ namespace velnovan.api.orm.erp {
         }
 
         public void XsContractOtherItemDel(long id) {
-            Array<long> rf = new Array<long>(id);
+            SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<XsContractOtherItem>(new MethodPara {
                 type = methodType.POSTJSON,
                 method = "/contractotheritem/del",
@@ -348,7 +349,7 @@ namespace velnovan.api.orm.erp {
         }
 
         public void XsContractOtherMbDel(long id) {
-            Array<long> rf = new Array<long>(id);
+            SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<XsContractOtherMb>(new MethodPara {
                 type = methodType.POSTJSON,
                 method = "/contractothermb/del",
@@ -396,7 +397,7 @@ namespace velnovan.api.orm.erp {
         }
 
         public void XsContractOtherMbListDel(long id) {
-            Array<long> rf = new Array<long>(id);
+            SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<XsContractOtherMbList>(new MethodPara {
                 type = methodType.POSTJSON,
                 method = "/contractothermblist/del",
@@ -484,7 +485,7 @@ namespace velnovan.api.orm.erp {
 
         public void XsCustomerDel(long id) {
             try {
-                Array<long> rf = new Array<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 this.Exec<XsCustomer>(new MethodPara() {
                     type = methodType.POSTJSON,
                     method = "/customer/del",
@@ -550,7 +551,7 @@ namespace velnovan.api.orm.erp {
 
         public void ContractAddDel(long id) {
             try {
-                Array<long> rf = new Array<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
                     type = methodType.POSTJSON,
                     method = "/contractadd/del",

@@ -25,7 +25,7 @@ namespace velnovan.api.orm.erp
             // appears in the grid.
             List<reporter.ColumnAttr> list = new List<reporter.ColumnAttr>();
             // The first entry is a 25-pixel button column with a "…" header. It is built with
-            // reporter.ColumnType.button instead of an alignment.
+            // reporter.ColumnType.DisableButton instead of an alignment.
             list.Add(new reporter.ColumnAttr(
                                             "btn_details",
                                             "…",
@@ -373,7 +373,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public LibIntfFlyash LibIntfFlyashGetModel(long id)
         {
-            // methodType.model makes LazyExec return a single LibIntfFlyash instead of a PageInfo
+            // The single-record LazyExec overload returns a single LibIntfFlyash instead of a PageInfo
             // page.
             return this.LazyExec<LibIntfFlyash>(new MethodPara()
             {
@@ -790,7 +790,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public LibIntfImpervious LibIntfImperviousGetModel(long id)
         {
-            // methodType.model makes LazyExec return one LibIntfImpervious instead of a page.
+            // The single-record LazyExec overload returns one LibIntfImpervious instead of a page.
             return this.LazyExec<LibIntfImpervious>(new MethodPara()
             {
                 type = methodType.GET,

@@ -30,7 +30,7 @@ namespace velnovan.api.orm.erp
 
 
             // The first entry is the button column: width 25, header "…", built with
-            // ColumnType.按钮. Adding columns before it moves the button away from the left edge.
+            // ColumnType.DisableButton. Adding columns before it moves the button away from the left edge.
             columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // This column and the three ERP code columns after it use the overload with centred
             // alignment and two extra flags set to false and true. All later columns use the
@@ -148,7 +148,7 @@ namespace velnovan.api.orm.erp
 
         public LibAppraiseItem LibAppraiseItemAdd(LibAppraiseItemRf rf)
         {
-            // Adds use PUT with the request form serialised as the JSON body. The created item
+            // Adds use POST with the request form serialised as the JSON body. The created item
             // comes back to the caller.
             return LazyExec<LibAppraiseItem>(new MethodPara
             {
@@ -172,7 +172,7 @@ namespace velnovan.api.orm.erp
 
         public void LibAppraiseItemDel(long id)
         {
-            // Wraps the id in an anonymous object so the PUT body is a JSON object rather than a
+            // Wraps the id in an anonymous object so the POST body is a JSON object rather than a
             // bare number, for example id 12 is sent as {"id":12}.
             var rf = new { id = id };
             LazyExec<LibAppraiseItem>(new MethodPara
@@ -355,7 +355,7 @@ namespace velnovan.api.orm.erp
 
         public void LibBriquetteToss(List<long> list)
         {
-            // Same body shape as LibBriquetteDel, a JSON array of ids sent by PUT, but to the toss
+            // Same body shape as LibBriquetteDel, a JSON array of ids sent by POST, but to the toss
             // route, so the two calls must not be swapped.
             LazyExec(new MethodPara
             {
@@ -409,7 +409,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void LibBriquetteGetReport(List<long> list)
         {
-            // Sends the ids as a JSON array by PUT even though the route is named get_report. The
+            // Sends the ids as a JSON array by POST even though the route is named get_report. The
             // method returns nothing, so any report produced must be fetched by a separate call.
             LazyExec(new MethodPara
             {
@@ -506,7 +506,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void LibBriquetteSetDateConfig(BriquetteDateValueRf rf)
         {
-            // Writes the date configuration as a JSON body by PUT. Nothing is returned.
+            // Writes the date configuration as a JSON body by POST. Nothing is returned.
             LazyExec(new MethodPara
             {
                 type = methodType.POSTJSON,

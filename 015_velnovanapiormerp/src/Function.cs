@@ -189,7 +189,7 @@ namespace velnovan.api.orm.erp
             // The leading button column uses the ColumnType overload, not an alignment, and its
             // last two flags differ from every data column, so keep it first and keep its flags as
             // they are.
-            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true, false));
+            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true) { ReadOnly = false });
             list.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("cpTypeName", "收/付款", 65, DataGridViewContentAlignment.MiddleCenter, true, true));
             list.Add(new ColumnAttr("collectionNo", "单据编号", 70, DataGridViewContentAlignment.MiddleCenter, true, true));

@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysAppRf;
 using System;
@@ -23,9 +24,9 @@ namespace velnovan.api.orm.erp
         {
             // A paged call: pageNum and pageSize go straight to LazyExec, and both default to 0.
             return LazyExec<SysApp>(
-                new method.MethodPara
+                new MethodPara
                 {
-                    type = method.methodType.get,
+                    type = methodType.GET,
                     method = "/app/get_all",
                     args = new Dictionary<string, object>() { { "name", name } },
                 },
@@ -41,9 +42,9 @@ namespace velnovan.api.orm.erp
         /// <returns></returns>
         public SysApp SysAppGetModel(long id)
         {
-            return LazyExec<SysApp>(new method.MethodPara
+            return LazyExec<SysApp>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/app/get_one",
                 args = new Dictionary<string, object>() { { "id", id } }
             });
@@ -55,9 +56,9 @@ namespace velnovan.api.orm.erp
         /// <returns></returns>
         public SysApp SysAppAdd(SysAppRf rf)
         {
-            return LazyExec<SysApp>(new method.MethodPara
+            return LazyExec<SysApp>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/app/add",
                 json = JsonSerialize(rf)
             });
@@ -65,9 +66,9 @@ namespace velnovan.api.orm.erp
 
         public void SysAppUpdate(SysAppRf rf)
         {
-            LazyExec<SysApp>(new method.MethodPara
+            LazyExec<SysApp>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/app/edit",
                 json = JsonSerialize(rf)
             });
@@ -80,9 +81,9 @@ namespace velnovan.api.orm.erp
                 Id = id
             };
 
-            LazyExec<SysApp>(new method.MethodPara
+            LazyExec<SysApp>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/app/del",
                 json = JsonSerialize(o)
             });
@@ -99,9 +100,9 @@ namespace velnovan.api.orm.erp
                 Id = id
             };
 
-            return LazyExec<SysApp>(new method.MethodPara
+            return LazyExec<SysApp>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/app/edit_ver",
                 json = JsonSerialize(o)
             });

@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.Common;
 
 namespace velnovan.api.orm.erp
@@ -10,7 +11,7 @@ namespace velnovan.api.orm.erp
         {
             // The type is object, so the licence info comes back with no fixed shape.
             return LazyExec<object>(
-                new method.MethodPara { type = method.methodType.get, method = "/license/get_license_info" }
+                new MethodPara { type = methodType.GET, method = "/license/get_license_info" }
             );
         }
 
@@ -23,7 +24,7 @@ namespace velnovan.api.orm.erp
 
             // The non-generic LazyExec is used because no reply body is read.
             LazyExec(
-                new method.MethodPara { type = method.methodType.post, method = "/license/save_license", json = JsonSerialize(o) }
+                new MethodPara { type = methodType.POSTJSON, method = "/license/save_license", json = JsonSerialize(o) }
             );
         }
     }
