@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
+using velnovan.api.orm.dataContext.pojo.rf;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.Common.reporter;
@@ -84,7 +85,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -114,7 +115,7 @@ namespace velnovan.api.orm.erp
             // omits them gets at most the first ten records.
             return this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -131,7 +132,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_one",
                 args = new Dictionary<string, Object>
                 {
@@ -149,7 +150,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratio/add",
                 json = JsonSerialize(rf)
             });
@@ -165,7 +166,7 @@ namespace velnovan.api.orm.erp
             // argument LazyExec needs, so callers get nothing back to confirm the saved state.
             this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratio/edit",
                 json = JsonSerialize(rf)
             });
@@ -177,12 +178,12 @@ namespace velnovan.api.orm.erp
         /// <param name="id"></param>
         public void LibRatioDel(long id)
         {
-            // The delete sends the id as a JSON body wrapped in ID<long> through a post, not as a
-            // query argument like the get calls. The body shape therefore comes from ID<long>.
-            ID<long> o = new ID<long>(id);
+            // The delete sends the id as a JSON body wrapped in SugarKeyRf through a post, not as a
+            // query argument like the get calls. The body shape therefore comes from SugarKeyRf.
+            SugarKeyRf o = new SugarKeyRf(id);
             this.LazyExec<LibRatio>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratio/del",
                 json = JsonSerialize(o)
             });
@@ -199,7 +200,7 @@ namespace velnovan.api.orm.erp
             // the plain LibRatio model from "/ratio/get_one".
             return this.LazyExec<LibRatioVo>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_info",
                 args = new Dictionary<string, Object>
                 {
@@ -220,7 +221,7 @@ namespace velnovan.api.orm.erp
             // keyed by the ratio's own id.
             return this.LazyExec<LibRatioVo>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_add_info",
                 args = new Dictionary<string, Object>
                 {
@@ -240,7 +241,7 @@ namespace velnovan.api.orm.erp
             // or inspect it themselves.
             return this.LazyExec<object>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratio/get_print_info",
                 args = new Dictionary<string, Object>
                 {
@@ -338,7 +339,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reportercheckitem/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -352,7 +353,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reportercheckitem/get_one",
                 args = new Dictionary<string, Object>
                 {
@@ -365,7 +366,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportercheckitem/add",
                 json = JsonSerialize(rf)
             });
@@ -377,7 +378,7 @@ namespace velnovan.api.orm.erp
             // the type argument.
             this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportercheckitem/edit",
                 json = JsonSerialize(rf)
             });
@@ -385,12 +386,12 @@ namespace velnovan.api.orm.erp
 
         public void LibReporterCheckItemDel(long id)
         {
-            // Same delete shape as the ratio delete: the id is wrapped in ID<long> and posted as
+            // Same delete shape as the ratio delete: the id is wrapped in SugarKeyRf and posted as
             // JSON.
-            ID<long> o = new ID<long>(id);
+            SugarKeyRf o = new SugarKeyRf(id);
             this.LazyExec<LibReporterCheckItem>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportercheckitem/del",
                 json = JsonSerialize(o)
             });
@@ -404,7 +405,7 @@ namespace velnovan.api.orm.erp
             // Every fill item for the reporterId comes back in one call.
             return this.LazyExecs<LibReporterFill>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporterfill/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -417,7 +418,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterFill>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporterfill/get_one",
                 args = new Dictionary<string, Object>
                 {
@@ -430,7 +431,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterFill>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterfill/add",
                 json = JsonSerialize(rf)
             });
@@ -440,7 +441,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec<LibReporterFill>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterfill/edit",
                 json = JsonSerialize(rf)
             });
@@ -448,11 +449,11 @@ namespace velnovan.api.orm.erp
 
         public void LibReporterFillDel(long id)
         {
-            // The id is wrapped in ID<long> and posted to the del endpoint as JSON.
-            ID<long> o = new ID<long>(id);
+            // The id is wrapped in SugarKeyRf and posted to the del endpoint as JSON.
+            SugarKeyRf o = new SugarKeyRf(id);
             this.LazyExec<LibReporterFill>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterfill/del",
                 json = JsonSerialize(o)
             });
@@ -465,7 +466,7 @@ namespace velnovan.api.orm.erp
             // Returns every device for the reporterId as a List, with no paging.
             return this.LazyExecs<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporterdevice/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -478,7 +479,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporterdevice/get_one",
                 args = new Dictionary<string, Object>
                 {
@@ -491,7 +492,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterdevice/add",
                 json = JsonSerialize(rf)
             });
@@ -501,7 +502,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterdevice/edit",
                 json = JsonSerialize(rf)
             });
@@ -509,11 +510,11 @@ namespace velnovan.api.orm.erp
 
         public void LibReporterDeviceDel(long id)
         {
-            // The id is wrapped in ID<long> and posted to the del endpoint as JSON.
-            ID<long> o = new ID<long>(id);
+            // The id is wrapped in SugarKeyRf and posted to the del endpoint as JSON.
+            SugarKeyRf o = new SugarKeyRf(id);
             this.LazyExec<LibReporterDevice>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reporterdevice/del",
                 json = JsonSerialize(o)
             });
@@ -528,7 +529,7 @@ namespace velnovan.api.orm.erp
             // add, edit or delete.
             return this.LazyExecs<LibReporterItem>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporteritem/get_all",
                 args = new Dictionary<string, Object>
                 {
@@ -544,7 +545,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<LibReporterItem>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reporteritem/get_one",
                 args = new Dictionary<string, Object>
                 {

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using velnovan.Common.Common;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
+using velnovan.api.orm.dataContext.pojo.rf;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractOtherItemrf;
@@ -22,7 +23,7 @@ namespace velnovan.api.orm.erp {
         public List<DbInfo> selectAccountSet() {
             return LazyExec(() => {
                 return Execs<DbInfo>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/selectAccountSet"
                 });
             });
@@ -64,7 +65,7 @@ namespace velnovan.api.orm.erp {
         public ValueTuple<string, Bitmap> GetCode() {
             return LazyExec(() => {
                 VerificationCode info = Exec<VerificationCode>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/getCode"
                 });
                 byte[] bytes = API.Base64StringToBytes(info.img);
@@ -78,7 +79,7 @@ namespace velnovan.api.orm.erp {
         public LoginInfo Login(LoginPara para) {
             return LazyExec(() => {
                 LoginInfo info = Exec<LoginInfo>(new MethodPara {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/login/pc_login",
                     json = JsonSerialize(para) 
                 });
@@ -93,7 +94,7 @@ namespace velnovan.api.orm.erp {
         public void Logout() {
             try {
                 Exec(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/logout",
                     args = null
                 });
@@ -110,7 +111,7 @@ namespace velnovan.api.orm.erp {
         public LoginInfo Refresh() {
             return LazyExec(() => {
                 LoginInfo info = Exec<LoginInfo>(new MethodPara {
-                    type = methodType.delete,
+                    type = methodType.POST,
                     method = "/login/refresh",
                     args = null
                 });
@@ -121,7 +122,7 @@ namespace velnovan.api.orm.erp {
         public UserInfoVo GetInfo() {
             return LazyExec(() => {
                 UserInfoVo info = Exec<UserInfoVo>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/getInfo",
                     args = new Dictionary<string, object>() {
                         { "tree", false}
@@ -134,7 +135,7 @@ namespace velnovan.api.orm.erp {
         public UserInfoVo GetInfoList() {
             return LazyExec(() => {
                 UserInfoVo info = Exec<UserInfoVo>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/login/getInfoList"
                 });
                 return info;
@@ -197,7 +198,7 @@ namespace velnovan.api.orm.erp {
 
         public List<MenuTree> MenuListAll(string menuName, Int32 status, Int32 genre = 2) {
             return LazyExecs<MenuTree>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/menu/listAll",
                 args = new Dictionary<string, object>() {
                     { "menuName", menuName}, {"status", status }, { "genre", genre }
@@ -211,7 +212,7 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public List<MenuTree> MenuGetList(Int32 genre = 2) {
             return LazyExecs<MenuTree>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/menu/listAll",
                 args = new Dictionary<string, object>() {
                     { "genre", genre }
@@ -221,7 +222,7 @@ namespace velnovan.api.orm.erp {
 
         public Menu MenuGetModel(Int64 menuId) {
             return LazyExec<Menu>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/menu/getOne",
                 args = new Dictionary<string, object>() {
                     { "menuId", menuId }
@@ -231,7 +232,7 @@ namespace velnovan.api.orm.erp {
 
         public Menu MenuAdd(MenuRf rf) {
             return LazyExec<Menu>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/menu/add",
                 json = base.JsonSerialize(rf)
             });
@@ -243,20 +244,20 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public void MenuUpdate(MenuRf rf) {
             LazyExec<Menu>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/menu/edit",
                 json = base.JsonSerialize(rf)
             });
         }
 
         /// <summary>
-        /// Wraps the single id in an Array so the delete body is serialized as an array. The other
+        /// Wraps the single id in a SugarKeyRf so the delete body is serialized as {"id": ...}. The other
         /// Del methods follow the same pattern.
         /// </summary>
         public void MenuDel(Int64 menuId) {
-            Array<Int64> rf = new Array<Int64>(menuId);
+            SugarKeyRf rf = new SugarKeyRf(menuId);
             LazyExec<Menu>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/menu/del",
                 json = base.JsonSerialize(rf)
             });
@@ -264,7 +265,7 @@ namespace velnovan.api.orm.erp {
 
         public List<XsContractOtherItem> XsContractOtherItemGetList(long otherId) {
             return LazyExecs<XsContractOtherItem>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractotheritem/get_all",
                 args = new Dictionary<string, object>() {
                     { "otherId", otherId }
@@ -274,7 +275,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherItem XsContractOtherItemGetModel(long id) {
             return LazyExec<XsContractOtherItem>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractotheritem/get_one",
                 args = new Dictionary<string, object>() {
                     { "id", id }
@@ -284,7 +285,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherItem XsContractOtherItemAdd(XsContractOtherItemRf rf) {
             return LazyExec<XsContractOtherItem>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractotheritem/add",
                 json = base.JsonSerialize(rf)
             });
@@ -292,16 +293,16 @@ namespace velnovan.api.orm.erp {
 
         public void XsContractOtherItemUpdate(XsContractOtherItemRf rf) {
             LazyExec<XsContractOtherItem>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractotheritem/edit",
                 json = base.JsonSerialize(rf)
             });
         }
 
         public void XsContractOtherItemDel(long id) {
-            Array<long> rf = new Array<long>(id);
+            SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<XsContractOtherItem>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractotheritem/del",
                 json = base.JsonSerialize(rf)
             });
@@ -313,7 +314,7 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public PageInfo<XsContractOtherMb> XsContractOtherMbGetList(string name, Int32 pageNum, Int32 pageSize) {
             return LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractothermb/get_all",
                 args = new Dictionary<string, object>() {
                     { "name", name }
@@ -323,7 +324,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherMb XsContractOtherMbGetModel(long id) {
             return LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractothermb/get_one",
                 args = new Dictionary<string, object>() {
                     { "id", id }
@@ -333,7 +334,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherMb XsContractOtherMbAdd(XsContractOtherMbRf rf) {
             return LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermb/add",
                 json = base.JsonSerialize(rf)
             });
@@ -341,16 +342,16 @@ namespace velnovan.api.orm.erp {
 
         public void XsContractOtherMbUpdate(XsContractOtherMbRf rf) {
             LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermb/edit",
                 json = base.JsonSerialize(rf)
             });
         }
 
         public void XsContractOtherMbDel(long id) {
-            Array<long> rf = new Array<long>(id);
+            SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<XsContractOtherMb>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermb/del",
                 json = base.JsonSerialize(rf)
             });
@@ -361,7 +362,7 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public PageInfo<XsContractOtherMbListVo> XsContractOtherMbListGetList(long mbId, int pageNum, int pageSize) {
             return LazyExec<XsContractOtherMbListVo>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractothermblist/get_all",
                 args = new Dictionary<string, object>() {
                     { "mbId", mbId }
@@ -371,7 +372,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherMbList XsContractOtherMbListGetModel(long id) {
             return LazyExec<XsContractOtherMbList>(new MethodPara {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractothermblist/get_one",
                 args = new Dictionary<string, object>() {
                     { "id", id }
@@ -381,7 +382,7 @@ namespace velnovan.api.orm.erp {
 
         public XsContractOtherMbList XsContractOtherMbListAdd(XsContractOtherMbListRf rf) {
             return LazyExec<XsContractOtherMbList>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermblist/add",
                 json = base.JsonSerialize(rf)
             });
@@ -389,16 +390,16 @@ namespace velnovan.api.orm.erp {
 
         public void XsContractOtherMbListUpdate(XsContractOtherMbListRf rf) {
             LazyExec<XsContractOtherMbList>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermblist/edit",
                 json = base.JsonSerialize(rf)
             });
         }
 
         public void XsContractOtherMbListDel(long id) {
-            Array<long> rf = new Array<long>(id);
+            SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<XsContractOtherMbList>(new MethodPara {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractothermblist/del",
                 json = base.JsonSerialize(rf)
             });
@@ -410,7 +411,7 @@ namespace velnovan.api.orm.erp {
         public PageInfo<XsCustomer> XsCustomerGetList(string code, string name, int type, int pageNum, int pageSize) {
             try {
                 return ExecsPage<XsCustomer>(new MethodPara {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/customer/get_all",
                     args = new Dictionary<string, object>() {
                         { "code", code }, { "name", name }, { "type", type }
@@ -447,7 +448,7 @@ namespace velnovan.api.orm.erp {
         public XsCustomer XsCustomerGetModel(long id) {
             try {
                 return this.Exec<XsCustomer>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/customer/get_one",
                     args = new Dictionary<string, object>() {
                         { "id",id }
@@ -461,7 +462,7 @@ namespace velnovan.api.orm.erp {
         public XsCustomer XsCustomerAdd(XsCustomerRf rf) {
             try {
                 return this.Exec<XsCustomer>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/customer/add",
                     json = base.JsonSerialize(rf)
                 });
@@ -473,7 +474,7 @@ namespace velnovan.api.orm.erp {
         public void XsCustomerUpdate(XsCustomerRf rf) {
             try {
                 this.Exec<XsCustomer>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/customer/edit",
                     json = base.JsonSerialize(rf)
                 });
@@ -484,9 +485,9 @@ namespace velnovan.api.orm.erp {
 
         public void XsCustomerDel(long id) {
             try {
-                Array<long> rf = new Array<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 this.Exec<XsCustomer>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/customer/del",
                     json = base.JsonSerialize(rf)
                 });
@@ -499,7 +500,7 @@ namespace velnovan.api.orm.erp {
         public List<velnovan.api.orm.erp.modular.xsht.model.ContractAdd> ContractAddGetList(long headId) {
             try {
                 return this.Execs<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractadd/list_by_headId",
                     args = new Dictionary<string, object>() {
                         { "headId",headId }
@@ -513,7 +514,7 @@ namespace velnovan.api.orm.erp {
         public velnovan.api.orm.erp.modular.xsht.model.ContractAdd ContractAddGetModel(long id) {
             try {
                 return this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractadd/get_one",
                     args = new Dictionary<string, object>() {
                         { "id",id }
@@ -527,7 +528,7 @@ namespace velnovan.api.orm.erp {
         public velnovan.api.orm.erp.modular.xsht.model.ContractAdd ContractAddAdd(ContractAddRf rf) {
             try {
                 return this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractadd/add",
                     json = base.JsonSerialize(rf)
                 });
@@ -539,7 +540,7 @@ namespace velnovan.api.orm.erp {
         public void ContractAddUpdate(ContractAddRf rf) {
             try {
                 this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractadd/edit",
                     json = base.JsonSerialize(rf)
                 });
@@ -550,9 +551,9 @@ namespace velnovan.api.orm.erp {
 
         public void ContractAddDel(long id) {
             try {
-                Array<long> rf = new Array<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractAdd>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractadd/del",
                     json = base.JsonSerialize(rf)
                 });
@@ -568,7 +569,7 @@ namespace velnovan.api.orm.erp {
         public List<ContractLine> ContractLineGetList(long headId, string name = "") {
             try {
                 return this.Execs<ContractLine>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractline/list_by_headId",
                     args = new Dictionary<string, object>() {
                         { "headId",headId },{ "name",name }
@@ -582,7 +583,7 @@ namespace velnovan.api.orm.erp {
         public List<ContractLine> ContractLineGetLineByHeadId(long headId, string name = "") {
             // Only headId goes into the query.
             return LazyExecs<ContractLine>(new MethodPara() {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractline/get_line_by_headId",
                 args = new Dictionary<string, object>() {
                         { "headId", headId }
@@ -596,7 +597,7 @@ namespace velnovan.api.orm.erp {
         /// </summary>
         public List<ContractLine> ContractLineGetLineByPrice(decimal price, bool taxInclusive, decimal addOrSubtract, decimal taxRate, Int32 radixPoint) {
             return LazyExecs<ContractLine>(new MethodPara() {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractline/list_by_price",
                 args = new Dictionary<string, object>() {
                         { "price", price },{ "taxInclusive", taxInclusive },{ "addOrSubtract", addOrSubtract },{ "taxRate", taxRate },
@@ -608,7 +609,7 @@ namespace velnovan.api.orm.erp {
         public velnovan.api.orm.erp.modular.xsht.model.ContractLine ContractLineGetModel(long id) {
             try {
                 return this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contractline/get_one",
                     args = new Dictionary<string, object>() {
                         { "id",id }
@@ -622,7 +623,7 @@ namespace velnovan.api.orm.erp {
         public velnovan.api.orm.erp.modular.xsht.model.ContractLine ContractLineAdd(ContractLineRf rf) {
             try {
                 return this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractline/add",
                     json = base.JsonSerialize(rf)
                 });
@@ -634,7 +635,7 @@ namespace velnovan.api.orm.erp {
         public void ContractLineUpdate(ContractLineRf rf) {
             try {
                 this.Exec<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractline/edit",
                     json = base.JsonSerialize(rf)
                 });
@@ -650,7 +651,7 @@ namespace velnovan.api.orm.erp {
         public void ContractLineDel(List<long> list) {
             try {
                 this.Execs<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contractline/del",
                     json = base.JsonSerialize(list)
                 });
@@ -666,7 +667,7 @@ namespace velnovan.api.orm.erp {
         public void ContractLineImport(long contractId) {
             try {
                 this.Execs<velnovan.api.orm.erp.modular.xsht.model.ContractLine>(new MethodPara() {
-                    type = methodType.post,
+                    type = methodType.POST,
                     method = "/contractline/contract_import",
                     args = new Dictionary<string, object>() {
                         { "contractId",contractId }
