@@ -8,13 +8,10 @@ using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfCementRf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfFlyashRf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfRustInhibitorRf;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfSandrf;
-using FieldAttr = velnovan.Common.report.FieldAttr;
-using DataType = velnovan.Common.report.DataType;
 using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
 using libfunction = velnovan.api.orm.erp.modular.lib;
-using static velnovan.api.orm.erp.DbConst;
 using static velnovan.api.orm.erp.Function;
 using velnovan.Common.reporter;
 using velnovan.api.orm.erp.modular.system.model;
@@ -39,7 +36,7 @@ namespace velnovan.api.orm.erp
 
             // Button column 25 pixels wide labelled with an ellipsis; keep it first so it stays at
             // the left edge.
-            o.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.Button, true));
+            o.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             o.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             o.Add(new ColumnAttr("erpCode", "ERP代码(流水号)", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             o.Add(new ColumnAttr("erpEntrustCode", "ERP委托代码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -172,7 +169,7 @@ namespace velnovan.api.orm.erp
 			List<ColumnAttr> o = new List<ColumnAttr>();
 
 			// Button column for opening record details; it must remain the first entry.
-			o.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.Button, true));
+			o.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
 			o.Add(new ColumnAttr("erpCode", "ERP代码(流水号)", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
 			o.Add(new ColumnAttr("erpEntrustCode", "ERP委托代码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
 			o.Add(new ColumnAttr("erpSampleCode", "ERP样品代码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));

@@ -47,7 +47,7 @@ namespace velnovan.api.orm.erp
             // The details button uses the ColumnType overload instead of an alignment. Its key
             // "btn_details" is not a data field name, so code that maps columns to record fields
             // must treat it separately.
-            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             list.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, true, true));
             list.Add(new ColumnAttr("no", "编码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             list.Add(new ColumnAttr("taskNo", "任务单号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));

@@ -61,7 +61,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> list = new List<ColumnAttr>();
             // The details-button column comes first, ahead of the data columns, and uses the
             // ColumnType overload instead of an alignment.
-            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.AD, true));
+            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             list.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("cancelId", "退货单id", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("isFullAdjust", "整车调整", 65, DataGridViewContentAlignment.MiddleCenter, false, true));

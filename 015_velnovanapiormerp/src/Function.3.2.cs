@@ -102,7 +102,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // Width 25 fits just the ellipsis button; this entry uses a column type instead of an
             // alignment.
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.BUTTON, true));
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             // The id stays bound but hidden, so the selected row can still be found by its key.
             columns.Add(new ColumnAttr("id", "编号", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
             columns.Add(new ColumnAttr("name", "名称", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true));

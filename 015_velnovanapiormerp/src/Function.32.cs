@@ -203,7 +203,7 @@ namespace velnovan.api.orm.erp
             // This column uses the overload with an extra boolean before the alignment and is
             // left-aligned, unlike its neighbours. It is 260 wide because it holds the project
             // name.
-            header.Add(new ColumnAttr("gcXmMc", "工程项目名称", 260, true, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, true, true));
+            header.Add(new ColumnAttr("gcXmMc", "工程项目名称", 260, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, true, true));
             header.Add(new ColumnAttr("scLsh", "生产流水号", 120, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("thirdScdjId", "生产登记信息编号（监管平台）", 220, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("scxS", "生产线", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -282,7 +282,7 @@ namespace velnovan.api.orm.erp
             header.Add(new ColumnAttr("taskNo", "任务单号", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             // The platform mix ratio id uses the overload with the extra boolean, like the project
             // name column in the register grid.
-            header.Add(new ColumnAttr("thirdPhbId", "配合比编号（监管平台）", 220, true, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
+            header.Add(new ColumnAttr("thirdPhbId", "配合比编号（监管平台）", 220, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("phbBh", "配合比编号", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("phbbgBh", "配合比报告编号", 100, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("qdDj", "强度等级", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));

@@ -135,7 +135,7 @@ namespace velnovan.api.orm.erp
             // The button column must stay first so the details button sits at the left edge of
             // each row.
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.BUTTON, true));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id", "编号", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
             columns.Add(new ColumnAttr("no", "配方编号", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true));
             columns.Add(new ColumnAttr("toTime", "生效时间", 75, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true));

@@ -304,7 +304,7 @@ namespace velnovan.api.orm.erp
             columns.Add(new ColumnAttr("id", "id", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             // This button column is built with the ColumnType overload rather than an alignment,
             // and is the one the grid uses for preview.
-            columns.Add(new ColumnAttr("btn_View", "预览", 60, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_View", "预览", 60, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("contractInvoiceId", "合同发票id", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             columns.Add(new ColumnAttr("name", "文件名称", 200, DataGridViewContentAlignment.MiddleLeft, true, true));
             columns.Add(new ColumnAttr("suffix", "文件后缀", 80, DataGridViewContentAlignment.MiddleLeft, true, true));
@@ -391,11 +391,11 @@ namespace velnovan.api.orm.erp
         {
             var columns = new List<ColumnAttr>();
             // The details button is added first, so it is the leftmost column.
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             // This column uses the overload with an extra boolean before the alignment, unlike its
             // neighbours; keep that argument position if the call is edited.
-            columns.Add(new ColumnAttr("name", "泵送方式", 200, true, DataGridViewContentAlignment.MiddleLeft, true, true));
+            columns.Add(new ColumnAttr("name", "泵送方式", 200, DataGridViewContentAlignment.MiddleLeft, true, true));
             columns.Add(new ColumnAttr("jpm", "简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             columns.Add(new ColumnAttr("isCalcPrice", "是否计算", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             columns.Add(new ColumnAttr("calcType", "计算类别", 85, DataGridViewContentAlignment.MiddleCenter, true, true));

@@ -181,7 +181,7 @@ namespace velnovan.api.orm.erp
             // column stays empty. The list order is the display order of the grid.
             List<ColumnAttr> list = new List<ColumnAttr>
             {
-                new ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.Button, true),
+                new ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.DisableButton, true),
                 new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter,false, true),
                 new ColumnAttr("code", "单号", 100, DataGridViewContentAlignment.MiddleCenter, true, true),
                 new ColumnAttr("status", "状态", 60, DataGridViewContentAlignment.MiddleCenter,false, true),
@@ -399,7 +399,7 @@ namespace velnovan.api.orm.erp
             // the delete action for each row.
             List<ColumnAttr> list = new List<ColumnAttr>
             {
-                new ColumnAttr("btn_Del", "×", 25, Common.reporter.ColumnType.Button, true),
+                new ColumnAttr("btn_Del", "×", 25, Common.reporter.ColumnType.DisableButton, true),
                 new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, true, true),
                 new ColumnAttr("headId", "盘点单id", 85, DataGridViewContentAlignment.MiddleCenter, false, true),
                 new ColumnAttr("itemId", "基础项目id", 85, DataGridViewContentAlignment.MiddleCenter, false, true),
@@ -642,7 +642,7 @@ namespace velnovan.api.orm.erp
             // where the price head grid passes true.
             List<ColumnAttr> list = new List<ColumnAttr>
             {
-                new ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.Button,false ),
+                new ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.DisableButton,false ),
                 new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true),
                 new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, true, true),
                 new ColumnAttr("code", "编码", 75, DataGridViewContentAlignment.MiddleCenter, true, true),

@@ -29,7 +29,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public List<ColumnAttr> ContractAdjustPriceColumns() {
 			List<ColumnAttr> columns = new List<ColumnAttr>();
-			columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.Button, true));
+			columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
 			columns.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, false));
 			columns.Add(new ColumnAttr("receiptUnit", "收文单位", 150, DataGridViewContentAlignment.MiddleCenter, false));
 			columns.Add(new ColumnAttr("sendUnit", "发文单位", 180, DataGridViewContentAlignment.MiddleCenter, false));

@@ -485,10 +485,10 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> XsContractBasePriceColumnAttr()
         {
             var list = new List<ColumnAttr>();
-            // The first entry is a button column (ColumnType.button) 25 wide with "…" as its
+            // The first entry is a button column (ColumnType.DisableButton) 25 wide with "…" as its
             // caption. It is built with a different constructor from the data columns, so keep it
             // ahead of them if the button should stay leftmost.
-            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.button,true));
+            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton,true));
             // The remaining entries follow the same pattern: field name, header text, width,
             // alignment and an optional bool. Here several detail fields (concretePrice, pump,
             // special, tranFee, details) pass false.

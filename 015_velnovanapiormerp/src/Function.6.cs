@@ -24,7 +24,7 @@ namespace velnovan.api.orm.erp
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // The first column is a 25-pixel pop-up button, not a data field.
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.POP));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton));
             columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false));
 
             columns.Add(new ColumnAttr("taskNo", "任务单号", 85, DataGridViewContentAlignment.MiddleCenter));
@@ -225,7 +225,7 @@ namespace velnovan.api.orm.erp
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // The first column is the 25-pixel pop-up button, matching the appraisal grid.
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.POP));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton));
             columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, false));
 
             // ratioId has an empty header text, unlike the other columns.

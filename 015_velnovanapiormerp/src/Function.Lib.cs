@@ -54,7 +54,7 @@ public partial class Function
         List<ColumnAttr> columnAttrs = new List<ColumnAttr>();
         // The leading entry is a narrow 25-wide button column built with the ColumnType overload
         // instead of an alignment. It has no data field behind it.
-        columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+        columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
         // The id and the three ERP code columns pass false as the fifth argument, while every
         // column after them passes true. Keep that split if columns are inserted between the two
         // groups.
@@ -308,7 +308,7 @@ public partial class Function
         // This is the slag powder column set. It starts with the same button column and id/ERP
         // group as the sand set, and the field keys must match the slag powder record.
         List<ColumnAttr> columnAttrs = new List<ColumnAttr>();
-        columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+        columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
         columnAttrs.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
         // Here the ERP columns are 85 wide, against 100 in the sand set. Each material sets its
         // own widths.

@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
             // leave columns empty.
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // The details button column is placed first, ahead of all data columns.
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // The three ERP code columns are wider at 120, and their fifth argument is false where
             // every other column here has true.
             columns.Add(new ColumnAttr("erpCode", "ERP代码(流水号)", 120, DataGridViewContentAlignment.MiddleCenter, false, true));

@@ -148,7 +148,7 @@ namespace velnovan.api.orm.erp
             #region 按钮
             // The import button comes first so that it stays at the left edge. Click handlers
             // identify it by the key "btn_import".
-            ret.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.Button, true));
+            ret.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             #endregion
 
             #region

@@ -163,7 +163,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> ProductTaskPlanItemColumns()
         {
             List<ColumnAttr> colums = new List<ColumnAttr>();
-            colums.Add(new ColumnAttr("btn_details", "打印", 45, ColumnType.Button, true));
+            colums.Add(new ColumnAttr("btn_details", "打印", 45, ColumnType.DisableButton, true));
             colums.Add(new ColumnAttr("id", "编号", 45));
             colums.Add(new ColumnAttr("planId", "排单编号", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false));
             colums.Add(new ColumnAttr("regOrder", "序号", 45));
