@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<ProductGoodsCancelAdjust>(new MethodPara
             {
-                type = methodType.get_s,
+                type = methodType.GET,
                 method = "/goodscanceladjust/get_all", //执行的方法名
                 args = new Dictionary<string, object>
                 {
@@ -44,7 +44,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<ProductGoodsCancelAdjustVo>(new MethodPara
             {
-                type = methodType.get_s,
+                type = methodType.GET,
                 method = "/goodscanceladjust/list_by_task_no", //执行的方法名
                 args = new Dictionary<string, object>
                 {
@@ -61,7 +61,7 @@ namespace velnovan.api.orm.erp
         {
             var res = LazyExec<ProductGoodsCancelAdjustVo>(new MethodPara
             {
-                type = methodType.get_s,
+                type = methodType.GET,
                 method = "/goodscanceladjust/get_latest_by_car_code", //执行的方法名
                 args = new Dictionary<string, object>
                 {
@@ -80,7 +80,7 @@ namespace velnovan.api.orm.erp
         {
             var res = LazyExec<ProductGoodsCancelNumVo>(new MethodPara
             {
-                type = methodType.get_s,
+                type = methodType.GET,
                 method = "/goodscanceladjust/get_latest_by_car_code_easy", //执行的方法名
                 args = new Dictionary<string, object>
                 {
@@ -97,7 +97,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductGoodsCancelAdjust>(new MethodPara
             {
-                type = methodType.get_s,
+                type = methodType.GET,
                 method = "/goodscanceladjust/get_one", //执行的方法名
                 args = new Dictionary<string, object>
                 {
@@ -114,7 +114,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductGoodsCancelAdjust>(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POSTJSON,
                 method = "/goodscanceladjust/add", //执行的方法名
                 json = JsonSerialize(rf)
             });
@@ -129,7 +129,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductGoodsCancelAdjust>(new MethodPara
             {
-                type = methodType.put,
+                type = methodType.POSTJSON,
                 method = "/goodscanceladjust/edit", //执行的方法名
                 json = JsonSerialize(rf)
             });

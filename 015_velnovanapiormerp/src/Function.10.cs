@@ -115,7 +115,7 @@ namespace velnovan.api.orm.erp
 
 			// pageNum and pageSize default to 0 and are passed straight through to LazyExec, which
 			// decides how zero is treated.
-			return LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.Get, method = "/intfrustinhibitor/get_all", args = dic }, pageNum, pageSize);
+			return LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.GET, method = "/intfrustinhibitor/get_all", args = dic }, pageNum, pageSize);
 		}
 		/// <summary>
 		/// Overload for callers that build their own filter; the dictionary is sent unchanged, so
@@ -124,39 +124,39 @@ namespace velnovan.api.orm.erp
 		/// </summary>
 		public PageInfo<LibIntfRustInhibitor> LibIntfRustInhibitorGetList(Dictionary<string, object> args, int pageNum = 0, int pageSize = 0)
 		{
-			return LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.Get, method = "/intfrustinhibitor/get_all", args = args }, pageNum, pageSize);
+			return LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.GET, method = "/intfrustinhibitor/get_all", args = args }, pageNum, pageSize);
 		}
 		public LibIntfRustInhibitor LibIntfRustInhibitorGetModel(long id)
 		{
 			// The id is passed as a query argument under the key "id" rather than in a JSON body,
 			// unlike delete and check, which post it.
-			return LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.Get, method = "/intfrustinhibitor/get_one", args = new Dictionary<string, object>() { { "id", id } } });
+			return LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.GET, method = "/intfrustinhibitor/get_one", args = new Dictionary<string, object>() { { "id", id } } });
 		}
 		public LibIntfRustInhibitor LibIntfRustInhibitorAdd(LibIntfRustInhibitorRf rf)
 		{
 			// The request form is serialized to JSON and posted; the returned object is the record
 			// as created by the service.
-			return LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.Post, method = "/intfrustinhibitor/add", json = JsonSerialize(rf) });
+			return LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.POSTJSON, method = "/intfrustinhibitor/add", json = JsonSerialize(rf) });
 		}
 		public void LibIntfRustInhibitorUpdate(LibIntfRustInhibitorRf rf)
 		{
 			// The response is parsed as LibIntfRustInhibitor but discarded; callers that need the
 			// updated record must fetch it again through LibIntfRustInhibitorGetModel.
-			LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.Post, method = "/intfrustinhibitor/edit", json = JsonSerialize(rf) });
+			LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.POSTJSON, method = "/intfrustinhibitor/edit", json = JsonSerialize(rf) });
 		}
 		public void LibIntfRustInhibitorDel(long id)
 		{
 			// The record is identified by an anonymous object whose only property is named id, so
 			// the JSON body has a single "id" field; renaming the local would rename that field.
 			var del = new { id };
-			LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.Post, method = "/intfrustinhibitor/del", json = JsonSerialize(del) });
+			LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.POSTJSON, method = "/intfrustinhibitor/del", json = JsonSerialize(del) });
 		}
 		public void LibIntfRustInhibitorCheck(long id)
 		{
 			// The body is built the same way as for delete, a single "id" field; only the endpoint
 			// differs, so the two calls are easy to confuse when editing.
 			var del = new { id };
-			LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.Post, method = "/intfrustinhibitor/check", json = JsonSerialize(del) });
+			LazyExec<LibIntfRustInhibitor>(new MethodPara() { type = methodType.POSTJSON, method = "/intfrustinhibitor/check", json = JsonSerialize(del) });
 		}
 
 		/// <summary>
@@ -265,7 +265,7 @@ namespace velnovan.api.orm.erp
 				{"reportCode" , reportCode},
 			};
 
-			return LazyExec<LibIntfSand>(new MethodPara() { type = methodType.Get, method = "/intfsand/get_all", args = dic }, pageNum, pageSize);
+			return LazyExec<LibIntfSand>(new MethodPara() { type = methodType.GET, method = "/intfsand/get_all", args = dic }, pageNum, pageSize);
 		}
 		/// <summary>
 		/// The dictionary is forwarded as is to /intfsand/get_all; the caller is responsible for
@@ -273,30 +273,30 @@ namespace velnovan.api.orm.erp
 		/// </summary>
 		public PageInfo<LibIntfSand> LibIntfSandGetList(Dictionary<string, object> args, int pageNum = 0, int pageSize = 0)
 		{
-			return LazyExec<LibIntfSand>(new MethodPara() { type = methodType.Get, method = "/intfsand/get_all", args = args }, pageNum, pageSize);
+			return LazyExec<LibIntfSand>(new MethodPara() { type = methodType.GET, method = "/intfsand/get_all", args = args }, pageNum, pageSize);
 		}
 		public LibIntfSand LibIntfSandGetModel(long id)
 		{
 			// Fetches one record by id through a GET argument named "id".
-			return LazyExec<LibIntfSand>(new MethodPara() { type = methodType.Get, method = "/intfsand/get_one", args = new Dictionary<string, object>() { { "id", id } } });
+			return LazyExec<LibIntfSand>(new MethodPara() { type = methodType.GET, method = "/intfsand/get_one", args = new Dictionary<string, object>() { { "id", id } } });
 		}
 		public LibIntfSand LibIntfSandAdd(LibIntfSandRf rf)
 		{
 			// Posts the serialized form and returns the created sand record.
-			return LazyExec<LibIntfSand>(new MethodPara() { type = methodType.Post, method = "/intfsand/add", json = JsonSerialize(rf) });
+			return LazyExec<LibIntfSand>(new MethodPara() { type = methodType.POSTJSON, method = "/intfsand/add", json = JsonSerialize(rf) });
 		}
 		public void LibIntfSandUpdate(LibIntfSandRf rf)
 		{
 			// The response is parsed as LibIntfSand and discarded; reload with LibIntfSandGetModel
 			// to see the stored values.
-			LazyExec<LibIntfSand>(new MethodPara() { type = methodType.Post, method = "/intfsand/edit", json = JsonSerialize(rf) });
+			LazyExec<LibIntfSand>(new MethodPara() { type = methodType.POSTJSON, method = "/intfsand/edit", json = JsonSerialize(rf) });
 		}
 		public void LibIntfSandDel(long id)
 		{
 			// The body holds only the "id" field, named after the local variable; renaming it
 			// changes the JSON the service receives.
 			var del = new { id };
-			LazyExec<LibIntfSand>(new MethodPara() { type = methodType.Post, method = "/intfsand/del", json = JsonSerialize(del) });
+			LazyExec<LibIntfSand>(new MethodPara() { type = methodType.POSTJSON, method = "/intfsand/del", json = JsonSerialize(del) });
 		}		
     }
 }

@@ -30,7 +30,7 @@ namespace velnovan.api.orm.erp
             // page arguments.
             return LazyExecs<long>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/notice/list_id_by_plan_id",
                 args = new Dictionary<string, object>()
                 {
@@ -88,7 +88,7 @@ namespace velnovan.api.orm.erp
             // decides what 0 means. noticeId is the only filter sent.
             return LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/noticeitem/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -105,7 +105,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/noticeitem/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -125,7 +125,7 @@ namespace velnovan.api.orm.erp
             // reply, so callers take the new id from the returned model rather than from rf.
             return LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/noticeitem/add",
                 json = JsonSerialize(rf)
             });
@@ -141,7 +141,7 @@ namespace velnovan.api.orm.erp
             // into, so changing it affects reading the reply, not the request.
             LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/noticeitem/edit",
                 json = JsonSerialize(rf)
             });
@@ -159,7 +159,7 @@ namespace velnovan.api.orm.erp
             Id<long> dto = new Id<long>(id);
             LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/noticeitem/del",
                 json = JsonSerialize(dto)
             });
@@ -209,7 +209,7 @@ namespace velnovan.api.orm.erp
             // passes.
             return LazyExec<LibOperLog>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -228,7 +228,7 @@ namespace velnovan.api.orm.erp
             // different shape for each kind of change.
             return LazyExec<LibOperLog>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -246,7 +246,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as a certificate view for the given log id.
             return LazyExec<LibCertificateVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_certificate",
                 args = new Dictionary<string, object>()
                 {
@@ -264,7 +264,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as a raw material inspection view for the given log id.
             return LazyExec<LibAppraiseVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_appraise",
                 args = new Dictionary<string, object>()
                 {
@@ -282,7 +282,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as a ratio application view for the given log id.
             return LazyExec<LibRatioVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_ratio",
                 args = new Dictionary<string, object>()
                 {
@@ -300,7 +300,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as the product ratio model itself rather than a view object.
             return LazyExec<LibProductRatio>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_product_ratio",
                 args = new Dictionary<string, object>()
                 {
@@ -318,7 +318,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as a standard rate view for the given log id.
             return LazyExec<LibStandardRateVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_standard_rate",
                 args = new Dictionary<string, object>()
                 {
@@ -341,7 +341,7 @@ namespace velnovan.api.orm.erp
             // notice item list. ratioId is the only filter sent.
             return LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratioitem/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -358,7 +358,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratioitem/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -378,7 +378,7 @@ namespace velnovan.api.orm.erp
             // reply.
             return LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratioitem/add",
                 json = JsonSerialize(rf)
             });
@@ -394,7 +394,7 @@ namespace velnovan.api.orm.erp
             // fixes how the reply is read.
             LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratioitem/edit",
                 json = JsonSerialize(rf)
             });
@@ -411,7 +411,7 @@ namespace velnovan.api.orm.erp
             Id<long> dto = new Id<long>(id);
             LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratioitem/del",
                 json = JsonSerialize(dto)
             });
@@ -429,7 +429,7 @@ namespace velnovan.api.orm.erp
             // asks for a different set of attachments.
             return LazyExecs<LibReportAccessory>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reportaccessory/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -447,7 +447,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibReportAccessory>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reportaccessory/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -467,7 +467,7 @@ namespace velnovan.api.orm.erp
             // the reply.
             return LazyExec<LibReportAccessory>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportaccessory/add",
                 json = JsonSerialize(rf)
             });
@@ -482,7 +482,7 @@ namespace velnovan.api.orm.erp
             // The result is discarded. The type argument only fixes how the reply is read.
             LazyExec<LibReportAccessory>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportaccessory/edit",
                 json = JsonSerialize(rf)
             });
@@ -499,7 +499,7 @@ namespace velnovan.api.orm.erp
             Id<long> dto = new Id<long>(id);
             LazyExec<LibReportAccessory>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportaccessory/del",
                 json = JsonSerialize(dto)
             });
@@ -517,7 +517,7 @@ namespace velnovan.api.orm.erp
             // with no paging.
             return LazyExecs<LibPlanRatioInfo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/planratioinfo/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -584,7 +584,7 @@ namespace velnovan.api.orm.erp
             // is therefore set by the caller, unlike the log query, which formats its own dates.
             return LazyExec<velnovan.api.orm.erp.modular.lib.pojo.bo.WaterConfigDto>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/waterConfig/getByConfigDate",
                 args = new Dictionary<string, object>()
                 {
@@ -602,7 +602,7 @@ namespace velnovan.api.orm.erp
             // adds and edits, and which one happens is decided by the content of rf.
             LazyExec(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/waterConfig/addOrEdit",
                 json = JsonSerialize(rf)
             });
@@ -619,7 +619,7 @@ namespace velnovan.api.orm.erp
             // message.
             return LazyExec<PrintViewMsgVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/middlecontrol/get_last_print_view_msg"
             });
         }
@@ -638,7 +638,7 @@ namespace velnovan.api.orm.erp
             // only filter sent.
             return LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/out_source_plan/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -655,7 +655,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/out_source_plan/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -675,7 +675,7 @@ namespace velnovan.api.orm.erp
             // reply.
             return LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/out_source_plan/add",
                 json = JsonSerialize(rf)
             });
@@ -690,7 +690,7 @@ namespace velnovan.api.orm.erp
             // The result is discarded. The type argument only fixes how the reply is read.
             LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/out_source_plan/edit",
                 json = JsonSerialize(rf)
             });
@@ -707,7 +707,7 @@ namespace velnovan.api.orm.erp
             Id<long> dto = new Id<long>(id);
             LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/out_source_plan/del",
                 json = JsonSerialize(dto)
             });

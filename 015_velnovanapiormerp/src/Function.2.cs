@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
             // page size is up to the server.
             return LazyExec<JxcInventoryPot>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/inventorypot/get_all",
                 args = new Dictionary<string, object> { }
             },
@@ -43,7 +43,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<JxcInventoryPot>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/inventorypot/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id }
@@ -60,7 +60,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<JxcInventoryPot>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inventorypot/add",
                 json = JsonSerialize(rf),
             });
@@ -74,7 +74,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<JxcInventoryPot>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inventorypot/edit",
                 json = JsonSerialize(rf),
             });
@@ -94,7 +94,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<JxcInventoryPot>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inventorypot/del",
                 json = JsonSerialize(rf),
             });
@@ -109,7 +109,7 @@ namespace velnovan.api.orm.erp
             // the whole form to run the stock execution for the pot table as a single call.
             LazyExec(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inventorypot/execute_pot",
                 json = JsonSerialize(rf),
             });

@@ -28,7 +28,7 @@ namespace velnovan.api.orm.erp
             // The service's reply is not returned, so callers get nothing back from a delete.
             this.LazyExec<ProductGoodsCancelAdjust>(new MethodPara
                 { 
-                    type=methodType.Post, method = "/goodscanceladjust/del",json = JsonSerialize(args) 
+                    type=methodType.POSTJSON, method = "/goodscanceladjust/del",json = JsonSerialize(args) 
                 });
         }
         /**
@@ -46,7 +46,7 @@ namespace velnovan.api.orm.erp
             var args = new { cancelId };
             this.LazyExec<ProductGoodsCancelAdjust>(new MethodPara
                 { 
-                    type=methodType.Post, method = "/goodscanceladjust/del_by_goods_cancel_id",json = JsonSerialize(args) 
+                    type=methodType.POSTJSON, method = "/goodscanceladjust/del_by_goods_cancel_id",json = JsonSerialize(args) 
                 });
         }
         /**

@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
             // no time zone conversion happens here.
             return LazyExec<IntfWaterproof>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/laboratory/list_waterproof",
                 args = new Dictionary<string, object>
                 {
@@ -48,7 +48,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec(new MethodPara
             {
-                type = methodType.edit,
+                type = methodType.POSTJSON,
                 method = "/laboratory/waterproof_import",
                 json = JsonSerialize(ids)
             });
@@ -61,7 +61,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec(new MethodPara
             {
-                type = methodType.edit,
+                type = methodType.POSTJSON,
                 method = "/laboratory/concresist_import",
                 json = JsonSerialize(ids)
             });
@@ -114,7 +114,7 @@ namespace velnovan.api.orm.erp
             // match the server's parameter names and do not follow the C# parameter names.
             return LazyExec<ThirdFujianRegisterInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_register_info/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -129,7 +129,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianRegisterInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_register_info/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -145,7 +145,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTask>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_register_info/get_running_number",
                 args = new Dictionary<string, object>
                 {
@@ -164,7 +164,7 @@ namespace velnovan.api.orm.erp
             {
                return Exec<ThirdFujianRegisterInfo>(new MethodPara
                 {
-                    type = methodType.edit,
+                    type = methodType.POSTJSON,
                     method = "/third/fujian_register_info/save_local_register_info",
                     json = JsonSerialize(new af<long>(taskId))
                 });
@@ -180,7 +180,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<ThirdFujianRegisterInfo>(new MethodPara
                 {
-                    type = methodType.edit,
+                    type = methodType.POSTJSON,
                     method = "/third/fujian_register_info/push_register_info",
                     json = JsonSerialize(new af<long>(taskId))
                 });
@@ -234,7 +234,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianRatioInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_ratio_info/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -249,7 +249,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianRatioInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_ratio_info/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -265,7 +265,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianRatioInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_ratio_info/get_push_ratio_info",
                 args = new Dictionary<string, object>
                 {
@@ -317,7 +317,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianSupplyInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -331,7 +331,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianSupplyInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -349,7 +349,7 @@ namespace velnovan.api.orm.erp
             // wraps Exec in a delegate. Both return the saved supply record.
             return LazyExec<ThirdFujianSupplyInfo>(new MethodPara
             {
-                type = methodType.edit,
+                type = methodType.POSTJSON,
                 method = "/third/fujian_supply_info/add",
                 json = JsonSerialize(rf)
             });
@@ -366,7 +366,7 @@ namespace velnovan.api.orm.erp
             {
                 var model = Exec<ThirdFujianSupplyInfo>(new MethodPara
                 {
-                    type = methodType.edit,
+                    type = methodType.POSTJSON,
                     method = "/third/fujian_supply_info/add_or_edit",
                     json = JsonSerialize(rf)
                 });
@@ -381,7 +381,7 @@ namespace velnovan.api.orm.erp
             // record back from an edit.
             LazyExec<ThirdFujianSupplyInfo>(new MethodPara
             {
-                type = methodType.edit,
+                type = methodType.POSTJSON,
                 method = "/third/fujian_supply_info/edit",
                 json = JsonSerialize(rf)
             });
@@ -395,7 +395,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<ThinAreaVo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/list_area_by_parent_code",
                 args = new Dictionary<string, object>
                 {
@@ -413,7 +413,7 @@ namespace velnovan.api.orm.erp
             // Looks up by a single area code, yet the result is still typed as a list.
             return LazyExecs<ThinAreaVo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/get_area_by_code",
                 args = new Dictionary<string, object>
                 {
@@ -434,7 +434,7 @@ namespace velnovan.api.orm.erp
             // sent, and each one is passed through unchanged.
             return LazyExec<ThirdProjectVo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/list_third_project",
                 args = new Dictionary<string, object>
                 {
@@ -455,7 +455,7 @@ namespace velnovan.api.orm.erp
             // credit code.
             return LazyExec<ThirdCompanyVo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/list_third_company",
                 args = new Dictionary<string, object>
                 {

@@ -35,7 +35,7 @@ namespace velnovan.api.orm.erp
                 Exec<DevicePositionLog>(
                     new MethodPara()
                     {
-                        type = methodType.post,
+                        type = methodType.POSTJSON,
                         method = "/devicepositionlog/del",
                         json = JsonSerialize(rf)
                     });
@@ -59,7 +59,7 @@ namespace velnovan.api.orm.erp
                 Exec(
                     new MethodPara()
                     {
-                        type = methodType.post,
+                        type = methodType.POSTJSON,
                         method = "/dict/add",
                         json = JsonSerialize(rf)
                     });
@@ -83,7 +83,7 @@ namespace velnovan.api.orm.erp
                     Exec<Dict>(
                     new MethodPara()
                     {
-                        type = methodType.post,
+                        type = methodType.POSTJSON,
                         method = "/dict/edit",
                         json = JsonSerialize(rf)
                     });
@@ -108,7 +108,7 @@ namespace velnovan.api.orm.erp
                     Exec<Dict>(
                     new MethodPara()
                     {
-                        type = methodType.post,
+                        type = methodType.POSTJSON,
                         method = "/dict/addType",
                         json = JsonSerialize(rf)
                     });
@@ -132,7 +132,7 @@ namespace velnovan.api.orm.erp
                     Exec<DictType>(
                     new MethodPara()
                     {
-                        type = methodType.post,
+                        type = methodType.POSTJSON,
                         method = "/dict/editType",
                         json = JsonSerialize(rf)
                     });
@@ -157,7 +157,7 @@ namespace velnovan.api.orm.erp
                     Exec<Dict>(
                     new MethodPara()
                     {
-                        type = methodType.get,
+                        type = methodType.GET,
                         method = "/dict/getOne",
                         args = new Dictionary<string, object> { { "id", id } }
                     });
@@ -181,7 +181,7 @@ namespace velnovan.api.orm.erp
                 LazyExec<DictType>(
                 new MethodPara()
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/dict/getOneType",
                     args = new Dictionary<string, object> { { "id", id } }
                 });
@@ -195,7 +195,7 @@ namespace velnovan.api.orm.erp
                 LazyExec<DictType>(
                 new MethodPara()
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/dict/getTypeByDictKey",
                     args = new Dictionary<string, object> { { "dictKey", key } }
                 });
@@ -216,7 +216,7 @@ namespace velnovan.api.orm.erp
                 Exec<Dict>(
                 new MethodPara()
                 {
-                    type = methodType.delete,
+                    type = methodType.POST,
                     method = "/dict/del",
                     args = new Dictionary<string, object> { { "id", id } }
                 });
@@ -234,7 +234,7 @@ namespace velnovan.api.orm.erp
             LazyExec<DictType>(
                 new MethodPara()
                 {
-                    type = methodType.delete,
+                    type = methodType.POST,
                     method = "/dict/delType",
                     args = new Dictionary<string, object> { { "id", id } }
                 });
@@ -253,7 +253,7 @@ namespace velnovan.api.orm.erp
                     Execs<DictType>(
                     new MethodPara()
                     {
-                        type = methodType.get,
+                        type = methodType.GET,
                         method = "/dict/getTypeTree",
                         args = new Dictionary<string, object> { { "parentId", parentId } }
                     });
@@ -282,7 +282,7 @@ namespace velnovan.api.orm.erp
                 return ExecsPage<Dict>
                     (new MethodPara
                     {
-                        type = methodType.get,
+                        type = methodType.GET,
                         method = "/dict/getAll",
                         args = new Dictionary<string, object> { { "dictTypeId", dictTypeId }, { "dictLabel", dictLabel }, { "dictValue", dictValue } }
                     },
@@ -309,7 +309,7 @@ namespace velnovan.api.orm.erp
                 return Execs<Dict>
                 (new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/dict/getByDictKey",
                     args = new Dictionary<string, object> { { "dictKey", dictKey }, { "dictLabel", name }, { "dictValue", code } }
                 });

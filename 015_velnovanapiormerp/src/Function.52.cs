@@ -28,7 +28,7 @@ namespace velnovan.api.orm.erp
                 // endTime are then ignored, and only the code filters the list.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/pricehead/get_all",
                     args = new Dictionary<string, object>{
                         { "startTime", isSelectTime ? startTime.ToString("yyyy-MM-dd HH:mm:ss") : null },
@@ -58,7 +58,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/pricehead/add",
                     json = JsonSerialize(rf),
                 };
@@ -82,7 +82,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/pricehead/edit",
                     json = JsonSerialize(rf),
                 };
@@ -108,7 +108,7 @@ namespace velnovan.api.orm.erp
                 // which post it in a body.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/pricehead/get_one",
                     args = new Dictionary<string, object> { { "id", id } }
                 };
@@ -133,7 +133,7 @@ namespace velnovan.api.orm.erp
                 X<long> rf = new X<long>(id);
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/pricehead/exec",
                     json = JsonSerialize(rf),
                 };
@@ -159,7 +159,7 @@ namespace velnovan.api.orm.erp
                 X<long> rf = new X<long>(id);
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/pricehead/del",
                     json = JsonSerialize(rf),
                 };
@@ -209,7 +209,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/priceline/get_all",
                     args = new Dictionary<string, object>{
                         { "headId", headId},
@@ -235,7 +235,7 @@ namespace velnovan.api.orm.erp
                 // same way as the other lists.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/priceline/get_price_list",
                     args = new Dictionary<string, object>{
                         { "itemId", itemId},
@@ -259,7 +259,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/priceline/get_list",
                     args = new Dictionary<string, object>{
                         { "libId", libId},
@@ -284,7 +284,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/priceline/get_one",
                     args = new Dictionary<string, object> { { "id", id } }
                 };
@@ -306,7 +306,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/priceline/add",
                     json = JsonSerialize(rf),
                 };
@@ -332,7 +332,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/priceline/edit",
                     json = json,
                 };
@@ -355,7 +355,7 @@ namespace velnovan.api.orm.erp
                 X<long> rf = new X<long>(id);
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/priceline/del",
                     json = JsonSerialize(rf),
                 };
@@ -463,7 +463,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/lib/get_all",
                     args = new Dictionary<string, object>{
                         { "name", name}
@@ -491,7 +491,7 @@ namespace velnovan.api.orm.erp
                 // endpoints.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/lib/get_list",
                     args = new Dictionary<string, object>{
                         { "name", name },
@@ -549,7 +549,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/lib/get_one",
                     args = new Dictionary<string, object> { { "id", id } }
                 };
@@ -571,7 +571,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/lib/add",
                     json = JsonSerialize(rf),
                 };
@@ -595,7 +595,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/lib/edit",
                     json = JsonSerialize(rf),
                 };
@@ -620,7 +620,7 @@ namespace velnovan.api.orm.erp
                 X<long> rf = new X<long>(id);
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/lib/del",
                     json = JsonSerialize(rf),
                 };
@@ -677,7 +677,7 @@ namespace velnovan.api.orm.erp
                 // args are serialized.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/log/listLoginLog",
                     args = new Dictionary<string, object>{
                         { "userName", userName },

@@ -72,7 +72,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public PageInfo<XsCustomerBank> XsCustomerBankGetList(int pageNum, int pageSize) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/customerbank/get_all",
 				args = new Dictionary<string, object> { }
 			};
@@ -85,7 +85,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsCustomerBank XsCustomerBankGetModel(long id) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/customerbank/get_one",
 				args = new Dictionary<string, object> {
 					{ "id", id }
@@ -100,7 +100,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsCustomerBank XsCustomerBankAdd(XsCustomerBankRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/customerbank/add",
 				json = JsonSerialize(rf)
 			};
@@ -113,7 +113,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public void XsCustomerBankUpdate(XsCustomerBankRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/customerbank/edit",
 				json = JsonSerialize(rf)
 			};
@@ -129,7 +129,7 @@ namespace velnovan.api.orm.erp {
 				id = id
 			};
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/customerbank/del",
 				json = JsonSerialize(para)
 			};
@@ -142,7 +142,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public List<XsCustomerBank> XsCustomerBankGetModelByCustomerId(long customerId) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/customerbank/get_by_customer_id",
 				args = new Dictionary<string, object> {
 					{ "customerId", customerId }
@@ -196,7 +196,7 @@ namespace velnovan.api.orm.erp {
 			list.Add(new KeyValuePair<string, object>("monthDesc", monthDesc));
 			list.Add(new KeyValuePair<string, object>("pumpStatus", pumpStatus));
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/infoprice/get_all",
 				argsRepeat = list
 			};
@@ -209,7 +209,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsInfoPrice XsInfoPriceGetModel(long id) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/infoprice/get_one",
 				args = new Dictionary<string, object> {
 					{ "id", id }
@@ -224,7 +224,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsInfoPrice XsInfoPriceAdd(XsInfoPriceRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/infoprice/add",
 				json = JsonSerialize(rf)
 			};
@@ -237,7 +237,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public void XsInfoPriceUpdate(XsInfoPriceRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/infoprice/edit",
 				json = JsonSerialize(rf)
 			};
@@ -250,7 +250,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public void XsInfoPriceDel(List<long> list) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/infoprice/del",
 				json = JsonSerialize(list)
 			};
@@ -262,7 +262,7 @@ namespace velnovan.api.orm.erp {
 		/// </summary>
 		public InfoPriceVo XsInfoPriceGetNewYear() {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/infoprice/get_new_year"
 			};
 			return LazyExec<InfoPriceVo>(methodPara);
@@ -306,7 +306,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public PageInfo<XsLibInfo> XsLibInfoGetList(bool selectDate, DateTime? startTime, DateTime? endTime, long? contractId, string projectName, int pageIndex = 0, int pageSize = 0) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/libinfo/get_all",
 				args = new Dictionary<string, object> {
 					{"startTime",selectDate?startTime?.ToString("yyyy-MM-dd HH:mm:ss"):null},
@@ -324,7 +324,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsLibInfo XsLibInfoGetModel(long id) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/libinfo/get_one",
 				args = new Dictionary<string, object> {
 					{ "id", id }
@@ -339,7 +339,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsLibInfo XsLibInfoAdd(XsLibInfoRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/libinfo/add",
 				json = JsonSerialize(rf)
 			};
@@ -352,7 +352,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public void XsLibInfoUpdate(XsLibInfoRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/libinfo/edit",
 				json = JsonSerialize(rf)
 			};
@@ -365,7 +365,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public void XsLibInfoDel(List<long> list) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/libinfo/del",
 				json = JsonSerialize(list)
 			};
@@ -382,7 +382,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public PageInfo<XsSignAccount> XsSignAccountGetList(bool selectDate, DateTime startTime, DateTime endTime, string projectName, string name, int pageNum, int pageSize) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/signaccount/get_all",
 				args = new Dictionary<string, object> {
 					{"startTime",selectDate?startTime.ToString("yyyy-MM-dd HH:mm:ss"):null},
@@ -400,7 +400,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsSignAccount XsSignAccountGetModel(long id) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/signaccount/get_one",
 				args = new Dictionary<string, object> {
 					{ "id", id }
@@ -415,7 +415,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsSignAccount XsSignAccountAdd(XsSignAccountRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/signaccount/add",
 				json = JsonSerialize(rf)
 			};
@@ -428,7 +428,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public void XsSignAccountUpdate(XsSignAccountRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/signaccount/edit",
 				json = JsonSerialize(rf)
 			};
@@ -444,7 +444,7 @@ namespace velnovan.api.orm.erp {
 				id = id
 			};
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/signaccount/del",
 				json = JsonSerialize(para)
 			};
@@ -461,7 +461,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public PageInfo<XsSignContract> XsSignContractGetList(bool selectDate, DateTime startTime, DateTime endTime, string code, string name, int pageNum, int pageSize) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/signcontract/get_all",
 				args = new Dictionary<string, object> {
 					{"startTime",selectDate?startTime.ToString("yyyy-MM-dd HH:mm:ss"):null},
@@ -479,7 +479,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsSignContract XsSignContractGetModel(long id) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/signcontract/get_one",
 				args = new Dictionary<string, object> {
 					{ "id", id }
@@ -494,7 +494,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsSignContract XsSignContractAdd(XsSignContractRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/signcontract/add",
 				json = JsonSerialize(rf)
 			};
@@ -507,7 +507,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public void XsSignContractUpdate(XsSignContractRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/signcontract/edit",
 				json = JsonSerialize(rf)
 			};
@@ -523,7 +523,7 @@ namespace velnovan.api.orm.erp {
 				id = id
 			};
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/signcontract/del",
 				json = JsonSerialize(para)
 			};
@@ -541,7 +541,7 @@ namespace velnovan.api.orm.erp {
 		public List<ThinReportVo> ThinReportGetList(DateTime startTime, DateTime endTime, string sampleCode, string trustCode, string reportCode) {
 			try {
 				MethodPara methodPara = new MethodPara {
-					type = methodType.Get,
+					type = methodType.GET,
 					method = "/yunhe/get_list",
 					args = new Dictionary<string, object> {
 						{ "startTime", startTime },
@@ -567,7 +567,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public PageInfo<XsSpecialConcreteDict> XsSpecialConcreteDictGetList(string name, int pageNum, int pageSize) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/special_concrete_dict/get_all",
 				args = new Dictionary<string, object> {
 					{"name",name},
@@ -582,7 +582,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsSpecialConcreteDict XsSpecialConcreteDictGetModel(long id) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/special_concrete_dict/get_one",
 				args = new Dictionary<string, object> {
 					{ "id", id }
@@ -597,7 +597,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsSpecialConcreteDict XsSpecialConcreteDictAdd(XsSpecialConcreteDictRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/special_concrete_dict/add",
 				json = JsonSerialize(rf)
 			};
@@ -610,7 +610,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public void XsSpecialConcreteDictUpdate(XsSpecialConcreteDictRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/special_concrete_dict/edit",
 				json = JsonSerialize(rf)
 			};
@@ -626,7 +626,7 @@ namespace velnovan.api.orm.erp {
 				id = id
 			};
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/special_concrete_dict/del",
 				json = JsonSerialize(para)
 			};
@@ -642,7 +642,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public PageInfo<XsContractInvoice> XsContractInvoiceGetList(Dictionary<string, object> searchArgs, int pageNum, int pageSize) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/contractinvoice/get_all",
 				args = searchArgs
 			};
@@ -656,7 +656,7 @@ namespace velnovan.api.orm.erp {
 		public List<XsContractInvoice> XsContractInvoiceGetAllList(long contractId) {
 			try {
 				MethodPara methodPara = new MethodPara {
-					type = methodType.Get,
+					type = methodType.GET,
 					method = "/contractinvoice/get_all_specify",
 					args = new Dictionary<string, object> {
 						{"contractId", contractId},
@@ -675,7 +675,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsContractInvoice XsContractInvoiceGetModel(long id) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Get,
+				type = methodType.GET,
 				method = "/contractinvoice/get_one",
 				args = new Dictionary<string, object> {
 					{ "id", id }
@@ -689,7 +689,7 @@ namespace velnovan.api.orm.erp {
 		/// <returns></returns>
 		public XsContractInvoice XsContractInvoiceAdd(XsContractInvoiceRf rf) {
 			MethodPara methodPara = new MethodPara {
-				type = methodType.Post,
+				type = methodType.POSTJSON,
 				method = "/contractinvoice/add",
 				json = JsonSerialize(rf)
 			};

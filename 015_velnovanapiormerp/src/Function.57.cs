@@ -82,7 +82,7 @@ namespace velnovan.api.orm.erp
             // The args dictionary is left empty, so this fetches every fee record, split into
             // pages by pageNum and pageSize.
             return this.LazyExec<XsContractTranFee>(new MethodPara() {
-                type = methodType.list, method = "/contracttranfee/get_all",
+                type = methodType.GET, method = "/contracttranfee/get_all",
                 args = new Dictionary<string, object>() {
 
                 }
@@ -99,7 +99,7 @@ namespace velnovan.api.orm.erp
             // This overload returns a plain List through LazyExecs rather than a PageInfo, so
             // every fee row for the contract comes back in one call.
             return this.LazyExecs<XsContractTranFee>(new MethodPara() {
-                type = methodType.list, method = "/contracttranfee/list_by_contract_id",
+                type = methodType.GET, method = "/contracttranfee/list_by_contract_id",
                 args = new Dictionary<string, object>() {
                     {"contractId",contractId },
                 }
@@ -114,7 +114,7 @@ namespace velnovan.api.orm.erp
         public XsContractTranFee XsContractTranFeeGetModel(long id)
         {
             return this.LazyExec<XsContractTranFee>(new MethodPara() {
-                type = methodType.get, method = "/contracttranfee/get_one",
+                type = methodType.GET, method = "/contracttranfee/get_one",
                 args = new Dictionary<string, object>() {
                     {"id",id },
                 }
@@ -131,7 +131,7 @@ namespace velnovan.api.orm.erp
             // The request body is the JSON of the whole rf object, and the added record is
             // returned as the server sends it back.
             return this.LazyExec<XsContractTranFee>(new MethodPara() {
-                type = methodType.save, method = "/contracttranfee/add",
+                type = methodType.POSTJSON, method = "/contracttranfee/add",
                 json = this.JsonSerialize(rf)
             });
         }
@@ -144,7 +144,7 @@ namespace velnovan.api.orm.erp
         {
             // The call is typed to XsContractTranFee, but its result is discarded.
             this.LazyExec<XsContractTranFee>(new MethodPara() {
-                type = methodType.save, method = "/contracttranfee/edit",
+                type = methodType.POSTJSON, method = "/contracttranfee/edit",
                 json = this.JsonSerialize(rf)
             });
         }
@@ -161,7 +161,7 @@ namespace velnovan.api.orm.erp
             // The delete goes out as a save-type request with a JSON body, not as args. The result
             // type parameter is given, but the method returns nothing.
             this.LazyExec<XsContractTranFee>(new MethodPara() {
-                type = methodType.save, method = "/contracttranfee/del",
+                type = methodType.POSTJSON, method = "/contracttranfee/del",
                 json = this.JsonSerialize(o)
             });
         }
@@ -176,7 +176,7 @@ namespace velnovan.api.orm.erp
             // The whole list is serialized as one JSON array in a single request. An empty list
             // still sends "[]".
             this.LazyExec( new MethodPara() {
-                type = methodType.save, method = "/contracttranfee/save_or_update",
+                type = methodType.POSTJSON, method = "/contracttranfee/save_or_update",
                 json = this.JsonSerialize(rf)
             });
         }
@@ -232,7 +232,7 @@ namespace velnovan.api.orm.erp
             // templateName is always sent, including when it is null or empty. How that filters
             // the results is decided by the remote method.
             return this.LazyExec<XsContractTranFeeTemplate>(new MethodPara() {
-                type = methodType.list, method = "/contracttranfeetemplate/get_all",
+                type = methodType.GET, method = "/contracttranfeetemplate/get_all",
                 args = new Dictionary<string, object>() {
                     {"templateName",templateName }
                 }
@@ -249,7 +249,7 @@ namespace velnovan.api.orm.erp
         public XsContractTranFeeTemplate XsContractTranFeeTemplateGetModel(long id)
         {
             return this.LazyExec<XsContractTranFeeTemplate>(new MethodPara() {
-                type = methodType.get, method = "/contracttranfeetemplate/get_one",
+                type = methodType.GET, method = "/contracttranfeetemplate/get_one",
                 args = new Dictionary<string, object>() {
                     {"id",id }
                 }
@@ -265,7 +265,7 @@ namespace velnovan.api.orm.erp
         public XsContractTranFeeTemplate XsContractTranFeeTemplateAdd(XsContractTranFeeTemplateRf rf)
         {
             return this.LazyExec<XsContractTranFeeTemplate>(new MethodPara() {
-                type = methodType.save, method = "/contracttranfeetemplate/add",
+                type = methodType.POSTJSON, method = "/contracttranfeetemplate/add",
                 json = this.JsonSerialize( rf),
              }); ;
         }
@@ -278,7 +278,7 @@ namespace velnovan.api.orm.erp
         public void XsContractTranFeeTemplateUpdate(XsContractTranFeeTemplateRf rf)
         {
             this.LazyExec<XsContractTranFeeTemplate>(new MethodPara() {
-                type = methodType.save, method = "/contracttranfeetemplate/edit",
+                type = methodType.POSTJSON, method = "/contracttranfeetemplate/edit",
                 json = this.JsonSerialize(rf),
             });
         }
@@ -294,7 +294,7 @@ namespace velnovan.api.orm.erp
             // deletes.
             var o =new {id=id };
             this.LazyExec<XsContractTranFeeTemplate>(new MethodPara() {
-                type = methodType.save, method = "/contracttranfeetemplate/del",
+                type = methodType.POSTJSON, method = "/contracttranfeetemplate/del",
                 json = this.JsonSerialize(o),
             });
         }
@@ -310,7 +310,7 @@ namespace velnovan.api.orm.erp
             // This goes to the template route but returns XsContractTranFee rows, the same record
             // type the per-contract fee list uses.
             return this.LazyExecs<XsContractTranFee>(new MethodPara() {
-                type = methodType.list, method = "/contracttranfeetemplate/list_by_template_id",
+                type = methodType.GET, method = "/contracttranfeetemplate/list_by_template_id",
                 args = new Dictionary<string, object>() {
                     {"templateId",templateId }
                 }
@@ -326,7 +326,7 @@ namespace velnovan.api.orm.erp
             // The templates are sent as one JSON array in a single request, the same shape as the
             // fee save_or_update call.
             this.LazyExec( new MethodPara() {
-                type = methodType.save, method = "/contracttranfeetemplate/save_template",
+                type = methodType.POSTJSON, method = "/contracttranfeetemplate/save_template",
                 json = this.JsonSerialize(rfs),
             });
         }
@@ -340,7 +340,7 @@ namespace velnovan.api.orm.erp
             // Unlike the other deletes, this one passes templateId through args instead of a JSON
             // body, so it must stay in args to keep the request shape.
             this.LazyExec( new MethodPara() {
-                type = methodType.save, method = "/contracttranfeetemplate/del_by_template_id",
+                type = methodType.POST, method = "/contracttranfeetemplate/del_by_template_id",
                 args = new Dictionary<string, object>() {
                     {"templateId",templateId}
                 }
@@ -396,7 +396,7 @@ namespace velnovan.api.orm.erp
             // pageNum and pageSize default to 0 and are passed on unchanged, so callers can omit
             // them. Whatever 0 means is decided by LazyExec.
             return this.LazyExec<XsContractBasePrice>(new MethodPara() {
-                type = methodType.list, method = "/contractbaseprice/get_all",
+                type = methodType.GET, method = "/contractbaseprice/get_all",
                 args = new Dictionary<string, object>() {
                     {"contractId",contractId }
                 }
@@ -413,7 +413,7 @@ namespace velnovan.api.orm.erp
             // Reading one record returns ContractBasePriceVo, whereas the list and add calls
             // return XsContractBasePrice, so the two results are not interchangeable.
             return this.LazyExec<ContractBasePriceVo>(new MethodPara() {
-                type = methodType.get, method = "/contractbaseprice/get_one",
+                type = methodType.GET, method = "/contractbaseprice/get_one",
                 args = new Dictionary<string, object>() {
                     {"id",id }
                 }
@@ -430,7 +430,7 @@ namespace velnovan.api.orm.erp
             // The rf object is serialized whole as the request body, and the created record is
             // returned.
             return this.LazyExec<XsContractBasePrice>(new MethodPara() {
-                type = methodType.save, method = "/contractbaseprice/add",
+                type = methodType.POSTJSON, method = "/contractbaseprice/add",
                 json = this.JsonSerialize(rf)
             });
         }
@@ -442,7 +442,7 @@ namespace velnovan.api.orm.erp
         public void XsContractBasePriceUpdate(XsContractBasePriceRf rf)
         {
             this.LazyExec<XsContractBasePrice>(new MethodPara() {
-                type = methodType.save, method = "/contractbaseprice/edit",
+                type = methodType.POSTJSON, method = "/contractbaseprice/edit",
                 json = this.JsonSerialize(rf)
             });
         }
@@ -457,7 +457,7 @@ namespace velnovan.api.orm.erp
             // {"id":7}.
             var o = new {id=id};
             this.LazyExec<XsContractBasePrice>(new MethodPara() {
-                type = methodType.save, method = "/contractbaseprice/del",
+                type = methodType.POSTJSON, method = "/contractbaseprice/del",
                 json = this.JsonSerialize(o),
             });
         }
@@ -473,7 +473,7 @@ namespace velnovan.api.orm.erp
             // entirely by the remote method.
             var o = new {contractId=contractId };
             this.LazyExec(new MethodPara() {
-                type = methodType.save, method = "/contractbaseprice/import_base_price",
+                type = methodType.POSTJSON, method = "/contractbaseprice/import_base_price",
                 json = this.JsonSerialize(o),
             });
         }
@@ -533,7 +533,7 @@ namespace velnovan.api.orm.erp
                 // runs the request, so keep each section on the helper it already uses.
                 return this.ExecsPage<ProductQualitySupervisionStation>(new MethodPara()
                 {
-                    type = methodType.list,
+                    type = methodType.GET,
                     method = "/qualitysupervisionstation/get_all",
                     args = new Dictionary<string, object>() {
                         {"code",code },
@@ -561,7 +561,7 @@ namespace velnovan.api.orm.erp
             {
                 return this.Exec<ProductQualitySupervisionStation>(new MethodPara()
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/qualitysupervisionstation/get_one",
                     args = new Dictionary<string, object>
                         {
@@ -587,7 +587,7 @@ namespace velnovan.api.orm.erp
             {
                 return this.Exec<ProductQualitySupervisionStation>(new MethodPara()
                 {
-                    type = methodType.save,
+                    type = methodType.POSTJSON,
                     method = "/qualitysupervisionstation/add",
                     json = this.JsonSerialize(rf)
                 });
@@ -609,7 +609,7 @@ namespace velnovan.api.orm.erp
             {
                 this.Exec<ProductQualitySupervisionStation>(new MethodPara()
                 {
-                    type = methodType.save,
+                    type = methodType.POSTJSON,
                     method = "/qualitysupervisionstation/edit",
                     json = this.JsonSerialize(rf)
                 });
@@ -633,7 +633,7 @@ namespace velnovan.api.orm.erp
                 var o = new { id = id };
                 this.Exec<ProductQualitySupervisionStation>(new MethodPara()
                 {
-                    type = methodType.save,
+                    type = methodType.POSTJSON,
                     method = "/qualitysupervisionstation/del",
                     json = this.JsonSerialize(o)
                 });
@@ -670,7 +670,7 @@ namespace velnovan.api.orm.erp
                 // with a null value.
                 return this.ExecsPage<UserVo>(new MethodPara()
                 {
-                    type = methodType.list,
+                    type = methodType.GET,
                     method = "/user/getAll",
                     args = new Dictionary<string, object>() {
                         {"defaultDeptId",defaultDeptId },

@@ -61,7 +61,7 @@ namespace velnovan.api.orm.erp
                 // "newPassword".
                 return this.Exec<modular.system.pojo.vo.user.UserVo>(new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/user/restPassword",
                     json = JsonSerialize(new { userId = userId, newPassword = newPassword })
                 });
@@ -87,7 +87,7 @@ namespace velnovan.api.orm.erp
                 // in the type the result is read into.
                 return this.Exec<modular.system.pojo.vo.user.UserVo>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/user/getOne",
                     args = new Dictionary<string, object>()
                 {
@@ -115,7 +115,7 @@ namespace velnovan.api.orm.erp
                 // is null.
                 return this.Exec<modular.system.pojo.vo.user.AcUserVo>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/user/get_by_user_name",
                     args = new Dictionary<string, object>()
                 {
@@ -154,7 +154,7 @@ namespace velnovan.api.orm.erp
                 // keys in the args dictionary.
                 return this.ExecsPage<modular.system.model.User>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/user/getAll",
                     args = new Dictionary<string, object>()
                     {
@@ -181,7 +181,7 @@ namespace velnovan.api.orm.erp
             {
                 return this.Exec<modular.system.model.User>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/user/getOne",
                     args = new Dictionary<string, object>()
                     {
@@ -206,7 +206,7 @@ namespace velnovan.api.orm.erp
                 // The created user comes back from the endpoint as its reply.
                 return this.Exec<modular.system.model.User>(new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/user/add",
                     json = JsonSerialize<UserRf>(rf)
                 });
@@ -227,7 +227,7 @@ namespace velnovan.api.orm.erp
                 // success.
                 this.Exec<modular.system.model.User>(new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/user/edit",
                     json = JsonSerialize<UserRf>(rf)
                 });
@@ -247,7 +247,7 @@ namespace velnovan.api.orm.erp
             // unlike the wrapped methods above.
             this.LazyExec<modular.system.model.User>(new MethodPara
             {
-                type = methodType.delete,
+                type = methodType.POST,
                 method = "/user/del",
                 args = new Dictionary<string, object>()
                 {
@@ -266,7 +266,7 @@ namespace velnovan.api.orm.erp
             // No try block, so errors propagate unwrapped.
             return this.LazyExec<modular.system.model.ResUserRole>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/role/getRoleByUserId",
                 args = new Dictionary<string, object>()
                 {
@@ -291,7 +291,7 @@ namespace velnovan.api.orm.erp
             };
             this.LazyExec<modular.system.model.User>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/user/roleAccredit",
                 json = JsonSerialize(args)
             });  
@@ -306,7 +306,7 @@ namespace velnovan.api.orm.erp
             // No try block, so errors propagate unwrapped.
             return this.LazyExec<modular.system.model.ResDeptInfo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/dept/getDeptByUserId",
                 args = new Dictionary<string, object>()
                 {
@@ -331,7 +331,7 @@ namespace velnovan.api.orm.erp
             };
             this.LazyExec<modular.system.model.User>(new MethodPara
             {
-                type= methodType.post,
+                type= methodType.POSTJSON,
                 method="/user/dataAccredit",
                 json=JsonSerialize(args)
             });
@@ -355,7 +355,7 @@ namespace velnovan.api.orm.erp
                 // unchanged to ExecsPage.
                 return this.ExecsPage<ProductPlant>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/plant/get_all",
                     args = new Dictionary<string, object>()
                     {
@@ -377,7 +377,7 @@ namespace velnovan.api.orm.erp
         {
             return this.LazyExec<ProductPlant>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/plant/get_all",
                 args = new Dictionary<string, object>()
                     {
@@ -445,7 +445,7 @@ namespace velnovan.api.orm.erp
             {
                 return this.Exec<ProductPlant>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/plant/get_one",
                     args = new Dictionary<string, object>()
                     {
@@ -469,7 +469,7 @@ namespace velnovan.api.orm.erp
             {
                 return this.Exec<ProductPlant>(new MethodPara
                 {
-                    type=methodType.post,
+                    type=methodType.POSTJSON,
                     method="/plant/add",
                     json=JsonSerialize<ProductPlantRf>(rf)
                 });
@@ -492,7 +492,7 @@ namespace velnovan.api.orm.erp
                 // exception.
                 this.Exec<ProductPlant>(new MethodPara
                 {
-                    type=methodType.post,
+                    type=methodType.POSTJSON,
                     method="/plant/edit",
                     json=JsonSerialize<ProductPlantRf>(rf)
                 });
@@ -518,7 +518,7 @@ namespace velnovan.api.orm.erp
                 };
                 this.Exec<ProductPlant>(new MethodPara
                 {
-                    type=methodType.post,
+                    type=methodType.POSTJSON,
                     method="/plant/edit",
                     json=JsonSerialize(obj)
                 });
@@ -543,7 +543,7 @@ namespace velnovan.api.orm.erp
                 };
                 this.Exec<ProductPlant>(new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/taskplan/edit_status_now",
                     json = JsonSerialize(obj)
                 });
@@ -570,7 +570,7 @@ namespace velnovan.api.orm.erp
                 };
                 this.Exec<ProductPlant>(new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/taskplan/edit_status_wait",
                     json = JsonSerialize(obj)
                 });
@@ -596,7 +596,7 @@ namespace velnovan.api.orm.erp
                 };
                 this.Exec<ProductPlant>(new MethodPara
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/taskplan/edit_status_end",
                     json = JsonSerialize(obj)
                 });
@@ -629,7 +629,7 @@ namespace velnovan.api.orm.erp
                 // an int flag passed through unchanged.
                 return this.ExecsPage<JxcStockItem>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/stock/get_stock_item",
                     args = new Dictionary<string, object>()
                     {
@@ -655,7 +655,7 @@ namespace velnovan.api.orm.erp
                 // libId and potId.
                 return this.Execs<JxcStockItem>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/stock/get_stock_item_chart",
                     args = new Dictionary<string, object>()
                     {
@@ -690,7 +690,7 @@ namespace velnovan.api.orm.erp
                 // interchangeable even though they return the same item type.
                 return this.ExecsPage<JxcStockItem>(new MethodPara
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/stock/get_item_stock",
                     args = new Dictionary<string, object>()
                     {
@@ -719,7 +719,7 @@ namespace velnovan.api.orm.erp
             };
              this.LazyExec<JxcItem>(new MethodPara
              {
-                 type = methodType.post,
+                 type = methodType.POSTJSON,
                  method = "/stock/del",
                  json = JsonSerialize(dele)
              });
@@ -730,7 +730,7 @@ namespace velnovan.api.orm.erp
             // the method name.
             this.LazyExec<JxcItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/stock/add",
                 json = JsonSerialize(rf)
             });

@@ -75,7 +75,7 @@ namespace velnovan.api.orm.erp
             // would send a different string. Paging defaults to page 1 with 10 rows.
             return LazyExec<LibCertiFicteListVo>(new MethodPara()
             {
-                type = methodType.url,
+                type = methodType.GET,
                 method = "/certificate/get_all",
                 args = new Dictionary<string, dynamic>() {
                     {"startTime",isSelectTime? startTime?.ToString("yyyy-MM-dd HH:mm:ss"):null },
@@ -98,7 +98,7 @@ namespace velnovan.api.orm.erp
             // LibCertificateGetInfo.
             return LazyExec<LibCertificate>(new MethodPara()
             {
-                type = methodType.url,
+                type = methodType.GET,
                 method = "/certificate/get_one",
                 args = new Dictionary<string, dynamic>() {
                     {"id",id }
@@ -114,7 +114,7 @@ namespace velnovan.api.orm.erp
             // The request body is the JSON form of rf, and the saved record is returned.
             return LazyExec<LibCertificate>(new MethodPara()
             {
-                type = methodType.json,
+                type = methodType.POSTJSON,
                 method = "/certificate/add",
                 json = JsonSerialize<LibCertificateRf>(rf)
             });
@@ -129,7 +129,7 @@ namespace velnovan.api.orm.erp
             // deserializes the reply into.
             LazyExec<LibCertificate>(new MethodPara()
             {
-                type = methodType.json,
+                type = methodType.POSTJSON,
                 method = "/certificate/edit",
                 json = JsonSerialize<LibCertificateRf>(rf)
             });
@@ -147,7 +147,7 @@ namespace velnovan.api.orm.erp
             // removed.
             LazyExec<LibCertificate>(new MethodPara()
             {
-                type = methodType.json,
+                type = methodType.POSTJSON,
                 method = "/certificate/del",
                 json = JsonSerialize(rf)
             });
@@ -162,7 +162,7 @@ namespace velnovan.api.orm.erp
             // the same id.
             return LazyExec<LibCertificateVo>(new MethodPara()
             {
-                type = methodType.url,
+                type = methodType.GET,
                 method = "/certificate/get_info",
                 args = new Dictionary<string, dynamic>() {
                     {"id",id }
@@ -179,7 +179,7 @@ namespace velnovan.api.orm.erp
             // certificate for that ratio.
             return LazyExec<LibCertificateVo>(new MethodPara()
             {
-                type = methodType.url,
+                type = methodType.GET,
                 method = "/certificate/get_add_info",
                 args = new Dictionary<string, dynamic>() {
                     {"ratioId",ratioId }
@@ -196,7 +196,7 @@ namespace velnovan.api.orm.erp
             // LibCertificateGetPrintInfo.
             return LazyExec<CertificatePrintInfo28dVo>(new MethodPara()
             {
-                type = methodType.url,
+                type = methodType.GET,
                 method = "/certificate/get_print_info_by_28d",
                 args = new Dictionary<string, dynamic>() {
                     {"id",id }
@@ -210,7 +210,7 @@ namespace velnovan.api.orm.erp
             // Callers must use the exact field names the server sends.
             return LazyExec<dynamic>(new MethodPara()
             {
-                type = methodType.url,
+                type = methodType.GET,
                 method = "/certificate/get_print_info",
                 args = new Dictionary<string, dynamic>() {
                     {"id",id }
@@ -278,7 +278,7 @@ namespace velnovan.api.orm.erp
             // call that omits them passes zeros to LazyExec.
             return LazyExec<LibIntfAdmixture>(new MethodPara()
             {
-                type = methodType.url,
+                type = methodType.GET,
                 method = "/intfadmixture/get_all",
                 args = new Dictionary<string, dynamic>() {
                     {"startTime",isSelected?startTime.ToString("yyyy-MM-dd HH:mm:ss"):null },
@@ -299,7 +299,7 @@ namespace velnovan.api.orm.erp
             // formatted strings.
             return LazyExec<LibIntfAdmixture>(new MethodPara()
             {
-                type = methodType.url,
+                type = methodType.GET,
                 method = "/intfadmixture/get_all",
                 args = args
             }, pageNum, pageSize);
@@ -312,7 +312,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfAdmixture>(new MethodPara()
             {
-                type = methodType.url,
+                type = methodType.GET,
                 method = "/intfadmixture/get_one",
                 args = new Dictionary<string, dynamic>() {
                     {"id",id }
@@ -328,7 +328,7 @@ namespace velnovan.api.orm.erp
             // The request body is the JSON form of rf, and the created record is returned.
             return LazyExec<LibIntfAdmixture>(new MethodPara()
             {
-                type = methodType.json,
+                type = methodType.POSTJSON,
                 method = "/intfadmixture/add",
                 json = JsonSerialize<LibIntfAdmixtureRf>(rf)
             });
@@ -342,7 +342,7 @@ namespace velnovan.api.orm.erp
             // The reply is discarded. Failures surface only through whatever LazyExec does.
             LazyExec<LibIntfAdmixture>(new MethodPara()
             {
-                type = methodType.json,
+                type = methodType.POSTJSON,
                 method = "/intfadmixture/edit",
                 json = JsonSerialize<LibIntfAdmixtureRf>(rf)
             });
@@ -357,7 +357,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id = id };
             LazyExec<LibIntfAdmixture>(new MethodPara()
             {
-                type = methodType.json,
+                type = methodType.POSTJSON,
                 method = "/intfadmixture/del",
                 json = JsonSerialize(rf)
             });
@@ -372,7 +372,7 @@ namespace velnovan.api.orm.erp
             // object. An empty list is still sent as [].
             LazyExec(new MethodPara()
             {
-                type = methodType.json,
+                type = methodType.POSTJSON,
                 method = "/intfadmixture/check",
                 json = JsonSerialize(ids)
             });

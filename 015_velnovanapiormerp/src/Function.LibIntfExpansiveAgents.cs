@@ -110,7 +110,7 @@ namespace velnovan.api.orm.erp
             // out, so the keys are always present in the request.
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/intfexpansiveagents/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -132,7 +132,7 @@ namespace velnovan.api.orm.erp
             // and formats the endpoint expects.
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/intfexpansiveagents/get_all",
                 args = args
             };
@@ -146,7 +146,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/intfexpansiveagents/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -166,7 +166,7 @@ namespace velnovan.api.orm.erp
             // is parsed as LibIntfExpansiveAgents.
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/intfexpansiveagents/add",
                 json = JsonSerialize(rf)
             };
@@ -180,7 +180,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/intfexpansiveagents/edit",
                 json = JsonSerialize(rf)
             };
@@ -197,7 +197,7 @@ namespace velnovan.api.orm.erp
             var del = new { id = id };
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/intfexpansiveagents/del",
                 json = JsonSerialize(del)
             };
@@ -213,7 +213,7 @@ namespace velnovan.api.orm.erp
             // The ids go as a bare JSON array; an empty list is still sent.
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/intfexpansiveagents/check",
                 json = JsonSerialize(ids)
             };

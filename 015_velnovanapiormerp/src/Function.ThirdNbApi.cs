@@ -35,7 +35,7 @@ namespace velnovan.api.orm.erp
             // alongside the arguments rather than inside them.
             return LazyExec<IntfAdmixture>(new MethodPara
             {
-                type = methodType.get_all,
+                type = methodType.GET,
                 method = "/admixture/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -58,7 +58,7 @@ namespace velnovan.api.orm.erp
             // of a post. Only the path marks it as a one-record lookup.
             return LazyExec<IntfAdmixture>(new MethodPara
             {
-                type = methodType.get_all,
+                type = methodType.GET,
                 method = "/admixture/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -77,7 +77,7 @@ namespace velnovan.api.orm.erp
             // whatever LazyExec builds from the service response.
             return LazyExec<IntfAdmixture>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/admixture/add",
                 json = JsonSerialize(rf)
             });
@@ -93,7 +93,7 @@ namespace velnovan.api.orm.erp
             // failed edit only through whatever LazyExec itself does on failure.
             LazyExec<IntfAdmixture>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/admixture/edit",
                 json = JsonSerialize(rf)
             });
@@ -111,7 +111,7 @@ namespace velnovan.api.orm.erp
             // As with edit, the result is dropped.
             LazyExec<IntfAdmixture>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/admixture/del",
                 json = JsonSerialize(obj)
             });
@@ -129,7 +129,7 @@ namespace velnovan.api.orm.erp
             // with no check beforehand.
             LazyExec(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/admixture/import",
                 json = JsonSerialize(ids)
             });
@@ -483,7 +483,7 @@ namespace velnovan.api.orm.erp
             // and paging is passed separately. Only the path and the result type differ.
             return LazyExec<IntfCement>(new MethodPara
             {
-                type = methodType.get_all,
+                type = methodType.GET,
                 method = "/cement/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -506,7 +506,7 @@ namespace velnovan.api.orm.erp
             // argument.
             return LazyExec<IntfCement>(new MethodPara
             {
-                type = methodType.get_all,
+                type = methodType.GET,
                 method = "/cement/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -525,7 +525,7 @@ namespace velnovan.api.orm.erp
             // back as IntfCement.
             return LazyExec<IntfCement>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/cement/add",
                 json = JsonSerialize(rf)
             });
@@ -540,7 +540,7 @@ namespace velnovan.api.orm.erp
             // The parsed IntfCement result is discarded.
             LazyExec<IntfCement>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/cement/edit",
                 json = JsonSerialize(rf)
             });
@@ -557,7 +557,7 @@ namespace velnovan.api.orm.erp
             // The result of the delete is ignored.
             LazyExec<IntfCement>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/cement/del",
                 json = JsonSerialize(obj)
             });
@@ -573,7 +573,7 @@ namespace velnovan.api.orm.erp
             // sent as an empty JSON array.
             LazyExec(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/cement/import",
                 json = JsonSerialize(ids)
             });

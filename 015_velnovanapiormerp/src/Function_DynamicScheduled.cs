@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysDynamicScheduledRf;
@@ -18,9 +19,9 @@ namespace velnovan.api.orm.erp
         public List<modular.system.pojo.vo.KeyValueVo> DynamicDataSourceListEntrust()
         {
             // No arguments are sent, so the server decides which key/value pairs make up the list.
-            return LazyExecs<modular.system.pojo.vo.KeyValueVo>(new method.MethodPara
+            return LazyExecs<modular.system.pojo.vo.KeyValueVo>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/dynamic_datasource/list_entrust"
             });
         }
@@ -36,9 +37,9 @@ namespace velnovan.api.orm.erp
         public PageInfo<SysDynamicScheduledVo> SysDynamicScheduledGetList(string taskType, string taskName)
         {
             // Page 0 and size 0 are fixed here, so callers cannot page this list.
-            return LazyExec<SysDynamicScheduledVo>(new method.MethodPara
+            return LazyExec<SysDynamicScheduledVo>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/dynamic_scheduled/list",
                 args = new Dictionary<string, object>() { { "taskType", taskType }, { "taskName", taskName } }
             }, 0, 0);
@@ -46,9 +47,9 @@ namespace velnovan.api.orm.erp
 
         public SysDynamicScheduled SysDynamicScheduledGetModel(long id)
         {
-            return LazyExec<SysDynamicScheduled>(new method.MethodPara
+            return LazyExec<SysDynamicScheduled>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/dynamic_scheduled/get_one",
                 args = new Dictionary<string, object>() { { "id", id } }
             });
@@ -60,9 +61,9 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void SysDynamicScheduledSwitchTaskStatus(string taskName)
         {
-            LazyExec<SysDynamicScheduled>(new method.MethodPara
+            LazyExec<SysDynamicScheduled>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/dynamic_scheduled/switch_task_status",
                 args = new Dictionary<string, object>() { { "taskName", taskName } }
             });
@@ -76,9 +77,9 @@ namespace velnovan.api.orm.erp
                 taskTypes = taskTypes
             };
 
-            return LazyExec<SysDynamicScheduledLogVo>(new method.MethodPara
+            return LazyExec<SysDynamicScheduledLogVo>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/dynamic_scheduled/get_task_log",
                 json = JsonSerialize(o)
             });
@@ -86,9 +87,9 @@ namespace velnovan.api.orm.erp
 
         public SysDynamicScheduled SysDynamicScheduledAdd(SysDynamicScheduledRf rf)
         {
-            return LazyExec<SysDynamicScheduled>(new method.MethodPara
+            return LazyExec<SysDynamicScheduled>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/dynamic_scheduled/add",
                 json = JsonSerialize(rf) //序列为JSON格式
             });
@@ -96,9 +97,9 @@ namespace velnovan.api.orm.erp
 
         public SysDynamicScheduled SysDynamicScheduledUpdate(SysDynamicScheduledRf rf)
         {
-            return LazyExec<SysDynamicScheduled>(new method.MethodPara
+            return LazyExec<SysDynamicScheduled>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/dynamic_scheduled/edit",
                 json = JsonSerialize(rf) //序列为JSON格式
             });
@@ -114,9 +115,9 @@ namespace velnovan.api.orm.erp
             {
                 Id = id
             };
-            LazyExec<SysDynamicScheduled>(new method.MethodPara
+            LazyExec<SysDynamicScheduled>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/dynamic_scheduled/del",
                 json = JsonSerialize(o)
             });

@@ -4,6 +4,7 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysCompanyInfoRf;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
+using velnovan.api.orm.dataContext.method;
 
 namespace velnovan.api.orm.erp
 {
@@ -21,9 +22,9 @@ namespace velnovan.api.orm.erp
         /// <exception cref="Exception"></exception>
         public PageInfo<SysCompanyInfo> SysCompanyInfoGetList(string name, string bankCardId, int pageNum = 0, int pageSize = 0)
         {
-            return LazyExec<SysCompanyInfo>(new method.MethodPara
+            return LazyExec<SysCompanyInfo>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/companyinfo/get_all",
                 args = new Dictionary<string, object>() { { "name", name }, { "bankCardId", bankCardId } }
             }, pageNum, pageSize);
@@ -74,9 +75,9 @@ namespace velnovan.api.orm.erp
         /// <returns></returns>
         public SysCompanyInfo SysCompanyInfoGetModel(long id)
         {
-            return LazyExec<SysCompanyInfo>(new method.MethodPara
+            return LazyExec<SysCompanyInfo>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/companyinfo/get_one",
                 args = new Dictionary<string, object>() { { "id", id } }
             });
@@ -88,9 +89,9 @@ namespace velnovan.api.orm.erp
         /// <returns></returns>
         public SysCompanyInfo SysCompanyInfoAdd(SysCompanyInfoRf rf)
         {
-            return LazyExec<SysCompanyInfo>(new method.MethodPara
+            return LazyExec<SysCompanyInfo>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/companyinfo/add",
                 json = JsonSerialize(rf)
             });
@@ -98,9 +99,9 @@ namespace velnovan.api.orm.erp
 
         public void SysCompanyInfoUpdate(SysCompanyInfoRf rf)
         {
-            LazyExec<SysCompanyInfo>(new method.MethodPara
+            LazyExec<SysCompanyInfo>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/companyinfo/edit",
                 json = JsonSerialize(rf)
             });
@@ -114,9 +115,9 @@ namespace velnovan.api.orm.erp
             };
 
             // The body is {"Id": id}; the server's reply is discarded.
-            LazyExec<SysCompanyInfo>(new method.MethodPara
+            LazyExec<SysCompanyInfo>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/companyinfo/del",
                 json = JsonSerialize(o)
             });
