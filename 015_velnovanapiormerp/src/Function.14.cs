@@ -14,6 +14,7 @@ using velnovan.api.orm.erp.modular.lib.pojo.vo.LibStandardRateVo;
 using velnovan.api.orm.erp.modular.middleControl.pojo.vo.PrintViewMsgVo;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.rf.ProductOutSourcePlanRf;
+using velnovan.api.orm.dataContext.pojo.rf;
 
 namespace velnovan.api.orm.erp
 {
@@ -153,10 +154,10 @@ namespace velnovan.api.orm.erp
         /// <param name="id">通知单原材料id</param>
         public void LibNoticeItemDel(long id)
         {
-            // The delete sends the id as a JSON body wrapped in Id<long>, not as a query argument
+            // The delete sends the id as a JSON body wrapped in SugarKeyRf, not as a query argument
             // like the get calls. The endpoint therefore receives an object holding the id, not a
             // bare number.
-            Id<long> dto = new Id<long>(id);
+            SugarKeyRf dto = new SugarKeyRf(id);
             LazyExec<LibNoticeItem>(new MethodPara
             {
                 type = methodType.POSTJSON,
@@ -406,9 +407,9 @@ namespace velnovan.api.orm.erp
         /// <param name="id">配比原材料id</param>
         public void LibRatioItemDel(long id)
         {
-            // The id is wrapped in Id<long> and posted as a JSON body, the same as the notice item
+            // The id is wrapped in SugarKeyRf and posted as a JSON body, the same as the notice item
             // delete.
-            Id<long> dto = new Id<long>(id);
+            SugarKeyRf dto = new SugarKeyRf(id);
             LazyExec<LibRatioItem>(new MethodPara
             {
                 type = methodType.POSTJSON,
@@ -494,9 +495,9 @@ namespace velnovan.api.orm.erp
         /// <param name="id">配比附件id</param>
         public void LibReportAccessoryDel(long id)
         {
-            // The id is wrapped in Id<long> and posted as a JSON body, the same as the other
+            // The id is wrapped in SugarKeyRf and posted as a JSON body, the same as the other
             // deletes.
-            Id<long> dto = new Id<long>(id);
+            SugarKeyRf dto = new SugarKeyRf(id);
             LazyExec<LibReportAccessory>(new MethodPara
             {
                 type = methodType.POSTJSON,
@@ -702,9 +703,9 @@ namespace velnovan.api.orm.erp
         /// <param name="id">外部排车计划车次id</param>
         public void ProductOutSourcePlanDel(long id)
         {
-            // The id is wrapped in Id<long> and posted as a JSON body, the same as the other
+            // The id is wrapped in SugarKeyRf and posted as a JSON body, the same as the other
             // deletes.
-            Id<long> dto = new Id<long>(id);
+            SugarKeyRf dto = new SugarKeyRf(id);
             LazyExec<ProductOutSourcePlan>(new MethodPara
             {
                 type = methodType.POSTJSON,

@@ -387,7 +387,7 @@ namespace velnovan.api.orm.erp
             ProductGoodsRecord record = ProductGoodsRecordGetModel(recordId);
             List<ProductPlantSilo> silos = ProductPlantSiloGetList(record.plantId);
             List<ProductGoodsRecordItemVo> list = new List<ProductGoodsRecordItemVo>();
-            List<ProductGoodsRecordTray> trays = ProductGoodsRecordTrayGetList(record.id);
+            List<ProductGoodsRecordTray> trays = ProductGoodsRecordTrayGetList(record.id, false);
             // TrayData fills list in place. For each tray it appends rows in the order actual,
             // ratio, then the error row that CarError builds from those two, so a printed report
             // groups its rows three per tray. An empty tray list yields an empty report.

@@ -223,7 +223,7 @@ namespace velnovan.api.orm.erp
         {
             // Each column's key must match a property name of LibStandardRate for the grid to
             // bind. The first column, "btn_details", is a 25-pixel button column rather than a
-            // data column. Columns with visable:false stay in the grid hidden, so their values are
+            // data column. Columns with visible:false stay in the grid hidden, so their values are
             // still available in the rows. The list order is the display order.
             return new List<ColumnAttr>()
             {

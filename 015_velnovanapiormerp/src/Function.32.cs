@@ -10,6 +10,7 @@ using velnovan.api.orm.erp.modular.thirdApi.pojo.vo.supervise.ThirdCompanyVo;
 using velnovan.Common.reporter;
 using System;
 using System.Collections.Generic;
+using velnovan.api.orm.dataContext.pojo.rf;
 
 namespace velnovan.api.orm.erp
 {
@@ -166,7 +167,7 @@ namespace velnovan.api.orm.erp
                 {
                     type = methodType.POSTJSON,
                     method = "/third/fujian_register_info/save_local_register_info",
-                    json = JsonSerialize(new af<long>(taskId))
+                    json = JsonSerialize(new SugarKeyRf(taskId))
                 });
             });
         }
@@ -182,7 +183,7 @@ namespace velnovan.api.orm.erp
                 {
                     type = methodType.POSTJSON,
                     method = "/third/fujian_register_info/push_register_info",
-                    json = JsonSerialize(new af<long>(taskId))
+                    json = JsonSerialize(new SugarKeyRf(taskId))
                 });
             });
         }

@@ -12,6 +12,7 @@ using velnovan.Common.reporter;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using velnovan.api.orm.dataContext.pojo.rf;
 
 namespace velnovan.api.orm.erp
 {
@@ -130,7 +131,7 @@ namespace velnovan.api.orm.erp
             {
                 // The id goes in a JSON body posted to the exec endpoint, not as a query argument
                 // the way get_one sends it.
-                X<long> rf = new X<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 MethodPara methodPara = new MethodPara
                 {
                     type = methodType.POSTJSON,
@@ -156,7 +157,7 @@ namespace velnovan.api.orm.erp
             try
             {
                 // Deletion posts the id in a JSON body, the same way exec does.
-                X<long> rf = new X<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 MethodPara methodPara = new MethodPara
                 {
                     type = methodType.POSTJSON,
@@ -352,7 +353,7 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                X<long> rf = new X<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 MethodPara methodPara = new MethodPara
                 {
                     type = methodType.POSTJSON,
@@ -617,7 +618,7 @@ namespace velnovan.api.orm.erp
             {
                 // The warehouse id is posted in a JSON body, the same way the price head and line
                 // deletes send it.
-                X<long> rf = new X<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 MethodPara methodPara = new MethodPara
                 {
                     type = methodType.POSTJSON,

@@ -4,6 +4,7 @@ using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanItemVo;
 using velnovan.Common.reporter;
 using System.Collections.Generic;
 using System.Linq;
+using velnovan.api.orm.dataContext.method;
 
 namespace velnovan.api.orm.erp
 {
@@ -18,15 +19,15 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetList(long planId)
         {
-            List<ProductTaskPlanItemVo> r = this.LazyExecs<ProductTaskPlanItemVo>("/taskplanitem/get_all", new
+            List<ProductTaskPlanItemVo> r = this.LazyExecs<ProductTaskPlanItemVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_all", args = new Dictionary<string, object>
             {
-                planId = planId
-            });
+                { "planId", planId }
+            } });
             return r;
         }
         public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetListIng()
         {
-            List<ProductTaskPlanItemVo> r = this.LazyExecs<ProductTaskPlanItemVo>("/taskplanitem/get_all_ing", new { });
+            List<ProductTaskPlanItemVo> r = this.LazyExecs<ProductTaskPlanItemVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_all_ing", args = new Dictionary<string, object> { } });
             return r;
         }
         public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetListByCancel(long planId)
@@ -54,34 +55,34 @@ namespace velnovan.api.orm.erp
         
         public ProductTaskPlanItem ProductTaskPlanItemGetModel(long id)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/get_one", new { id = id });
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_one", args = new Dictionary<string, object> { { "id", id } } });
             return r;
         }
         public ProductTaskPlanItem ProductTaskPlanItemGetNormalLatestByCarNo(string carNo)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/get_normal_latest_by_car_no", new { carNo = carNo });
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_normal_latest_by_car_no", args = new Dictionary<string, object> { { "carNo", carNo } } });
             return r;
         }
         public ProductTaskPlanItem ProductTaskPlanItemGetAutoPrintSum(long id)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/get_auto_print_sum", new { id = id });
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_auto_print_sum", args = new Dictionary<string, object> { { "id", id } } });
             return r;
         }
         public TaskPlanItemVo ProductTaskPlanItemGetInfo(long id)
         {
-            TaskPlanItemVo r = this.LazyExec<TaskPlanItemVo>("/taskplanitem/get_info", new { id = id });
+            TaskPlanItemVo r = this.LazyExec<TaskPlanItemVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_info", args = new Dictionary<string, object> { { "id", id } } });
             return r;
         }
 
 
         /// <summary>
         /// The request object is serialized to JSON before the call, while the flag-change calls
-        /// below pass anonymous objects as they are. The two styles go to the service in different
+        /// below send the id as form arguments. The two styles go to the service in different
         /// forms.
         /// </summary>
         public ProductTaskPlanItem ProductTaskPlanItemAdd(ProductTaskPlanItemRf rf)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/add", JsonSerialize(rf));
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/add", json = JsonSerialize(rf) });
             return r;
         }
         /// <summary>
@@ -89,12 +90,12 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTaskPlanItem ProductTaskPlanItemHandleOver(long id, string specialCause)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/handle_over", JsonSerialize(new { id = id, specialCause = specialCause }));
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/handle_over", json = JsonSerialize(new { id = id, specialCause = specialCause }) });
             return r;
         }
         public ProductTaskPlanItem ProductTaskPlanItemPlanRetrieved(long id)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/plan_retrieved", JsonSerialize(new { id = id }));
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/plan_retrieved", json = JsonSerialize(new { id = id }) });
             return r;
         }
         /// <summary>
@@ -103,12 +104,12 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void ProductTaskPlanItemUpdate(ProductTaskPlanItemRf rf)
         {
-            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/edit", JsonSerialize(rf));
+            this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/edit", json = JsonSerialize(rf) });
         }
         public void ProductTaskPlanItemDel(long id)
         {
             var rf = new { id = id };
-            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/del", JsonSerialize(rf));
+            this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/del", json = JsonSerialize(rf) });
         }
         /// <summary>
         /// Cancel, send, ok, deal and reanalysis each change one item's state on the service side
@@ -116,28 +117,28 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void ProductTaskPlanItemCancel(long id)
         {
-            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/edit_flag_cancel", new { id = id });
+            this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POST, method = "/taskplanitem/edit_flag_cancel", args = new Dictionary<string, object> { { "id", id } } });
         }
         public void ProductTaskPlanItemSend(long id)
         {
-            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/edit_flag_send", new { id = id });
+            this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POST, method = "/taskplanitem/edit_flag_send", args = new Dictionary<string, object> { { "id", id } } });
         }
         public void ProductTaskPlanItemOk(long id)
         {
-            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/edit_flag_ok", new { id = id });
+            this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POST, method = "/taskplanitem/edit_flag_ok", args = new Dictionary<string, object> { { "id", id } } });
         }
         public void ProductTaskPlanItemDealSucess(long id)
         {
-            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/deal", new { id = id });
+            this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POST, method = "/taskplanitem/deal", args = new Dictionary<string, object> { { "id", id } } });
         }
         public void ProductTaskPlanItemReAnalysis(long id)
         {
-            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/reanalysis", new { id = id });
+            this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POST, method = "/taskplanitem/reanalysis", args = new Dictionary<string, object> { { "id", id } } });
         }
 
         public ProductContractMixStationVo getContractMixStationInfo(long itemId)
         {
-            ProductContractMixStationVo r = this.LazyExec<ProductContractMixStationVo>("/taskplanitem/get_mix_station", new { itemId = itemId });
+            ProductContractMixStationVo r = this.LazyExec<ProductContractMixStationVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_mix_station", args = new Dictionary<string, object> { { "itemId", itemId } } });
             return r;
         }
         /// <summary>
@@ -145,7 +146,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public void ProductTaskPlanItemForcibleCancel(long id, string specialCause)
         {
-            this.LazyExec<ProductTaskPlanItem>("/taskplanitem/forcible_cancel", JsonSerialize(new { id = id, specialCause = specialCause }));
+            this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/forcible_cancel", json = JsonSerialize(new { id = id, specialCause = specialCause }) });
         }
         /// <summary>
         /// Moves the item to the head of the dispatch order and returns the updated item. Other
@@ -153,7 +154,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTaskPlanItem ProductTaskPlanItemToHead(long id)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>("/taskplanitem/to_head", JsonSerialize(new { id = id }));
+            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/to_head", json = JsonSerialize(new { id = id }) });
             return r;
         }
         /// <summary>
