@@ -14,6 +14,7 @@ using velnovan.api.orm.erp.modular.lib.pojo.vo.LibStandardRateVo;
 using velnovan.api.orm.erp.modular.middleControl.pojo.vo.PrintViewMsgVo;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.rf.ProductOutSourcePlanRf;
+using velnovan.api.orm.dataContext.pojo.rf;
 
 namespace velnovan.api.orm.erp
 {
@@ -30,7 +31,7 @@ namespace velnovan.api.orm.erp
             // page arguments.
             return LazyExecs<long>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/notice/list_id_by_plan_id",
                 args = new Dictionary<string, object>()
                 {
@@ -47,7 +48,7 @@ namespace velnovan.api.orm.erp
             // The details button uses the ColumnType overload instead of an alignment. Its key
             // "btn_details" is not a data field name, so code that maps columns to record fields
             // must treat it separately.
-            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             list.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, true, true));
             list.Add(new ColumnAttr("no", "编码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             list.Add(new ColumnAttr("taskNo", "任务单号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -88,7 +89,7 @@ namespace velnovan.api.orm.erp
             // decides what 0 means. noticeId is the only filter sent.
             return LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/noticeitem/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -105,7 +106,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/noticeitem/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -125,7 +126,7 @@ namespace velnovan.api.orm.erp
             // reply, so callers take the new id from the returned model rather than from rf.
             return LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/noticeitem/add",
                 json = JsonSerialize(rf)
             });
@@ -141,7 +142,7 @@ namespace velnovan.api.orm.erp
             // into, so changing it affects reading the reply, not the request.
             LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/noticeitem/edit",
                 json = JsonSerialize(rf)
             });
@@ -153,13 +154,13 @@ namespace velnovan.api.orm.erp
         /// <param name="id">通知单原材料id</param>
         public void LibNoticeItemDel(long id)
         {
-            // The delete sends the id as a JSON body wrapped in Id<long>, not as a query argument
+            // The delete sends the id as a JSON body wrapped in SugarKeyRf, not as a query argument
             // like the get calls. The endpoint therefore receives an object holding the id, not a
             // bare number.
-            Id<long> dto = new Id<long>(id);
+            SugarKeyRf dto = new SugarKeyRf(id);
             LazyExec<LibNoticeItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/noticeitem/del",
                 json = JsonSerialize(dto)
             });
@@ -209,7 +210,7 @@ namespace velnovan.api.orm.erp
             // passes.
             return LazyExec<LibOperLog>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -228,7 +229,7 @@ namespace velnovan.api.orm.erp
             // different shape for each kind of change.
             return LazyExec<LibOperLog>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -246,7 +247,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as a certificate view for the given log id.
             return LazyExec<LibCertificateVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_certificate",
                 args = new Dictionary<string, object>()
                 {
@@ -264,7 +265,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as a raw material inspection view for the given log id.
             return LazyExec<LibAppraiseVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_appraise",
                 args = new Dictionary<string, object>()
                 {
@@ -282,7 +283,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as a ratio application view for the given log id.
             return LazyExec<LibRatioVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_ratio",
                 args = new Dictionary<string, object>()
                 {
@@ -300,7 +301,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as the product ratio model itself rather than a view object.
             return LazyExec<LibProductRatio>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_product_ratio",
                 args = new Dictionary<string, object>()
                 {
@@ -318,7 +319,7 @@ namespace velnovan.api.orm.erp
             // The reply is read as a standard rate view for the given log id.
             return LazyExec<LibStandardRateVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/operlog/get_info_standard_rate",
                 args = new Dictionary<string, object>()
                 {
@@ -341,7 +342,7 @@ namespace velnovan.api.orm.erp
             // notice item list. ratioId is the only filter sent.
             return LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratioitem/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -358,7 +359,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/ratioitem/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -378,7 +379,7 @@ namespace velnovan.api.orm.erp
             // reply.
             return LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratioitem/add",
                 json = JsonSerialize(rf)
             });
@@ -394,7 +395,7 @@ namespace velnovan.api.orm.erp
             // fixes how the reply is read.
             LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratioitem/edit",
                 json = JsonSerialize(rf)
             });
@@ -406,12 +407,12 @@ namespace velnovan.api.orm.erp
         /// <param name="id">配比原材料id</param>
         public void LibRatioItemDel(long id)
         {
-            // The id is wrapped in Id<long> and posted as a JSON body, the same as the notice item
+            // The id is wrapped in SugarKeyRf and posted as a JSON body, the same as the notice item
             // delete.
-            Id<long> dto = new Id<long>(id);
+            SugarKeyRf dto = new SugarKeyRf(id);
             LazyExec<LibRatioItem>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/ratioitem/del",
                 json = JsonSerialize(dto)
             });
@@ -429,7 +430,7 @@ namespace velnovan.api.orm.erp
             // asks for a different set of attachments.
             return LazyExecs<LibReportAccessory>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reportaccessory/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -447,7 +448,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibReportAccessory>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/reportaccessory/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -467,7 +468,7 @@ namespace velnovan.api.orm.erp
             // the reply.
             return LazyExec<LibReportAccessory>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportaccessory/add",
                 json = JsonSerialize(rf)
             });
@@ -482,7 +483,7 @@ namespace velnovan.api.orm.erp
             // The result is discarded. The type argument only fixes how the reply is read.
             LazyExec<LibReportAccessory>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportaccessory/edit",
                 json = JsonSerialize(rf)
             });
@@ -494,12 +495,12 @@ namespace velnovan.api.orm.erp
         /// <param name="id">配比附件id</param>
         public void LibReportAccessoryDel(long id)
         {
-            // The id is wrapped in Id<long> and posted as a JSON body, the same as the other
+            // The id is wrapped in SugarKeyRf and posted as a JSON body, the same as the other
             // deletes.
-            Id<long> dto = new Id<long>(id);
+            SugarKeyRf dto = new SugarKeyRf(id);
             LazyExec<LibReportAccessory>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/reportaccessory/del",
                 json = JsonSerialize(dto)
             });
@@ -517,7 +518,7 @@ namespace velnovan.api.orm.erp
             // with no paging.
             return LazyExecs<LibPlanRatioInfo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/planratioinfo/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -584,7 +585,7 @@ namespace velnovan.api.orm.erp
             // is therefore set by the caller, unlike the log query, which formats its own dates.
             return LazyExec<velnovan.api.orm.erp.modular.lib.pojo.bo.WaterConfigDto>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/waterConfig/getByConfigDate",
                 args = new Dictionary<string, object>()
                 {
@@ -602,7 +603,7 @@ namespace velnovan.api.orm.erp
             // adds and edits, and which one happens is decided by the content of rf.
             LazyExec(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/waterConfig/addOrEdit",
                 json = JsonSerialize(rf)
             });
@@ -619,7 +620,7 @@ namespace velnovan.api.orm.erp
             // message.
             return LazyExec<PrintViewMsgVo>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/middlecontrol/get_last_print_view_msg"
             });
         }
@@ -638,7 +639,7 @@ namespace velnovan.api.orm.erp
             // only filter sent.
             return LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/out_source_plan/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -655,7 +656,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/out_source_plan/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -675,7 +676,7 @@ namespace velnovan.api.orm.erp
             // reply.
             return LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/out_source_plan/add",
                 json = JsonSerialize(rf)
             });
@@ -690,7 +691,7 @@ namespace velnovan.api.orm.erp
             // The result is discarded. The type argument only fixes how the reply is read.
             LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/out_source_plan/edit",
                 json = JsonSerialize(rf)
             });
@@ -702,12 +703,12 @@ namespace velnovan.api.orm.erp
         /// <param name="id">外部排车计划车次id</param>
         public void ProductOutSourcePlanDel(long id)
         {
-            // The id is wrapped in Id<long> and posted as a JSON body, the same as the other
+            // The id is wrapped in SugarKeyRf and posted as a JSON body, the same as the other
             // deletes.
-            Id<long> dto = new Id<long>(id);
+            SugarKeyRf dto = new SugarKeyRf(id);
             LazyExec<ProductOutSourcePlan>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/out_source_plan/del",
                 json = JsonSerialize(dto)
             });

@@ -28,7 +28,7 @@ namespace velnovan.api.orm.erp
             // The service's reply is not returned, so callers get nothing back from a delete.
             this.LazyExec<ProductGoodsCancelAdjust>(new MethodPara
                 { 
-                    type=methodType.Post, method = "/goodscanceladjust/del",json = JsonSerialize(args) 
+                    type=methodType.POSTJSON, method = "/goodscanceladjust/del",json = JsonSerialize(args) 
                 });
         }
         /**
@@ -46,7 +46,7 @@ namespace velnovan.api.orm.erp
             var args = new { cancelId };
             this.LazyExec<ProductGoodsCancelAdjust>(new MethodPara
                 { 
-                    type=methodType.Post, method = "/goodscanceladjust/del_by_goods_cancel_id",json = JsonSerialize(args) 
+                    type=methodType.POSTJSON, method = "/goodscanceladjust/del_by_goods_cancel_id",json = JsonSerialize(args) 
                 });
         }
         /**
@@ -61,7 +61,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> list = new List<ColumnAttr>();
             // The details-button column comes first, ahead of the data columns, and uses the
             // ColumnType overload instead of an alignment.
-            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.AD, true));
+            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             list.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("cancelId", "退货单id", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("isFullAdjust", "整车调整", 65, DataGridViewContentAlignment.MiddleCenter, false, true));

@@ -10,6 +10,7 @@ using velnovan.api.orm.erp.modular.thirdApi.pojo.vo.supervise.ThirdCompanyVo;
 using velnovan.Common.reporter;
 using System;
 using System.Collections.Generic;
+using velnovan.api.orm.dataContext.pojo.rf;
 
 namespace velnovan.api.orm.erp
 {
@@ -27,7 +28,7 @@ namespace velnovan.api.orm.erp
             // no time zone conversion happens here.
             return LazyExec<IntfWaterproof>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/laboratory/list_waterproof",
                 args = new Dictionary<string, object>
                 {
@@ -48,7 +49,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec(new MethodPara
             {
-                type = methodType.edit,
+                type = methodType.POSTJSON,
                 method = "/laboratory/waterproof_import",
                 json = JsonSerialize(ids)
             });
@@ -61,7 +62,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec(new MethodPara
             {
-                type = methodType.edit,
+                type = methodType.POSTJSON,
                 method = "/laboratory/concresist_import",
                 json = JsonSerialize(ids)
             });
@@ -114,7 +115,7 @@ namespace velnovan.api.orm.erp
             // match the server's parameter names and do not follow the C# parameter names.
             return LazyExec<ThirdFujianRegisterInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_register_info/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -129,7 +130,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianRegisterInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_register_info/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -145,7 +146,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTask>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_register_info/get_running_number",
                 args = new Dictionary<string, object>
                 {
@@ -164,9 +165,9 @@ namespace velnovan.api.orm.erp
             {
                return Exec<ThirdFujianRegisterInfo>(new MethodPara
                 {
-                    type = methodType.edit,
+                    type = methodType.POSTJSON,
                     method = "/third/fujian_register_info/save_local_register_info",
-                    json = JsonSerialize(new af<long>(taskId))
+                    json = JsonSerialize(new SugarKeyRf(taskId))
                 });
             });
         }
@@ -180,9 +181,9 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<ThirdFujianRegisterInfo>(new MethodPara
                 {
-                    type = methodType.edit,
+                    type = methodType.POSTJSON,
                     method = "/third/fujian_register_info/push_register_info",
-                    json = JsonSerialize(new af<long>(taskId))
+                    json = JsonSerialize(new SugarKeyRf(taskId))
                 });
             });
         }
@@ -203,7 +204,7 @@ namespace velnovan.api.orm.erp
             // This column uses the overload with an extra boolean before the alignment and is
             // left-aligned, unlike its neighbours. It is 260 wide because it holds the project
             // name.
-            header.Add(new ColumnAttr("gcXmMc", "工程项目名称", 260, true, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, true, true));
+            header.Add(new ColumnAttr("gcXmMc", "工程项目名称", 260, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, true, true));
             header.Add(new ColumnAttr("scLsh", "生产流水号", 120, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("thirdScdjId", "生产登记信息编号（监管平台）", 220, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("scxS", "生产线", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -234,7 +235,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianRatioInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_ratio_info/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -249,7 +250,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianRatioInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_ratio_info/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -265,7 +266,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianRatioInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_ratio_info/get_push_ratio_info",
                 args = new Dictionary<string, object>
                 {
@@ -282,7 +283,7 @@ namespace velnovan.api.orm.erp
             header.Add(new ColumnAttr("taskNo", "任务单号", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             // The platform mix ratio id uses the overload with the extra boolean, like the project
             // name column in the register grid.
-            header.Add(new ColumnAttr("thirdPhbId", "配合比编号（监管平台）", 220, true, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
+            header.Add(new ColumnAttr("thirdPhbId", "配合比编号（监管平台）", 220, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("phbBh", "配合比编号", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("phbbgBh", "配合比报告编号", 100, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             header.Add(new ColumnAttr("qdDj", "强度等级", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -317,7 +318,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianSupplyInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -331,7 +332,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ThirdFujianSupplyInfo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -349,7 +350,7 @@ namespace velnovan.api.orm.erp
             // wraps Exec in a delegate. Both return the saved supply record.
             return LazyExec<ThirdFujianSupplyInfo>(new MethodPara
             {
-                type = methodType.edit,
+                type = methodType.POSTJSON,
                 method = "/third/fujian_supply_info/add",
                 json = JsonSerialize(rf)
             });
@@ -366,7 +367,7 @@ namespace velnovan.api.orm.erp
             {
                 var model = Exec<ThirdFujianSupplyInfo>(new MethodPara
                 {
-                    type = methodType.edit,
+                    type = methodType.POSTJSON,
                     method = "/third/fujian_supply_info/add_or_edit",
                     json = JsonSerialize(rf)
                 });
@@ -381,7 +382,7 @@ namespace velnovan.api.orm.erp
             // record back from an edit.
             LazyExec<ThirdFujianSupplyInfo>(new MethodPara
             {
-                type = methodType.edit,
+                type = methodType.POSTJSON,
                 method = "/third/fujian_supply_info/edit",
                 json = JsonSerialize(rf)
             });
@@ -395,7 +396,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<ThinAreaVo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/list_area_by_parent_code",
                 args = new Dictionary<string, object>
                 {
@@ -413,7 +414,7 @@ namespace velnovan.api.orm.erp
             // Looks up by a single area code, yet the result is still typed as a list.
             return LazyExecs<ThinAreaVo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/get_area_by_code",
                 args = new Dictionary<string, object>
                 {
@@ -434,7 +435,7 @@ namespace velnovan.api.orm.erp
             // sent, and each one is passed through unchanged.
             return LazyExec<ThirdProjectVo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/list_third_project",
                 args = new Dictionary<string, object>
                 {
@@ -455,7 +456,7 @@ namespace velnovan.api.orm.erp
             // credit code.
             return LazyExec<ThirdCompanyVo>(new MethodPara
             {
-                type = methodType.query,
+                type = methodType.GET,
                 method = "/third/fujian_supply_info/list_third_company",
                 args = new Dictionary<string, object>
                 {

@@ -12,6 +12,7 @@ using velnovan.Common.reporter;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using velnovan.api.orm.dataContext.pojo.rf;
 
 namespace velnovan.api.orm.erp
 {
@@ -28,7 +29,7 @@ namespace velnovan.api.orm.erp
                 // endTime are then ignored, and only the code filters the list.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/pricehead/get_all",
                     args = new Dictionary<string, object>{
                         { "startTime", isSelectTime ? startTime.ToString("yyyy-MM-dd HH:mm:ss") : null },
@@ -58,7 +59,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/pricehead/add",
                     json = JsonSerialize(rf),
                 };
@@ -82,7 +83,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/pricehead/edit",
                     json = JsonSerialize(rf),
                 };
@@ -108,7 +109,7 @@ namespace velnovan.api.orm.erp
                 // which post it in a body.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/pricehead/get_one",
                     args = new Dictionary<string, object> { { "id", id } }
                 };
@@ -130,10 +131,10 @@ namespace velnovan.api.orm.erp
             {
                 // The id goes in a JSON body posted to the exec endpoint, not as a query argument
                 // the way get_one sends it.
-                X<long> rf = new X<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/pricehead/exec",
                     json = JsonSerialize(rf),
                 };
@@ -156,10 +157,10 @@ namespace velnovan.api.orm.erp
             try
             {
                 // Deletion posts the id in a JSON body, the same way exec does.
-                X<long> rf = new X<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/pricehead/del",
                     json = JsonSerialize(rf),
                 };
@@ -181,7 +182,7 @@ namespace velnovan.api.orm.erp
             // column stays empty. The list order is the display order of the grid.
             List<ColumnAttr> list = new List<ColumnAttr>
             {
-                new ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.Button, true),
+                new ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.DisableButton, true),
                 new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter,false, true),
                 new ColumnAttr("code", "单号", 100, DataGridViewContentAlignment.MiddleCenter, true, true),
                 new ColumnAttr("status", "状态", 60, DataGridViewContentAlignment.MiddleCenter,false, true),
@@ -209,7 +210,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/priceline/get_all",
                     args = new Dictionary<string, object>{
                         { "headId", headId},
@@ -235,7 +236,7 @@ namespace velnovan.api.orm.erp
                 // same way as the other lists.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/priceline/get_price_list",
                     args = new Dictionary<string, object>{
                         { "itemId", itemId},
@@ -259,7 +260,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/priceline/get_list",
                     args = new Dictionary<string, object>{
                         { "libId", libId},
@@ -284,7 +285,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/priceline/get_one",
                     args = new Dictionary<string, object> { { "id", id } }
                 };
@@ -306,7 +307,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/priceline/add",
                     json = JsonSerialize(rf),
                 };
@@ -332,7 +333,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/priceline/edit",
                     json = json,
                 };
@@ -352,10 +353,10 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                X<long> rf = new X<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/priceline/del",
                     json = JsonSerialize(rf),
                 };
@@ -399,7 +400,7 @@ namespace velnovan.api.orm.erp
             // the delete action for each row.
             List<ColumnAttr> list = new List<ColumnAttr>
             {
-                new ColumnAttr("btn_Del", "×", 25, Common.reporter.ColumnType.Button, true),
+                new ColumnAttr("btn_Del", "×", 25, Common.reporter.ColumnType.DisableButton, true),
                 new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, true, true),
                 new ColumnAttr("headId", "盘点单id", 85, DataGridViewContentAlignment.MiddleCenter, false, true),
                 new ColumnAttr("itemId", "基础项目id", 85, DataGridViewContentAlignment.MiddleCenter, false, true),
@@ -463,7 +464,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/lib/get_all",
                     args = new Dictionary<string, object>{
                         { "name", name}
@@ -491,7 +492,7 @@ namespace velnovan.api.orm.erp
                 // endpoints.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/lib/get_list",
                     args = new Dictionary<string, object>{
                         { "name", name },
@@ -549,7 +550,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/lib/get_one",
                     args = new Dictionary<string, object> { { "id", id } }
                 };
@@ -571,7 +572,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/lib/add",
                     json = JsonSerialize(rf),
                 };
@@ -595,7 +596,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/lib/edit",
                     json = JsonSerialize(rf),
                 };
@@ -617,10 +618,10 @@ namespace velnovan.api.orm.erp
             {
                 // The warehouse id is posted in a JSON body, the same way the price head and line
                 // deletes send it.
-                X<long> rf = new X<long>(id);
+                SugarKeyRf rf = new SugarKeyRf(id);
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/lib/del",
                     json = JsonSerialize(rf),
                 };
@@ -642,7 +643,7 @@ namespace velnovan.api.orm.erp
             // where the price head grid passes true.
             List<ColumnAttr> list = new List<ColumnAttr>
             {
-                new ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.Button,false ),
+                new ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.DisableButton,false ),
                 new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true),
                 new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, true, true),
                 new ColumnAttr("code", "编码", 75, DataGridViewContentAlignment.MiddleCenter, true, true),
@@ -677,7 +678,7 @@ namespace velnovan.api.orm.erp
                 // args are serialized.
                 MethodPara methodPara = new MethodPara
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/log/listLoginLog",
                     args = new Dictionary<string, object>{
                         { "userName", userName },
