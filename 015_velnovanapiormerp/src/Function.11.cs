@@ -21,7 +21,7 @@ namespace velnovan.api.orm.erp {
 			// The first column uses a different ColumnAttr overload, with a column type in place
 			// of an alignment, which is what makes it a link/button template rather than a text
 			// column.
-			cas.Add(new ColumnAttr("btn_details", "…", 25,ColumnType.btn_template_link,true));
+			cas.Add(new ColumnAttr("btn_details", "…", 25,ColumnType.LinkButton,true));
 			cas.Add(new ColumnAttr("id","编号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
 			cas.Add(new ColumnAttr("erpCode","ERP代码(流水号)", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
 			cas.Add(new ColumnAttr("erpEntrustCode","ERP委托代码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));

@@ -22,7 +22,7 @@ namespace velnovan.api.orm.erp
             var columns = new List<ColumnAttr>();
             // The details button column comes first, ahead of every data column. It is the only
             // entry built with a ColumnType rather than an alignment.
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.ButtonColumn, true));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // The id and the three ERP code columns pass false where every later column passes
             // true, so they differ from the rest in that flag.
             columns.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -148,7 +148,7 @@ namespace velnovan.api.orm.erp
             // passed through as given, including null or empty.
             return LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.submit,
+                type = methodType.POST,
                 method = "/intfwaterproof/get_all",
                 args = new Dictionary<String, dynamic>
                 {
@@ -168,7 +168,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.submit,
+                type = methodType.POST,
                 method = "/intfwaterproof/get_all",
                 args = args
             }, pageNum, pageSize);
@@ -183,7 +183,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.submit,
+                type = methodType.POST,
                 method = "/intfwaterproof/get_one",
                 args = new Dictionary<String, dynamic>() { ["id"] = id }
             });
@@ -197,7 +197,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.call,
+                type = methodType.POSTJSON,
                 method = "/intfwaterproof/add",
                 json = JsonSerialize(rf)
             });
@@ -211,7 +211,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.call,
+                type = methodType.POSTJSON,
                 method = "/intfwaterproof/edit",
                 json = JsonSerialize(rf)
             });
@@ -230,7 +230,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.call,
+                type = methodType.POSTJSON,
                 method = "/intfwaterproof/del",
                 json = JsonSerialize(rf)
             });
@@ -248,7 +248,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.call,
+                type = methodType.POSTJSON,
                 method = "/intfwaterproof/check",
                 json = JsonSerialize(rf)
             });

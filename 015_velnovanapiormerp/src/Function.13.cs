@@ -28,7 +28,7 @@ namespace velnovan.api.orm.erp
             // to some constructors follow their position in this list.
             List<ColumnAttr> columns = new List<ColumnAttr>();
             //检测列表
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.buttonColumn, true));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // id is kept in the list, with its own flag set differently from taskNo, so rows can
             // be tied back to their record.
             columns.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -100,26 +100,26 @@ namespace velnovan.api.orm.erp
         public PageInfo<LibCertificateItem> LibCertificateItemGetList(int pageNum, int pageSize)
         {
             // No filter arguments are sent. Only paging narrows the result.
-            var reModel = this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.Get, method = "/certificateitem/get_all", args = new Dictionary<string, object> { } }, pageNum, pageSize);
+            var reModel = this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.GET, method = "/certificateitem/get_all", args = new Dictionary<string, object> { } }, pageNum, pageSize);
             return reModel;
         }
         public LibCertificateItem LibCertificateItemGetModel(long id)
         {
-            var reModel = this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.Get, method = "/certificateitem/get_one", args = new Dictionary<string, object> { { "id", id } } });
+            var reModel = this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.GET, method = "/certificateitem/get_one", args = new Dictionary<string, object> { { "id", id } } });
             return reModel;
         }
         public LibCertificateItem LibCertificateItemAdd(LibCertificateItemRf rf)
         {
             string json = JsonSerialize<LibCertificateItemRf>(rf);
             // This returns the record as the server sends it back after the add.
-            var reModel = this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.Post, method = "/certificateitem/add", json = json });
+            var reModel = this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.POSTJSON, method = "/certificateitem/add", json = json });
             return reModel;
         }
         public void LibCertificateItemUpdate(LibCertificateItemRf rf)
         {
             string json = JsonSerialize<LibCertificateItemRf>(rf);
             // The call is typed to LibCertificateItem, but its result is discarded.
-            this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.Post, method = "/certificateitem/edit", json = json });
+            this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.POSTJSON, method = "/certificateitem/edit", json = json });
         }
         public void LibCertificateItemDel(long id)
         {
@@ -127,7 +127,7 @@ namespace velnovan.api.orm.erp
             // in an object rather than as a plain value.
             var m = new { id = id };
             string json = JsonSerialize(m);
-            this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.Post, method = "/certificateitem/del", json = json });
+            this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.POSTJSON, method = "/certificateitem/del", json = json });
         }
         #endregion
 
@@ -138,7 +138,7 @@ namespace velnovan.api.orm.erp
             // Both time bounds are sent only when isSelectTime is true. Otherwise the keys are
             // still added but carry null, so the request never filters on time and
             // startTime/endTime are ignored.
-            MethodPara method = new MethodPara { type = methodType.Get, method = "/itemweigh/get_all", args = new Dictionary<string, object>() };
+            MethodPara method = new MethodPara { type = methodType.GET, method = "/itemweigh/get_all", args = new Dictionary<string, object>() };
             // The time is sent as a formatted string, for example 2024-03-05 14:07:09, using
             // 24-hour HH. The list calls in this file format it this way, while the chart and
             // report calls pass the DateTime itself.
@@ -160,19 +160,19 @@ namespace velnovan.api.orm.erp
         }
         public LibItemWeigh LibItemWeighGetModel(long id)
         {
-            var reModel = this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.Get, method = "/itemweigh/get_one", args = new Dictionary<string, object> { { "id", id } } });
+            var reModel = this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.GET, method = "/itemweigh/get_one", args = new Dictionary<string, object> { { "id", id } } });
             return reModel;
         }
         public LibItemWeigh LibItemWeighAdd(LibItemWeighRf rf)
         {
             string json = JsonSerialize<LibItemWeighRf>(rf);
-            var reModel = this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.Post, method = "/itemweigh/add", json = json });
+            var reModel = this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.POSTJSON, method = "/itemweigh/add", json = json });
             return reModel;
         }
         public void LibItemWeighUpdate(LibItemWeighRf rf)
         {
             string json = JsonSerialize<LibItemWeighRf>(rf);
-            this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.Post, method = "/itemweigh/edit", json = json });
+            this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.POSTJSON, method = "/itemweigh/edit", json = json });
         }
         public void LibItemWeighDel(List<long> ids)
         {
@@ -181,23 +181,23 @@ namespace velnovan.api.orm.erp
             // the endpoint.
             string json = JsonSerialize<List<long>>(ids);
             // The non-generic LazyExec is used here, so no result is read back from the delete.
-            this.LazyExec(new MethodPara { type = methodType.Post, method = "/itemweigh/del", json = json });
+            this.LazyExec(new MethodPara { type = methodType.POSTJSON, method = "/itemweigh/del", json = json });
         }
         public void LibItemWeighBatchUpdate(LibItemWeighBatchRf rf)
         {
             string json = JsonSerialize<LibItemWeighBatchRf>(rf);
             // The batch edit and batch copy requests post the same LibItemWeighBatchRf shape and
             // differ only by endpoint.
-            this.LazyExec(new MethodPara { type = methodType.Post, method = "/itemweigh/batch_edit", json = json });
+            this.LazyExec(new MethodPara { type = methodType.POSTJSON, method = "/itemweigh/batch_edit", json = json });
         }
         public void LibItemWeighBatchCopy(LibItemWeighBatchRf rf)
         {
             string json = JsonSerialize<LibItemWeighBatchRf>(rf);
-            this.LazyExec(new MethodPara { type = methodType.Post, method = "/itemweigh/batch_copy", json = json });
+            this.LazyExec(new MethodPara { type = methodType.POSTJSON, method = "/itemweigh/batch_copy", json = json });
         }
         public List<object> LibItemWeighChart(DateTime startTime, DateTime endTime)
         {
-            MethodPara method = new MethodPara { type = methodType.Get, method = "/itemweigh/get_item_weigh_chart", args = new Dictionary<string, object>() };
+            MethodPara method = new MethodPara { type = methodType.GET, method = "/itemweigh/get_item_weigh_chart", args = new Dictionary<string, object>() };
             // Unlike LibItemWeighGetList, the DateTime goes in unformatted and has no isSelectTime
             // switch. Whatever text it turns into comes from LazyExecs, and both bounds are always
             // sent.
@@ -211,7 +211,7 @@ namespace velnovan.api.orm.erp
         public List<object> LibItemWeighRegister(DateTime startTime, DateTime endTime, string weighNo, string carNo, string goodsCompany, string libName,
             string carCode, string itemName, long itemTypeId)
         {
-            MethodPara method = new MethodPara { type = methodType.Get, method = "/itemweigh/get_item_weigh_register", args = new Dictionary<string, object>() };
+            MethodPara method = new MethodPara { type = methodType.GET, method = "/itemweigh/get_item_weigh_register", args = new Dictionary<string, object>() };
             // This report always sends both time bounds, with no switch to leave them out.
             method.args.Add("startTime", startTime);
             method.args.Add("endTime", endTime);
@@ -229,7 +229,7 @@ namespace velnovan.api.orm.erp
         public List<object> LibItemWeighCollect(DateTime startTime, DateTime endTime, string weighNo, string carNo, string goodsCompany, string libName,
             string carCode, string itemName, long itemTypeId)
         {
-            MethodPara method = new MethodPara { type = methodType.Get, method = "/itemweigh/get_item_weigh_collect", args = new Dictionary<string, object>() };
+            MethodPara method = new MethodPara { type = methodType.GET, method = "/itemweigh/get_item_weigh_collect", args = new Dictionary<string, object>() };
             // This uses the same argument set and order as LibItemWeighRegister. Keep the two in
             // step if a filter key changes.
             method.args.Add("startTime", startTime);
@@ -249,7 +249,7 @@ namespace velnovan.api.orm.erp
         public List<object> LibItemWeighDestroy(DateTime startTime, DateTime endTime, string weighNo, string carNo, string goodsCompany, string libName,
             string carCode, string itemName, long itemTypeId)
         {
-            MethodPara method = new MethodPara { type = methodType.Get, method = "/itemweigh/get_item_weigh_destroy", args = new Dictionary<string, object>() };
+            MethodPara method = new MethodPara { type = methodType.GET, method = "/itemweigh/get_item_weigh_destroy", args = new Dictionary<string, object>() };
             // This uses the same argument set as LibItemWeighRegister and LibItemWeighCollect.
             method.args.Add("startTime", startTime);
             method.args.Add("endTime", endTime);
@@ -269,7 +269,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ItemWeighCodeVo LibItemWeighGetCode(long id)
         {
-            var reModel = this.LazyExec<ItemWeighCodeVo>(new MethodPara { type = methodType.Get, method = "/itemweigh/get_item_weigh_code", args = new Dictionary<string, object> { { "id", id } } });
+            var reModel = this.LazyExec<ItemWeighCodeVo>(new MethodPara { type = methodType.GET, method = "/itemweigh/get_item_weigh_code", args = new Dictionary<string, object> { { "id", id } } });
             return reModel;
         }
 
@@ -283,7 +283,7 @@ namespace velnovan.api.orm.erp
             // what the server receives.
             var m = new { id = id, sampleNo = sampleNo, totalNum = totalNum, isCurrent = isCurrent };
             string json = JsonSerialize(m);
-            this.LazyExec(new MethodPara { type = methodType.Post, method = "/itemweigh/set_sample_no", json = json });
+            this.LazyExec(new MethodPara { type = methodType.POSTJSON, method = "/itemweigh/set_sample_no", json = json });
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // This button's name is btn_Details, with a capital D, while the specimen grid uses
             // btn_details. Handlers that match on the name must use the right case.
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.buttonColumn, true));
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("sampleNo", "检验编号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             columns.Add(new ColumnAttr("reportCode", "报告编号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             // The header fixes the unit as kg for totalNum.
@@ -358,7 +358,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public PageInfo<LibNotice> LibNoticeGetList(bool isSelectTime, DateTime startTime, DateTime endTime, string taskNo, string ratioNo, string construction, string project, int pageNum = 0, int pageSize = 0)
         {
-            MethodPara method = new MethodPara { type = methodType.Get, method = "/notice/get_all", args = new Dictionary<string, object>() };
+            MethodPara method = new MethodPara { type = methodType.GET, method = "/notice/get_all", args = new Dictionary<string, object>() };
             // The time bounds follow the same rule as LibItemWeighGetList: they are formatted
             // strings when isSelectTime is true, and null otherwise.
             method.args.Add("startTime", isSelectTime ? startTime.ToString("yyyy-MM-dd HH:mm:ss") : null);
@@ -374,26 +374,26 @@ namespace velnovan.api.orm.erp
         }
         public LibNotice LibNoticeGetModel(long id)
         {
-            var reModel = this.LazyExec<LibNotice>(new MethodPara { type = methodType.Get, method = "/notice/get_one", args = new Dictionary<string, object> { { "id", id } } });
+            var reModel = this.LazyExec<LibNotice>(new MethodPara { type = methodType.GET, method = "/notice/get_one", args = new Dictionary<string, object> { { "id", id } } });
             return reModel;
         }
         public LibNotice LibNoticeAdd(LibNoticeRf rf)
         {
             string json = JsonSerialize<LibNoticeRf>(rf);
-            var reModel = this.LazyExec<LibNotice>(new MethodPara { type = methodType.Post, method = "/notice/add", json = json });
+            var reModel = this.LazyExec<LibNotice>(new MethodPara { type = methodType.POSTJSON, method = "/notice/add", json = json });
             return reModel;
         }
         public void LibNoticeUpdate(LibNoticeRf rf)
         {
             string json = JsonSerialize<LibNoticeRf>(rf);
-            this.LazyExec<LibNotice>(new MethodPara { type = methodType.Post, method = "/notice/edit", json = json });
+            this.LazyExec<LibNotice>(new MethodPara { type = methodType.POSTJSON, method = "/notice/edit", json = json });
         }
         /// <summary>
         /// get_info returns the richer LibNoticeVo view, while get_one returns the plain LibNotice.
         /// </summary>
         public LibNoticeVo LibNoticeGetInfo(long id)
         {
-            var reModel = this.LazyExec<LibNoticeVo>(new MethodPara { type = methodType.Get, method = "/notice/get_info", args = new Dictionary<string, object> { { "id", id } } });
+            var reModel = this.LazyExec<LibNoticeVo>(new MethodPara { type = methodType.GET, method = "/notice/get_info", args = new Dictionary<string, object> { { "id", id } } });
             return reModel;
         }
         /// <summary>
@@ -402,13 +402,13 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public LibNoticeVo LibNoticeGetAddInfo(long ratioId)
         {
-            var reModel = this.LazyExec<LibNoticeVo>(new MethodPara { type = methodType.Get, method = "/notice/get_add_info", args = new Dictionary<string, object> { { "ratioId", ratioId } } });
+            var reModel = this.LazyExec<LibNoticeVo>(new MethodPara { type = methodType.GET, method = "/notice/get_add_info", args = new Dictionary<string, object> { { "ratioId", ratioId } } });
             return reModel;
         }
         public object LibNoticeGetPrintInfo(long id)
         {
             // The print data comes back untyped, so its shape is defined by the server.
-            var reModel = this.LazyExec<object>(new MethodPara { type = methodType.Get, method = "/notice/get_print_info", args = new Dictionary<string, object> { { "id", id } } });
+            var reModel = this.LazyExec<object>(new MethodPara { type = methodType.GET, method = "/notice/get_print_info", args = new Dictionary<string, object> { { "id", id } } });
             return reModel;
         }
 
@@ -417,7 +417,7 @@ namespace velnovan.api.orm.erp
             var m = new { id = id };
             string json = JsonSerialize(m);
             // The request is typed to LibNotice, but its result is discarded.
-            this.LazyExec<LibNotice>(new MethodPara { type = methodType.Post, method = "/notice/del", json = json });
+            this.LazyExec<LibNotice>(new MethodPara { type = methodType.POSTJSON, method = "/notice/del", json = json });
         }
 
         #endregion

@@ -26,7 +26,7 @@ namespace velnovan.api.orm.erp
             // returned to the caller.
             return this.LazyExec<ProductGoodsCancel>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/goodscancel/add",
                 json = JsonSerialize(rf)
             });
@@ -42,7 +42,7 @@ namespace velnovan.api.orm.erp
             // again.
             this.LazyExec<ProductGoodsCancel>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/goodscancel/edit",
                 json = JsonSerialize(rf)
             });
@@ -59,7 +59,7 @@ namespace velnovan.api.orm.erp
             var args = new { id };
             return this.LazyExec<ProductGoodsCancel>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/goodscancel/del",
                 json = JsonSerialize(args)
             });
@@ -77,7 +77,7 @@ namespace velnovan.api.orm.erp
             var args = new { id, transferScrap };
             return this.LazyExec<ProductGoodsCancel>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/goodscancel/execute_scrap",
                 json = JsonSerialize(args)
             });
@@ -95,7 +95,7 @@ namespace velnovan.api.orm.erp
             var args = new { id };
             this.LazyExec<ProductGoodsCancel>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/goodscancel/execute_adjust",
                 json = JsonSerialize(args)
             });
@@ -111,7 +111,7 @@ namespace velnovan.api.orm.erp
             var args = new { id };
             this.LazyExec<ProductGoodsCancel>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/goodscancel/cancel_execute",
                 json = JsonSerialize(args)
             });
@@ -129,7 +129,7 @@ namespace velnovan.api.orm.erp
             var args = new { wbWeightNo };
             this.LazyExec<ProductGoodsCancel>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/goodscancel/generate_by_wbWeightNo",
                 json = JsonSerialize(args)
             });
@@ -145,7 +145,7 @@ namespace velnovan.api.orm.erp
         {
             // The order of the Add calls sets the order of the returned column list.
             List<ColumnAttr> list = new List<ColumnAttr>();
-            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.AD, true)); 
+            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true)); 
             list.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("isSign", "签收情况", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("no", "退货单号", 70, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -231,7 +231,7 @@ namespace velnovan.api.orm.erp
             // POST; pageNum and pageSize are passed on unchanged, and both default to 0.
             return this.LazyExec<ProductGoodsCancel>(new MethodPara
                 {
-                type = methodType.Get, method = "/goodscancel/get_all", args = dict
+                type = methodType.GET, method = "/goodscancel/get_all", args = dict
                 }, pageNum, pageSize);
         }
         /// <summary>
@@ -247,7 +247,7 @@ namespace velnovan.api.orm.erp
             }; 
             return this.LazyExec<ProductGoodsCancel>(new MethodPara
                 {
-                type = methodType.Get, method = "/goodscancel/get_one", args = dict
+                type = methodType.GET, method = "/goodscancel/get_one", args = dict
                 });
         }
         #endregion

@@ -28,9 +28,9 @@ namespace velnovan.api.orm.erp
             var columns = new List<ColumnAttr>();
             // Button columns come first and are editable so their clicks reach the grid. Their
             // keys start with "btn_" and hold no data value.
-            columns.Add(new ColumnAttr("btn_cancel", "取消", fillWeight: 45, cntType: ColumnType.Button, iseditable: true));
-            columns.Add(new ColumnAttr("btn_head", "置顶", fillWeight: 45, cntType: ColumnType.Button, iseditable: true));
-            columns.Add(new ColumnAttr("btn_print", "打印", fillWeight: 45, cntType: ColumnType.Button, iseditable: true));
+            columns.Add(new ColumnAttr("btn_cancel", "取消", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
+            columns.Add(new ColumnAttr("btn_head", "置顶", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
+            columns.Add(new ColumnAttr("btn_print", "打印", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
             columns.Add(new ColumnAttr("id", "编号", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
             // flag and flagName share the header "状态". flag is the raw value and is not marked
             // read-only; flagName is the sortable read-only text. Keep both when reordering
@@ -83,8 +83,8 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> ProductTaskPlanItemIngToHeadColumn()
         {
             var columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("btn_cancel", "取消", fillWeight: 45, cntType: ColumnType.Button, iseditable: true));
-            columns.Add(new ColumnAttr("btn_head", "置顶", fillWeight: 45, cntType: ColumnType.Button, iseditable: true));
+            columns.Add(new ColumnAttr("btn_cancel", "取消", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
+            columns.Add(new ColumnAttr("btn_head", "置顶", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
             columns.Add(new ColumnAttr("id", "编号", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
             columns.Add(new ColumnAttr("flag", "状态", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
             columns.Add(new ColumnAttr("flagName", "状态", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
@@ -135,7 +135,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTaskVo, ProductTaskHeadVo>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_allv1",
                 args = new Dictionary<string, object>()
                 {
@@ -156,7 +156,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTaskVo>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -181,7 +181,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTaskVo, ProductTaskHeadVo>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -212,7 +212,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTaskVo, ProductTaskHeadVo>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -233,7 +233,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTaskVo, ProductTaskHeadVo>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -263,7 +263,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProjectNameAndConstructionVo>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/list_distinct_by_contract_id",
                 args = new Dictionary<string, object>()
                 {
@@ -280,7 +280,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -296,7 +296,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_oper_log",
                 args = new Dictionary<string, object>()
                 {
@@ -312,7 +312,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_latest_by_contract_id",
                 args = new Dictionary<string, object>()
                 {
@@ -325,7 +325,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_info",
                 args = new Dictionary<string, object>()
                 {
@@ -341,7 +341,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTaskVo>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/get_info_vo",
                 args = new Dictionary<string, object>()
                 {
@@ -354,7 +354,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/add",
                 json = JsonSerialize<ProductTaskRf>(rf),
             });
@@ -368,7 +368,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/entrustAdd",
                 json = JsonSerialize<ProductTaskEntrustRf>(rf),
             });
@@ -381,7 +381,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/entrustBack",
                 json = JsonSerialize<object>(new { taskNo = taskNo }),
             });
@@ -400,7 +400,7 @@ namespace velnovan.api.orm.erp
             };
             return LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/matchproductline",
                 json = JsonSerialize(rf),
             });
@@ -413,7 +413,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/edit",
                 json = JsonSerialize<ProductTaskRf>(rf),
             });
@@ -427,7 +427,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/edit_push_project_name",
                 json = JsonSerialize<object>(new { taskId, pushProjectName, pushRealProjectName }),
             });
@@ -445,7 +445,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/editdetails",
                 json = JsonSerialize<object>(rf),
             });
@@ -463,7 +463,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/del",
                 json = JsonSerialize<object>(rf),
             });
@@ -481,7 +481,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/cancel",
                 json = JsonSerialize<object>(rf),
             });
@@ -500,7 +500,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/audit",
                 json = JsonSerialize<object>(rf),
             });
@@ -518,7 +518,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/audit",
                 json = JsonSerialize<object>(rf),
             });
@@ -537,7 +537,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/over",
                 json = JsonSerialize<object>(rf),
             });
@@ -555,7 +555,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/over",
                 json = JsonSerialize<object>(rf),
             });
@@ -572,7 +572,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/toss",
                 json = JsonSerialize<object>(rf),
             });
@@ -590,7 +590,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/journal_number",
                 json = JsonSerialize<object>(rf),
             });
@@ -603,7 +603,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<object>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/print_sign_table",
                 args = new Dictionary<string, object>()
                 {
@@ -622,7 +622,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductTask>(new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/task/print",
                 json = JsonSerialize<object>(rf),
             });
@@ -634,7 +634,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<object>(new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/task/print_block_label",
                 args = new Dictionary<string, object>()
                 {

@@ -33,7 +33,7 @@ namespace velnovan.api.orm.erp
             // OutCheckRecordPrintVo.
             return LazyExec<object>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POST,
                 method = "/task/get_check_record_print",
                 args = new Dictionary<string, object>
                 {
@@ -60,7 +60,7 @@ namespace velnovan.api.orm.erp
             // caller.
             LazyExec(new MethodPara()
             {
-                type = methodType.jsonPost,
+                type = methodType.POSTJSON,
                 method = "/task/edit_contract",
                 json = JsonSerialize(rf)
             });
@@ -76,7 +76,7 @@ namespace velnovan.api.orm.erp
             // other print call uses for its own id.
             return LazyExec<OutCheckRecordPrintVo>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POST,
                 method = "/task/get_check_out_record_print",
                 args = new Dictionary<string, object>
                 {
@@ -175,7 +175,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> list = new List<ColumnAttr>();
             // The button column comes first, ahead of the data columns. Its name btn_details is
             // the key a click handler can match on, so it must not be renamed on one side only.
-            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.ColumnTypeButton, true));
+            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             list.Add(new ColumnAttr("id", "编号", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false, true));
             list.Add(new ColumnAttr("no", "任务单号", 75, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
             list.Add(new ColumnAttr("typeId", "类别id", 85, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -247,7 +247,7 @@ namespace velnovan.api.orm.erp
             // value, not dropped.
             return LazyExecs<ProductTossPlantVo>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POST,
                 method = "/tossplant/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -266,7 +266,7 @@ namespace velnovan.api.orm.erp
             // puts in its JSON body.
             return LazyExec<ProductTossPlant>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POST,
                 method = "/tossplant/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -285,7 +285,7 @@ namespace velnovan.api.orm.erp
             // values the server fills in instead of reusing the request object.
             return LazyExec<ProductTossPlant>(new MethodPara()
             {
-                type = methodType.jsonPost,
+                type = methodType.POSTJSON,
                 method = "/tossplant/add",
                 json = JsonSerialize(rf)
             });
@@ -300,7 +300,7 @@ namespace velnovan.api.orm.erp
             // void.
             LazyExec<ProductTossPlant>(new MethodPara()
             {
-                type = methodType.jsonPost,
+                type = methodType.POSTJSON,
                 method = "/tossplant/edit",
                 json = JsonSerialize(rf)
             });
@@ -322,7 +322,7 @@ namespace velnovan.api.orm.erp
             // gets no confirmation object back.
             LazyExec<ProductTossPlant>(new MethodPara()
             {
-                type = methodType.jsonPost,
+                type = methodType.POSTJSON,
                 method = "/tossplant/del",
                 json = JsonSerialize(rf)
             });
@@ -338,7 +338,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> list = new List<ColumnAttr>();
             // The delete button is the first column. Its name btn_del is the key a click handler
             // can match on.
-            list.Add(new ColumnAttr("btn_del", "×", 25, ColumnType.ColumnTypeButton, true));
+            list.Add(new ColumnAttr("btn_del", "×", 25, ColumnType.DisableButton, true));
             // Here id carries true in the first flag, unlike the two task-order layouts, where id
             // carries false.
             list.Add(new ColumnAttr("id", "编号", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -374,7 +374,7 @@ namespace velnovan.api.orm.erp
             // lookups return a single object or an unpaged list.
             return LazyExec<ProductTaskPlanListVo, ProductTaskPlanCountVo>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POST,
                 method = "/taskplan/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -412,7 +412,7 @@ namespace velnovan.api.orm.erp
             // without the count object.
             return LazyExec<ProductTaskPlanListVo>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POST,
                 method = "/taskplan/list",
                 args = new Dictionary<string, object>
                 {
@@ -437,7 +437,7 @@ namespace velnovan.api.orm.erp
             // form of the same plan.
             return LazyExec<ProductTaskPlan>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POST,
                 method = "/taskplan/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -457,7 +457,7 @@ namespace velnovan.api.orm.erp
                 // LazyExec, and the only one wrapped in its own try/catch.
                 return Exec<ContractInfoHeadSupplyVo>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POST,
                     method = "/taskplan/get_supply",
                     args = new Dictionary<string, object>
                     {
@@ -483,7 +483,7 @@ namespace velnovan.api.orm.erp
             // be refreshed without re-querying the whole page.
             return LazyExec<ProductTaskPlanListVo>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POST,
                 method = "/taskplan/get_plan_vo",
                 args = new Dictionary<string, object>
                 {
@@ -501,7 +501,7 @@ namespace velnovan.api.orm.erp
             // Returns the created plan from the response, like ProductTossPlantAdd.
             return LazyExec<ProductTaskPlan>(new MethodPara()
             {
-                type = methodType.jsonPost,
+                type = methodType.POSTJSON,
                 method = "/taskplan/add",
                 json = JsonSerialize(rf)
             });
@@ -517,7 +517,7 @@ namespace velnovan.api.orm.erp
             // one plan, which one comes back is up to the server.
             return LazyExec<ProductTaskPlan>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POST,
                 method = "/taskplan/get_info",
                 args = new Dictionary<string, object>
                 {
@@ -534,7 +534,7 @@ namespace velnovan.api.orm.erp
             // As with the toss-plant edit, the response is typed but ignored.
             LazyExec<ProductTaskPlan>(new MethodPara()
             {
-                type = methodType.jsonPost,
+                type = methodType.POSTJSON,
                 method = "/taskplan/edit",
                 json = JsonSerialize(rf)
             });

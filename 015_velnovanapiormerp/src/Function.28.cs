@@ -31,7 +31,7 @@ namespace velnovan.api.orm.erp
                 // pass through unwrapped.
                 return Execs<PrintMachineVo>(new MethodPara
                 {
-                    type = methodType.data,
+                    type = methodType.GET,
                     method = "/print_machine/list_by_uid",
                     args = new Dictionary<string, object> {
                         {"computerUid",computerUid}
@@ -78,7 +78,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<SysPrintMachine>(new MethodPara
                 {
-                    type = methodType.data,
+                    type = methodType.GET,
                     method = "/print_machine/get_by_uid_and_order",
                     args = new Dictionary<string, object> {
                          {"computerUid",computerUid},
@@ -101,7 +101,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<SysPrintMachine>(new MethodPara
                 {
-                    type = methodType.work,
+                    type = methodType.POSTJSON,
                     method = "/print_machine/add_or_edit",
                     json = JsonSerialize(rf)
                 });
@@ -125,7 +125,7 @@ namespace velnovan.api.orm.erp
             //状态是1,0,-1; -1 是全部
             return LazyExec<Role>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/role/list",
                 args = new Dictionary<string, object>
                      {
@@ -146,7 +146,7 @@ namespace velnovan.api.orm.erp
             // paging arguments.
             return LazyExec<Role>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/role/getOne",
                 args = new Dictionary<string, object> {
                    {"roleId",roleId}
@@ -163,7 +163,7 @@ namespace velnovan.api.orm.erp
             // The role created by the backend is returned, including whatever the backend assigns.
             return LazyExec<Role>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/role/add",
                 json = JsonSerialize(rf)
             }
@@ -179,7 +179,7 @@ namespace velnovan.api.orm.erp
             // Any response body is ignored. Failures surface only as exceptions from LazyExec.
             LazyExec<Role>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/role/edit",
                 json = JsonSerialize(rf)
             });
@@ -196,7 +196,7 @@ namespace velnovan.api.orm.erp
             var rf = new { roleId = roleId };
             LazyExec<Role>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/role/del",
                 json = JsonSerialize(rf)
             });
@@ -213,7 +213,7 @@ namespace velnovan.api.orm.erp
             // The tree returned for the role is the input for MenuAccredit.
             return LazyExec<RoleMenuTreeRes>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/menu/listByRole",
                 args = new Dictionary<string, object> {
                      {"roleId",roleId}
@@ -230,7 +230,7 @@ namespace velnovan.api.orm.erp
             // The response is read as MenuAccreditRf, but the method discards it.
             LazyExec<MenuAccreditRf>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/role/menuAccredit",
                 json = JsonSerialize(rf)
             });
@@ -246,7 +246,7 @@ namespace velnovan.api.orm.erp
             // The department tree for the role is the input for DataAccredit.
             return LazyExec<DeptTreeRes>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/dept/getDeptByRoleId",
                 args = new Dictionary<string, object> {
                      {"roleId",roleId}
@@ -263,7 +263,7 @@ namespace velnovan.api.orm.erp
             // The response is read as DataAccreditRf, but the method discards it.
             LazyExec<DataAccreditRf>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/role/dataAccredit",
                 json = JsonSerialize(rf)
             });
@@ -280,7 +280,7 @@ namespace velnovan.api.orm.erp
             // This returns a single UserRoleVo for the user, not a list of Role rows.
             return LazyExec<UserRoleVo>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/role/getRoleByUserId",
                 args = new Dictionary<string, object> {
                      {"userId",userId}
@@ -299,7 +299,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<SysConfig>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/config/get_all",
                 args = new Dictionary<string, object> {
                      {"code",code},
@@ -312,7 +312,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<SysConfig>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/config/get_one",
                 args = new Dictionary<string, object> {
                      {"id",id}
@@ -324,7 +324,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<SysConfig>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/config/get_by_code",
                 args = new Dictionary<string, object> {
                      {"code",code}
@@ -342,7 +342,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<SysConfig>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/config/add",
                 json = JsonSerialize(rf)
             }
@@ -358,7 +358,7 @@ namespace velnovan.api.orm.erp
             // This sends the whole rf, so fields left empty in rf are sent as they are.
             LazyExec<SysConfig>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/config/edit",
                 json = JsonSerialize(rf)
             }
@@ -376,7 +376,7 @@ namespace velnovan.api.orm.erp
             // loading or resending the rest of the record.
             LazyExec<SysConfig>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/config/edit_value_by_code",
                 json = JsonSerialize(new
                 {
@@ -397,7 +397,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id = id };
             LazyExec<SysConfig>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/config/del",
                 json = JsonSerialize(rf)
             });
@@ -620,7 +620,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<DeptTree>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/dept/getDeptTree",
                 args = new Dictionary<string, object> {
                      {"parentId",parentId}
@@ -638,7 +638,7 @@ namespace velnovan.api.orm.erp
             // unfiltered.
             return LazyExecs<Dept>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/dept/getAll",
                 args = new Dictionary<string, object> { }
             });
@@ -664,7 +664,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<Dept>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/dept/getOne",
                 args = new Dictionary<string, object> {
                      {"id",id}
@@ -681,7 +681,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<Dept>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/dept/add",
                 json = JsonSerialize(rf)
             });
@@ -695,7 +695,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<Dept>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/dept/edit",
                 json = JsonSerialize(rf)
             });
@@ -707,11 +707,11 @@ namespace velnovan.api.orm.erp
         /// <param name="id"></param>
         public void deptDel(long id)
         {
-            // Unlike the other deletes, this one sends the id as form arguments with
-            // methodType.form instead of a JSON body, and the endpoint expects that shape.
+            // Unlike the other deletes, this one sends the id as query arguments with
+            // methodType.GET instead of a JSON body, and the endpoint expects that shape.
             LazyExec<Dept>(new MethodPara
             {
-                type = methodType.form,
+                type = methodType.GET,
                 method = "/dept/del",
                 args = new Dictionary<string, object> {
                      {"id",id}
@@ -734,7 +734,7 @@ namespace velnovan.api.orm.erp
             {
                 return Execs<SysComputerSerialPort>(new MethodPara
                 {
-                    type = methodType.data,
+                    type = methodType.GET,
                     method = "/computerserialport/get_all",
                     args = new Dictionary<string, object> { { "computerId", computerId }, { "serial", serial } }
                 });
@@ -755,7 +755,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<SysComputerSerialPort>(new MethodPara
                 {
-                    type = methodType.data,
+                    type = methodType.GET,
                     method = "/computerserialport/get_one",
                     args = new Dictionary<string, object> { { "id", id } }
                 });
@@ -795,7 +795,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<SysComputerSerialPort>(new MethodPara
                 {
-                    type = methodType.work,
+                    type = methodType.POSTJSON,
                     method = "/computerserialport/add",
                     json = JsonSerialize(rf)
                 });
@@ -812,7 +812,7 @@ namespace velnovan.api.orm.erp
             {
                 Exec<SysComputerSerialPort>(new MethodPara
                 {
-                    type = methodType.work,
+                    type = methodType.POSTJSON,
                     method = "/computerserialport/edit",
                     json = JsonSerialize(rf)
                 });
@@ -832,7 +832,7 @@ namespace velnovan.api.orm.erp
                 var rf = new { id = id };
                 Exec<SysComputerSerialPort>(new MethodPara
                 {
-                    type = methodType.work,
+                    type = methodType.POSTJSON,
                     method = "/computerserialport/del",
                     json = JsonSerialize(rf)
                 });
@@ -853,7 +853,7 @@ namespace velnovan.api.orm.erp
 
             // The details button column comes first with a narrow width of 25. Forms that locate
             // it by position depend on this order.
-            cols.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.button, true));
+            cols.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             // The bound name in each column must match a SysComputerSerialPort property. The
             // header text, width, alignment and the two flags follow.
             cols.Add(new ColumnAttr("id", "编号", 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -884,7 +884,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<SysComputerNetwork>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/computernetwork/get_all",
                 args = new Dictionary<string, object> {
                      { "computerId", computerId }
@@ -901,7 +901,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<SysComputerNetwork>(new MethodPara
             {
-                type = methodType.data,
+                type = methodType.GET,
                 method = "/computernetwork/get_one",
                 args = new Dictionary<string, object> {
                      {"id",id}
@@ -918,7 +918,7 @@ namespace velnovan.api.orm.erp
             // The created network card row is returned.
             return LazyExec<SysComputerNetwork>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/computernetwork/add",
                 json = JsonSerialize(rf)
             }
@@ -935,7 +935,7 @@ namespace velnovan.api.orm.erp
             // list.
             return LazyExecs<SysComputerNetwork>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/computernetwork/add_list",
                 json = JsonSerialize(listRf)
             }
@@ -950,7 +950,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<SysComputerNetwork>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/computernetwork/edit",
                 json = JsonSerialize(rf)
             });
@@ -966,7 +966,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id = id };
             LazyExec<SysComputerNetwork>(new MethodPara
             {
-                type = methodType.work,
+                type = methodType.POSTJSON,
                 method = "/computernetwork/del",
                 json = JsonSerialize(rf)
             });

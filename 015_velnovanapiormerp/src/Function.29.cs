@@ -32,7 +32,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara para = new MethodPara()
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/printorder/get_all",
                     args = new Dictionary<string, object>()
                     {
@@ -57,7 +57,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara para = new MethodPara()
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/printorder/get_one",
                     args = new Dictionary<string, object>()
                     {
@@ -79,7 +79,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara para = new MethodPara()
                 {
-                    type = methodType.Get,
+                    type = methodType.GET,
                     method = "/printorder/get_model",
                     args = new Dictionary<string, object>()
                     {
@@ -101,7 +101,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara para = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/printorder/add",
                     json = JsonSerialize(rf)
                 };
@@ -120,7 +120,7 @@ namespace velnovan.api.orm.erp
             {
                 MethodPara para = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/printorder/edit",
                     json = JsonSerialize(rf)
                 };
@@ -147,7 +147,7 @@ namespace velnovan.api.orm.erp
 
                 MethodPara para = new MethodPara
                 {
-                    type = methodType.Post,
+                    type = methodType.POSTJSON,
                     method = "/printorder/del",
                     json = JsonSerialize(o)
                 };
@@ -170,7 +170,7 @@ namespace velnovan.api.orm.erp
         {    
             var para = new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/statusinfo/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -185,7 +185,7 @@ namespace velnovan.api.orm.erp
         {    
             var para = new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/statusinfo/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -199,7 +199,7 @@ namespace velnovan.api.orm.erp
         {    
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/statusinfo/add",
                 json = JsonSerialize(rf)
             };
@@ -226,7 +226,7 @@ namespace velnovan.api.orm.erp
         {    
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/statusinfo/edit",
                 json = JsonSerialize(rf)
             };
@@ -242,7 +242,7 @@ namespace velnovan.api.orm.erp
 
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/statusinfo/del",
                 json = JsonSerialize(o)
             };
@@ -260,7 +260,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/sysstep/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -274,7 +274,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/step/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -289,7 +289,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/step/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -304,7 +304,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/step/add",
                 json = JsonSerialize(rf)
             };
@@ -317,7 +317,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/step/edit",
                 json = JsonSerialize(rf)
             };
@@ -333,7 +333,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POST,
                 method = "/step/del",
                 args = new Dictionary<string, object>
                 {
@@ -363,7 +363,7 @@ namespace velnovan.api.orm.erp
             // An empty code is still sent as an argument, not left out.
             var para = new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/computercolumn/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -383,7 +383,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/computercolumn/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -398,7 +398,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computercolumn/add",
                 json = JsonSerialize(rf)
             };
@@ -411,7 +411,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computercolumn/edit",
                 json = JsonSerialize(rf)
             };
@@ -426,7 +426,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computercolumn/updates",
                 json = JsonSerialize(rfs)
             };
@@ -441,7 +441,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computercolumn/initadd",
                 json = JsonSerialize(rfs)
             };
@@ -458,7 +458,7 @@ namespace velnovan.api.orm.erp
 
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computercolumn/del",
                 json = JsonSerialize(o)
             };
@@ -477,7 +477,7 @@ namespace velnovan.api.orm.erp
 
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computercolumn/init",
                 json = JsonSerialize(o)
             };
@@ -692,7 +692,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/computerorder/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -711,7 +711,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/computerorder/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -729,7 +729,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computerorder/add",
                 json = JsonSerialize(rf)
             };
@@ -750,7 +750,7 @@ namespace velnovan.api.orm.erp
 
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computerorder/copy",
                 json = JsonSerialize(o)
             };
@@ -765,7 +765,7 @@ namespace velnovan.api.orm.erp
         {
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computerorder/edit",
                 json = JsonSerialize(rf)
             };
@@ -782,7 +782,7 @@ namespace velnovan.api.orm.erp
 
             var para = new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/computerorder/del",
                 json = JsonSerialize(o)
             };

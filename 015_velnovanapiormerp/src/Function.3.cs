@@ -29,7 +29,7 @@ namespace velnovan.api.orm.erp
             // as they are, so null or empty names are sent unchanged.
             return LazyExec<JxcManuItemWaterRate>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/manu_item_water_rate/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -52,7 +52,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<JxcManuItemWaterRate>(new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/manu_item_water_rate/get_one",
                 args = new Dictionary<string, object> {
                     { "id", id }
@@ -70,7 +70,7 @@ namespace velnovan.api.orm.erp
             // Returns the record the server sends back after the add.
             return LazyExec<JxcManuItemWaterRate>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/manu_item_water_rate/add",
                 json = JsonSerialize(rf),
             });
@@ -86,7 +86,7 @@ namespace velnovan.api.orm.erp
             // its current values.
             LazyExec<JxcManuItemWaterRate>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/manu_item_water_rate/edit",
                 json = JsonSerialize(rf),
             });
@@ -106,7 +106,7 @@ namespace velnovan.api.orm.erp
             // The body carries only the id, which is enough to pick the row to delete.
             LazyExec<JxcManuItemWaterRate>(new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/manu_item_water_rate/del",
                 json = JsonSerialize(rf),
             });
@@ -118,7 +118,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> JxcManuItemWaterRateColumns()
         {
             var list = new List<ColumnAttr>();
-            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.btn, true, false));
+            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true, false));
             // The id column has an empty header and passes false in the fourth position, the same
             // as the other id columns in this list.
             list.Add(new ColumnAttr("id", "", 85, DataGridViewContentAlignment.MiddleCenter, false, true));

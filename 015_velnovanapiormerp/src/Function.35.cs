@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
             var columns = new List<ColumnAttr>();
             // The key btn_import is the same in both grids, so one handler keyed on that name can
             // serve either grid.
-            columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
             columns.Add(new ColumnAttr("erpCode", "ERP代码(流水号)", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
             columns.Add(new ColumnAttr("erpEntrustCode", "ERP委托代码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -112,7 +112,7 @@ namespace velnovan.api.orm.erp
             };
             // Paging is given to LazyExec apart from the filter arguments, so pageNum and pageSize
             // are not keys in args. The page returned is typed as PageInfo of IntfFlyash.
-            return LazyExec<IntfFlyash>(new MethodPara { type = methodType.Get, method = "/flyash/get_all", args = args }, pageNum, pageSize);
+            return LazyExec<IntfFlyash>(new MethodPara { type = methodType.GET, method = "/flyash/get_all", args = args }, pageNum, pageSize);
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace velnovan.api.orm.erp
             {
                 { "id", id }
             };
-            return LazyExec<IntfFlyash>(new MethodPara { type = methodType.Get, method = "/flyash/get_one", args = args });
+            return LazyExec<IntfFlyash>(new MethodPara { type = methodType.GET, method = "/flyash/get_one", args = args });
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace velnovan.api.orm.erp
         {
             // The request form rf is serialized as the whole JSON body. The reply is read back as
             // an IntfFlyash, which the caller gets as the added record.
-            return LazyExec<IntfFlyash>(new MethodPara { type = methodType.Post, method = "/flyash/add", json = JsonSerialize(rf) });
+            return LazyExec<IntfFlyash>(new MethodPara { type = methodType.POSTJSON, method = "/flyash/add", json = JsonSerialize(rf) });
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace velnovan.api.orm.erp
         {
             // The result of the edit call is typed as IntfFlyash but thrown away. Callers that
             // need the stored record must fetch it again with EvvadorIntfFlyashGetModel.
-            LazyExec<IntfFlyash>(new MethodPara { type = methodType.Post, method = "/flyash/edit", json = JsonSerialize(rf) });
+            LazyExec<IntfFlyash>(new MethodPara { type = methodType.POSTJSON, method = "/flyash/edit", json = JsonSerialize(rf) });
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace velnovan.api.orm.erp
             // {"id":5}, not a bare number. The property name "id" becomes the JSON key, so
             // renaming it changes what the service receives.
             var o = new { id = id };
-            LazyExec<IntfFlyash>(new MethodPara { type = methodType.Post, method = "/flyash/del", json = JsonSerialize(o) });
+            LazyExec<IntfFlyash>(new MethodPara { type = methodType.POSTJSON, method = "/flyash/del", json = JsonSerialize(o) });
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace velnovan.api.orm.erp
             // The ids go out as a bare JSON array of strings, such as ["12","15"], not wrapped in
             // an object the way the delete call wraps its id. This call uses the non-generic
             // LazyExec because no record is read back.
-            LazyExec(new MethodPara { type = methodType.Post, method = "/flyash/import", json = JsonSerialize(ids) });
+            LazyExec(new MethodPara { type = methodType.POSTJSON, method = "/flyash/import", json = JsonSerialize(ids) });
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace velnovan.api.orm.erp
             // erpCode, entrustCode and status.
             var columns = new List<ColumnAttr>();
             // This is the same btn_import key and width as in the expansive-agent grid.
-            columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_import", "导入", 45, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
             columns.Add(new ColumnAttr("erpCode", "流水号", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             columns.Add(new ColumnAttr("erpEntrustCode", "ERP委托代码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -266,7 +266,7 @@ namespace velnovan.api.orm.erp
                 { "sampleCode", sampleCode }
             };
             // Paging travels beside args, not inside it, in the same way as the fly-ash list.
-            return LazyExec<IntfImpervious>(new MethodPara { type = methodType.Get, method = "/impervious/get_all", args = args }, pageNum, pageSize);
+            return LazyExec<IntfImpervious>(new MethodPara { type = methodType.GET, method = "/impervious/get_all", args = args }, pageNum, pageSize);
         }
 
         /// <summary>
@@ -279,7 +279,7 @@ namespace velnovan.api.orm.erp
             {
                 { "id", id }
             };
-            return LazyExec<IntfImpervious>(new MethodPara { type = methodType.Get, method = "/impervious/get_one", args = args });
+            return LazyExec<IntfImpervious>(new MethodPara { type = methodType.GET, method = "/impervious/get_one", args = args });
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace velnovan.api.orm.erp
         {
             // The whole rf object is the JSON body, and the reply is read back as an
             // IntfImpervious.
-            return LazyExec<IntfImpervious>(new MethodPara { type = methodType.Post, method = "/impervious/add", json = JsonSerialize(rf) });
+            return LazyExec<IntfImpervious>(new MethodPara { type = methodType.POSTJSON, method = "/impervious/add", json = JsonSerialize(rf) });
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace velnovan.api.orm.erp
         {
             // The result is typed as IntfImpervious but discarded. Callers must re-read the record
             // with EvvadorIntfImperviousGetModel if they need it.
-            LazyExec<IntfImpervious>(new MethodPara { type = methodType.Post, method = "/impervious/edit", json = JsonSerialize(rf) });
+            LazyExec<IntfImpervious>(new MethodPara { type = methodType.POSTJSON, method = "/impervious/edit", json = JsonSerialize(rf) });
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace velnovan.api.orm.erp
             // The id is wrapped in an anonymous object so the body is {"id":5} rather than a bare
             // number. The property name is the JSON key the service sees.
             var o = new { id = id };
-            LazyExec<IntfImpervious>(new MethodPara { type = methodType.Post, method = "/impervious/del", json = JsonSerialize(o) });
+            LazyExec<IntfImpervious>(new MethodPara { type = methodType.POSTJSON, method = "/impervious/del", json = JsonSerialize(o) });
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace velnovan.api.orm.erp
         {
             // The ids go out as a bare JSON array of strings, as in the fly-ash import. Nothing is
             // read back, so the non-generic LazyExec is used.
-            LazyExec(new MethodPara { type = methodType.Post, method = "/impervious/import", json = JsonSerialize(ids) });
+            LazyExec(new MethodPara { type = methodType.POSTJSON, method = "/impervious/import", json = JsonSerialize(ids) });
         }
     }
 }

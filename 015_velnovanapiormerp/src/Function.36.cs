@@ -20,9 +20,9 @@ namespace velnovan.api.orm.erp
 		public List<ColumnAttr> EvvadorIntfImperviousColumns() {
 			var li = new List<ColumnAttr> ();
 			// Only the impermeability grid starts with an import button column, 45 wide and of
-			// ColumnType.button. The rust-inhibitor column set has no such column, so any code
+			// ColumnType.DisableButton. The rust-inhibitor column set has no such column, so any code
 			// that reads columns by position will see different offsets in the two grids.
-			li.Add (new ColumnAttr ("btn_import", "导入", 45, ColumnType.button, true));
+			li.Add (new ColumnAttr ("btn_import", "导入", 45, ColumnType.DisableButton, true));
 
 			// Each entry gives a field key, the header text, a width of 85 and centered alignment.
 			// The same two trailing flags are set on every data column. The header text is display
@@ -105,7 +105,7 @@ namespace velnovan.api.orm.erp
 			// to the paging overload of LazyExec, which returns a PageInfo rather than a single
 			// record.
 			return LazyExec<IntfRustInhibitor> (new MethodPara {
-				type = methodType.http_get,
+				type = methodType.GET,
 				method = "/rustinhibitor/get_all",
 				args = new Dictionary<string, object> {
 				{ "startTime", startTimeStr },
@@ -125,7 +125,7 @@ namespace velnovan.api.orm.erp
 			// The id goes as a query argument on a GET request. The call uses the LazyExec
 			// overload without paging and yields one record.
 			return LazyExec<IntfRustInhibitor> (new MethodPara {
-				type = methodType.http_get,
+				type = methodType.GET,
 				method = "/rustinhibitor/get_one",
 				args = new Dictionary<string, object> {
 				{ "id", id }
@@ -141,7 +141,7 @@ namespace velnovan.api.orm.erp
 			// The request object is sent as a JSON body. The created record returned by the
 			// service is passed back to the caller.
 			return LazyExec<IntfRustInhibitor>(new MethodPara{
-				type = methodType.http_post,
+				type = methodType.POSTJSON,
 				method = "/rustinhibitor/add",
 				json = JsonSerialize(rf)
 			});
@@ -156,7 +156,7 @@ namespace velnovan.api.orm.erp
 			// get no updated record back. The Add method returns the created IntfRustInhibitor
 			// instead.
 			LazyExec<IntfRustInhibitor>(new MethodPara{
-				type = methodType.http_post,
+				type = methodType.POSTJSON,
 				method = "/rustinhibitor/edit",
 				json = JsonSerialize(rf)
 			});
@@ -172,7 +172,7 @@ namespace velnovan.api.orm.erp
 			// differently: get puts it in the query args, delete puts it in the JSON body.
 			var o = new { id = id };
 			LazyExec<IntfRustInhibitor>(new MethodPara{
-				type = methodType.http_post,
+				type = methodType.POSTJSON,
 				method = "/rustinhibitor/del",
 				json = JsonSerialize(o)
 			});
@@ -187,7 +187,7 @@ namespace velnovan.api.orm.erp
 			// body is just the array of id strings. Ids are strings here, while the single-record
 			// calls take a long.
 			return LazyExec<IntfRustInhibitor>(new MethodPara{
-				type = methodType.http_post,
+				type = methodType.POSTJSON,
 				method = "/rustinhibitor/import",
 				json = JsonSerialize(ids)
 			});
@@ -293,7 +293,7 @@ namespace velnovan.api.orm.erp
 			string endTimeStr = endTime.ToString ("yyyy-MM-dd HH:mm:ss");
 
 			return LazyExec<IntfSand> (new MethodPara {
-				type = methodType.http_get,
+				type = methodType.GET,
 				method = "/sand/get_all",
 				args = new Dictionary<string, object> {
 				{ "startTime", startTimeStr },
@@ -313,7 +313,7 @@ namespace velnovan.api.orm.erp
 			// The id goes as a query argument on a GET request and a single sand record comes
 			// back.
 			return LazyExec<IntfSand> (new MethodPara {
-				type = methodType.http_get,
+				type = methodType.GET,
 				method = "/sand/get_one",
 				args = new Dictionary<string, object> {
 				{ "id", id }
@@ -329,7 +329,7 @@ namespace velnovan.api.orm.erp
 			// The sand request object is posted as JSON, and the created IntfSand is returned to
 			// the caller.
 			return LazyExec<IntfSand>(new MethodPara{
-				type = methodType.http_post,
+				type = methodType.POSTJSON,
 				method = "/sand/add",
 				json = JsonSerialize(rf)
 			});
@@ -343,7 +343,7 @@ namespace velnovan.api.orm.erp
 			// As with the rust-inhibitor update, the result of the edit call is discarded and the
 			// method returns void.
 			LazyExec<IntfSand>(new MethodPara{
-				type = methodType.http_post,
+				type = methodType.POSTJSON,
 				method = "/sand/edit",
 				json = JsonSerialize(rf)
 			});
@@ -358,7 +358,7 @@ namespace velnovan.api.orm.erp
 			// "id" property.
 			var o = new { id = id };
 			LazyExec<IntfSand>(new MethodPara{
-				type = methodType.http_post,
+				type = methodType.POSTJSON,
 				method = "/sand/del",
 				json = JsonSerialize(o)
 			});
@@ -373,7 +373,7 @@ namespace velnovan.api.orm.erp
 			// The rust-inhibitor import uses LazyExec<IntfRustInhibitor> and returns a record.
 			// Callers of the two imports cannot be written the same way.
 			LazyExec (new MethodPara {
-				type = methodType.http_post,
+				type = methodType.POSTJSON,
 				method = "/sand/import",
 				json = JsonSerialize(ids)
 			});

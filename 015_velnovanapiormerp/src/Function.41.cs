@@ -28,7 +28,7 @@ namespace velnovan.api.orm.erp
             // this method reports nothing back to the caller.
             LazyExec<VirtualCreateTran>(new MethodPara
             {
-                type = methodType.修改,
+                type = methodType.POSTJSON,
                 method = "/createtran/edit",
                 json = JsonSerialize(rf)
             });
@@ -44,7 +44,7 @@ namespace velnovan.api.orm.erp
             // array; it is not short-circuited here.
             LazyExec(new MethodPara
             {
-                type = methodType.删除,
+                type = methodType.POSTJSON,
                 method = "/createtran/del",
                 json = JsonSerialize(ids)
             });
@@ -59,7 +59,7 @@ namespace velnovan.api.orm.erp
             // The ids are serialized as a JSON array, the same shape as the delete call.
             LazyExec(new MethodPara
             {
-                type = methodType.删除,
+                type = methodType.POSTJSON,
                 method = "/createtran/set_is_print",
                 json = JsonSerialize(ids)
             });
@@ -146,7 +146,7 @@ namespace velnovan.api.orm.erp
             // pageSize default to 0 and are handed to LazyExec without being checked.
             return LazyExec<VirtualCreateWeighVo>(new MethodPara
             {
-                type = methodType.列表,
+                type = methodType.GET,
                 method = "/createweighlog/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -173,7 +173,7 @@ namespace velnovan.api.orm.erp
             // callers get different row types from the two overloads.
             return LazyExec<VirtualCreateWeighLog>(new MethodPara
             {
-                type = methodType.列表,
+                type = methodType.GET,
                 method = "/createweighlog/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -188,7 +188,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<VirtualCreateWeighLog>(new MethodPara
             {
-                type = methodType.详情,
+                type = methodType.GET,
                 method = "/createweighlog/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -206,7 +206,7 @@ namespace velnovan.api.orm.erp
             // values such as id come from that returned object rather than from rf.
             return LazyExec<VirtualCreateWeighLog>(new MethodPara
             {
-                type = methodType.添加,
+                type = methodType.POSTJSON,
                 method = "/createweighlog/add",
                 json = JsonSerialize(rf)
             });
@@ -221,7 +221,7 @@ namespace velnovan.api.orm.erp
             // which returns the entity built from the response.
             LazyExec<VirtualCreateWeighLog>(new MethodPara
             {
-                type = methodType.修改,
+                type = methodType.POSTJSON,
                 method = "/createweighlog/edit",
                 json = JsonSerialize(rf)
             });
@@ -236,7 +236,7 @@ namespace velnovan.api.orm.erp
             // array.
             LazyExec(new MethodPara
             {
-                type = methodType.删除,
+                type = methodType.POSTJSON,
                 method = "/createweighlog/del",
                 json = JsonSerialize(ids)
             });
@@ -251,7 +251,7 @@ namespace velnovan.api.orm.erp
             // The ids are serialized as a JSON array, the same shape as the weigh log delete call.
             LazyExec(new MethodPara
             {
-                type = methodType.删除,
+                type = methodType.POSTJSON,
                 method = "/createweighlog/set_is_print",
                 json = JsonSerialize(ids)
             });
@@ -311,7 +311,7 @@ namespace velnovan.api.orm.erp
             // list.
             return LazyExec<WbWeighItemAccount>(new MethodPara
             {
-                type = methodType.列表,
+                type = methodType.GET,
                 method = "/weighitemaccount/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -329,7 +329,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<WbWeighItemAccount>(new MethodPara
             {
-                type = methodType.详情,
+                type = methodType.GET,
                 method = "/weighitemaccount/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -347,7 +347,7 @@ namespace velnovan.api.orm.erp
             // rf.
             return LazyExec<WbWeighItemAccount>(new MethodPara
             {
-                type = methodType.添加,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccount/add",
                 json = JsonSerialize(rf)
             });
@@ -362,7 +362,7 @@ namespace velnovan.api.orm.erp
             // must fetch it again with WbWeighItemAccountGetModel.
             LazyExec<WbWeighItemAccount>(new MethodPara
             {
-                type = methodType.修改,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccount/edit",
                 json = JsonSerialize(rf)
             });
@@ -379,7 +379,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id };
             LazyExec<WbWeighItemAccount>(new MethodPara
             {
-                type = methodType.删除,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccount/del",
                 json = JsonSerialize(rf)
             });
@@ -396,7 +396,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id };
             LazyExec<WbWeighItemAccount>(new MethodPara
             {
-                type = methodType.修改,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccount/complete",
                 json = JsonSerialize(rf)
             });
@@ -414,7 +414,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // This entry uses the ColumnType overload instead of an alignment, and it is the only
             // column of that kind in these layouts. It is 25 wide and its header is only "…".
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.按钮, true));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // In this layout the id column is passed true and is 45 wide, unlike the other two
             // layouts, where id is passed false.
             columns.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, true));
@@ -452,7 +452,7 @@ namespace velnovan.api.orm.erp
             // there is no unfiltered listing through this method.
             return LazyExec<WbWeighItemAccountItem>(new MethodPara
             {
-                type = methodType.列表,
+                type = methodType.GET,
                 method = "/weighitemaccountitem/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -468,7 +468,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<WbWeighItemAccountItem>(new MethodPara
             {
-                type = methodType.详情,
+                type = methodType.GET,
                 method = "/weighitemaccountitem/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -486,7 +486,7 @@ namespace velnovan.api.orm.erp
             // rf.
             return LazyExec<WbWeighItemAccountItem>(new MethodPara
             {
-                type = methodType.添加,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccountitem/add",
                 json = JsonSerialize(rf)
             });
@@ -500,7 +500,7 @@ namespace velnovan.api.orm.erp
             // The result of the edit call is discarded, in the same way as the statement update.
             LazyExec<WbWeighItemAccountItem>(new MethodPara
             {
-                type = methodType.修改,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccountitem/edit",
                 json = JsonSerialize(rf)
             });
@@ -516,7 +516,7 @@ namespace velnovan.api.orm.erp
             var rf = new { id };
             LazyExec<WbWeighItemAccountItem>(new MethodPara
             {
-                type = methodType.删除,
+                type = methodType.POSTJSON,
                 method = "/weighitemaccountitem/del",
                 json = JsonSerialize(rf)
             });

@@ -4,6 +4,7 @@ using System.Reflection;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.rfid.model;
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractAdjustPricerf;
 using velnovan.Common.reporter;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractAdjustPriceItemrf;
@@ -26,7 +27,7 @@ namespace velnovan.api.orm.erp
             // LazyExec raises.
             this.LazyExec<XsContractAdjustPrice>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractadjustprice/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -37,7 +38,7 @@ namespace velnovan.api.orm.erp
             // with no wrapping object. An empty list is still posted.
             this.LazyExecs<XsContractAdjustPrice>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractadjustprice/del",
                 json = this.JsonSerialize(list)
             });
@@ -50,9 +51,9 @@ namespace velnovan.api.orm.erp
             // Column order in this list is the order the grid shows. The first entry is the
             // details button column, 25 wide.
             var columnAttrList = new List<ColumnAttr>();
-            // This is a BUTTON-type column, not a bound text column, so its constructor takes a
+            // This is a DisableButton-type column, not a bound text column, so its constructor takes a
             // ColumnType instead of an alignment.
-            columnAttrList.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.BUTTON, true));
+            columnAttrList.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // Each entry gives field name, header, width, alignment and two flags. The first flag
             // is true only for columns meant to be seen by default here, such as receiptUnit and
             // fileCode.
@@ -102,7 +103,7 @@ namespace velnovan.api.orm.erp
             return this.LazyExecs<XsContractAdjustPriceItem>(new MethodPara()
             {
                 method = "/contractadjustpriceitem/get_all",
-                type = method.methodType.GET,
+                type = methodType.GET,
                 args = new Dictionary<string, object>()
                 {
                     {"adjustId",adjustId}
@@ -118,7 +119,7 @@ namespace velnovan.api.orm.erp
             // This reads one adjustment line by its own id, not by adjustId.
             return this.LazyExec<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = method.methodType.GET,
+                type = methodType.GET,
                 method = "/contractadjustpriceitem/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -136,7 +137,7 @@ namespace velnovan.api.orm.erp
             // server-set fields.
             return this.LazyExec<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractadjustpriceitem/add",
                 json = this.JsonSerialize(rf)
             });
@@ -150,7 +151,7 @@ namespace velnovan.api.orm.erp
             // The response is discarded.
             this.LazyExec<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractadjustpriceitem/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -166,7 +167,7 @@ namespace velnovan.api.orm.erp
             var param = new { id = id };
             this.LazyExec<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractadjustpriceitem/del",
                 json = this.JsonSerialize(param)
             });
@@ -182,7 +183,7 @@ namespace velnovan.api.orm.erp
             var param = new { contractId = contractId, adjustId = adjustId };
             this.LazyExecs<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractadjustpriceitem/import_item",
                 json = this.JsonSerialize(param)
             });
@@ -202,7 +203,7 @@ namespace velnovan.api.orm.erp
             // them with XsContractAdjustPriceItemGetList.
             this.LazyExecs<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractadjustpriceitem/adjust_price",
                 json = this.JsonSerialize(param)
             });
@@ -244,7 +245,7 @@ namespace velnovan.api.orm.erp
             // shown code gives 0 no special meaning of its own.
             return this.LazyExec<XsContractDensity>(new MethodPara()
             {
-                type = method.methodType.GET,
+                type = methodType.GET,
                 method = "/contractdensity/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -261,7 +262,7 @@ namespace velnovan.api.orm.erp
             // This is a single density target by its own id.
             return this.LazyExec<XsContractDensity>(new MethodPara()
             {
-                type = method.methodType.GET,
+                type = methodType.GET,
                 method = "/contractdensity/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -278,7 +279,7 @@ namespace velnovan.api.orm.erp
             // The created row comes back from the server.
             return this.LazyExec<XsContractDensity>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensity/add",
                 json = this.JsonSerialize(rf)
             });
@@ -292,7 +293,7 @@ namespace velnovan.api.orm.erp
             // The response is discarded.
             this.LazyExec<XsContractDensity>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensity/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -308,7 +309,7 @@ namespace velnovan.api.orm.erp
             // XsContractAdjustPriceDel.
             this.LazyExecs<XsContractDensity>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensity/del",
                 json = this.JsonSerialize(list)
             });
@@ -327,7 +328,7 @@ namespace velnovan.api.orm.erp
             // repeating the call replaces them rather than adding to them.
             this.Execs<ContractLine>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensity/density_import",
                 json = this.JsonSerialize(param)
             });
@@ -344,7 +345,7 @@ namespace velnovan.api.orm.erp
             // name is passed as given, including null, as a query argument.
             return this.LazyExecs<XsContractDensityMb>(new MethodPara()
             {
-                type = method.methodType.GET,
+                type = methodType.GET,
                 method = "/contractdensitymb/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -361,7 +362,7 @@ namespace velnovan.api.orm.erp
             // This is a single template by id.
             return this.LazyExec<XsContractDensityMb>(new MethodPara()
             {
-                type = method.methodType.GET,
+                type = methodType.GET,
                 method = "/contractdensitymb/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -378,7 +379,7 @@ namespace velnovan.api.orm.erp
             // The created template comes back from the server.
             return this.LazyExec<XsContractDensityMb>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensitymb/add",
                 json = this.JsonSerialize(rf)
             });
@@ -392,7 +393,7 @@ namespace velnovan.api.orm.erp
             // The response is discarded.
             this.LazyExec<XsContractDensityMb>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensitymb/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -408,7 +409,7 @@ namespace velnovan.api.orm.erp
             var param = new { id = id };
             this.LazyExec<XsContractDensityMb>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensitymb/del",
                 json = this.JsonSerialize(param)
             });
@@ -425,7 +426,7 @@ namespace velnovan.api.orm.erp
             // Items are filtered by their parent template id only.
             return this.LazyExecs<XsContractDensityMbItem>(new MethodPara()
             {
-                type = method.methodType.GET,
+                type = methodType.GET,
                 method = "/contractdensitymbitem/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -442,7 +443,7 @@ namespace velnovan.api.orm.erp
             // This is a single template item by its own id.
             return this.LazyExec<XsContractDensityMbItem>(new MethodPara()
             {
-                type = method.methodType.GET,
+                type = methodType.GET,
                 method = "/contractdensitymbitem/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -459,7 +460,7 @@ namespace velnovan.api.orm.erp
             // The created item comes back from the server.
             return this.LazyExec<XsContractDensityMbItem>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensitymbitem/add",
                 json = this.JsonSerialize(rf)
             });
@@ -473,7 +474,7 @@ namespace velnovan.api.orm.erp
             // The response is discarded.
             this.LazyExec<XsContractDensityMbItem>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensitymbitem/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -489,7 +490,7 @@ namespace velnovan.api.orm.erp
             var param = new { id = id };
             this.LazyExec<XsContractDensityMbItem>(new MethodPara()
             {
-                type = method.methodType.POST,
+                type = methodType.POST,
                 method = "/contractdensitymbitem/del",
                 json = this.JsonSerialize(param)
             });
@@ -514,7 +515,7 @@ namespace velnovan.api.orm.erp
                 // list, which passes paging to LazyExec.
                 return this.ExecsPage<ContractFp>(new MethodPara()
                 {
-                    type = method.methodType.GET,
+                    type = methodType.GET,
                     method = "/contractfp/get_all",
                     args = new Dictionary<string, object>()
                     {
@@ -549,7 +550,7 @@ namespace velnovan.api.orm.erp
                 // LazyExec family, and every failure is rewrapped with the method name.
                 return this.Exec<ContractFp>(new MethodPara()
                 {
-                    type = method.methodType.GET,
+                    type = methodType.GET,
                     method = "/contractfp/get_one",
                     args = new Dictionary<string, object>()
                     {
@@ -573,7 +574,7 @@ namespace velnovan.api.orm.erp
                 // The created invoice row comes back from the server.
                 return this.Exec<ContractFp>(new MethodPara()
                 {
-                    type = method.methodType.POST,
+                    type = methodType.POST,
                     method = "/contractfp/add",
                     json = this.JsonSerialize(rf)
                 });
@@ -594,7 +595,7 @@ namespace velnovan.api.orm.erp
                 // The response is discarded, and only exceptions signal failure.
                 this.Exec<ContractFp>(new MethodPara()
                 {
-                    type = method.methodType.POST,
+                    type = methodType.POST,
                     method = "/contractfp/edit",
                     json = this.JsonSerialize(rf)
                 });
@@ -618,7 +619,7 @@ namespace velnovan.api.orm.erp
                 // The path here is written with a capital C, unlike the other contractfp paths.
                 this.Exec<ContractFp>(new MethodPara()
                 {
-                    type = method.methodType.POST,
+                    type = methodType.POST,
                     method = "/ContractFp/del",
                     json = this.JsonSerialize(param)
                 });
@@ -643,7 +644,7 @@ namespace velnovan.api.orm.erp
                 // no and name are passed through as given, and either can be null.
                 return this.ExecsPage<DeviceList>(new MethodPara()
                 {
-                    type = method.methodType.GET,
+                    type = methodType.GET,
                     method = "/devicelist/get_all",
                     args = new Dictionary<string, object> { { "no", no }, { "name", name } },
                 }, pageNum, pageSize);
@@ -667,7 +668,7 @@ namespace velnovan.api.orm.erp
                 // DeviceList.
                 return this.ExecsPage<DeviceVo>(new MethodPara()
                 {
-                    type = method.methodType.GET,
+                    type = methodType.GET,
                     method = "/devicelist/get_online",
                     args = new Dictionary<string, object> { { "no", no }, { "name", name } },
                 }, pageNum, pageSize);
@@ -688,7 +689,7 @@ namespace velnovan.api.orm.erp
                 // This is a single device by id.
                 return this.Exec<DeviceList>(new MethodPara()
                 {
-                    type = method.methodType.GET,
+                    type = methodType.GET,
                     method = "/devicelist/get_one",
                     args = new Dictionary<string, object>()
                 {
@@ -712,7 +713,7 @@ namespace velnovan.api.orm.erp
                 // The created device comes back from the server.
                 return this.Exec<DeviceList>(new MethodPara()
                 {
-                    type = method.methodType.POST,
+                    type = methodType.POST,
                     method = "/devicelist/add",
                     json = this.JsonSerialize(rf)
                 });
@@ -733,7 +734,7 @@ namespace velnovan.api.orm.erp
                 // The response is discarded.
                 this.Exec<DeviceList>(new MethodPara()
                 {
-                    type = method.methodType.POST,
+                    type = methodType.POST,
                     method = "/devicelist/edit",
                     json = this.JsonSerialize(rf)
                 });
@@ -755,7 +756,7 @@ namespace velnovan.api.orm.erp
                 var param = new { id = id };
                 this.Exec<DeviceList>(new MethodPara()
                 {
-                    type = method.methodType.POST,
+                    type = methodType.POST,
                     method = "/devicelist/del",
                     json = this.JsonSerialize(param)
                 });
@@ -778,7 +779,7 @@ namespace velnovan.api.orm.erp
                 // Position logs are filtered by device id only and paged with the given numbers.
                 return this.ExecsPage<DevicePositionLog>(new MethodPara()
                 {
-                    type = method.methodType.GET,
+                    type = methodType.GET,
                     method = "/devicepositionlog/get_all",
                     args = new Dictionary<string, object> { { "deviceId", deviceId } },
                 }, pageNum, pageSize);
@@ -799,7 +800,7 @@ namespace velnovan.api.orm.erp
                 // This is a single log entry by its own id.
                 return this.Exec<DevicePositionLog>(new MethodPara()
                 {
-                    type = method.methodType.GET,
+                    type = methodType.GET,
                     method = "/devicepositionlog/get_one",
                     args = new Dictionary<string, object>()
                 {
@@ -823,7 +824,7 @@ namespace velnovan.api.orm.erp
                 // The created log entry comes back from the server.
                 return this.Exec<DevicePositionLog>(new MethodPara()
                 {
-                    type = method.methodType.POST,
+                    type = methodType.POST,
                     method = "/devicepositionlog/add",
                     json = this.JsonSerialize(rf)
                 });
@@ -844,7 +845,7 @@ namespace velnovan.api.orm.erp
                 // The response is discarded, and only exceptions signal failure.
                 this.Exec<DevicePositionLog>(new MethodPara()
                 {
-                    type = method.methodType.POST,
+                    type = methodType.POST,
                     method = "/devicepositionlog/edit",
                     json = this.JsonSerialize(rf)
                 });

@@ -15,7 +15,7 @@ namespace velnovan.api.orm.erp
             // leftmost.
             List<Common.reporter.ColumnAttr> list = new List<Common.reporter.ColumnAttr>();
             list.Add(
-                new Common.reporter.ColumnAttr("btn_details", "…", 25, Common.reporter.ColumnType.El, true));
+                new Common.reporter.ColumnAttr("btn_details", "…", 25, Common.reporter.ColumnType.DisableButton, true));
             list.Add(
                 new Common.reporter.ColumnAttr("id", "编号", 65, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, false, true));
             // The mixing station and project columns are widened (200 and 150) for long names.

@@ -100,20 +100,20 @@ namespace velnovan.api.orm.erp
         /// <param name="pageNum">页码（为0时全部）</param>
         /// <param name="pageSize">页尺寸（为0时全部）</param>
         public PageInfo<JxcItem> JxcItemGetList(int? typeId, string code, string name, int pageNum = 0, int pageSize = 0)
-        { return LazyExec<JxcItem>(new MethodPara { type = methodType.execs, method = "/item/get_all", args = new Dictionary<string, object> { { "code", code }, { "name", name }, { "typeId", typeId } } }, pageNum, pageSize); }
+        { return LazyExec<JxcItem>(new MethodPara { type = methodType.GET, method = "/item/get_all", args = new Dictionary<string, object> { { "code", code }, { "name", name }, { "typeId", typeId } } }, pageNum, pageSize); }
         /// <summary>______获取物料</summary>
         /// <param name="id">项目ID</param>
         public JxcItem JxcItemGetModel(long id)
-        { return LazyExec<JxcItem>(new MethodPara { type = methodType.exec, method = "/item/get_one", args = new Dictionary<string, object> { { "id", id } } }); }
+        { return LazyExec<JxcItem>(new MethodPara { type = methodType.GET, method = "/item/get_one", args = new Dictionary<string, object> { { "id", id } } }); }
         /// <summary>______添加项目</summary>
         public JxcItem JxcItemAdd(JxcItemRf rf)
-        { return LazyExec<JxcItem>(new MethodPara { type = methodType.add, method = "/item/add", json = JsonSerialize(rf) }); }
+        { return LazyExec<JxcItem>(new MethodPara { type = methodType.POSTJSON, method = "/item/add", json = JsonSerialize(rf) }); }
         /// <summary>______修改项目</summary>
         public void JxcItemUpdate(JxcItemRf rf)
-        { LazyExec<JxcItem>(new MethodPara { type = methodType.edit, method = "/item/edit", json = JsonSerialize(rf) }); }
+        { LazyExec<JxcItem>(new MethodPara { type = methodType.POSTJSON, method = "/item/edit", json = JsonSerialize(rf) }); }
         /// <summary>______删除项目</summary>
         public void JxcItemDel(long id)
-        { Rf<long> rf = new Rf<long>(id); LazyExec<JxcItem>(new MethodPara { type = methodType.del, method = "/item/del", json = JsonSerialize(rf) }); }
+        { Rf<long> rf = new Rf<long>(id); LazyExec<JxcItem>(new MethodPara { type = methodType.POSTJSON, method = "/item/del", json = JsonSerialize(rf) }); }
 
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> cols = new List<ColumnAttr>();
             // The details button column always comes first; btnDetailsView only controls whether
             // it is shown.
-            cols.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, btnDetailsView));
+            cols.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, btnDetailsView));
             cols.Add(new ColumnAttr("id"                    , "编号"            , 45     , DataGridViewContentAlignment.MiddleCenter  , true, true));
             cols.Add(new ColumnAttr("code"                  , "编码"            , 85     , DataGridViewContentAlignment.MiddleCenter  , true, true));
             cols.Add(new ColumnAttr("name"                  , "名称"            , 150    , DataGridViewContentAlignment.MiddleLeft    , true, true));
@@ -175,7 +175,7 @@ namespace velnovan.api.orm.erp
         {
             // Calls ExecsPage directly instead of LazyExec, and any failure is rethrown with the
             // method name and message only.
-            try { return ExecsPage<jcx_item_dict>(new MethodPara { type = methodType.execs, method = "/itemdict/get_all", args = new Dictionary<string, object> { } }, pageNum, pageSize); }
+            try { return ExecsPage<jcx_item_dict>(new MethodPara { type = methodType.GET, method = "/itemdict/get_all", args = new Dictionary<string, object> { } }, pageNum, pageSize); }
             catch (Exception ex) { throw new Exception(string.Format("执行方法{0}发生错误，错误原因：{1}", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message)); }
         }
         #endregion
@@ -185,7 +185,7 @@ namespace velnovan.api.orm.erp
         {
             return base.LazyExecs<JxcItemType>(new MethodPara
             {
-                type = methodType.execs,
+                type = methodType.GET,
                 method = "/itemtype/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -198,7 +198,7 @@ namespace velnovan.api.orm.erp
         {
             return base.LazyExec<JxcItemType>(new MethodPara
             {
-                type = methodType.exec,
+                type = methodType.GET,
                 method = "/itemtype/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -211,21 +211,21 @@ namespace velnovan.api.orm.erp
             // Argument order in the Rf must match the order the service expects: parentId, code,
             // name, jpm, details, isEnable.
             Rf<long, string, string, string, string, int> rf = new Rf<long, string, string, string, string, int>(parentId, code, name, jpm, details, isEnable);
-            return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.add, method = "/itemtype/add", json = JsonSerialize(rf) });
+            return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.POSTJSON, method = "/itemtype/add", json = JsonSerialize(rf) });
         }
         public JxcItemType JxcItemTypeUpdate(long id, long parentId, string code, string name, string jpm, string details, int isEnable = 1)
         {
             // Same layout as the add request with id first, so reordering these arguments changes
             // which field the service updates.
             Rf<long, long, string, string, string, string, int> rf = new Rf<long, long, string, string, string, string, int>(id, parentId, code, name, jpm, details, isEnable);
-            return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.edit, method = "/itemtype/edit", json = JsonSerialize(rf) });
+            return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.POSTJSON, method = "/itemtype/edit", json = JsonSerialize(rf) });
         }
 
         public JxcItemType JxcItemTypeDel(long id)
         {
             // The id is wrapped in an Rf and sent as a JSON body rather than as a query argument.
             Rf<long> rf = new Rf<long>(id);
-            return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.del, method = "/itemtype/del", json = JsonSerialize(rf) });
+            return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.POSTJSON, method = "/itemtype/del", json = JsonSerialize(rf) });
         }
 
 
@@ -258,17 +258,17 @@ namespace velnovan.api.orm.erp
         /// dropped and only code narrows the list; when true both are formatted as "yyyy-MM-dd
         /// HH:mm:ss", e.g. 2024-03-05 08:00:00.
         /// </summary>
-        public PageInfo<JxcInventory> JxcInventoryGetList(bool isSelectTime, DateTime startTime, DateTime endTime, string code, int pageNum = 0, int pageSize = 0) { return LazyExec<PageInfo<JxcInventory>>(() => { return ExecsPage<JxcInventory>(new MethodPara { type = methodType.execs, method = "/inventory/get_all", args = new Dictionary<string, object> { { "startTime", isSelectTime ? startTime.ToString("yyyy-MM-dd HH:mm:ss") : null }, { "endTime", isSelectTime ? endTime.ToString("yyyy-MM-dd HH:mm:ss") : null }, { "code", code } } }, pageNum, pageSize); }); }
+        public PageInfo<JxcInventory> JxcInventoryGetList(bool isSelectTime, DateTime startTime, DateTime endTime, string code, int pageNum = 0, int pageSize = 0) { return LazyExec<PageInfo<JxcInventory>>(() => { return ExecsPage<JxcInventory>(new MethodPara { type = methodType.GET, method = "/inventory/get_all", args = new Dictionary<string, object> { { "startTime", isSelectTime ? startTime.ToString("yyyy-MM-dd HH:mm:ss") : null }, { "endTime", isSelectTime ? endTime.ToString("yyyy-MM-dd HH:mm:ss") : null }, { "code", code } } }, pageNum, pageSize); }); }
 
-        public JxcInventory JxcInventoryGetModel(long id) { return LazyExec<JxcInventory>(() => { return Exec<JxcInventory>(new MethodPara { type = methodType.exec, method = "/inventory/get_one", args = new Dictionary<string, object> { { "id", id } } }); }); }
+        public JxcInventory JxcInventoryGetModel(long id) { return LazyExec<JxcInventory>(() => { return Exec<JxcInventory>(new MethodPara { type = methodType.GET, method = "/inventory/get_one", args = new Dictionary<string, object> { { "id", id } } }); }); }
 
-        public JxcInventory JxcInventoryAdd(InventoryAddOrEditRf rf) { return LazyExec<JxcInventory>(() => { return Exec<JxcInventory>(new MethodPara { type = methodType.add, method = "/inventory/add", json = JsonSerialize(rf) }); }); }
+        public JxcInventory JxcInventoryAdd(InventoryAddOrEditRf rf) { return LazyExec<JxcInventory>(() => { return Exec<JxcInventory>(new MethodPara { type = methodType.POSTJSON, method = "/inventory/add", json = JsonSerialize(rf) }); }); }
 
         public void JxcInventoryUpdate(InventoryAddOrEditRf rf)
         {
             // Failures are rethrown as a plain Exception carrying the method name and the original
             // message.
-            try { Exec<JxcInventory>(new MethodPara { type = methodType.edit, method = "/inventory/edit", json = JsonSerialize(rf) }); }
+            try { Exec<JxcInventory>(new MethodPara { type = methodType.POSTJSON, method = "/inventory/edit", json = JsonSerialize(rf) }); }
             catch (Exception ex) { throw new Exception(string.Format("执行方法{0}发生错误，错误原因：{1}", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message)); }
         }
 
@@ -279,7 +279,7 @@ namespace velnovan.api.orm.erp
                 Rf<long> rf = new Rf<long>(id);
                 // The id travels in an Rf<long> JSON body; failures are rethrown with the method
                 // name prefixed.
-                Exec<JxcInventory>(new MethodPara { type = methodType.del, method = "/inventory/del", json = JsonSerialize(rf) });
+                Exec<JxcInventory>(new MethodPara { type = methodType.POSTJSON, method = "/inventory/del", json = JsonSerialize(rf) });
             }
             catch (Exception ex) { throw new Exception(string.Format("执行方法{0}发生错误，错误原因：{1}", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message)); }
         }
@@ -290,19 +290,19 @@ namespace velnovan.api.orm.erp
         /// Lines are filtered only by headId; pageNum or pageSize of 0 returns all lines of that
         /// sheet.
         /// </summary>
-        public PageInfo<JxcInventoryLine> JxcInventoryLineGetList(long headId, int pageNum = 0, int pageSize = 0) { return LazyExec<PageInfo<JxcInventoryLine>>(() => { return ExecsPage<JxcInventoryLine>(new MethodPara { type = methodType.execs, method = "/inventoryline/get_all", args = new Dictionary<string, object> { { "headId", headId } } }, pageNum, pageSize); }); }
+        public PageInfo<JxcInventoryLine> JxcInventoryLineGetList(long headId, int pageNum = 0, int pageSize = 0) { return LazyExec<PageInfo<JxcInventoryLine>>(() => { return ExecsPage<JxcInventoryLine>(new MethodPara { type = methodType.GET, method = "/inventoryline/get_all", args = new Dictionary<string, object> { { "headId", headId } } }, pageNum, pageSize); }); }
 
-        public JxcInventoryLine JxcInventoryLineGetModel(long id) { return LazyExec<JxcInventoryLine>(() => { return Exec<JxcInventoryLine>(new MethodPara { type = methodType.exec, method = "/inventoryline/get_one", args = new Dictionary<string, object> { { "id", id } } }); }); }
+        public JxcInventoryLine JxcInventoryLineGetModel(long id) { return LazyExec<JxcInventoryLine>(() => { return Exec<JxcInventoryLine>(new MethodPara { type = methodType.GET, method = "/inventoryline/get_one", args = new Dictionary<string, object> { { "id", id } } }); }); }
 
-        public JxcInventoryLine JxcInventoryLineAdd(JxcInventoryLineRf rf) { return LazyExec<JxcInventoryLine>(new MethodPara { type = methodType.add, method = "/inventoryline/add", json = JsonSerialize(rf) }); }
+        public JxcInventoryLine JxcInventoryLineAdd(JxcInventoryLineRf rf) { return LazyExec<JxcInventoryLine>(new MethodPara { type = methodType.POSTJSON, method = "/inventoryline/add", json = JsonSerialize(rf) }); }
 
-        public void JxcInventoryLineUpdate(JxcInventoryLineRf rf) { LazyExec<JxcInventoryLine>(new MethodPara { type = methodType.edit, method = "/inventoryline/edit", json = JsonSerialize(rf) }); }
+        public void JxcInventoryLineUpdate(JxcInventoryLineRf rf) { LazyExec<JxcInventoryLine>(new MethodPara { type = methodType.POSTJSON, method = "/inventoryline/edit", json = JsonSerialize(rf) }); }
 
         /// <summary>
         /// Delete sends the id in an Rf&lt;long&gt; JSON body, the same shape as the other delete
         /// calls.
         /// </summary>
-        public void JxcInventoryLineDel(long id) { Rf<long> rf = new Rf<long>(id); LazyExec<JxcInventoryLine>(new MethodPara { type = methodType.del, method = "/inventoryline/del", json = JsonSerialize(rf) }); }
+        public void JxcInventoryLineDel(long id) { Rf<long> rf = new Rf<long>(id); LazyExec<JxcInventoryLine>(new MethodPara { type = methodType.POSTJSON, method = "/inventoryline/del", json = JsonSerialize(rf) }); }
 
         public void JxcInventoryExec(long id) {
             // Any failure is rethrown as a plain Exception holding only this method's name and the
@@ -314,7 +314,7 @@ namespace velnovan.api.orm.erp
                 // Runs the stock-take for the sheet whose id is wrapped in Rf<long>; the call is
                 // typed as add and its result is discarded, so callers must re-read the sheet or
                 // lines to see the outcome.
-                Exec<JxcOrderLine>(new MethodPara { type = methodType.add, method = "/inventory/exec", json = JsonSerialize(rf) });
+                Exec<JxcOrderLine>(new MethodPara { type = methodType.POSTJSON, method = "/inventory/exec", json = JsonSerialize(rf) });
             }
             catch (Exception ex) { throw new Exception(string.Format("执行方法{0}发生错误，错误原因：{1}", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message)); }
         }
@@ -329,7 +329,7 @@ namespace velnovan.api.orm.erp
         {
             List<ColumnAttr> cols = new List<ColumnAttr>();
             // The delete button column comes first and is always shown for inventory lines.
-            cols.Add(new ColumnAttr("btn_Del", "×", 25, ColumnType.Button, true));
+            cols.Add(new ColumnAttr("btn_Del", "×", 25, ColumnType.DisableButton, true));
             cols.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, false, true));
             cols.Add(new ColumnAttr("headId", "盘点单id", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             cols.Add(new ColumnAttr("stockId", "库存编号", 65, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -368,7 +368,7 @@ namespace velnovan.api.orm.erp
                 // pageNum or pageSize of 0 returns all suppliers.
                 return ExecsPage<JxcManu>(new MethodPara
                 {
-                    type = methodType.execs
+                    type = methodType.GET
                     ,
                     method = "/manu/get_all"
                     ,
@@ -385,14 +385,14 @@ namespace velnovan.api.orm.erp
         /// <summary>获取供货商详情</summary>
         public JxcManu JxcManuGetModel(long id)
         {
-            try { return Exec<JxcManu>(new MethodPara { type = methodType.exec, method = "/manu/get_one", args = new Dictionary<string, object> { { "id", id } } }); }
+            try { return Exec<JxcManu>(new MethodPara { type = methodType.GET, method = "/manu/get_one", args = new Dictionary<string, object> { { "id", id } } }); }
             catch (Exception ex) { throw new Exception(string.Format("执行方法{0}发生错误，错误原因：{1}", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message)); }
         }
         /// <summary>获取供货商最近1条</summary>
         public JxcManu JxcManuGetLatestOne()
         {
             // Sends no arguments; the service alone decides which supplier counts as the latest.
-            try { return Exec<JxcManu>(new MethodPara { type = methodType.exec, method = "/manu/get_latest_one" }); }
+            try { return Exec<JxcManu>(new MethodPara { type = methodType.GET, method = "/manu/get_latest_one" }); }
             catch (Exception ex) { throw new Exception(string.Format("执行方法{0}发生错误，错误原因：{1}", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message)); }
         }
 
@@ -401,7 +401,7 @@ namespace velnovan.api.orm.erp
         {
             // Returns the supplier as the service reports it after adding, so fields set by the
             // service are present in the result.
-            try { return Exec<JxcManu>(new MethodPara { type = methodType.add, method = "/manu/add", json = JsonSerialize(rf) }); }
+            try { return Exec<JxcManu>(new MethodPara { type = methodType.POSTJSON, method = "/manu/add", json = JsonSerialize(rf) }); }
             catch (Exception ex) { throw new Exception(string.Format("执行方法{0}发生错误，错误原因：{1}", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message)); }
         }
         #endregion JxcManu

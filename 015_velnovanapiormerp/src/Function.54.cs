@@ -22,7 +22,7 @@ namespace velnovan.api.orm.erp
             // contract's lines.
             LazyExecs<ContractLine>(new API.MethodPara()
             {
-                type = API.methodType.post,
+                type = API.methodType.POSTJSON,
                 method = "/contractline/info_price_import",
                 json = JsonSerialize(args),
             });
@@ -46,7 +46,7 @@ namespace velnovan.api.orm.erp
             // LazyExecs raises.
             LazyExecs<ContractLine>(new API.MethodPara()
             {
-                type = API.methodType.post,
+                type = API.methodType.POSTJSON,
                 method = "/contractline/price_adjust",
                 json = JsonSerialize(args),
             });
@@ -65,7 +65,7 @@ namespace velnovan.api.orm.erp
             // also discarded.
             LazyExec<ContractLine>(new API.MethodPara()
             {
-                type = API.methodType.post,
+                type = API.methodType.POSTJSON,
                 method = "/contractline/set_status",
                 json = JsonSerialize(args),
             });
@@ -84,10 +84,10 @@ namespace velnovan.api.orm.erp
             // Element column with the ellipsis caption; its fifth argument is false, unlike the
             // delete column.
             list.Add(
-                new Common.reporter.ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.El, false));
+                new Common.reporter.ColumnAttr("btn_Details", "…", 25, Common.reporter.ColumnType.DisableButton, false));
             // Delete column, added last so it is the rightmost column of the grid.
             list.Add(
-               new Common.reporter.ColumnAttr("btn_Del", "×", 25, Common.reporter.ColumnType.El, true));
+               new Common.reporter.ColumnAttr("btn_Del", "×", 25, Common.reporter.ColumnType.DisableButton, true));
             return list;
         }
         /// <summary>

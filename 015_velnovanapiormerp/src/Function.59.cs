@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
             // Columns appear in the grid in the order they are added here. The button column comes
             // first and is not bound to a data field.
             List<ColumnAttr> rs = new List<ColumnAttr>();
-            rs.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, true));
+            rs.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             rs.Add(new ColumnAttr("stockId", "库存编号", 65, DataGridViewContentAlignment.MiddleCenter, true, true));
             // The record id is added with its visible flag false, so row code can still read it
             // while the user does not see it.
@@ -76,7 +76,7 @@ namespace velnovan.api.orm.erp
                 // that is handled. A null name or uid is sent as it is.
                 var rs = ExecsPage<SysComputer>(new MethodPara()
                 {
-                    type = methodType.none,
+                    type = methodType.GET,
                     method = "/computer/get_all",
                     args = new Dictionary<string, object>()
                     {
@@ -99,7 +99,7 @@ namespace velnovan.api.orm.erp
             {
                 var rs = Exec<SysComputer>(new MethodPara()
                 {
-                    type = methodType.none,
+                    type = methodType.GET,
                     method = "/computer/get_one",
                     args = new Dictionary<string, object>()
                     {
@@ -120,7 +120,7 @@ namespace velnovan.api.orm.erp
             {
                 var rs = Exec<SysComputer>(new MethodPara()
                 {
-                    type = methodType.none,
+                    type = methodType.GET,
                     method = "/computer/get_model",
                     args = new Dictionary<string, object>()
                     {
@@ -141,7 +141,7 @@ namespace velnovan.api.orm.erp
             {
                 var rs = Exec<SysComputer>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/computer/add",
                     json = JsonSerialize(rf)
                 });
@@ -160,7 +160,7 @@ namespace velnovan.api.orm.erp
             {
                 var rs = Exec<SysComputer>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/computer/no_login_add",
                     json = JsonSerialize(rf)
                 });
@@ -177,7 +177,7 @@ namespace velnovan.api.orm.erp
                 // edit failed.
                 Exec<SysComputer>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/computer/edit",
                     json = JsonSerialize(rf)
                 });
@@ -196,7 +196,7 @@ namespace velnovan.api.orm.erp
                 // The result is discarded here as well.
                 Exec<SysComputer>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/computer/edit_foreign_info",
                     json = JsonSerialize(new { id, name, nameJpm, plantName })
                 });
@@ -212,7 +212,7 @@ namespace velnovan.api.orm.erp
                 var t = new { id = id };
                 Exec<SysComputer>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/computer/del",
                     json = JsonSerialize(t)
                 });
@@ -232,7 +232,7 @@ namespace velnovan.api.orm.erp
                 var t = new { uid = uid, appId = appId };
                 Exec<SysComputer>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/computer/set_ver",
                     json = JsonSerialize(t)
                 });
@@ -246,7 +246,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> SysComputerColumns()
         {
             List<ColumnAttr> rs = new List<ColumnAttr>();
-            rs.Add(new ColumnAttr("btn_view", "查看", 45, ColumnType.Button, true));
+            rs.Add(new ColumnAttr("btn_view", "查看", 45, ColumnType.DisableButton, true));
             rs.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             rs.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, true, true));
             rs.Add(new ColumnAttr("uid", "UID", 230, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -266,7 +266,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> rs = new List<ColumnAttr>();
             // The layout matches SysComputerColumns except for the narrower "…" button in the
             // first column.
-            rs.Add(new ColumnAttr("btn_view", "…", 25, ColumnType.Button, true));
+            rs.Add(new ColumnAttr("btn_view", "…", 25, ColumnType.DisableButton, true));
             rs.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             rs.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, true, true));
             rs.Add(new ColumnAttr("uid", "UID", 230, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -328,7 +328,7 @@ namespace velnovan.api.orm.erp
         }
 
         /// <summary>
-        /// The local path is passed in args under "file" with methodType.put. The upload itself
+        /// The local path is passed in args under "file" with methodType.POSTUploadFiles. The upload itself
         /// happens inside Exec.
         /// </summary>
         public FileVo setSource(string file)
@@ -337,7 +337,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<FileVo>(new MethodPara()
                 {
-                    type = methodType.put,
+                    type = methodType.POSTUploadFiles,
                     method = "/file/tempUpload",
                     args = new Dictionary<string, object>()
                     {
@@ -358,7 +358,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<FileVo>(new MethodPara()
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/file/useSource",
                     args = new Dictionary<string, object>()
                     {
@@ -379,7 +379,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<FileDownLoadVo>(new MethodPara()
                 {
-                    type = methodType.putFile,
+                    type = methodType.GetDownload,
                     method = "/file/getSource",
                     args = new Dictionary<string, object>()
                     {
@@ -399,7 +399,7 @@ namespace velnovan.api.orm.erp
             {
                 return Exec<FileVo>(new MethodPara()
                 {
-                    type = methodType.none,
+                    type = methodType.GET,
                     method = "/file/get_by_sid",
                     args = new Dictionary<string, object>()
                     {
@@ -525,7 +525,7 @@ namespace velnovan.api.orm.erp
                 // they are, and the server decides what counts as "no filter".
                 var rs = ExecsPage<XsContractHeadVo>(new MethodPara()
                 {
-                    type = methodType.none,
+                    type = methodType.GET,
                     method = "/contracthead/get_all",
                     args = new Dictionary<string, object>()
                     {
@@ -575,7 +575,7 @@ namespace velnovan.api.orm.erp
             // produceDetails, likeStr and dataSource are not sent.
             return LazyExec<ContractHeadVo, ContractHeadHeadVo>(new MethodPara()
             {
-                type = methodType.none,
+                type = methodType.GET,
                 method = "/contracthead/get_product_list",
                 args = new Dictionary<string, object>()
                 {
@@ -605,7 +605,7 @@ namespace velnovan.api.orm.erp
             {
                 var rs = Exec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.none,
+                    type = methodType.GET,
                     method = "/contracthead/get_one",
                     args = new Dictionary<string, object>()
                     {
@@ -627,7 +627,7 @@ namespace velnovan.api.orm.erp
             {
                 var rs = Exec<ContractInfoHeadSupplyVo>(new MethodPara()
                 {
-                    type = methodType.none,
+                    type = methodType.GET,
                     method = "/contracthead/get_supply",
                     args = new Dictionary<string, object>()
                     {
@@ -656,7 +656,7 @@ namespace velnovan.api.orm.erp
                 var t = new { fileType = fileType, id = id, status = status, statusDesc = statusDesc, toUser = toUser };
                 var rs = Exec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/set_status",
                     json = JsonSerialize(t)
                 });
@@ -676,7 +676,7 @@ namespace velnovan.api.orm.erp
                 // Cancelling an approval uses a GET with the id in args, not a JSON POST.
                 var rs = Exec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contracthead/check_cancel",
                     args = new Dictionary<string, object>()
                     {
@@ -701,7 +701,7 @@ namespace velnovan.api.orm.erp
                 var t = new { id = id, supplyStatus = supplyStatus };
                 var rs = Exec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/switch_supply_status",
                     json = JsonSerialize(t)
                 });
@@ -720,7 +720,7 @@ namespace velnovan.api.orm.erp
             {
                 var rs = Exec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/add",
                     json = JsonSerialize(rf)
                 });
@@ -741,7 +741,7 @@ namespace velnovan.api.orm.erp
                 // contract must reload it.
                 Exec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/edit",
                     json = JsonSerialize(rf)
                 });
@@ -765,7 +765,7 @@ namespace velnovan.api.orm.erp
                 var t = new { id = id, payment = payment, paymentMode = paymentMode };
                 Exec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/editpayment",
                     json = JsonSerialize(t)
                 });

@@ -33,7 +33,7 @@ namespace velnovan.api.orm.erp
                 // XsContractHeadCheck does the same.
                 Exec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.Url,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/del",
                     json = JsonSerialize(param)
                 });
@@ -68,7 +68,7 @@ namespace velnovan.api.orm.erp
 
                 Exec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.Url,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/check",
                     json = JsonSerialize(param)
                 });
@@ -117,7 +117,7 @@ namespace velnovan.api.orm.erp
                 // head after setting the price type.
                 LazyExec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.Url,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/set_price_type",
                     json = JsonSerialize(param)
                 });
@@ -148,7 +148,7 @@ namespace velnovan.api.orm.erp
 
                 return LazyExec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.Url,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/check_price",
                     json = JsonSerialize(param)
                 });
@@ -180,7 +180,7 @@ namespace velnovan.api.orm.erp
 
                 return LazyExec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.Url,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/save_condition",
                     json = JsonSerialize(param)
                 });
@@ -217,7 +217,7 @@ namespace velnovan.api.orm.erp
 
                 return LazyExec<XsContractHead>(new MethodPara()
                 {
-                    type = methodType.Url,
+                    type = methodType.POSTJSON,
                     method = "/contracthead/edit_supply",
                     json = JsonSerialize(param)
                 });
@@ -234,7 +234,7 @@ namespace velnovan.api.orm.erp
 
         /// <summary>
         /// Fetches the supply-status change log of one contract. Unlike the other calls in this
-        /// file, it uses methodType.List and passes the filter through Args rather than a
+        /// file, it uses methodType.GET and passes the filter through args rather than a
         /// serialized json body. Its result is a PageInfo.
         /// </summary>
         public PageInfo<ContractInfoHeadSupplyStatusEditLogVo> XsContractHeadGetSupplyStatusEditLogList(long contractId)
@@ -248,19 +248,17 @@ namespace velnovan.api.orm.erp
                 {
                     contractId = contractId
                 };
-                // page and limit are given explicitly as 0 for this call.
+                // pageNum and pageSize are given explicitly as 0 for this call.
                 var param = new MethodPara()
                 {
-                    type = methodType.List,
+                    type = methodType.GET,
                     method = "/contracthead/list_supply_status_edit_log",
-                    args = Args(data),
-                    page = 0,
-                    limit = 0
+                    args = JsonDeserialize<Dictionary<string, object>>(JsonSerialize(data))
                 };
 
 
 
-                var result = LazyExec<ContractInfoHeadSupplyStatusEditLogVo>(param);
+                var result = LazyExec<ContractInfoHeadSupplyStatusEditLogVo>(param, 0, 0);
 
                 return result;
 
@@ -282,7 +280,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> XsContractHeadColumns()
         {
             List<ColumnAttr> columns = new List<ColumnAttr> {
-                new ColumnAttr("btn_Details",   "…",     25,  ColumnType.button, true),
+                new ColumnAttr("btn_Details",   "…",     25,  ColumnType.DisableButton, true),
                 new ColumnAttr("id",             "编号",   65, DataGridViewContentAlignment.MiddleCenter, false, true),
                 new ColumnAttr("status",       "状态",   65,  DataGridViewContentAlignment.MiddleCenter, true, true),
                 new ColumnAttr("contractType", "合同类型",   85,  DataGridViewContentAlignment.MiddleCenter, true, true),
@@ -378,7 +376,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> XsContractHeadProductColumns()
         {
             List<ColumnAttr> columns = new List<ColumnAttr> {
-                new ColumnAttr("btn_Details",   "…",     25,  ColumnType.button, true),
+                new ColumnAttr("btn_Details",   "…",     25,  ColumnType.DisableButton, true),
                 new ColumnAttr("id",             "编号",   65, DataGridViewContentAlignment.MiddleCenter, false, true),
                 new ColumnAttr("status",       "状态",   65,  DataGridViewContentAlignment.MiddleCenter, true, true),
                 new ColumnAttr("contractType", "合同类型",   85,  DataGridViewContentAlignment.MiddleCenter, true, true),

@@ -26,7 +26,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // The details button column comes first and is 25 wide, so it stays at the left edge
             // of the grid no matter which data columns follow.
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // Every data column here uses width 85, centred, and true for both flags; a column
             // that needs a different width or flag setting has to be changed one entry at a time.
             columns.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -111,7 +111,7 @@ namespace velnovan.api.orm.erp
             // out, so the keys are always present in the request.
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/intfconcretemix/get_all",
                 args = new Dictionary<string, object>()
                 {
@@ -135,7 +135,7 @@ namespace velnovan.api.orm.erp
             // overload.
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/intfconcretemix/get_all",
                 args = args
             };
@@ -151,7 +151,7 @@ namespace velnovan.api.orm.erp
             // on a POST.
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Get,
+                type = methodType.GET,
                 method = "/intfconcretemix/get_one",
                 args = new Dictionary<string, object>()
                 {
@@ -171,7 +171,7 @@ namespace velnovan.api.orm.erp
             // type and not from the LibIntfConcretemix model that is returned.
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/intfconcretemix/add",
                 json = JsonSerialize(rf)
             };
@@ -185,7 +185,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/intfconcretemix/edit",
                 json = JsonSerialize(rf)
             };
@@ -204,7 +204,7 @@ namespace velnovan.api.orm.erp
             var del = new { id = id };
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/intfconcretemix/del",
                 json = JsonSerialize(del)
             };
@@ -220,7 +220,7 @@ namespace velnovan.api.orm.erp
             // The id list is serialized as a bare JSON array; an empty list is still sent as "[]".
             MethodPara mp = new MethodPara()
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/intfconcretemix/check",
                 json = JsonSerialize(ids)
             };

@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.model;
 using velnovan.api.orm.erp.modular.rfid.pojo.rf.carDriverrf;
 using System;
@@ -22,9 +23,9 @@ namespace velnovan.api.orm.erp
             {
                 // pageNum and pageSize default to 0 and are passed on unchanged, so whatever
                 // ExecsPage does with 0 decides the page returned.
-                return ExecsPage<CarDriver>(new method.MethodPara
+                return ExecsPage<CarDriver>(new MethodPara
                 {
-                    type = method.methodType.get,
+                    type = methodType.GET,
                     method = "/cardriver/get_all",
                     args = new Dictionary<string, object>() { { "code", code }, { "name", name } }
                 }, pageNum, pageSize);
@@ -49,9 +50,9 @@ namespace velnovan.api.orm.erp
             {
                 // Single-record lookup by primary id; a miss is handled however Exec treats an
                 // empty reply.
-                return Exec<CarDriver>(new method.MethodPara
+                return Exec<CarDriver>(new MethodPara
                 {
-                    type = method.methodType.get,
+                    type = methodType.GET,
                     method = "/cardriver/get_one",
                     args = new Dictionary<string, object>() { { "id", id } }
                 });
@@ -73,9 +74,9 @@ namespace velnovan.api.orm.erp
             {
                 // The request object is serialized as it is; its property names become the JSON
                 // keys the server reads.
-                return Exec<CarDriver>(new method.MethodPara
+                return Exec<CarDriver>(new MethodPara
                 {
-                    type = method.methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/cardriver/add",
                     json = JsonSerialize(rf)
                 });
@@ -96,9 +97,9 @@ namespace velnovan.api.orm.erp
             try
             {
                 // The reply is ignored; a failed edit shows up only as the rethrown exception.
-                Exec<CarDriver>(new method.MethodPara
+                Exec<CarDriver>(new MethodPara
                 {
-                    type = method.methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/cardriver/edit",
                     json = JsonSerialize(rf)
                 });
@@ -125,9 +126,9 @@ namespace velnovan.api.orm.erp
                     Id = id
                 };
 
-                Exec<CarDriver>(new method.MethodPara
+                Exec<CarDriver>(new MethodPara
                 {
-                    type = method.methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/cardriver/del",
                     json = JsonSerialize(o)
                 });

@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysFieldUpdateLogRf;
 using System;
@@ -21,9 +22,9 @@ namespace velnovan.api.orm.erp
         {
             // Page 0 and size 0 are fixed, so this returns whatever the server gives for an
             // unpaged request.
-            return LazyExec<SysFieldUpdateLog>(new method.MethodPara
+            return LazyExec<SysFieldUpdateLog>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/field_update_log/list",
                 args = new Dictionary<string, object>() { { "logType", logType }, { "relevanceId", relevanceId }, { "search", search } }
             }, 0, 0);
@@ -37,9 +38,9 @@ namespace velnovan.api.orm.erp
         /// <exception cref="Exception"></exception>
         public SysFieldUpdateLog SysFieldUpdateLogGetModel(long id)
         {
-            return LazyExec<SysFieldUpdateLog>(new method.MethodPara
+            return LazyExec<SysFieldUpdateLog>(new MethodPara
             {
-                type = method.methodType.get,
+                type = methodType.GET,
                 method = "/field_update_log/get_one",
                 args = new Dictionary<string, object>() { { "id", id } }
             });
@@ -54,9 +55,9 @@ namespace velnovan.api.orm.erp
         {
             // The log entry is only added through this call; the file offers no edit or delete for
             // it.
-            return LazyExec<SysFieldUpdateLog>(new method.MethodPara
+            return LazyExec<SysFieldUpdateLog>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/field_update_log/add",
                 json = JsonSerialize(rf)
             });

@@ -1,4 +1,5 @@
 using velnovan.api.orm.dataContext;
+using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysComputerFileRf;
 using velnovan.Common.reporter;
@@ -23,9 +24,9 @@ namespace velnovan.api.orm.erp
             {
                 // This one call is wrapped in try/catch; the rest of the file lets LazyExec errors
                 // pass through unchanged.
-                return Execs<SysComputerFile>(new method.MethodPara
+                return Execs<SysComputerFile>(new MethodPara
                 {
-                    type = method.methodType.get,
+                    type = methodType.GET,
                     method = "/computerfile/get_all",
                     args = new Dictionary<string, object>() { { "computerId", computerId } }
                 });
@@ -48,9 +49,9 @@ namespace velnovan.api.orm.erp
             // The other calls in this file use LazyExec rather than Exec, so their errors reach
             // the caller as LazyExec raises them.
             return LazyExec<SysComputerFile>(
-                new method.MethodPara
+                new MethodPara
                 {
-                    type = method.methodType.get,
+                    type = methodType.GET,
                     method = "/computerfile/get_one",
                     args = new Dictionary<string, object>() { { "id", id } }
                 });
@@ -63,9 +64,9 @@ namespace velnovan.api.orm.erp
         /// <exception cref="Exception"></exception>
         public SysComputerFile SysComputerFileAdd(SysComputerFileRf rf)
         {
-            return LazyExec<SysComputerFile>(new method.MethodPara
+            return LazyExec<SysComputerFile>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/computerfile/add",
                 json = JsonSerialize(rf)
             });
@@ -78,9 +79,9 @@ namespace velnovan.api.orm.erp
         /// <exception cref="Exception"></exception>
         public void SysComputerFileUpdate(SysComputerFileRf rf)
         {
-            LazyExec<SysComputerFile>(new method.MethodPara
+            LazyExec<SysComputerFile>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/computerfile/edit",
                 json = JsonSerialize(rf)
             });
@@ -99,9 +100,9 @@ namespace velnovan.api.orm.erp
             };
 
             // The body is {"Id": id}, matching the other delete endpoints.
-            LazyExec<SysComputerFile>(new method.MethodPara
+            LazyExec<SysComputerFile>(new MethodPara
             {
-                type = method.methodType.post,
+                type = methodType.POSTJSON,
                 method = "/computerfile/del",
                 json = JsonSerialize(o)
             });
@@ -112,7 +113,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> columns = new List<ColumnAttr>();
             // A 25-wide button column with an ellipsis caption; since it is must-show, the user
             // cannot hide it.
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, isMustShow: true));
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, isMustShow: true));
             // The first string is the data field name the column binds to, so it has to match the
             // property name on SysComputerFile.
             columns.Add(new ColumnAttr("code", "编码", 90, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));

@@ -302,7 +302,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> JxcQuotationLineColumnsV1()
         {
             List<ColumnAttr> setting = new List<ColumnAttr>();
-            setting.Add(new ColumnAttr("btn_Del", "×", 25, ColumnType.IconButton, true));
+            setting.Add(new ColumnAttr("btn_Del", "×", 25, ColumnType.DisableButton, true));
             setting.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, true, true));
             setting.Add(new ColumnAttr("headId", "报价单id", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             setting.Add(new ColumnAttr("itemId", "基础项目id", 85, DataGridViewContentAlignment.MiddleCenter, false, true));

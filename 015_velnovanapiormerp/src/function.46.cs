@@ -32,10 +32,10 @@ namespace velnovan.api.orm.erp
             // argument of each entry is the column key and the second is the caption. The boolean
             // arguments differ per entry, so many columns are defined but not shown by default.
             List<ColumnAttr> cols = new List<ColumnAttr>();
-            // The approve button comes first and uses the ColumnType.button constructor, which
+            // The approve button comes first and uses the ColumnType.DisableButton constructor, which
             // takes no alignment. Its key starts with "btn_" to keep it apart from the data field
             // keys.
-            cols.Add(new ColumnAttr("btn_Approve","审核",45, ColumnType.button, true));
+            cols.Add(new ColumnAttr("btn_Approve","审核",45, ColumnType.DisableButton, true));
             cols.Add(new ColumnAttr("id","编号",45, DataGridViewContentAlignment.MiddleCenter, false, true));
             // contractId and contractNo share the caption "合同编号", but they are different keys with
             // different flags.
@@ -100,7 +100,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> cols = new List<ColumnAttr>();
             // This is a narrow details button, 25 wide, that opens the row. It is placed first
             // like the approve button above.
-            cols.Add(new ColumnAttr("btn_Details","…",25, ColumnType.button, true));
+            cols.Add(new ColumnAttr("btn_Details","…",25, ColumnType.DisableButton, true));
             cols.Add(new ColumnAttr("id","编号",45, DataGridViewContentAlignment.MiddleCenter, false, true));
             cols.Add(new ColumnAttr("contractId","合同编号",65, DataGridViewContentAlignment.MiddleCenter, true, true));
             cols.Add(new ColumnAttr("contractNo","合同编号",65, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -141,7 +141,7 @@ namespace velnovan.api.orm.erp
                 // for every matching category under parentId.
                 return LazyExec<XsContractTemplate>(new MethodPara()
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contract_template/list_template_dir",
                     args = new Dictionary<string, object>(){
                         { "parentId", parentId},
@@ -174,7 +174,7 @@ namespace velnovan.api.orm.erp
                 // come back.
                 return LazyExec<XsContractTemplate>(new MethodPara()
                 {
-                    type = methodType.get,
+                    type = methodType.GET,
                     method = "/contract_template/list_template_by_dir",
                     args = new Dictionary<string, object>(){
                         { "templateDirId", templateDirId},
@@ -198,7 +198,7 @@ namespace velnovan.api.orm.erp
             // method's name.
             return LazyExec<XsContractTemplate>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contract_template/get_one",
                 args = new Dictionary<string, object>(){
                     { "id", id}},
@@ -222,7 +222,7 @@ namespace velnovan.api.orm.erp
                 // JsonSerialize. Renaming them changes the payload the service receives.
                 return Exec<XsContractTemplate>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contract_template/add_template_dir",
                     json = JsonSerialize(new
                     {
@@ -249,7 +249,7 @@ namespace velnovan.api.orm.erp
                 // by changing parentId in the same edit call.
                 return Exec<XsContractTemplate>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contract_template/edit_template_dir",
                     json = JsonSerialize(new
                     {
@@ -275,7 +275,7 @@ namespace velnovan.api.orm.erp
                 // by the service.
                 return Exec<XsContractTemplate>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contract_template/del_template_dir",
                     json = JsonSerialize(new
                     {
@@ -304,7 +304,7 @@ namespace velnovan.api.orm.erp
                 // already been uploaded; this call only records it under dirId.
                 return Exec<XsContractTemplate>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contract_template/add_template",
                     json = JsonSerialize(new
                     {
@@ -331,7 +331,7 @@ namespace velnovan.api.orm.erp
                 // XsContractTemplateDelDir even though both post just an id.
                 return Exec<XsContractTemplate>(new MethodPara()
                 {
-                    type = methodType.post,
+                    type = methodType.POSTJSON,
                     method = "/contract_template/del_template",
                     json = JsonSerialize(new
                     {
@@ -369,7 +369,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> cols = new List<ColumnAttr>();
             // The download button column comes first. The file is located by the fileSid and
             // suffix columns kept in the same row.
-            cols.Add(new ColumnAttr("btn_download", "下载", 45, ColumnType.button, true));
+            cols.Add(new ColumnAttr("btn_download", "下载", 45, ColumnType.DisableButton, true));
             cols.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             // The key is parentId here, while the add call sends the category as dirId.
             cols.Add(new ColumnAttr("parentId","分类Id",85, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -398,7 +398,7 @@ namespace velnovan.api.orm.erp
             // reach the caller unwrapped, with their original type.
             return LazyExecs<XsContractPump>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contract_pump/list_by_contract_id",
                 args = new Dictionary<string, object>(){
                         { "contractId", contractId},
@@ -416,7 +416,7 @@ namespace velnovan.api.orm.erp
             // are sent in a single request to add_or_edit.
             return LazyExecs<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contract_pump/add_or_edit",
                 json = JsonSerialize(rfs),
             });
@@ -437,7 +437,7 @@ namespace velnovan.api.orm.erp
             // may be 0, so callers must always supply a real page.
             return LazyExec<ContractSpecialTemplateVo>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contract_special_template/list_distinct",
                 args = new Dictionary<string, object>(){
                         { "templateName", templateName},
@@ -453,7 +453,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contract_special_template/list_by_template_id",
                 args = new Dictionary<string, object>(){
                         { "templateId", templateId},
@@ -471,7 +471,7 @@ namespace velnovan.api.orm.erp
             // every clause row of the template.
             return LazyExecs<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contract_special_template/add",
                 json = JsonSerialize(rfs),
             });
@@ -488,7 +488,7 @@ namespace velnovan.api.orm.erp
             // request.
             LazyExec<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contract_special_template/del_by_template_id",
                 json = JsonSerialize(new
                 {
@@ -508,7 +508,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExecs<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contract_special/list_by_contract_id",
                 args = new Dictionary<string, object>(){
                         { "contractId", contractId},
@@ -524,7 +524,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contract_special/get_one",
                 args = new Dictionary<string, object>(){
                     { "id", id},
@@ -541,7 +541,7 @@ namespace velnovan.api.orm.erp
             // A single clause is posted, yet the reply is read as a list of clauses.
             return LazyExecs<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contract_special/add",
                 json = JsonSerialize(rf),
             });
@@ -556,7 +556,7 @@ namespace velnovan.api.orm.erp
             // Like the pump call, one JSON array carries both new and changed clauses.
             return LazyExecs<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contract_special/add_or_edit",
                 json = JsonSerialize(rfs),
             });
@@ -572,7 +572,7 @@ namespace velnovan.api.orm.erp
             // exceptions from LazyExec.
             LazyExec<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contract_special/edit",
                 json = JsonSerialize(rf),
             });
@@ -587,7 +587,7 @@ namespace velnovan.api.orm.erp
             // The clause is removed by id in a POST body. Nothing is returned to the caller.
             LazyExec<XsContractSpecial>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contract_special/del",
                 json = JsonSerialize(new
                 {
@@ -614,7 +614,7 @@ namespace velnovan.api.orm.erp
             // the other endpoint.
             return LazyExec<XsContractAdjustPrice>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractadjustprice/get_all",
                 args = new Dictionary<string, object>(){
                     { "contractId", contractId},
@@ -635,7 +635,7 @@ namespace velnovan.api.orm.erp
             // query was intended.
             return LazyExecs<XsContractAdjustPrice>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractadjustprice/get_list",
                 args = new Dictionary<string, object>(){
                     { "contractId", contractId},
@@ -653,7 +653,7 @@ namespace velnovan.api.orm.erp
             // paging arguments.
             return LazyExec<XsContractAdjustPrice>(new MethodPara()
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/contractadjustprice/get_one",
                 args = new Dictionary<string, object>(){
                     { "id", id},
@@ -671,7 +671,7 @@ namespace velnovan.api.orm.erp
             // stored adjustment record.
             return LazyExec<XsContractAdjustPrice>(new MethodPara()
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/contractadjustprice/add",
                 json = JsonSerialize(rf),
             });

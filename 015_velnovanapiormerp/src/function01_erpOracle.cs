@@ -31,7 +31,7 @@ namespace velnovan.api.orm.erp
             // the row but are not shown.
             List<ColumnAttr> list = new List<ColumnAttr>()
             {
-                new ColumnAttr("btn_Details", "…", 25, ColumnType.button,true),
+                new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton,true),
                 new ColumnAttr("id", "编号", 45,DataGridViewContentAlignment.MiddleCenter,false),
                 new ColumnAttr("code", "单号", 100),
                 new ColumnAttr("status", "状态", 60,DataGridViewContentAlignment.MiddleCenter,false),
@@ -67,7 +67,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 资料查阅检验数据列表方法
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/inspect_data/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -97,7 +97,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 获取一个资料查阅检验数据模型
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/inspect_data/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -119,7 +119,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 添加一条资料查阅检验数据
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inspect_data/add",
                 json = JsonSerialize(rf)
             };
@@ -138,7 +138,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 更新一条资料查阅检验数据
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inspect_data/edit",
                 json = JsonSerialize(rf)
             };
@@ -161,7 +161,7 @@ namespace velnovan.api.orm.erp
             // in a POST body and not in the query string.
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inspect_data/del",
                 json = JsonSerialize(rf)
             };
@@ -177,7 +177,7 @@ namespace velnovan.api.orm.erp
             // in the row.
             List<ColumnAttr> list = new List<ColumnAttr>()
             {
-                new ColumnAttr("btn_details", "…", 25, ColumnType.button,true),
+                new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton,true),
                 new ColumnAttr("id", "编号", 50,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("templateId", "模板编号", 85,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("templateName", "模板名称", 200,DataGridViewContentAlignment.MiddleLeft),
@@ -214,7 +214,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 资料查阅模板列表方法
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/inspect_template/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -242,7 +242,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 获取一个资料查阅模板
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/inspect_template/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -318,7 +318,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 添加一条资料查阅模板
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inspect_template/add",
                 json = JsonSerialize(rf)
             };
@@ -337,7 +337,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 更新一条资料查阅模板
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inspect_template/edit",
                 json = JsonSerialize(rf)
             };
@@ -360,7 +360,7 @@ namespace velnovan.api.orm.erp
             // delete calls in this file.
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/inspect_template/del",
                 json = JsonSerialize(rf)
             };
@@ -375,7 +375,7 @@ namespace velnovan.api.orm.erp
             // fields that a template does not carry.
             List<ColumnAttr> list = new List<ColumnAttr>()
             {
-                new ColumnAttr("btn_details", "…", 25, ColumnType.button,true),
+                new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton,true),
                 new ColumnAttr("id", "编号", 50,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("templateName", "模板名称", 200,DataGridViewContentAlignment.MiddleLeft),
                 new ColumnAttr("fileSid", "文件编号", 200,DataGridViewContentAlignment.MiddleCenter),
@@ -412,7 +412,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 试块检验
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/apply/apply",
                 json = JsonSerialize(para)
             };
@@ -437,7 +437,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 获取资料查阅分页列表
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/apply/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -464,7 +464,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 获取一个资料查阅模型
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/apply/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -485,7 +485,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 添加一条资料查阅
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/apply/add",
                 json = JsonSerialize(rf)
             };
@@ -504,7 +504,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 更新一条资料查阅
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/apply/edit",
                 json = JsonSerialize(rf)
             };
@@ -528,7 +528,7 @@ namespace velnovan.api.orm.erp
             // bare number.
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/apply/del",
                 json = JsonSerialize(rf)
             };
@@ -547,8 +547,8 @@ namespace velnovan.api.orm.erp
             // names must match the LibApply JSON fields for values to bind.
             List<ColumnAttr> list = new List<ColumnAttr>()
             {
-                new ColumnAttr("btn_Details", "…", 25, ColumnType.button,true),
-                new ColumnAttr("wbItemId", "磅单编号", 45, ColumnType.button,false),
+                new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton,true),
+                new ColumnAttr("wbItemId", "磅单编号", 45, ColumnType.DisableButton,false),
                 new ColumnAttr("wbItemCode", "磅单号", 120,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("itemId", "项目编号", 65,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("itemCode", "项目编码", 65,DataGridViewContentAlignment.MiddleCenter,false),
@@ -589,7 +589,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 获取检测管理同步检验分页列表
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/appraise/get_all",
                 args = new Dictionary<string, object>
                 {
@@ -621,7 +621,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 获取一个检测管理同步检验模型
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/appraise/get_one",
                 args = new Dictionary<string, object>
                 {
@@ -642,7 +642,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 添加一条检测管理同步检验
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/appraise/add",
                 json = JsonSerialize(rf)
             };
@@ -660,7 +660,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 更新一条检测管理同步检验
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/appraise/edit",
                 json = JsonSerialize(rf)
             };
@@ -682,7 +682,7 @@ namespace velnovan.api.orm.erp
             // The id-only body follows the same shape as the other delete endpoints.
             var method = new MethodPara
             {
-                type = methodType.post,
+                type = methodType.POSTJSON,
                 method = "/appraise/del",
                 json = JsonSerialize(rf)
             };
@@ -699,7 +699,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 获取检测管理同步检验详情
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/appraise/get_info",
                 args = new Dictionary<string, object>
                 {
@@ -722,7 +722,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 获取检测管理同步检验添加详情
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/appraise/get_add_info",
                 args = new Dictionary<string, object>
                 {
@@ -745,7 +745,7 @@ namespace velnovan.api.orm.erp
             //组装RESTful API 检测管理同步检验打印
             var method = new MethodPara
             {
-                type = methodType.get,
+                type = methodType.GET,
                 method = "/appraise/get_print_info",
                 args = new Dictionary<string, object>
                 {
