@@ -24,21 +24,20 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public List<ColumnAttr> LibBriquetteColumns()
         {
-            // Columns are added in the order they appear in the grid. The integers 2 to 8 passed
-            // to some constructors follow their position in this list.
+            // Columns are added in the order they appear in the grid.
             List<ColumnAttr> columns = new List<ColumnAttr>();
             //检测列表
             columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // id is kept in the list, with its own flag set differently from taskNo, so rows can
             // be tied back to their record.
             columns.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, false, true));
-            columns.Add(new ColumnAttr("taskNo", "任务单编号", 75, 2, DataGridViewContentAlignment.MiddleCenter, true, true));
-            columns.Add(new ColumnAttr("sampleNo", "样品编号", 125, 3, DataGridViewContentAlignment.MiddleCenter, true, true));
-            columns.Add(new ColumnAttr("rateNo", "配合比编号", 85, 4, DataGridViewContentAlignment.MiddleCenter, true, true));
-            columns.Add(new ColumnAttr("projectName", "工程名称", 200, 5, DataGridViewContentAlignment.MiddleLeft, true, true));
-            columns.Add(new ColumnAttr("constructionName", "施工单位", 250, 6, DataGridViewContentAlignment.MiddleLeft, true, true));
-            columns.Add(new ColumnAttr("pourPosition", "浇筑部位", 250, 7, DataGridViewContentAlignment.MiddleLeft, true, true));
-            columns.Add(new ColumnAttr("productTime", "生产日期", 125, 8, DataGridViewContentAlignment.MiddleCenter, true, true));
+            columns.Add(new ColumnAttr("taskNo", "任务单编号", 75, DataGridViewContentAlignment.MiddleCenter, true, true));
+            columns.Add(new ColumnAttr("sampleNo", "样品编号", 125, DataGridViewContentAlignment.MiddleCenter, true, true));
+            columns.Add(new ColumnAttr("rateNo", "配合比编号", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
+            columns.Add(new ColumnAttr("projectName", "工程名称", 200, DataGridViewContentAlignment.MiddleLeft, true, true));
+            columns.Add(new ColumnAttr("constructionName", "施工单位", 250, DataGridViewContentAlignment.MiddleLeft, true, true));
+            columns.Add(new ColumnAttr("pourPosition", "浇筑部位", 250, DataGridViewContentAlignment.MiddleLeft, true, true));
+            columns.Add(new ColumnAttr("productTime", "生产日期", 125, DataGridViewContentAlignment.MiddleCenter, true, true));
             columns.Add(new ColumnAttr("reportCode", "报告编号", 75, DataGridViewContentAlignment.MiddleCenter, true, true));
             // taskId travels with each row alongside the visible taskNo.
             columns.Add(new ColumnAttr("taskId", "任务单id", 75, DataGridViewContentAlignment.MiddleCenter, false, true));

@@ -19,59 +19,57 @@ namespace velnovan.api.orm.erp
 
         /// <summary>
         /// Columns for the grid of loads in production or transit. Each ColumnAttr takes a key, a
-        /// header, a relative fillWeight, an alignment, a sort flag and a read-only flag. Widths
-        /// are proportional, so a weight of 200 gets about four times the width of 45 when the grid
-        /// fills its space.
+        /// header, a width, an alignment and a read-only flag.
         /// </summary>
         public List<ColumnAttr> ProductTaskPlanItemIngColumn()
         {
             var columns = new List<ColumnAttr>();
-            // Button columns come first and are editable so their clicks reach the grid. Their
+            // Button columns come first and are marked read-only. Their
             // keys start with "btn_" and hold no data value.
-            columns.Add(new ColumnAttr("btn_cancel", "取消", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
-            columns.Add(new ColumnAttr("btn_head", "置顶", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
-            columns.Add(new ColumnAttr("btn_print", "打印", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
-            columns.Add(new ColumnAttr("id", "编号", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
+            columns.Add(new ColumnAttr("btn_cancel", "取消", width: 45, columnType: ColumnType.DisableButton) { ReadOnly = true });
+            columns.Add(new ColumnAttr("btn_head", "置顶", width: 45, columnType: ColumnType.DisableButton) { ReadOnly = true });
+            columns.Add(new ColumnAttr("btn_print", "打印", width: 45, columnType: ColumnType.DisableButton) { ReadOnly = true });
+            columns.Add(new ColumnAttr("id", "编号", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
             // flag and flagName share the header "状态". flag is the raw value and is not marked
-            // read-only; flagName is the sortable read-only text. Keep both when reordering
+            // read-only; flagName is the read-only text. Keep both when reordering
             // columns.
-            columns.Add(new ColumnAttr("flag", "状态", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("flagName", "状态", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("regOrder", "序号", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
+            columns.Add(new ColumnAttr("flag", "状态", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("flagName", "状态", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("regOrder", "序号", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
             // carNum is not marked read-only, unlike num, addNum and the other volume columns next
             // to it.
-            columns.Add(new ColumnAttr("carNum", "车载方量", fillWeight: 70, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("num", "排车方量", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("addNum", "剩退料方量", fillWeight: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("carSerial", "车次", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("taskPlanNo", "排单编号", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("taskNo", "任务单号", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("contractNo", "合同编号", fillWeight: 115, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("planId", "排单id", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("plantName", "搅拌楼", fillWeight: 60, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("productConstructionName", "施工单位", fillWeight: 200, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("productProjectName", "工程名称", fillWeight: 200, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("pourPosition", "浇筑部位", fillWeight: 100, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("strengthLevel", "强度等级", fillWeight: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("slumps", "坍落度", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("isPump", "施工方式", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("pumpMethod", "泵送方式", fillWeight: 125, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("maxRatio", "罐容比", fillWeight: 55, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("carNo", "车号", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("carLicenseNo", "车牌号", fillWeight: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("driverName", "驾驶员", fillWeight: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("sumNum", "累计方量", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("productType", "生产类别", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("concreteFlag", "砼标记", fillWeight: 185, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("specialRequirement", "特别提醒", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("stoneDism", "石子粒径", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("surplusNum", "剩余方量", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("distance", "运距", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("qcUser", "质控人员", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("emptyCarryMsg", "空载费", fillWeight: 120, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("operatorUser", "操作员", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("createUserName", "创建人", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("createTime", "创建时间", fillWeight: 125, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
+            columns.Add(new ColumnAttr("carNum", "车载方量", width: 70, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("num", "排车方量", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("addNum", "剩退料方量", width: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("carSerial", "车次", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("taskPlanNo", "排单编号", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("taskNo", "任务单号", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("contractNo", "合同编号", width: 115, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("planId", "排单id", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("plantName", "搅拌楼", width: 60, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("productConstructionName", "施工单位", width: 200, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, readOnly: true));
+            columns.Add(new ColumnAttr("productProjectName", "工程名称", width: 200, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, readOnly: true));
+            columns.Add(new ColumnAttr("pourPosition", "浇筑部位", width: 100, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("strengthLevel", "强度等级", width: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("slumps", "坍落度", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("isPump", "施工方式", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("pumpMethod", "泵送方式", width: 125, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("maxRatio", "罐容比", width: 55, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("carNo", "车号", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("carLicenseNo", "车牌号", width: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("driverName", "驾驶员", width: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("sumNum", "累计方量", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("productType", "生产类别", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("concreteFlag", "砼标记", width: 185, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("specialRequirement", "特别提醒", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("stoneDism", "石子粒径", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("surplusNum", "剩余方量", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("distance", "运距", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("qcUser", "质控人员", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("emptyCarryMsg", "空载费", width: 120, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("operatorUser", "操作员", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("createUserName", "创建人", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("createTime", "创建时间", width: 125, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
             return columns;
         }
 
@@ -83,44 +81,44 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> ProductTaskPlanItemIngToHeadColumn()
         {
             var columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("btn_cancel", "取消", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
-            columns.Add(new ColumnAttr("btn_head", "置顶", fillWeight: 45, cntType: ColumnType.DisableButton, iseditable: true));
-            columns.Add(new ColumnAttr("id", "编号", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("flag", "状态", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("flagName", "状态", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("regOrder", "序号", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("carNum", "车载方量", fillWeight: 70, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("num", "排车方量", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("addNum", "剩退料方量", fillWeight: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("carSerial", "车次", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("taskPlanNo", "排单编号", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("taskNo", "任务单号", fillWeight: 70, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("contractNo", "合同编号", fillWeight: 115, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("planId", "排单id", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("plantName", "搅拌楼", fillWeight: 60, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("productConstructionName", "施工单位", fillWeight: 200, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("productProjectName", "工程名称", fillWeight: 200, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("pourPosition", "浇筑部位", fillWeight: 100, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("strengthLevel", "强度等级", fillWeight: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("slumps", "坍落度", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("isPump", "施工方式", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("pumpMethod", "泵送方式", fillWeight: 125, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("maxRatio", "罐容比", fillWeight: 55, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("carNo", "车号", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("carLicenseNo", "车牌号", fillWeight: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("driverName", "驾驶员", fillWeight: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("sumNum", "累计方量", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("productType", "生产类别", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("concreteFlag", "砼标记", fillWeight: 185, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("specialRequirement", "特别提醒", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("stoneDism", "石子粒径", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("surplusNum", "剩余方量", fillWeight: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("distance", "运距", fillWeight: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("qcUser", "质控人员", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readonly1: false));
-            columns.Add(new ColumnAttr("emptyCarryMsg", "空载费", fillWeight: 120, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("operatorUser", "操作员", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("createUserName", "创建人", fillWeight: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
-            columns.Add(new ColumnAttr("createTime", "创建时间", fillWeight: 125, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, sort: true, readonly1: true));
+            columns.Add(new ColumnAttr("btn_cancel", "取消", width: 45, columnType: ColumnType.DisableButton) { ReadOnly = true });
+            columns.Add(new ColumnAttr("btn_head", "置顶", width: 45, columnType: ColumnType.DisableButton) { ReadOnly = true });
+            columns.Add(new ColumnAttr("id", "编号", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("flag", "状态", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("flagName", "状态", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("regOrder", "序号", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("carNum", "车载方量", width: 70, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("num", "排车方量", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("addNum", "剩退料方量", width: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("carSerial", "车次", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("taskPlanNo", "排单编号", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("taskNo", "任务单号", width: 70, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("contractNo", "合同编号", width: 115, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("planId", "排单id", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("plantName", "搅拌楼", width: 60, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("productConstructionName", "施工单位", width: 200, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, readOnly: true));
+            columns.Add(new ColumnAttr("productProjectName", "工程名称", width: 200, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, readOnly: true));
+            columns.Add(new ColumnAttr("pourPosition", "浇筑部位", width: 100, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("strengthLevel", "强度等级", width: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("slumps", "坍落度", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("isPump", "施工方式", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("pumpMethod", "泵送方式", width: 125, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("maxRatio", "罐容比", width: 55, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("carNo", "车号", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("carLicenseNo", "车牌号", width: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("driverName", "驾驶员", width: 75, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("sumNum", "累计方量", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("productType", "生产类别", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("concreteFlag", "砼标记", width: 185, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("specialRequirement", "特别提醒", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("stoneDism", "石子粒径", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("surplusNum", "剩余方量", width: 85, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("distance", "运距", width: 45, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, readOnly: true));
+            columns.Add(new ColumnAttr("qcUser", "质控人员", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: false));
+            columns.Add(new ColumnAttr("emptyCarryMsg", "空载费", width: 120, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("operatorUser", "操作员", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("createUserName", "创建人", width: 65, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            columns.Add(new ColumnAttr("createTime", "创建时间", width: 125, align: System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, readOnly: true));
             return columns;
         }
 
@@ -261,7 +259,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public PageInfo<ProjectNameAndConstructionVo> ProductTaskLisGetDistinctByContractId(long contractId)
         {
-            return LazyExec<ProjectNameAndConstructionVo>(new MethodPara()
+            return ExecsPage<ProjectNameAndConstructionVo>(new MethodPara()
             {
                 type = methodType.GET,
                 method = "/task/list_distinct_by_contract_id",

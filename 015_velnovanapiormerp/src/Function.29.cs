@@ -326,7 +326,7 @@ namespace velnovan.api.orm.erp
         }
 
         /// <summary>
-        /// Unlike the other delete methods, id is sent as a query argument rather than as a JSON
+        /// Unlike the other delete methods, id is sent as a form argument rather than as a JSON
         /// body.
         /// </summary>
         public void SysStepDel(long id)

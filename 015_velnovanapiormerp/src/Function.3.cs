@@ -118,7 +118,7 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> JxcManuItemWaterRateColumns()
         {
             var list = new List<ColumnAttr>();
-            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true, false));
+            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true) { ReadOnly = false });
             // The id column has an empty header and passes false in the fourth position, the same
             // as the other id columns in this list.
             list.Add(new ColumnAttr("id", "", 85, DataGridViewContentAlignment.MiddleCenter, false, true));

@@ -1,9 +1,11 @@
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.method;
 using velnovan.api.orm.dataContext.model;
+using velnovan.api.orm.dataContext.pojo.rf;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcItemRf;
+using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcItemTypeRf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcInventoryLineRf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPurchaseHeadrf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.manurf;
@@ -113,7 +115,7 @@ namespace velnovan.api.orm.erp
         { LazyExec<JxcItem>(new MethodPara { type = methodType.POSTJSON, method = "/item/edit", json = JsonSerialize(rf) }); }
         /// <summary>______删除项目</summary>
         public void JxcItemDel(long id)
-        { Rf<long> rf = new Rf<long>(id); LazyExec<JxcItem>(new MethodPara { type = methodType.POSTJSON, method = "/item/del", json = JsonSerialize(rf) }); }
+        { SugarKeyRf rf = new SugarKeyRf(id); LazyExec<JxcItem>(new MethodPara { type = methodType.POSTJSON, method = "/item/del", json = JsonSerialize(rf) }); }
 
 
         /// <summary>
@@ -208,23 +210,20 @@ namespace velnovan.api.orm.erp
         }
         public JxcItemType JxcItemTypeAdd(long parentId, string code, string name, string jpm, string details = "", int isEnable = 1)
         {
-            // Argument order in the Rf must match the order the service expects: parentId, code,
-            // name, jpm, details, isEnable.
-            Rf<long, string, string, string, string, int> rf = new Rf<long, string, string, string, string, int>(parentId, code, name, jpm, details, isEnable);
+            JxcItemTypeRf rf = new JxcItemTypeRf { parentId = parentId, code = code, name = name, jpm = jpm, details = details, isEnable = isEnable };
             return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.POSTJSON, method = "/itemtype/add", json = JsonSerialize(rf) });
         }
         public JxcItemType JxcItemTypeUpdate(long id, long parentId, string code, string name, string jpm, string details, int isEnable = 1)
         {
-            // Same layout as the add request with id first, so reordering these arguments changes
-            // which field the service updates.
-            Rf<long, long, string, string, string, string, int> rf = new Rf<long, long, string, string, string, string, int>(id, parentId, code, name, jpm, details, isEnable);
+            // Same fields as the add request, with id.
+            JxcItemTypeRf rf = new JxcItemTypeRf { id = id, parentId = parentId, code = code, name = name, jpm = jpm, details = details, isEnable = isEnable };
             return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.POSTJSON, method = "/itemtype/edit", json = JsonSerialize(rf) });
         }
 
         public JxcItemType JxcItemTypeDel(long id)
         {
-            // The id is wrapped in an Rf and sent as a JSON body rather than as a query argument.
-            Rf<long> rf = new Rf<long>(id);
+            // The id is wrapped in a SugarKeyRf and sent as a JSON body rather than as a query argument.
+            SugarKeyRf rf = new SugarKeyRf(id);
             return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.POSTJSON, method = "/itemtype/del", json = JsonSerialize(rf) });
         }
 
@@ -276,8 +275,8 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                Rf<long> rf = new Rf<long>(id);
-                // The id travels in an Rf<long> JSON body; failures are rethrown with the method
+                SugarKeyRf rf = new SugarKeyRf(id);
+                // The id travels in a SugarKeyRf JSON body; failures are rethrown with the method
                 // name prefixed.
                 Exec<JxcInventory>(new MethodPara { type = methodType.POSTJSON, method = "/inventory/del", json = JsonSerialize(rf) });
             }
@@ -299,10 +298,10 @@ namespace velnovan.api.orm.erp
         public void JxcInventoryLineUpdate(JxcInventoryLineRf rf) { LazyExec<JxcInventoryLine>(new MethodPara { type = methodType.POSTJSON, method = "/inventoryline/edit", json = JsonSerialize(rf) }); }
 
         /// <summary>
-        /// Delete sends the id in an Rf&lt;long&gt; JSON body, the same shape as the other delete
+        /// Delete sends the id in a SugarKeyRf JSON body, the same shape as the other delete
         /// calls.
         /// </summary>
-        public void JxcInventoryLineDel(long id) { Rf<long> rf = new Rf<long>(id); LazyExec<JxcInventoryLine>(new MethodPara { type = methodType.POSTJSON, method = "/inventoryline/del", json = JsonSerialize(rf) }); }
+        public void JxcInventoryLineDel(long id) { SugarKeyRf rf = new SugarKeyRf(id); LazyExec<JxcInventoryLine>(new MethodPara { type = methodType.POSTJSON, method = "/inventoryline/del", json = JsonSerialize(rf) }); }
 
         public void JxcInventoryExec(long id) {
             // Any failure is rethrown as a plain Exception holding only this method's name and the
@@ -310,9 +309,9 @@ namespace velnovan.api.orm.erp
             // trace.
             try
             {
-                Rf<long> rf = new Rf<long>(id);
-                // Runs the stock-take for the sheet whose id is wrapped in Rf<long>; the call is
-                // typed as add and its result is discarded, so callers must re-read the sheet or
+                SugarKeyRf rf = new SugarKeyRf(id);
+                // Runs the stock-take for the sheet whose id is wrapped in SugarKeyRf; the call is
+                // typed as POSTJSON and its result is discarded, so callers must re-read the sheet or
                 // lines to see the outcome.
                 Exec<JxcOrderLine>(new MethodPara { type = methodType.POSTJSON, method = "/inventory/exec", json = JsonSerialize(rf) });
             }

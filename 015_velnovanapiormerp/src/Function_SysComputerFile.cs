@@ -111,18 +111,16 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> SysComputerFileColumns()
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            // A 25-wide button column with an ellipsis caption; since it is must-show, the user
-            // cannot hide it.
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, isMustShow: true));
+            // A 25-wide button column with an ellipsis caption.
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton));
             // The first string is the data field name the column binds to, so it has to match the
             // property name on SysComputerFile.
-            columns.Add(new ColumnAttr("code", "编码", 90, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
-            columns.Add(new ColumnAttr("name", "文件名称", 200, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
-            columns.Add(new ColumnAttr("suffix", "文件后缀", 70, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
-            // Details is the only column a user may hide, since isMustShow is false for it alone.
-            columns.Add(new ColumnAttr("details", "备注", 90, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: false, isShow: true));
-            columns.Add(new ColumnAttr("createUserName", "创建人", 100, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
-            columns.Add(new ColumnAttr("createTime", "创建时间", 125, cellAlign: DataGridViewContentAlignment.MiddleCenter, isMustShow: true, isShow: true));
+            columns.Add(new ColumnAttr("code", "编码", 90, align: DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("name", "文件名称", 200, align: DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("suffix", "文件后缀", 70, align: DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("details", "备注", 90, align: DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("createUserName", "创建人", 100, align: DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new ColumnAttr("createTime", "创建时间", 125, align: DataGridViewContentAlignment.MiddleCenter, visible: true));
             return columns;
         }
 

@@ -352,9 +352,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> cols = new List<ColumnAttr>();
             cols.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             cols.Add(new ColumnAttr("parentId", "父级Id", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
-            // This entry uses the constructor overload with an extra bool after the width. It is
-            // used only for the name columns of categories and templates.
-            cols.Add(new ColumnAttr("name", "模板分类名称", 250, true, DataGridViewContentAlignment.MiddleLeft, true, true));
+            cols.Add(new ColumnAttr("name", "模板分类名称", 250, DataGridViewContentAlignment.MiddleLeft, true, true));
             cols.Add(new ColumnAttr("nameJpm", "模板分类名称简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             cols.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             cols.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -374,7 +372,7 @@ namespace velnovan.api.orm.erp
             // The key is parentId here, while the add call sends the category as dirId.
             cols.Add(new ColumnAttr("parentId","分类Id",85, DataGridViewContentAlignment.MiddleCenter, false, true));
             cols.Add(new ColumnAttr("templateType","模板类型",65, DataGridViewContentAlignment.MiddleLeft, true, true));
-            cols.Add(new ColumnAttr("name", "模板名称", 300, true, DataGridViewContentAlignment.MiddleLeft, true, true));
+            cols.Add(new ColumnAttr("name", "模板名称", 300, DataGridViewContentAlignment.MiddleLeft, true, true));
             cols.Add(new ColumnAttr("nameJpm", "模板名称简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             cols.Add(new ColumnAttr("fileSid", "文件编号", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             cols.Add(new ColumnAttr("suffix", "文件后缀", 85, DataGridViewContentAlignment.MiddleLeft, false, true));
