@@ -160,7 +160,7 @@ namespace velnovan.api.orm.erp
         }
 
         /// <summary>
-        /// This overload sends the caller's dictionary unchanged as the query arguments. Key names
+        /// This overload sends the caller's dictionary unchanged as the form arguments. Key names
         /// and date formatting are up to the caller, unlike the overload above, which builds
         /// startTime, endTime and reportCode itself.
         /// </summary>
@@ -175,7 +175,7 @@ namespace velnovan.api.orm.erp
         }
 
         /// <summary>
-        /// Fetches a single record by id with the same "submit" call type as the list queries. The
+        /// Fetches a single record by id with the same POST call type as the list queries. The
         /// non-generic return means LazyExec here produces one LibIntfWaterproof rather than a
         /// page.
         /// </summary>
@@ -190,7 +190,7 @@ namespace velnovan.api.orm.erp
         }
 
         /// <summary>
-        /// Add and edit send the whole request form as a JSON body with the "call" type, rather
+        /// Add and edit send the whole request form as a JSON body with the POSTJSON type, rather
         /// than as name/value args. The record returned by add is the service's response.
         /// </summary>
         public LibIntfWaterproof LibIntfWaterproofAdd(LibIntfWaterproofRf rf)
