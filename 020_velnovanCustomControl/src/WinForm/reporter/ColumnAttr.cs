@@ -46,6 +46,11 @@ namespace velnovan.Common.reporter
         public bool ReadOnly { get; set; } = true;
 
         /// <summary>
+        /// 列显示顺序，大于0时生效
+        /// </summary>
+        public int index { get; set; }
+
+        /// <summary>
         /// WinForm中使用，单元格背景色
         /// </summary>
         public Color BackColor { get; set; } = Color.White;
