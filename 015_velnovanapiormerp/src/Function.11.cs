@@ -159,7 +159,7 @@ namespace velnovan.api.orm.erp {
 			// back, so callers read any server-assigned values from the return value rather than
 			// from rf.
 			MethodPara mp = new MethodPara {
-				type = methodType.POST,
+				type = methodType.POSTJSON,
 				method = "/intfstone/add",
 				json = JsonSerialize(rf)
 			};
@@ -173,7 +173,7 @@ namespace velnovan.api.orm.erp {
 			// The result of the edit call is discarded; the update is reported only through
 			// whatever LazyExec does on failure.
 			MethodPara mp = new MethodPara {
-				type = methodType.POST,
+				type = methodType.POSTJSON,
 				method = "/intfstone/edit",
 				json = JsonSerialize(rf)
 			};
@@ -189,7 +189,7 @@ namespace velnovan.api.orm.erp {
 			// record.
 			var o = new { id };
 			MethodPara mp = new MethodPara {
-				type = methodType.POST,
+				type = methodType.POSTJSON,
 				method = "/intfstone/del",
 				json = JsonSerialize(o)
 			};
@@ -204,7 +204,7 @@ namespace velnovan.api.orm.erp {
 			// list itself rather than an object wrapping it. An empty list is still sent as an
 			// empty array.
 			MethodPara mp = new MethodPara {
-				type = methodType.POST,
+				type = methodType.POSTJSON,
 				method = "/intfstone/check",
 				json = JsonSerialize(ids)
 			};

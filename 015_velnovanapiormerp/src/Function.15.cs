@@ -93,7 +93,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductOutSource>(new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/out_source/add",
                 json = JsonSerialize(rf)
             });
@@ -104,7 +104,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductOutSource>(new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/out_source/edit",
                 json = JsonSerialize(rf)
             });
@@ -121,7 +121,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<ProductOutSource>(new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/out_source/del",
                 json = JsonSerialize(o)
             });
@@ -138,7 +138,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<ProductOutSource>(new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/out_source/switch_execute_status",
                 json = JsonSerialize(o)
             });
@@ -221,7 +221,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductGoodsRecordAnalysis>(new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/goodsrecordanalysis/add",
                 json = JsonSerialize(rf)
             });
@@ -232,7 +232,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductGoodsRecordAnalysis>(new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/goodsrecordanalysis/edit",
                 json = JsonSerialize(rf)
             });
@@ -247,7 +247,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<ProductGoodsRecordAnalysis>(new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/goodsrecordanalysis/del",
                 json = JsonSerialize(o)
             });

@@ -30,7 +30,7 @@ namespace velnovan.api.orm.erp
             // service fills in, such as the new id.
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporteritem/add",
                 json = JsonSerialize(rf)
             };
@@ -44,7 +44,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporteritem/edit",
                 json = JsonSerialize(rf)
             };
@@ -63,7 +63,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporteritem/del",
                 json = JsonSerialize(data)
             };
@@ -128,7 +128,7 @@ namespace velnovan.api.orm.erp
             // was saved.
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/add",
                 json = JsonSerialize(rf)
             };
@@ -142,7 +142,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/edit",
                 json = JsonSerialize(rf)
             };
@@ -158,7 +158,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/del",
                 json = JsonSerialize(data)
             };
@@ -174,7 +174,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/copy",
                 json = JsonSerialize(data)
             };
@@ -209,7 +209,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/start_or_stop",
                 json = JsonSerialize(data)
             };
@@ -356,7 +356,7 @@ namespace velnovan.api.orm.erp
             // saved.
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrateitem/add",
                 json = JsonSerialize(rf)
             };
@@ -370,7 +370,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrateitem/edit",
                 json = JsonSerialize(rf)
             };
@@ -386,7 +386,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrateitem/del",
                 json = JsonSerialize(data)
             };
@@ -552,7 +552,7 @@ namespace velnovan.api.orm.erp
             // saved.
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporter/add",
                 json = JsonSerialize(rf)
             };
@@ -566,7 +566,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporter/edit",
                 json = JsonSerialize(rf)
             };
@@ -584,7 +584,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/libreporter/del",
                 json = JsonSerialize(data)
             };

@@ -52,7 +52,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductGoodsRecordTray>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/goodsrecordtray/add",
                 json = JsonSerialize<ProductGoodsRecordTrayRf>(rf)
             });
@@ -65,7 +65,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductGoodsRecordTray>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/goodsrecordtray/edit",
                 json = JsonSerialize<ProductGoodsRecordTrayRf>(rf)
             });
@@ -80,7 +80,7 @@ namespace velnovan.api.orm.erp
             SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<ProductGoodsRecordTray>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/goodsrecordtray/del",
                 json = JsonSerialize<SugarKeyRf>(rf)
             });

@@ -199,7 +199,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<modular.product.model.ProductAutoPrint>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/auto_print/add",
                 json = JsonSerialize(rf),
             });
@@ -211,7 +211,7 @@ namespace velnovan.api.orm.erp
             // error it raises.
             LazyExec<modular.product.model.ProductAutoPrint>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/auto_print/edit",
                 json = JsonSerialize(rf),
             });
@@ -227,7 +227,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<modular.product.model.ProductAutoPrint>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/auto_print/del",
                 json = JsonSerialize(rf),
             });
@@ -396,7 +396,7 @@ namespace velnovan.api.orm.erp
             // property rather than as a bare array.
             Exec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = path,
                 json = JsonSerialize(rf)
             });
@@ -408,7 +408,7 @@ namespace velnovan.api.orm.erp
             string path = "/wait_car/wait_car_top";
             Exec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = path,
                 json = JsonSerialize(para)
             });
@@ -422,7 +422,7 @@ namespace velnovan.api.orm.erp
             string path = "/wait_car/change_location";
             Exec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = path,
                 json = JsonSerialize(para)
             });
@@ -437,7 +437,7 @@ namespace velnovan.api.orm.erp
             // The created queue entry is deserialized but not returned to the caller.
             Exec<modular.product.pojo.vo.productTaskPlanItemVo.TaskWaitCarVo>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = path,
                 json = JsonSerialize(para)
             });

@@ -43,7 +43,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTranSaleAccrual>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/tran_sale_age/add_adjust",
                 json = JsonSerialize(rf)
             });
@@ -57,7 +57,7 @@ namespace velnovan.api.orm.erp
             // number.
             return LazyExec<ProductTranSaleAccrual>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/tran_sale_age/del_adjust",
                 json = JsonSerialize(new { id })
             });
@@ -69,7 +69,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTranSaleAccrual>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/tran_sale_age/add_first",
                 json = JsonSerialize(rf)
             });
@@ -234,7 +234,7 @@ namespace velnovan.api.orm.erp
             // filters never reach this request. The result is not returned to the caller.
             LazyExec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/analysis",
                 json = JsonSerialize(new
                 {
@@ -278,7 +278,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/add",
                 json = JsonSerialize(rf)
             });
@@ -291,7 +291,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/edit",
                 json = JsonSerialize(rf)
             });
@@ -303,7 +303,7 @@ namespace velnovan.api.orm.erp
             var para = new { id };
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/del",
                 json = JsonSerialize(para)
             });
@@ -316,7 +316,7 @@ namespace velnovan.api.orm.erp
             var para = new { ids };
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/approve",
                 json = JsonSerialize(para)
             });
@@ -329,7 +329,7 @@ namespace velnovan.api.orm.erp
             var para = new { contractId, commercialId, commercialTenant };
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/edit_commercial_tenant",
                 json = JsonSerialize(para)
             });
@@ -352,7 +352,7 @@ namespace velnovan.api.orm.erp
 
             LazyExec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/create",
                 json = JsonSerialize(para)
             });
@@ -365,7 +365,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/edit_adjust_num",
                 json = JsonSerialize(rf)
             });
@@ -378,7 +378,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/edit_pump_price",
                 json = JsonSerialize(rf)
             });

@@ -63,7 +63,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductPlantSilo>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/productplantsilo/add",
                 json = JsonSerialize<ProductPlantSiloRf>(rf)
             });
@@ -75,7 +75,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductPlantSilo>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/productplantsilo/edit",
                 json = JsonSerialize<ProductPlantSiloRf>(rf)
             });
@@ -86,7 +86,7 @@ namespace velnovan.api.orm.erp
             SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<ProductPlantSilo>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/productplantsilo/del",
                 json = JsonSerialize<SugarKeyRf>(rf)
             });

@@ -54,7 +54,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibProductRatio>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/productratio/add",
                 json = JsonSerialize<LibProductRatioRf>(rf)
             });
@@ -66,7 +66,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<LibProductRatio>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/productratio/edit",
                 json = JsonSerialize<LibProductRatioRf>(rf)
             });
@@ -76,7 +76,7 @@ namespace velnovan.api.orm.erp
             SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<LibProductRatio>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/productratio/del",
                 json = JsonSerialize<SugarKeyRf>(rf)
             });
@@ -92,7 +92,7 @@ namespace velnovan.api.orm.erp
             // The untyped LazyExec is used because no model is read from the reply.
             LazyExec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/productratio/copy",
                 json = JsonSerialize<SugarKeyRf>(rf)
             });
@@ -106,7 +106,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/productratio/import",
                 json=string.Empty
             });
@@ -121,7 +121,7 @@ namespace velnovan.api.orm.erp
             SugarKeyRf rf = new SugarKeyRf(id);
             LazyExec<LibProductRatio>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/productratio/start_or_stop",
                 json = JsonSerialize<SugarKeyRf>(rf)
             });

@@ -34,14 +34,14 @@ namespace velnovan.api.orm.erp
         public WbWeighWeighingListCompany WbWeighWeighingListCompanyAdd(WbWeighWeighingListCompanyRf rf)
         {
             return LazyExec<WbWeighWeighingListCompany>(
-                new MethodPara() { type = methodType.POST, method = "/weighweighinglistcompany/add", json = JsonSerialize(rf), }
+                new MethodPara() { type = methodType.POSTJSON, method = "/weighweighinglistcompany/add", json = JsonSerialize(rf), }
             );
         }
 
         public void WbWeighWeighingListCompanyUpdate(WbWeighWeighingListCompanyRf rf)
         {
             LazyExec<WbWeighWeighingListCompany>(
-                new MethodPara() { type = methodType.POST, method = "/weighweighinglistcompany/edit", json = JsonSerialize(rf), }
+                new MethodPara() { type = methodType.POSTJSON, method = "/weighweighinglistcompany/edit", json = JsonSerialize(rf), }
             );
         }
 
@@ -51,7 +51,7 @@ namespace velnovan.api.orm.erp
             // in the POST body, not the query string.
             var rf = new { id = id };
             LazyExec<WbWeighWeighingListCompany>(
-                new MethodPara() { type = methodType.POST, method = "/weighweighinglistcompany/del", json = JsonSerialize(rf) }
+                new MethodPara() { type = methodType.POSTJSON, method = "/weighweighinglistcompany/del", json = JsonSerialize(rf) }
             );
         }
         #endregion
@@ -98,14 +98,14 @@ namespace velnovan.api.orm.erp
         public WbWeighWeighingList WbWeighWeighingListAdd(WbWeighWeighingListRf rf)
         {
             return LazyExec<WbWeighWeighingList>(
-                new MethodPara() { type = methodType.POST, method = "/weighweighinglist/add", json = JsonSerialize(rf), }
+                new MethodPara() { type = methodType.POSTJSON, method = "/weighweighinglist/add", json = JsonSerialize(rf), }
             );
         }
 
         public void WbWeighWeighingListUpdate(WbWeighWeighingListRf rf)
         {
             LazyExec<WbWeighWeighingList>(
-                new MethodPara() { type = methodType.POST, method = "/weighweighinglist/edit", json = JsonSerialize(rf), }
+                new MethodPara() { type = methodType.POSTJSON, method = "/weighweighinglist/edit", json = JsonSerialize(rf), }
             );
         }
 
@@ -118,7 +118,7 @@ namespace velnovan.api.orm.erp
             // The ids are sent as a bare JSON array in the request body, not wrapped in an object,
             // unlike the single-id deletes that send {"id": ...}.
             LazyExec(
-                new MethodPara() { type = methodType.POST, method = "/weighweighinglist/del", json = JsonSerialize(ids) }
+                new MethodPara() { type = methodType.POSTJSON, method = "/weighweighinglist/del", json = JsonSerialize(ids) }
             );
         }
 
@@ -144,7 +144,7 @@ namespace velnovan.api.orm.erp
             // shape themselves.
             return LazyExec<object>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/weighweighinglist/generate",
                 json = JsonSerialize(rf),
             });
@@ -164,7 +164,7 @@ namespace velnovan.api.orm.erp
             // rows.
             LazyExec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/weighweighinglist/set_print_status",
                 json = JsonSerialize(ids),
             });
@@ -208,7 +208,7 @@ namespace velnovan.api.orm.erp
         public XsContractSpecialPrice XsContractSpecialPriceAdd(XsContractSpecialPriceRf rf)
         {
             return LazyExec<XsContractSpecialPrice>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_special_price/add", json = JsonSerialize(rf), }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_special_price/add", json = JsonSerialize(rf), }
                    );
         }
 
@@ -219,7 +219,7 @@ namespace velnovan.api.orm.erp
         public void XsContractSpecialPriceUpdate(XsContractSpecialPriceRf rf)
         {
             LazyExec<XsContractSpecialPrice>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_special_price/edit", json = JsonSerialize(rf), }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_special_price/edit", json = JsonSerialize(rf), }
                    );
         }
 
@@ -233,7 +233,7 @@ namespace velnovan.api.orm.erp
             // single-record deletes.
             var rf = new { id = id };
             LazyExec<XsContractSpecialPrice>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_special_price/del", json = JsonSerialize(rf) }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_special_price/del", json = JsonSerialize(rf) }
                    );
         }
         #endregion
@@ -275,14 +275,14 @@ namespace velnovan.api.orm.erp
         public XsContractInvoiceFile XsContractInvoiceFileAdd(XsContractInvoiceFileRf rf)
         {
             return LazyExec<XsContractInvoiceFile>(
-                new MethodPara() { type = methodType.POST, method = "/contractinvoicefile/add", json = JsonSerialize(rf), }
+                new MethodPara() { type = methodType.POSTJSON, method = "/contractinvoicefile/add", json = JsonSerialize(rf), }
             );
         }
 
         public void XsContractInvoiceFileUpdate(XsContractInvoiceFileRf rf)
         {
             LazyExec<XsContractInvoiceFile>(
-                new MethodPara() { type = methodType.POST, method = "/contractinvoicefile/edit", json = JsonSerialize(rf), }
+                new MethodPara() { type = methodType.POSTJSON, method = "/contractinvoicefile/edit", json = JsonSerialize(rf), }
             );
         }
 
@@ -292,7 +292,7 @@ namespace velnovan.api.orm.erp
             // single-record deletes.
             var rf = new { id = id };
             LazyExec<XsContractInvoiceFile>(
-                new MethodPara() { type = methodType.POST, method = "/contractinvoicefile/del", json = JsonSerialize(rf) }
+                new MethodPara() { type = methodType.POSTJSON, method = "/contractinvoicefile/del", json = JsonSerialize(rf) }
             );
         }
 
@@ -358,7 +358,7 @@ namespace velnovan.api.orm.erp
         public XsContractPumpDic XsContractPumpDicAdd(XsContractPumpDicRf rf)
         {
             return LazyExec<XsContractPumpDic>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_pump_dic/add", json = JsonSerialize(rf), }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_pump_dic/add", json = JsonSerialize(rf), }
                    );
         }
 
@@ -369,7 +369,7 @@ namespace velnovan.api.orm.erp
         public void XsContractPumpDicUpdate(XsContractPumpDicRf rf)
         {
             LazyExec<XsContractPumpDic>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_pump_dic/edit", json = JsonSerialize(rf), }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_pump_dic/edit", json = JsonSerialize(rf), }
                    );
         }
 
@@ -383,7 +383,7 @@ namespace velnovan.api.orm.erp
             // single-record deletes.
             var rf = new { id = id };
             LazyExec<XsContractPumpDic>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_pump_dic/del", json = JsonSerialize(rf) }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_pump_dic/del", json = JsonSerialize(rf) }
                    );
         }
 
@@ -501,7 +501,7 @@ namespace velnovan.api.orm.erp
             // Uses Exec rather than LazyExec and returns the record the server sends back, so the
             // caller gets the saved state, including any server-assigned id.
             return Exec<XsContractCollectionRecord>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_collection_record/add", json = JsonSerialize(rf), }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_collection_record/add", json = JsonSerialize(rf), }
                    );
         }
 
@@ -514,7 +514,7 @@ namespace velnovan.api.orm.erp
             // Returns the record as the server sends it back after the edit, so callers can
             // refresh from it instead of reusing their request values.
             return Exec<XsContractCollectionRecord>(
-                    new MethodPara() { type = methodType.POST, method = "/contract_collection_record/edit", json = JsonSerialize(rf), }
+                    new MethodPara() { type = methodType.POSTJSON, method = "/contract_collection_record/edit", json = JsonSerialize(rf), }
                 );
         }
 
@@ -531,7 +531,7 @@ namespace velnovan.api.orm.erp
                 // Only the id, commercialName and projectName are posted in the body, so fields
                 // not in this call are not part of the request.
                 Exec<ContractAdd>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_collection_record/relevance_commercial_and_project", json = JsonSerialize(new { id = id, commercialName = commercialName, projectName= projectName }), }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_collection_record/relevance_commercial_and_project", json = JsonSerialize(new { id = id, commercialName = commercialName, projectName= projectName }), }
                    );
             }
             catch (Exception ex)
@@ -553,7 +553,7 @@ namespace velnovan.api.orm.erp
             {
                 // Only the id is posted in the body.
                 Exec<ContractAdd>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_collection_record/approve", json = JsonSerialize(new { id = id }), }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_collection_record/approve", json = JsonSerialize(new { id = id }), }
                    );
             }
             catch (Exception ex)
@@ -574,7 +574,7 @@ namespace velnovan.api.orm.erp
             try
             {
                 Exec<ContractAdd>(
-                       new MethodPara() { type = methodType.POST, method = "/contract_collection_record/del", json = JsonSerialize(new { id = id }) }
+                       new MethodPara() { type = methodType.POSTJSON, method = "/contract_collection_record/del", json = JsonSerialize(new { id = id }) }
                    );
             }
             catch (Exception ex)

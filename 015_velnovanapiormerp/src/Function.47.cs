@@ -27,7 +27,7 @@ namespace velnovan.api.orm.erp
             // LazyExec raises.
             this.LazyExec<XsContractAdjustPrice>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractadjustprice/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -38,7 +38,7 @@ namespace velnovan.api.orm.erp
             // with no wrapping object. An empty list is still posted.
             this.LazyExecs<XsContractAdjustPrice>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractadjustprice/del",
                 json = this.JsonSerialize(list)
             });
@@ -137,7 +137,7 @@ namespace velnovan.api.orm.erp
             // server-set fields.
             return this.LazyExec<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractadjustpriceitem/add",
                 json = this.JsonSerialize(rf)
             });
@@ -151,7 +151,7 @@ namespace velnovan.api.orm.erp
             // The response is discarded.
             this.LazyExec<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractadjustpriceitem/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -167,7 +167,7 @@ namespace velnovan.api.orm.erp
             var param = new { id = id };
             this.LazyExec<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractadjustpriceitem/del",
                 json = this.JsonSerialize(param)
             });
@@ -183,7 +183,7 @@ namespace velnovan.api.orm.erp
             var param = new { contractId = contractId, adjustId = adjustId };
             this.LazyExecs<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractadjustpriceitem/import_item",
                 json = this.JsonSerialize(param)
             });
@@ -203,7 +203,7 @@ namespace velnovan.api.orm.erp
             // them with XsContractAdjustPriceItemGetList.
             this.LazyExecs<XsContractAdjustPriceItem>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractadjustpriceitem/adjust_price",
                 json = this.JsonSerialize(param)
             });
@@ -279,7 +279,7 @@ namespace velnovan.api.orm.erp
             // The created row comes back from the server.
             return this.LazyExec<XsContractDensity>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensity/add",
                 json = this.JsonSerialize(rf)
             });
@@ -293,7 +293,7 @@ namespace velnovan.api.orm.erp
             // The response is discarded.
             this.LazyExec<XsContractDensity>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensity/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -309,7 +309,7 @@ namespace velnovan.api.orm.erp
             // XsContractAdjustPriceDel.
             this.LazyExecs<XsContractDensity>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensity/del",
                 json = this.JsonSerialize(list)
             });
@@ -328,7 +328,7 @@ namespace velnovan.api.orm.erp
             // repeating the call replaces them rather than adding to them.
             this.Execs<ContractLine>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensity/density_import",
                 json = this.JsonSerialize(param)
             });
@@ -379,7 +379,7 @@ namespace velnovan.api.orm.erp
             // The created template comes back from the server.
             return this.LazyExec<XsContractDensityMb>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensitymb/add",
                 json = this.JsonSerialize(rf)
             });
@@ -393,7 +393,7 @@ namespace velnovan.api.orm.erp
             // The response is discarded.
             this.LazyExec<XsContractDensityMb>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensitymb/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -409,7 +409,7 @@ namespace velnovan.api.orm.erp
             var param = new { id = id };
             this.LazyExec<XsContractDensityMb>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensitymb/del",
                 json = this.JsonSerialize(param)
             });
@@ -460,7 +460,7 @@ namespace velnovan.api.orm.erp
             // The created item comes back from the server.
             return this.LazyExec<XsContractDensityMbItem>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensitymbitem/add",
                 json = this.JsonSerialize(rf)
             });
@@ -474,7 +474,7 @@ namespace velnovan.api.orm.erp
             // The response is discarded.
             this.LazyExec<XsContractDensityMbItem>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensitymbitem/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -490,7 +490,7 @@ namespace velnovan.api.orm.erp
             var param = new { id = id };
             this.LazyExec<XsContractDensityMbItem>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/contractdensitymbitem/del",
                 json = this.JsonSerialize(param)
             });
@@ -574,7 +574,7 @@ namespace velnovan.api.orm.erp
                 // The created invoice row comes back from the server.
                 return this.Exec<ContractFp>(new MethodPara()
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/contractfp/add",
                     json = this.JsonSerialize(rf)
                 });
@@ -595,7 +595,7 @@ namespace velnovan.api.orm.erp
                 // The response is discarded, and only exceptions signal failure.
                 this.Exec<ContractFp>(new MethodPara()
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/contractfp/edit",
                     json = this.JsonSerialize(rf)
                 });
@@ -619,7 +619,7 @@ namespace velnovan.api.orm.erp
                 // The path here is written with a capital C, unlike the other contractfp paths.
                 this.Exec<ContractFp>(new MethodPara()
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/ContractFp/del",
                     json = this.JsonSerialize(param)
                 });
@@ -713,7 +713,7 @@ namespace velnovan.api.orm.erp
                 // The created device comes back from the server.
                 return this.Exec<DeviceList>(new MethodPara()
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/devicelist/add",
                     json = this.JsonSerialize(rf)
                 });
@@ -734,7 +734,7 @@ namespace velnovan.api.orm.erp
                 // The response is discarded.
                 this.Exec<DeviceList>(new MethodPara()
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/devicelist/edit",
                     json = this.JsonSerialize(rf)
                 });
@@ -756,7 +756,7 @@ namespace velnovan.api.orm.erp
                 var param = new { id = id };
                 this.Exec<DeviceList>(new MethodPara()
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/devicelist/del",
                     json = this.JsonSerialize(param)
                 });
@@ -824,7 +824,7 @@ namespace velnovan.api.orm.erp
                 // The created log entry comes back from the server.
                 return this.Exec<DevicePositionLog>(new MethodPara()
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/devicepositionlog/add",
                     json = this.JsonSerialize(rf)
                 });
@@ -845,7 +845,7 @@ namespace velnovan.api.orm.erp
                 // The response is discarded, and only exceptions signal failure.
                 this.Exec<DevicePositionLog>(new MethodPara()
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/devicepositionlog/edit",
                     json = this.JsonSerialize(rf)
                 });

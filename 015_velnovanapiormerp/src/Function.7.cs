@@ -164,7 +164,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfCement>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcement/add",
                 json = this.JsonSerialize(rf)
             });
@@ -177,7 +177,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec<LibIntfCement>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcement/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -196,7 +196,7 @@ namespace velnovan.api.orm.erp
             };
             this.LazyExec<LibIntfCement>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcement/del",
                 json = this.JsonSerialize(pobj)
             });
@@ -210,7 +210,7 @@ namespace velnovan.api.orm.erp
             // Uses the non-generic LazyExec, so no record is read back from the approve call.
             this.LazyExec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcement/check",
                 json = this.JsonSerialize(ids)
             });
@@ -330,7 +330,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfCementStval>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcementstval/add",
                 json = this.JsonSerialize(rf)
             });

@@ -30,7 +30,7 @@ public partial class Function
         // call.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsand/check",
             json = JsonSerialize(ids)
         };
@@ -230,7 +230,7 @@ public partial class Function
         // sent as they serialize. The summary ties null property values to the add/edit behaviour.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfslagpowder/add",
             json = JsonSerialize(rf)
         };
@@ -251,7 +251,7 @@ public partial class Function
         // the carrier itself holds.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfslagpowder/edit",
             json = JsonSerialize(rf)
         };
@@ -270,7 +270,7 @@ public partial class Function
         // number.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfslagpowder/del",
             json = JsonSerialize(new { id = id })
         };
@@ -291,7 +291,7 @@ public partial class Function
         // Like the sand check, this posts a bare array of ids to the slag powder check endpoint.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfslagpowder/check",
             json = JsonSerialize(ids)
         };
@@ -455,7 +455,7 @@ public partial class Function
         // returned.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsteelfibre/add",
             json = JsonSerialize(rf)
         };
@@ -474,7 +474,7 @@ public partial class Function
         // the carrier.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsteelfibre/edit",
             json = JsonSerialize(rf)
         };
@@ -492,7 +492,7 @@ public partial class Function
         // The body is {"id": n} for the steel fibre del endpoint.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsteelfibre/del",
             json = JsonSerialize(new { id = id })
         };
@@ -513,7 +513,7 @@ public partial class Function
         // of an array. Callers with several records make one call each.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsteelfibre/check",
             json = JsonSerialize(new { id = id })
         };

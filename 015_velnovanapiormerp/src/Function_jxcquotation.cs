@@ -235,7 +235,7 @@ namespace velnovan.api.orm.erp
                 // The non-generic Exec is used, so nothing is returned from a line add.
                 base.Exec(new MethodPara
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/quotation_line/add",
                     json = base.JsonSerialize(rf)
                 });
@@ -258,7 +258,7 @@ namespace velnovan.api.orm.erp
                 // edit failed.
                 base.Exec<JxcQuotationLine>(new MethodPara
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/quotation_line/edit",
                     json = json
                 });
@@ -284,7 +284,7 @@ namespace velnovan.api.orm.erp
                 };
                 base.Exec<JxcQuotationLine>(new MethodPara
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/quotation_line/del",
                     json = base.JsonSerialize(rf)
                 });
@@ -425,7 +425,7 @@ namespace velnovan.api.orm.erp
             {
                 return base.Exec<JxcQuotationHead>(new MethodPara
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/quotation_head/add",
                     json = base.JsonSerialize(rf)
                 });
@@ -445,7 +445,7 @@ namespace velnovan.api.orm.erp
             {
                 return base.Exec<JxcQuotationHead>(new MethodPara
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/quotation_head/fast_add",
                     json = base.JsonSerialize(rf)
                 });
@@ -465,7 +465,7 @@ namespace velnovan.api.orm.erp
             {
                  base.Exec<JxcQuotationHead>(new MethodPara
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/quotation_head/edit",
                     json = base.JsonSerialize(rf)
                 });
@@ -515,7 +515,7 @@ namespace velnovan.api.orm.erp
                 // quotation with this id, and failures surface as the wrapped exception.
                 base.Exec<JxcOrderLine>(new MethodPara
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/quotation_head/exec",
                     json = base.JsonSerialize(rf)
                 });
@@ -538,7 +538,7 @@ namespace velnovan.api.orm.erp
                 };
                 base.Exec<JxcQuotationHead>(new MethodPara
                 {
-                    type = methodType.POST,
+                    type = methodType.POSTJSON,
                     method = "/quotation_head/del",
                     json = base.JsonSerialize(rf)
                 });
