@@ -20,6 +20,9 @@ using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 using JGTW.QRCode;
 using Microsoft.Win32;
+using OpenFileDialog = System.Windows.Forms.OpenFileDialog;
+using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
+using Configuration = System.Configuration.Configuration;
 using MiniExcelLibs;
 using Newtonsoft.Json;
 using QRCoder;
@@ -1573,13 +1576,17 @@ namespace velnovan.Common.Common
         /// <param name="url"></param>
         /// <param name="accessToken"></param>
         /// <returns></returns>
-        public static string Get(string url, string accessToken = "")
+        public static string Get(string url, string accessToken = "", string ztKey = "")
         {
             string resContent = string.Empty;
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
             if (!string.IsNullOrEmpty(accessToken))
             {
                 httpWebRequest.Headers.Add("Authorization", "Bearer " + accessToken);
+            }
+            if (!string.IsNullOrEmpty(ztKey))
+            {
+                httpWebRequest.Headers.Add("ZtKey", ztKey);
             }
             using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
             {
@@ -1597,12 +1604,16 @@ namespace velnovan.Common.Common
         /// <param name="url"></param>
         /// <param name="accessToken"></param>
         /// <returns></returns>
-        public static string GetDownload(string url, string accessToken = "")
+        public static string GetDownload(string url, string accessToken = "", string ztKey = "")
         {
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
             if (!string.IsNullOrEmpty(accessToken))
             {
                 httpWebRequest.Headers.Add("Authorization", "Bearer " + accessToken);
+            }
+            if (!string.IsNullOrEmpty(ztKey))
+            {
+                httpWebRequest.Headers.Add("ZtKey", ztKey);
             }
             MemoryStream ms = new MemoryStream();
             using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
@@ -1632,7 +1643,7 @@ namespace velnovan.Common.Common
         /// <param name="url"></param>
         /// <param name="parameters"></param>
         /// <returns></returns>
-        public static string Post(string url, Dictionary<string, object> parameters = null, string accessToken = "")
+        public static string Post(string url, Dictionary<string, object> parameters = null, string accessToken = "", string ztKey = "")
         {
             string resContent = string.Empty;
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
@@ -1641,6 +1652,10 @@ namespace velnovan.Common.Common
             if (!string.IsNullOrEmpty(accessToken))
             {
                 httpWebRequest.Headers.Add("Authorization", "Bearer " + accessToken);
+            }
+            if (!string.IsNullOrEmpty(ztKey))
+            {
+                httpWebRequest.Headers.Add("ZtKey", ztKey);
             }
             StringBuilder stringBuilder = new StringBuilder();
             if (parameters != null)
@@ -1676,7 +1691,7 @@ namespace velnovan.Common.Common
         /// <param name="url"></param>
         /// <param name="json"></param>
         /// <returns></returns>
-        public static string Post(string url, string json, string accessToken = "")
+        public static string Post(string url, string json, string accessToken = "", string ztKey = "")
         {
             string resContent = string.Empty;
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
@@ -1685,6 +1700,10 @@ namespace velnovan.Common.Common
             if (!string.IsNullOrEmpty(accessToken))
             {
                 httpWebRequest.Headers.Add("Authorization", "Bearer " + accessToken);
+            }
+            if (!string.IsNullOrEmpty(ztKey))
+            {
+                httpWebRequest.Headers.Add("ZtKey", ztKey);
             }
             var data = Encoding.UTF8.GetBytes(json);
             httpWebRequest.ContentLength = data.Length;
@@ -1709,7 +1728,7 @@ namespace velnovan.Common.Common
         /// <param name="parameters"></param>
         /// <param name="accessToken"></param>
         /// <returns></returns>
-        public static string PostUploadFiles(string url, Dictionary<string, object> parameters = null, string accessToken = "")
+        public static string PostUploadFiles(string url, Dictionary<string, object> parameters = null, string accessToken = "", string ztKey = "")
         {
             string res = string.Empty;
 
@@ -1721,6 +1740,10 @@ namespace velnovan.Common.Common
             if (!string.IsNullOrEmpty(accessToken))
             {
                 request.Headers.Add("Authorization", "Bearer " + accessToken);
+            }
+            if (!string.IsNullOrEmpty(ztKey))
+            {
+                request.Headers.Add("ZtKey", ztKey);
             }
             //定义boundary(分隔符)
             string boundary = DateTime.Now.Ticks.ToString("X");

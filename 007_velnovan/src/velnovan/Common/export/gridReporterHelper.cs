@@ -35,7 +35,7 @@ namespace velnovan.Common.export
         public GridppReport Reporter { get => reporter; set => reporter = value; }
         public GridReporterHelper()
         {
-            this.Init();
+            Reporter.ExportBegin += Reporter_ExportBegin;
         }
 
         /// <summary>
