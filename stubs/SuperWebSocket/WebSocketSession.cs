@@ -36,12 +36,6 @@ namespace SuperWebSocket
             SendFrame(0x1, Encoding.UTF8.GetBytes(message ?? string.Empty));
         }
 
-        /// <summary>Closes the connection.</summary>
-        public void Close()
-        {
-            Close(CloseReason.ServerClosing);
-        }
-
         internal void Close(CloseReason reason)
         {
             if (System.Threading.Interlocked.Exchange(ref closed, 1) != 0)

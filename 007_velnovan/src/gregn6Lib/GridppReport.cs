@@ -22,10 +22,9 @@ namespace gregn6Lib
         /// <summary>Raised by the engine before it writes an export.</summary>
         public event _IGridppReportEvents_ExportBeginEventHandler ExportBegin;
 
-        /// <summary>Layout text last loaded.</summary>
-        public string Layout { get; private set; }
-        /// <summary>Data text last loaded.</summary>
-        public string Data { get; private set; }
+        // Layout and data text last loaded.
+        private string Layout;
+        private string Data;
         public string ConnectionString { get; set; }
         public int Language { get; set; }
         public GRDetailGrid DetailGrid { get; } = new GRDetailGrid();
@@ -98,12 +97,9 @@ namespace gregn6Lib
 
     public class GRUtility
     {
-        /// <summary>Skin of the preview window; there is no preview here, so it only keeps the values.</summary>
+        /// <summary>Skin of the preview window; there is no preview here, so it changes nothing.</summary>
         public void SetSkin(int colorRed, int colorGreen, int colorBlue, int style)
         {
-            Skin = (colorRed, colorGreen, colorBlue, style);
         }
-
-        public (int red, int green, int blue, int style) Skin { get; private set; }
     }
 }
