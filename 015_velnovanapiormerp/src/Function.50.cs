@@ -5,7 +5,6 @@ using velnovan.api.orm.dataContext.pojo.rf;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcItemRf;
-using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcItemTypeRf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcInventoryLineRf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPurchaseHeadrf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.manurf;
@@ -210,13 +209,13 @@ namespace velnovan.api.orm.erp
         }
         public JxcItemType JxcItemTypeAdd(long parentId, string code, string name, string jpm, string details = "", int isEnable = 1)
         {
-            JxcItemTypeRf rf = new JxcItemTypeRf { parentId = parentId, code = code, name = name, jpm = jpm, details = details, isEnable = isEnable };
+            JxcItemType rf = new JxcItemType { parentId = parentId, code = code, name = name, jpm = jpm, details = details, isEnable = isEnable };
             return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.POSTJSON, method = "/itemtype/add", json = JsonSerialize(rf) });
         }
         public JxcItemType JxcItemTypeUpdate(long id, long parentId, string code, string name, string jpm, string details, int isEnable = 1)
         {
             // Same fields as the add request, with id.
-            JxcItemTypeRf rf = new JxcItemTypeRf { id = id, parentId = parentId, code = code, name = name, jpm = jpm, details = details, isEnable = isEnable };
+            JxcItemType rf = new JxcItemType { id = id, parentId = parentId, code = code, name = name, jpm = jpm, details = details, isEnable = isEnable };
             return base.LazyExec<JxcItemType>(new MethodPara { type = methodType.POSTJSON, method = "/itemtype/edit", json = JsonSerialize(rf) });
         }
 
