@@ -707,7 +707,7 @@ namespace velnovan.CustomControl.WinFormSunnyui
         /// </summary>
         /// <param name="context"></param>
         /// <returns></returns>
-        public void UpdateUIControlContext(Object context)
+        public virtual void UpdateUIControlContext(Object context)
         {
             //进行类型检查
             if (context is UIMsg)

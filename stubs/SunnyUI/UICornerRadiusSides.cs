@@ -1,0 +1,8 @@
+// Stand-in for Sunny.UI.UICornerRadiusSides (SunnyUI): which corners are rounded.
+namespace Sunny.UI
+{
+    public enum UICornerRadiusSides
+    {
+        None = 0
+    }
+}
