@@ -267,6 +267,14 @@ namespace velnovan.CustomControl.WinForm
         }
         #endregion
 
+        /// <summary>
+        /// Writes the message to the program's log (log4net).
+        /// </summary>
+        public void LogInfo(string msg)
+        {
+            Log4Helper.GetInstance(this.GetType(), "log4net.config").Log.Info(msg);
+        }
+
         #region 控件
         /// <summary>
         /// Makes the text boxes, pickers, combo boxes and check boxes inside control read-only.

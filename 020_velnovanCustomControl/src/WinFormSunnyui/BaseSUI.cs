@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using velnovan.Common.reporter;
 using velnovan.Common.Common;
-using velnovan.Common.log;
 using velnovan.Common.json;
 using velnovan.api.Interface;
 using velnovan.api.orm.erp;

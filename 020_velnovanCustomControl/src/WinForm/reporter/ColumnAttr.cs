@@ -53,6 +53,10 @@ namespace velnovan.Common.reporter
         /// WinForm中使用，单元格前景色
         /// </summary>
         public Color ForeColor { get; set; } = Color.Black;
+        /// <summary>
+        /// WinForm中使用，列显示顺序（0及以下为默认位置）
+        /// </summary>
+        public int index { get; set; }
 
         public ColumnAttr()
         {
