@@ -22,7 +22,7 @@ namespace velnovan.api.orm.erp
             var columns = new List<ColumnAttr>();
             // The details button column comes first, ahead of every data column. It is the only
             // entry built with a ColumnType rather than an alignment.
-            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.ButtonColumn, true));
+            columns.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             // The id and the three ERP code columns pass false where every later column passes
             // true, so they differ from the rest in that flag.
             columns.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
@@ -148,7 +148,7 @@ namespace velnovan.api.orm.erp
             // passed through as given, including null or empty.
             return LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.submit,
+                type = methodType.POST,
                 method = "/intfwaterproof/get_all",
                 args = new Dictionary<String, dynamic>
                 {
@@ -160,7 +160,7 @@ namespace velnovan.api.orm.erp
         }
 
         /// <summary>
-        /// This overload sends the caller's dictionary unchanged as the query arguments. Key names
+        /// This overload sends the caller's dictionary unchanged as the form arguments. Key names
         /// and date formatting are up to the caller, unlike the overload above, which builds
         /// startTime, endTime and reportCode itself.
         /// </summary>
@@ -168,14 +168,14 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.submit,
+                type = methodType.POST,
                 method = "/intfwaterproof/get_all",
                 args = args
             }, pageNum, pageSize);
         }
 
         /// <summary>
-        /// Fetches a single record by id with the same "submit" call type as the list queries. The
+        /// Fetches a single record by id with the same POST call type as the list queries. The
         /// non-generic return means LazyExec here produces one LibIntfWaterproof rather than a
         /// page.
         /// </summary>
@@ -183,21 +183,21 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.submit,
+                type = methodType.POST,
                 method = "/intfwaterproof/get_one",
                 args = new Dictionary<String, dynamic>() { ["id"] = id }
             });
         }
 
         /// <summary>
-        /// Add and edit send the whole request form as a JSON body with the "call" type, rather
+        /// Add and edit send the whole request form as a JSON body with the POSTJSON type, rather
         /// than as name/value args. The record returned by add is the service's response.
         /// </summary>
         public LibIntfWaterproof LibIntfWaterproofAdd(LibIntfWaterproofRf rf)
         {
             return LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.call,
+                type = methodType.POSTJSON,
                 method = "/intfwaterproof/add",
                 json = JsonSerialize(rf)
             });
@@ -211,7 +211,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.call,
+                type = methodType.POSTJSON,
                 method = "/intfwaterproof/edit",
                 json = JsonSerialize(rf)
             });
@@ -230,7 +230,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.call,
+                type = methodType.POSTJSON,
                 method = "/intfwaterproof/del",
                 json = JsonSerialize(rf)
             });
@@ -248,7 +248,7 @@ namespace velnovan.api.orm.erp
             };
             LazyExec<LibIntfWaterproof>(new MethodPara
             {
-                type = methodType.call,
+                type = methodType.POSTJSON,
                 method = "/intfwaterproof/check",
                 json = JsonSerialize(rf)
             });

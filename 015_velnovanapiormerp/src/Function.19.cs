@@ -30,7 +30,7 @@ namespace velnovan.api.orm.erp
             // service fills in, such as the new id.
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporteritem/add",
                 json = JsonSerialize(rf)
             };
@@ -44,7 +44,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporteritem/edit",
                 json = JsonSerialize(rf)
             };
@@ -63,7 +63,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporteritem/del",
                 json = JsonSerialize(data)
             };
@@ -128,7 +128,7 @@ namespace velnovan.api.orm.erp
             // was saved.
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/add",
                 json = JsonSerialize(rf)
             };
@@ -142,7 +142,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/edit",
                 json = JsonSerialize(rf)
             };
@@ -158,7 +158,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/del",
                 json = JsonSerialize(data)
             };
@@ -174,7 +174,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/copy",
                 json = JsonSerialize(data)
             };
@@ -209,7 +209,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrate/start_or_stop",
                 json = JsonSerialize(data)
             };
@@ -223,14 +223,14 @@ namespace velnovan.api.orm.erp
         {
             // Each column's key must match a property name of LibStandardRate for the grid to
             // bind. The first column, "btn_details", is a 25-pixel button column rather than a
-            // data column. Columns with visable:false stay in the grid hidden, so their values are
+            // data column. Columns with visible:false stay in the grid hidden, so their values are
             // still available in the rows. The list order is the display order.
             return new List<ColumnAttr>()
             {
-                new ColumnAttr("btn_details","…", 25, ColumnType.BUTTON ),
-                new ColumnAttr("id","编号",65, DataGridViewContentAlignment.MiddleCenter, visable:true),
-                new ColumnAttr("flag","类型标识",85,DataGridViewContentAlignment.MiddleCenter, visable:false),
-                new ColumnAttr("serial","配比序号",75,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("btn_details","…", 25, ColumnType.DisableButton ),
+                new ColumnAttr("id","编号",65, DataGridViewContentAlignment.MiddleCenter, visible:true),
+                new ColumnAttr("flag","类型标识",85,DataGridViewContentAlignment.MiddleCenter, visible:false),
+                new ColumnAttr("serial","配比序号",75,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("checkId","检验编号",75,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("checkDate","检验日期",75,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("testId","试验编号",75,DataGridViewContentAlignment.MiddleCenter),
@@ -243,49 +243,49 @@ namespace velnovan.api.orm.erp
                 new ColumnAttr("bendLevel","抗折强度",85,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("weberLevel","维勃稠度",85,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("tampWay","捣固方式",85,DataGridViewContentAlignment.MiddleCenter),
-                new ColumnAttr("other","其他",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("verificationCode","验证编号",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("verificationDate","验证日期",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("verificationTimes","验证次数",75,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("other","其他",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("verificationCode","验证编号",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("verificationDate","验证日期",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("verificationTimes","验证次数",75,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("concreteFlag","砼标记",250,DataGridViewContentAlignment.MiddleLeft),
-                new ColumnAttr("cureTemperature","养护温度",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("cureHumidity","养护湿度",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("environmentRequirement","砼环境条件、要求",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("adaptLevel","适配强度",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("standardAdaptLevel","标准适配强度",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("contentCl","水溶性氯离子%",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("standardImpermeabilityLevel","标准抗渗等级",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("testStandard","设计依据",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("slumpsHead","坍落度mm",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("density","密度",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("gasNum","含气量%",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("sandNum","砂率%",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("initTime","初凝时间",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("finalTime","终凝时间",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("mild","和易性",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("waterBinderRatio","水胶比",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("admixture1","外加剂掺量1",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("admixture2","外加剂掺量2",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("admixture1Replace","掺合料取代方法1",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("admixture2Replace","掺合料取代方法2",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("admixture1ReplaceRate","掺合料1取代水泥率",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("admixture2ReplaceRate","掺合料2取代水泥率",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("admixture1Coe","掺合料1超重系数",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("admixture2Coe","掺合料2超重系数",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("chargeUser","负责人",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("checkUser","审核人",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("proofreadUser","校对者",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("testUser","试验者",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("sendStatus","发送状态",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("sendUser","发送者",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("sendTime","发送时间",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("cureTemperature","养护温度",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("cureHumidity","养护湿度",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("environmentRequirement","砼环境条件、要求",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("adaptLevel","适配强度",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("standardAdaptLevel","标准适配强度",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("contentCl","水溶性氯离子%",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("standardImpermeabilityLevel","标准抗渗等级",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("testStandard","设计依据",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("slumpsHead","坍落度mm",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("density","密度",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("gasNum","含气量%",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("sandNum","砂率%",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("initTime","初凝时间",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("finalTime","终凝时间",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("mild","和易性",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("waterBinderRatio","水胶比",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("admixture1","外加剂掺量1",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("admixture2","外加剂掺量2",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("admixture1Replace","掺合料取代方法1",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("admixture2Replace","掺合料取代方法2",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("admixture1ReplaceRate","掺合料1取代水泥率",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("admixture2ReplaceRate","掺合料2取代水泥率",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("admixture1Coe","掺合料1超重系数",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("admixture2Coe","掺合料2超重系数",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("chargeUser","负责人",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("checkUser","审核人",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("proofreadUser","校对者",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("testUser","试验者",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("sendStatus","发送状态",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("sendUser","发送者",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("sendTime","发送时间",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("details","备注",100,DataGridViewContentAlignment.MiddleCenter),
-                new ColumnAttr("createUser","创建人",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("createUser","创建人",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("createUserName","创建人",85,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("createTime","创建时间",125,DataGridViewContentAlignment.MiddleCenter),
-                new ColumnAttr("updateUser","更新人",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("updateUserName","更新人",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("updateTime","更新时间",125,DataGridViewContentAlignment.MiddleCenter,visable:false)
+                new ColumnAttr("updateUser","更新人",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("updateUserName","更新人",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("updateTime","更新时间",125,DataGridViewContentAlignment.MiddleCenter,visible:false)
             };
         }
 
@@ -356,7 +356,7 @@ namespace velnovan.api.orm.erp
             // saved.
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrateitem/add",
                 json = JsonSerialize(rf)
             };
@@ -370,7 +370,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrateitem/edit",
                 json = JsonSerialize(rf)
             };
@@ -386,7 +386,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/standardrateitem/del",
                 json = JsonSerialize(data)
             };
@@ -423,24 +423,24 @@ namespace velnovan.api.orm.erp
             // only name1 and name2 are shown.
             return new List<ColumnAttr>()
             {
-                new ColumnAttr("btn_del","×", 25, ColumnType.BUTTON ),
-                new ColumnAttr("id","编号",65,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("rateId","配合比编号",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("btn_del","×", 25, ColumnType.DisableButton ),
+                new ColumnAttr("id","编号",65,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("rateId","配合比编号",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("flag","类别",45,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("brand","品牌/品种",85,DataGridViewContentAlignment.MiddleCenter),
-                new ColumnAttr("code","物料编码",100,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("code","物料编码",100,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("name","物料名称",160,DataGridViewContentAlignment.MiddleLeft),
-                new ColumnAttr("jpm","简拼码",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("spec","规格型号",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("num","用量",85,DataGridViewContentAlignment.MiddleRight,visable:false),
-                new ColumnAttr("weightRatio","重量比",85,DataGridViewContentAlignment.MiddleRight,visable:false),
+                new ColumnAttr("jpm","简拼码",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("spec","规格型号",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("num","用量",85,DataGridViewContentAlignment.MiddleRight,visible:false),
+                new ColumnAttr("weightRatio","重量比",85,DataGridViewContentAlignment.MiddleRight,visible:false),
                 new ColumnAttr("name1","",235,DataGridViewContentAlignment.MiddleLeft),
-                new ColumnAttr("value1","",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("value1","",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("name2","",170,DataGridViewContentAlignment.MiddleLeft),
-                new ColumnAttr("value2","",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("value2","",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("addMsg","附注",85,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("reporterCode","设计检编",85,DataGridViewContentAlignment.MiddleCenter),
-                new ColumnAttr("details","备注",85,DataGridViewContentAlignment.MiddleCenter,visable:false)
+                new ColumnAttr("details","备注",85,DataGridViewContentAlignment.MiddleCenter,visible:false)
             };
         }
 
@@ -453,24 +453,24 @@ namespace velnovan.api.orm.erp
         {
             return new List<ColumnAttr>()
             {
-                new ColumnAttr("btn_del","×", 25, ColumnType.BUTTON),
-                new ColumnAttr("id","编号",65,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("rateId","配合比编号",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("flag","类别",45,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("btn_del","×", 25, ColumnType.DisableButton),
+                new ColumnAttr("id","编号",65,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("rateId","配合比编号",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("flag","类别",45,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("brand","品牌/品种",85,DataGridViewContentAlignment.MiddleCenter),
                 new ColumnAttr("code","物料编码",100,DataGridViewContentAlignment.MiddleLeft),
                 new ColumnAttr("name","物料名称",200,DataGridViewContentAlignment.MiddleLeft),
-                new ColumnAttr("jpm","简拼码",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
+                new ColumnAttr("jpm","简拼码",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
                 new ColumnAttr("spec","规格型号",100,DataGridViewContentAlignment.MiddleLeft),
                 new ColumnAttr("num","用量",85,DataGridViewContentAlignment.MiddleRight),
                 new ColumnAttr("weightRatio","重量比",85,DataGridViewContentAlignment.MiddleRight),
-                new ColumnAttr("name1","",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("value1","",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("name2","",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("value2","",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("addMsg","附注",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("reporterCode","设计检编",85,DataGridViewContentAlignment.MiddleCenter,visable:false),
-                new ColumnAttr("details","备注",85,DataGridViewContentAlignment.MiddleCenter,visable:false)
+                new ColumnAttr("name1","",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("value1","",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("name2","",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("value2","",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("addMsg","附注",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("reporterCode","设计检编",85,DataGridViewContentAlignment.MiddleCenter,visible:false),
+                new ColumnAttr("details","备注",85,DataGridViewContentAlignment.MiddleCenter,visible:false)
             };
         }
 
@@ -552,7 +552,7 @@ namespace velnovan.api.orm.erp
             // saved.
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporter/add",
                 json = JsonSerialize(rf)
             };
@@ -566,7 +566,7 @@ namespace velnovan.api.orm.erp
         {
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/reporter/edit",
                 json = JsonSerialize(rf)
             };
@@ -584,7 +584,7 @@ namespace velnovan.api.orm.erp
             var data = new { id = id };
             MethodPara para = new MethodPara
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/libreporter/del",
                 json = JsonSerialize(data)
             };

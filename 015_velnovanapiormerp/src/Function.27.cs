@@ -43,7 +43,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTranSaleAccrual>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/tran_sale_age/add_adjust",
                 json = JsonSerialize(rf)
             });
@@ -57,7 +57,7 @@ namespace velnovan.api.orm.erp
             // number.
             return LazyExec<ProductTranSaleAccrual>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/tran_sale_age/del_adjust",
                 json = JsonSerialize(new { id })
             });
@@ -69,7 +69,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTranSaleAccrual>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/tran_sale_age/add_first",
                 json = JsonSerialize(rf)
             });
@@ -234,7 +234,7 @@ namespace velnovan.api.orm.erp
             // filters never reach this request. The result is not returned to the caller.
             LazyExec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/analysis",
                 json = JsonSerialize(new
                 {
@@ -278,7 +278,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/add",
                 json = JsonSerialize(rf)
             });
@@ -291,7 +291,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/edit",
                 json = JsonSerialize(rf)
             });
@@ -303,7 +303,7 @@ namespace velnovan.api.orm.erp
             var para = new { id };
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/del",
                 json = JsonSerialize(para)
             });
@@ -316,7 +316,7 @@ namespace velnovan.api.orm.erp
             var para = new { ids };
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/approve",
                 json = JsonSerialize(para)
             });
@@ -329,7 +329,7 @@ namespace velnovan.api.orm.erp
             var para = new { contractId, commercialId, commercialTenant };
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/edit_commercial_tenant",
                 json = JsonSerialize(para)
             });
@@ -352,7 +352,7 @@ namespace velnovan.api.orm.erp
 
             LazyExec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/create",
                 json = JsonSerialize(para)
             });
@@ -365,7 +365,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/edit_adjust_num",
                 json = JsonSerialize(rf)
             });
@@ -378,7 +378,7 @@ namespace velnovan.api.orm.erp
         {
             LazyExec<ProductTranSale>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/transale/edit_pump_price",
                 json = JsonSerialize(rf)
             });
@@ -405,23 +405,23 @@ namespace velnovan.api.orm.erp
             retList.Add(new ColumnAttr("productConstructionNameJpm", "施工单位（生产）简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             retList.Add(new ColumnAttr("productProjectName", "工程名称", 250, DataGridViewContentAlignment.MiddleLeft, true, true));
             retList.Add(new ColumnAttr("productProjectNameJpm", "工程名称（生产）简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
-            retList.Add(new ColumnAttr("commercialTenant", "商户", 150, DataGridViewContentAlignment.MiddleLeft, Color.FromArgb(194, 255, 170), Color.Black, true, true));
+            retList.Add(new ColumnAttr("商户", 150, DataGridViewContentAlignment.MiddleLeft, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 170), Color.Black, true, true) { Name = "commercialTenant" });
             retList.Add(new ColumnAttr("strengthLevel", "强度级别", 85, DataGridViewContentAlignment.MiddleLeft, true, true));
             retList.Add(new ColumnAttr("pumpMethod", "泵送方式", 85, DataGridViewContentAlignment.MiddleLeft, true, true));
             retList.Add(new ColumnAttr("pourPosition", "浇筑部位", 250, DataGridViewContentAlignment.MiddleLeft, true, true));
             // carNum and num share one green, and adjustNum uses a deeper green so the editable
             // adjustment stands out next to the production quantity. pumpPrice and pumpTotalFee
             // share a single colour.
-            retList.Add(new ColumnAttr("carNum", "车数", 45, DataGridViewContentAlignment.MiddleCenter, Color.FromArgb(194, 255, 194), Color.Black, true, true));
-            retList.Add(new ColumnAttr("num", "生产方量", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 194), Color.Black, true, true));
-            retList.Add(new ColumnAttr("adjustNum", "调整方量", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 130), Color.Black, true, true));
+            retList.Add(new ColumnAttr("车数", 45, DataGridViewContentAlignment.MiddleCenter, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 194), Color.Black, true, true) { Name = "carNum" });
+            retList.Add(new ColumnAttr("生产方量", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 194), Color.Black, true, true) { Name = "num" });
+            retList.Add(new ColumnAttr("调整方量", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 130), Color.Black, true, true) { Name = "adjustNum" });
             retList.Add(new ColumnAttr("settleNum", "结算方量", 65, DataGridViewContentAlignment.MiddleRight, true, true));
-            retList.Add(new ColumnAttr("price", "价格", 50, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(162, 255, 231), Color.Black, true, true));
-            retList.Add(new ColumnAttr("pumpPrice", "泵送价格", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 180), Color.Black, true, true));
+            retList.Add(new ColumnAttr("价格", 50, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(162, 255, 231), Color.Black, true, true) { Name = "price" });
+            retList.Add(new ColumnAttr("泵送价格", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 180), Color.Black, true, true) { Name = "pumpPrice" });
             retList.Add(new ColumnAttr("totalFee", "总金额", 65, DataGridViewContentAlignment.MiddleRight, true, true));
-            retList.Add(new ColumnAttr("pumpTotalFee", "泵送金额", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 180), Color.Black, true, true));
+            retList.Add(new ColumnAttr("泵送金额", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 180), Color.Black, true, true) { Name = "pumpTotalFee" });
             retList.Add(new ColumnAttr("pumpDryPowderPrice", "干粉费用", 65, DataGridViewContentAlignment.MiddleRight, true, true));
-            retList.Add(new ColumnAttr("tranFee", "运费", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 220), Color.Black, true, true));
+            retList.Add(new ColumnAttr("运费", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 220), Color.Black, true, true) { Name = "tranFee" });
             retList.Add(new ColumnAttr("specialFee", "特殊砼税费", 75, DataGridViewContentAlignment.MiddleRight, true, true));
             retList.Add(new ColumnAttr("testFee", "检测费", 50, DataGridViewContentAlignment.MiddleRight, true, true));
             retList.Add(new ColumnAttr("sumFee", "合计金额", 70, DataGridViewContentAlignment.MiddleRight, true, true));
@@ -452,19 +452,19 @@ namespace velnovan.api.orm.erp
             retList.Add(new ColumnAttr("productConstructionNameJpm", "施工单位（生产）简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             retList.Add(new ColumnAttr("productProjectName", "工程名称", 250, DataGridViewContentAlignment.MiddleLeft, true, true));
             retList.Add(new ColumnAttr("productProjectNameJpm", "工程名称（生产）简拼码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
-            retList.Add(new ColumnAttr("commercialTenant", "商户", 150, DataGridViewContentAlignment.MiddleLeft, Color.FromArgb(194, 255, 170), Color.Black, true, true));
+            retList.Add(new ColumnAttr("商户", 150, DataGridViewContentAlignment.MiddleLeft, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 170), Color.Black, true, true) { Name = "commercialTenant" });
             retList.Add(new ColumnAttr("strengthLevel", "强度级别", 85, DataGridViewContentAlignment.MiddleLeft, true, true));
             retList.Add(new ColumnAttr("pumpMethod", "泵送方式", 85, DataGridViewContentAlignment.MiddleLeft, true, true));
             retList.Add(new ColumnAttr("pourPosition", "浇筑部位", 250, DataGridViewContentAlignment.MiddleLeft, true, true));
-            retList.Add(new ColumnAttr("carNum", "车数", 45, DataGridViewContentAlignment.MiddleCenter, Color.FromArgb(194, 255, 194), Color.Black, true, true));
-            retList.Add(new ColumnAttr("num", "生产方量", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 194), Color.Black, true, true));
-            retList.Add(new ColumnAttr("adjustNum", "调整方量", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 130), Color.Black, true, true));
+            retList.Add(new ColumnAttr("车数", 45, DataGridViewContentAlignment.MiddleCenter, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 194), Color.Black, true, true) { Name = "carNum" });
+            retList.Add(new ColumnAttr("生产方量", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 194), Color.Black, true, true) { Name = "num" });
+            retList.Add(new ColumnAttr("调整方量", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 130), Color.Black, true, true) { Name = "adjustNum" });
             retList.Add(new ColumnAttr("settleNum", "结算方量", 65, DataGridViewContentAlignment.MiddleRight, true, true));
-            retList.Add(new ColumnAttr("price", "价格", 50, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(162, 255, 231), Color.Black, true, true));
-            retList.Add(new ColumnAttr("pumpPrice", "泵送价格", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 180), Color.Black, true, true));
+            retList.Add(new ColumnAttr("价格", 50, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(162, 255, 231), Color.Black, true, true) { Name = "price" });
+            retList.Add(new ColumnAttr("泵送价格", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 180), Color.Black, true, true) { Name = "pumpPrice" });
             retList.Add(new ColumnAttr("totalFee", "总金额", 65, DataGridViewContentAlignment.MiddleRight, true, true));
-            retList.Add(new ColumnAttr("pumpTotalFee", "泵送金额", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 180), Color.Black, true, true));
-            retList.Add(new ColumnAttr("tranFee", "运费", 65, DataGridViewContentAlignment.MiddleRight, Color.FromArgb(194, 255, 220), Color.Black, true, true));
+            retList.Add(new ColumnAttr("泵送金额", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 180), Color.Black, true, true) { Name = "pumpTotalFee" });
+            retList.Add(new ColumnAttr("运费", 65, DataGridViewContentAlignment.MiddleRight, ColumnType.Normal, ColumnAttrDataType.attr_string, Color.FromArgb(194, 255, 220), Color.Black, true, true) { Name = "tranFee" });
             retList.Add(new ColumnAttr("specialFee", "特殊砼税费", 75, DataGridViewContentAlignment.MiddleRight, true, true));
             retList.Add(new ColumnAttr("testFee", "检测费", 50, DataGridViewContentAlignment.MiddleRight, true, true));
             retList.Add(new ColumnAttr("sumFee", "合计金额", 70, DataGridViewContentAlignment.MiddleRight, true, true));

@@ -15,7 +15,7 @@ namespace velnovan.api.orm.erp
         #region 获取数据
         /// <summary>
         /// 获取配比申请列表
-        /// 对应路由：/tossplantratio/get_all  操作类型：POST
+        /// 对应路由：/tossplantratio/get_all  操作类型：GET
         /// path：outers/producttossplantratio_get_all
         /// parm loadRegular[①]系统字段|business:rf.pageNum页码|business:rf.pageSize每页条数 
         /// </summary>
@@ -25,12 +25,12 @@ namespace velnovan.api.orm.erp
             var dict = new Dictionary<string, object>() {}; 
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_all", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_all", args = dict
                 }, pageNum, pageSize);
         }
         /// <summary>
         /// 根据方案编号和搅拌楼获取方案
-        /// 对应路由：/tossplantratio/get_list  操作类型：POST
+        /// 对应路由：/tossplantratio/get_list  操作类型：GET
         /// path：outers/get_tossplantratio_info
         /// parm：planId[number]&#44;方案编号(必填)
         /// parm：plantId[number]&#44;搅拌楼(必填) 
@@ -47,13 +47,13 @@ namespace velnovan.api.orm.erp
             // below use LazyExec.
             return this.LazyExecs<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_list", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_list", args = dict
                 });
         }
         
         /// <summary>
         /// 根据方案编号获取配比申请
-        /// 对应路由：/tossplantratio/get_info  操作类型：POST
+        /// 对应路由：/tossplantratio/get_info  操作类型：GET
         /// path：outers/get_tossplantratio_info
         /// parm：planId[number]&#44;方案编号(必填) 
         /// </summary>
@@ -67,12 +67,12 @@ namespace velnovan.api.orm.erp
             // reply as a list, not a single object.
             return this.LazyExecs<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_info", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_info", args = dict
                 });
         }
         /// <summary>
         /// 根据主键id查找配比申请
-        /// 对应路由：/tossplantratio/get_one  操作类型：POST
+        /// 对应路由：/tossplantratio/get_one  操作类型：GET
         /// path：outers/get_tossplantratio_one
         /// parm：id[number]&#44;编号(必填) 
         /// </summary>
@@ -83,12 +83,12 @@ namespace velnovan.api.orm.erp
             }; 
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_one", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_one", args = dict
                 });
         }
         /// <summary>
         /// 根据方案编号和搅拌楼获取方案
-        /// 对应路由：/tossplantratio/get_info  操作类型：POST
+        /// 对应路由：/tossplantratio/get_info  操作类型：GET
         /// path：outers/get_tossplantratio_info
         /// parm：planId[number]&#44;方案编号(必填)
         /// parm：plantId[number]&#44;搅拌楼(必填) 
@@ -103,7 +103,7 @@ namespace velnovan.api.orm.erp
             // well and the reply is read as a single object.
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
                 {
-                type = methodType.Get, method = "/tossplantratio/get_info", args = dict
+                type = methodType.GET, method = "/tossplantratio/get_info", args = dict
                 });
         }
         #endregion
@@ -120,7 +120,7 @@ namespace velnovan.api.orm.erp
             // The added record returned by the service is passed back to the caller.
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/tossplantratio/add",
                 json = JsonSerialize(rf)
             });
@@ -137,7 +137,7 @@ namespace velnovan.api.orm.erp
             var args = new { id };
             return this.LazyExec<ProductTossPlantRatio>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/tossplantratio/cancel_approve",
                 json = JsonSerialize(args)
             });
@@ -153,7 +153,7 @@ namespace velnovan.api.orm.erp
             // saved.
             this.LazyExec<ProductTossPlantRatio>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/tossplantratio/edit",
                 json = JsonSerialize(rf)
             });
@@ -169,7 +169,7 @@ namespace velnovan.api.orm.erp
             var args = new { id };
             this.LazyExec<ProductTossPlantRatio>(new MethodPara
             {
-                type = methodType.Post,
+                type = methodType.POSTJSON,
                 method = "/tossplantratio/del",
                 json = JsonSerialize(args)
             });

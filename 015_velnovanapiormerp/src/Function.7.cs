@@ -22,7 +22,7 @@ namespace velnovan.api.orm.erp
             List<ColumnAttr> ls = new List<ColumnAttr>();
             // The narrow button column comes first and is read-only so it acts only as a per-row
             // details trigger.
-            ls.Add(new ColumnAttr(property: "btn_details", text: "…", width: 25,type: ColumnType.Button,readOnly:true));
+            ls.Add(new ColumnAttr(name: "btn_details", headerText: "…", width: 25,columnType: ColumnType.DisableButton) { ReadOnly = true });
             // The identity and ERP code columns use the positional constructor with the two
             // trailing flags, unlike the named-argument columns that follow; keep these flags when
             // reordering.
@@ -30,79 +30,79 @@ namespace velnovan.api.orm.erp
             ls.Add(new ColumnAttr("erpCode", "ERP代码(流水号)", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
             ls.Add(new ColumnAttr("erpEntrustCode", "ERP委托代码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             ls.Add(new ColumnAttr("erpSampleCode", "ERP样品代码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
-            ls.Add(new ColumnAttr(property: "sampleName", text: "样品名称", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "entrustCode", text: "委托代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "sampleCode", text: "样品代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "reportCode", text: "报告代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "entrustDate", text: "委托日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "shapingDate", text: "成型日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "testDate", text: "检验日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "reportDate", text: "报告日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "testItemCode", text: "检测项目代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sampleName", headerText: "样品名称", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "entrustCode", headerText: "委托代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sampleCode", headerText: "样品代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "reportCode", headerText: "报告代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "entrustDate", headerText: "委托日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "shapingDate", headerText: "成型日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testDate", headerText: "检验日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "reportDate", headerText: "报告日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testItemCode", headerText: "检测项目代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
             // Width 150 leaves room for the longer test-item text in the two test-item columns.
-            ls.Add(new ColumnAttr(property: "testItems", text: "检测项目-匀质性检测", width: 150,align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "testItemsUnif", text: "检测项目-混凝土性能检测", width: 150,align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "checkNature", text: "检验性质", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "projectId", text: "工程编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "projectName", text: "工程名称", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "entrustUnitName", text: "委托单位", width: 180, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "builderUnitName", text: "施工单位", width: 180, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "usesSite", text: "浇筑部位", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "sampleType", text: "样品种类", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "prodDate", text: "出厂日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "factoryNumber", text: "出厂编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "prodUnit", text: "生产厂家", width: 180, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "trademark", text: "商标", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "detectEnviro", text: "检测环境", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "codeName", text: "代号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "qaCertificate", text: "质保证号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "models", text: "型号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "otherDesc", text: "其他说明", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "dosage", text: "掺量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "testingSite", text: "检测地点", width: 180, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "testAge", text: "试验龄期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "certificateCode", text: "证书编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "standards", text: "依据标准(检测依据)", width: 300, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "solidContentResult", text: "含固量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "moistureContentResult", text: "含水率结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "densityResult", text: "密度结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "finenessResult", text: "细度结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "phvalueResult", text: "PH值结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "surfaceTensionResult", text: "表面张力结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "chlorideionContentResult", text: "氯离子含量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "sodiumSulfateContResult", text: "硫酸钠含量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "cementMortarWtrResult", text: "水泥胶砂减水率结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "fluidityPasteResult", text: "水泥净浆流动度结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "alkaliContentResult", text: "总碱量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "waterReductiRateResult", text: "减水率结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "bleedingRatioResult", text: "泌水率比结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "initialSetTimeResult", text: "凝结时间之差初凝结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "finalSetTimeResult", text: "凝结时间之差终凝结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "compresStrengthRatio1dResult", text: "抗压强度比1d结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "compresStrengthRatio3dResult", text: "抗压强度比3d结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "compresStrengthRatio7dResult", text: "抗压强度比7d结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "compresStrengthRatio28dResult", text: "抗压强度比28d结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "gasContentResult", text: "含气量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "shrinkageRatioResult", text: "收缩率比结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "slumpsVariationResult", text: "坍落度1h经时变化量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "gasContentVariationResult", text: "含气量1h经时变化量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "saltWaterResistResult", text: "耐盐水浸渍性能结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "corrosionResistResult", text: "耐锈蚀性能结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "sampleQuantity", text: "样品数量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "representQuantity", text: "代表数量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "conclusionCode", text: "结论代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testItems", headerText: "检测项目-匀质性检测", width: 150,align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testItemsUnif", headerText: "检测项目-混凝土性能检测", width: 150,align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "checkNature", headerText: "检验性质", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "projectId", headerText: "工程编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "projectName", headerText: "工程名称", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "entrustUnitName", headerText: "委托单位", width: 180, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "builderUnitName", headerText: "施工单位", width: 180, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "usesSite", headerText: "浇筑部位", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sampleType", headerText: "样品种类", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "prodDate", headerText: "出厂日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "factoryNumber", headerText: "出厂编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "prodUnit", headerText: "生产厂家", width: 180, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "trademark", headerText: "商标", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "detectEnviro", headerText: "检测环境", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "codeName", headerText: "代号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "qaCertificate", headerText: "质保证号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "models", headerText: "型号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "otherDesc", headerText: "其他说明", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "dosage", headerText: "掺量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testingSite", headerText: "检测地点", width: 180, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testAge", headerText: "试验龄期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "certificateCode", headerText: "证书编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "standards", headerText: "依据标准(检测依据)", width: 300, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "solidContentResult", headerText: "含固量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "moistureContentResult", headerText: "含水率结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "densityResult", headerText: "密度结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "finenessResult", headerText: "细度结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "phvalueResult", headerText: "PH值结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "surfaceTensionResult", headerText: "表面张力结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "chlorideionContentResult", headerText: "氯离子含量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sodiumSulfateContResult", headerText: "硫酸钠含量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "cementMortarWtrResult", headerText: "水泥胶砂减水率结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "fluidityPasteResult", headerText: "水泥净浆流动度结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "alkaliContentResult", headerText: "总碱量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "waterReductiRateResult", headerText: "减水率结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "bleedingRatioResult", headerText: "泌水率比结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "initialSetTimeResult", headerText: "凝结时间之差初凝结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "finalSetTimeResult", headerText: "凝结时间之差终凝结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "compresStrengthRatio1dResult", headerText: "抗压强度比1d结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "compresStrengthRatio3dResult", headerText: "抗压强度比3d结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "compresStrengthRatio7dResult", headerText: "抗压强度比7d结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "compresStrengthRatio28dResult", headerText: "抗压强度比28d结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "gasContentResult", headerText: "含气量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "shrinkageRatioResult", headerText: "收缩率比结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "slumpsVariationResult", headerText: "坍落度1h经时变化量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "gasContentVariationResult", headerText: "含气量1h经时变化量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "saltWaterResistResult", headerText: "耐盐水浸渍性能结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "corrosionResistResult", headerText: "耐锈蚀性能结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sampleQuantity", headerText: "样品数量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "representQuantity", headerText: "代表数量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "conclusionCode", headerText: "结论代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
             // Conclusion and declaration are given the widest columns because they hold free text.
-            ls.Add(new ColumnAttr(property: "conclusion", text: "结论", width: 400, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "declares", text: "声明", width: 400, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "contactAddress", text: "联系地址	", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "remarks", text: "备注", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "pdfFileAddress", text: "pdf文件地址", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "instrumentDevice", text: "主要仪器设备", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "status", text: "状态", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "createBy", text: "创建人", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "createTime", text: "创建时间", width: 125, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "updateBy", text: "更新人", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "updateTime", text: "更新时间", width: 125, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "conclusion", headerText: "结论", width: 400, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "declares", headerText: "声明", width: 400, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "contactAddress", headerText: "联系地址	", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "remarks", headerText: "备注", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "pdfFileAddress", headerText: "pdf文件地址", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "instrumentDevice", headerText: "主要仪器设备", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "status", headerText: "状态", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "createBy", headerText: "创建人", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "createTime", headerText: "创建时间", width: 125, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "updateBy", headerText: "更新人", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "updateTime", headerText: "更新时间", width: 125, align: DataGridViewContentAlignment.MiddleCenter));
             return ls;
         }
 
@@ -164,7 +164,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfCement>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcement/add",
                 json = this.JsonSerialize(rf)
             });
@@ -177,7 +177,7 @@ namespace velnovan.api.orm.erp
         {
             this.LazyExec<LibIntfCement>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcement/edit",
                 json = this.JsonSerialize(rf)
             });
@@ -196,7 +196,7 @@ namespace velnovan.api.orm.erp
             };
             this.LazyExec<LibIntfCement>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcement/del",
                 json = this.JsonSerialize(pobj)
             });
@@ -210,7 +210,7 @@ namespace velnovan.api.orm.erp
             // Uses the non-generic LazyExec, so no record is read back from the approve call.
             this.LazyExec(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcement/check",
                 json = this.JsonSerialize(ids)
             });
@@ -223,74 +223,74 @@ namespace velnovan.api.orm.erp
         public List<ColumnAttr> LibIntfCementColumns()
         {
             List<ColumnAttr> ls = new List<ColumnAttr>();
-            ls.Add(new ColumnAttr(property: "btn_details", text: "…", width: 25, type: ColumnType.Button,readOnly:true));
+            ls.Add(new ColumnAttr(name: "btn_details", headerText: "…", width: 25, columnType: ColumnType.DisableButton) { ReadOnly = true });
             ls.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
             // Same erpCode property as the admixture grid, shown here under a shorter header and
             // width.
             ls.Add(new ColumnAttr("erpCode", "流水号", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             ls.Add(new ColumnAttr("erpEntrustCode", "ERP委托代码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             ls.Add(new ColumnAttr("erpSampleCode", "ERP样品代码", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
-            ls.Add(new ColumnAttr(property: "sampleName", text: "样品名称", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "entrustCode", text: "委托代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "sampleCode", text: "样品代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "reportCode", text: "报告代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "entrustDate", text: "委托日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "testDate", text: "检验日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "reportDate", text: "报告日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "shapingDate", text: "成型日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "testItemCode", text: "检测项目代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sampleName", headerText: "样品名称", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "entrustCode", headerText: "委托代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sampleCode", headerText: "样品代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "reportCode", headerText: "报告代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "entrustDate", headerText: "委托日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testDate", headerText: "检验日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "reportDate", headerText: "报告日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "shapingDate", headerText: "成型日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testItemCode", headerText: "检测项目代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
             // Cement has a single test-items column, widened to 320 in place of the admixture
             // grid's two columns.
-            ls.Add(new ColumnAttr(property: "testItems", text: "检测项目", width: 320, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "checkNature", text: "检验性质", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "projectId", text: "工程编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "projectName", text: "工程名称", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "entrustUnitName", text: "委托单位", width: 200, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "builderUnitName", text: "施工单位", width: 200, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "usesSite", text: "浇筑部位", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testItems", headerText: "检测项目", width: 320, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "checkNature", headerText: "检验性质", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "projectId", headerText: "工程编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "projectName", headerText: "工程名称", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "entrustUnitName", headerText: "委托单位", width: 200, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "builderUnitName", headerText: "施工单位", width: 200, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "usesSite", headerText: "浇筑部位", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
             // Cement uses the "factories" property for the maker, whereas the admixture grid binds
             // "prodUnit"; the header text is the same but the bound member differs.
-            ls.Add(new ColumnAttr(property: "factories", text: "生产厂家", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "prodDate", text: "出厂日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "factoryNumber", text: "出厂编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "productionLicenceNo", text: "合格证号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "trademark", text: "商标", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "codeName", text: "代号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "cementVariety", text: "水泥品种", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "strengthGrade", text: "强度等级", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "packageForm", text: "包装形式", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "sampleQuantity", text: "样品数量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "representQuantity", text: "代表数量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "standards", text: "依据标准(检测依据)", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "testAge", text: "试验龄期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "densityResult", text: "密度结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "sieveMarginResult", text: "80μm方孔筛筛余量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "speciSurfAreaResult", text: "比表面积结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "densenessWaterResult", text: "标准稠度用水量结果", width: 120, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "fluidityMortarResult", text: "胶砂流动度结果", width: 100, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "initialSetTimeResult", text: "初凝时间结果", width: 100, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "finalSetTimeResult", text: "终凝时间结果", width: 100, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "reichsMethodResult", text: "雷氏法结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "patTestResult", text: "试饼法结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "lossonIgnitionResult", text: "烧失量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "sulfurTrioxideResult", text: "三氧化硫结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "chlorideIonResult", text: "氯离子结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "magnesiumOxideResult", text: "氧化镁结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "alkaliContentResult", text: "碱含量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "calciumOxideResult", text: "氧化钙结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "freeCalciumOxideResult", text: "游离氧化钙结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "conclusionCode", text: "结论代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "conclusion", text: "结论", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "declares", text: "声明", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "contactAddress", text: "联系地址	", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "remarks", text: "备注", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "pdfFileAddress", text: "pdf文件地址", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "instrumentDevice", text: "主要仪器设备", width: 330, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "status", text: "状态", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "createBy", text: "创建人", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "createTime", text: "创建时间", width: 125, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "updateBy", text: "更新人", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
-            ls.Add(new ColumnAttr(property: "updateTime", text: "更新时间", width: 125, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "factories", headerText: "生产厂家", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "prodDate", headerText: "出厂日期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "factoryNumber", headerText: "出厂编号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "productionLicenceNo", headerText: "合格证号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "trademark", headerText: "商标", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "codeName", headerText: "代号", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "cementVariety", headerText: "水泥品种", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "strengthGrade", headerText: "强度等级", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "packageForm", headerText: "包装形式", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sampleQuantity", headerText: "样品数量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "representQuantity", headerText: "代表数量", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "standards", headerText: "依据标准(检测依据)", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "testAge", headerText: "试验龄期", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "densityResult", headerText: "密度结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sieveMarginResult", headerText: "80μm方孔筛筛余量结果", width: 150, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "speciSurfAreaResult", headerText: "比表面积结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "densenessWaterResult", headerText: "标准稠度用水量结果", width: 120, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "fluidityMortarResult", headerText: "胶砂流动度结果", width: 100, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "initialSetTimeResult", headerText: "初凝时间结果", width: 100, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "finalSetTimeResult", headerText: "终凝时间结果", width: 100, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "reichsMethodResult", headerText: "雷氏法结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "patTestResult", headerText: "试饼法结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "lossonIgnitionResult", headerText: "烧失量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "sulfurTrioxideResult", headerText: "三氧化硫结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "chlorideIonResult", headerText: "氯离子结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "magnesiumOxideResult", headerText: "氧化镁结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "alkaliContentResult", headerText: "碱含量结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "calciumOxideResult", headerText: "氧化钙结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "freeCalciumOxideResult", headerText: "游离氧化钙结果", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "conclusionCode", headerText: "结论代码", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "conclusion", headerText: "结论", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "declares", headerText: "声明", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "contactAddress", headerText: "联系地址	", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "remarks", headerText: "备注", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "pdfFileAddress", headerText: "pdf文件地址", width: 250, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "instrumentDevice", headerText: "主要仪器设备", width: 330, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "status", headerText: "状态", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "createBy", headerText: "创建人", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "createTime", headerText: "创建时间", width: 125, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "updateBy", headerText: "更新人", width: 85, align: DataGridViewContentAlignment.MiddleCenter));
+            ls.Add(new ColumnAttr(name: "updateTime", headerText: "更新时间", width: 125, align: DataGridViewContentAlignment.MiddleCenter));
             return ls;
         }
         #endregion
@@ -330,7 +330,7 @@ namespace velnovan.api.orm.erp
         {
             return LazyExec<LibIntfCementStval>(new MethodPara()
             {
-                type = methodType.POST,
+                type = methodType.POSTJSON,
                 method = "/intfcementstval/add",
                 json = this.JsonSerialize(rf)
             });

@@ -30,7 +30,7 @@ public partial class Function
         // call.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsand/check",
             json = JsonSerialize(ids)
         };
@@ -54,7 +54,7 @@ public partial class Function
         List<ColumnAttr> columnAttrs = new List<ColumnAttr>();
         // The leading entry is a narrow 25-wide button column built with the ColumnType overload
         // instead of an alignment. It has no data field behind it.
-        columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+        columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
         // The id and the three ERP code columns pass false as the fifth argument, while every
         // column after them passes true. Keep that split if columns are inserted between the two
         // groups.
@@ -230,7 +230,7 @@ public partial class Function
         // sent as they serialize. The summary ties null property values to the add/edit behaviour.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfslagpowder/add",
             json = JsonSerialize(rf)
         };
@@ -251,7 +251,7 @@ public partial class Function
         // the carrier itself holds.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfslagpowder/edit",
             json = JsonSerialize(rf)
         };
@@ -270,7 +270,7 @@ public partial class Function
         // number.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfslagpowder/del",
             json = JsonSerialize(new { id = id })
         };
@@ -291,7 +291,7 @@ public partial class Function
         // Like the sand check, this posts a bare array of ids to the slag powder check endpoint.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfslagpowder/check",
             json = JsonSerialize(ids)
         };
@@ -308,7 +308,7 @@ public partial class Function
         // This is the slag powder column set. It starts with the same button column and id/ERP
         // group as the sand set, and the field keys must match the slag powder record.
         List<ColumnAttr> columnAttrs = new List<ColumnAttr>();
-        columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+        columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
         columnAttrs.Add(new ColumnAttr("id", "编号", 120, DataGridViewContentAlignment.MiddleCenter, false, true));
         // Here the ERP columns are 85 wide, against 100 in the sand set. Each material sets its
         // own widths.
@@ -455,7 +455,7 @@ public partial class Function
         // returned.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsteelfibre/add",
             json = JsonSerialize(rf)
         };
@@ -474,7 +474,7 @@ public partial class Function
         // the carrier.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsteelfibre/edit",
             json = JsonSerialize(rf)
         };
@@ -492,7 +492,7 @@ public partial class Function
         // The body is {"id": n} for the steel fibre del endpoint.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsteelfibre/del",
             json = JsonSerialize(new { id = id })
         };
@@ -513,7 +513,7 @@ public partial class Function
         // of an array. Callers with several records make one call each.
         MethodPara methodPara = new MethodPara()
         {
-            type = methodType.POST,
+            type = methodType.POSTJSON,
             method = "/intfsteelfibre/check",
             json = JsonSerialize(new { id = id })
         };
