@@ -107,7 +107,7 @@ namespace velnovan.Download
                 if (fileName.EndsWith(".zip"))
                 {
                     Log("正在解压文件：" + fileName + "，请稍候...");
-                    ZipHelper.ZipDeCompress(fileName, Path.GetDirectoryName(fileName));
+                    API.Compress(fileName, null);
                     Log("解压成功！");
                 }
                 result = true;

@@ -1,11 +1,12 @@
 using Newtonsoft.Json;
+using velnovan.api.Interface;
 
 namespace velnovan.Common.json
 {
     /// <summary>
     /// JSON 序列化帮助类（Newtonsoft.Json）
     /// </summary>
-    public class NTJsonHelper
+    public class NTJsonHelper : IJson
     {
         public string Serialize<T>(T t)
         {

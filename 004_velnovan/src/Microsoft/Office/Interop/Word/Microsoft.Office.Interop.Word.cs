@@ -50,6 +50,26 @@ namespace Microsoft.Office.Interop.Word
     }
 
     /// <summary>
+    /// Word's document coclass interface, embedded like the others.
+    /// </summary>
+    [ComImport, Guid("0002096B-0000-0000-C000-000000000046"), TypeIdentifier]
+    public interface Document : _Document
+    {
+    }
+
+    /// <summary>
+    /// Plain stand-in for Word's Application: Word is a COM server this machine lacks, so no Word
+    /// is started and Documents stays null (a conversion then fails inside its try and reports
+    /// false).
+    /// </summary>
+    public class Application
+    {
+        public bool Visible { get; set; }
+
+        public Documents Documents { get; set; }
+    }
+
+    /// <summary>
     /// The numbers are not in declaration order: wdExportSelection is 1 and wdExportCurrentPage is
     /// 2. Values must equal Word's own constants, since they cross the COM boundary as plain
     /// integers.
