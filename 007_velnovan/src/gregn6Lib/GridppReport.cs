@@ -22,9 +22,9 @@ namespace gregn6Lib
         /// <summary>Raised by the engine before it writes an export.</summary>
         public event _IGridppReportEvents_ExportBeginEventHandler ExportBegin;
 
-        // Layout and data text last loaded.
-        private string Layout;
-        private string Data;
+        // Layout and data text last loaded; 020's design and preview windows show them.
+        public string Layout { get; private set; }
+        public string Data { get; private set; }
         public string ConnectionString { get; set; }
         public int Language { get; set; }
         public GRDetailGrid DetailGrid { get; } = new GRDetailGrid();
