@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using velnovan.Common.reporter;
 using velnovan.Common.Common;
-using velnovan.Common.log;
 using velnovan.Common.json;
 using velnovan.api.Interface;
 using velnovan.api.orm.erp;
@@ -707,7 +706,7 @@ namespace velnovan.CustomControl.WinFormSunnyui
         /// </summary>
         /// <param name="context"></param>
         /// <returns></returns>
-        public void UpdateUIControlContext(Object context)
+        public virtual void UpdateUIControlContext(Object context)
         {
             //进行类型检查
             if (context is UIMsg)
