@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.vo.userRole;
 using velnovan.CustomControl;
-using velnovan.CustomControl.step;
 using velnovan.CustomControl.WinForm;
 using velnovan.erp.MISAction.Win;
 

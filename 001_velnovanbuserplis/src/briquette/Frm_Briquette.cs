@@ -1,6 +1,5 @@
 using velnovan.api.orm.erp.modular.lib.pojo.vo.LibBriquetteVo;
 using velnovan.api.orm.erp.modular.lib.model;
-using velnovan.api.orm.erp.modular.order.model;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common;
 using System;
@@ -10,12 +9,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using velnovan.bus.common.pdf;
-using Common = velnovan.winWord.Common;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
-using velnovan.api.orm.dataContext.comlib.func;
 using Microsoft.CSharp.RuntimeBinder;
 using velnovan.bus.erp.lis.inspectData;
 

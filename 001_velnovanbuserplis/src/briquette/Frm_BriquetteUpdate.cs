@@ -6,19 +6,12 @@ using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.Common;
-using velnovan.bus.erp.lis.briquette.singleWorksheet;
 using PWMIS.Core;
 using velnovan.api.orm.erp.modular.lib.pojo.rf;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.LibBriquetteRf;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanVo;
 using velnovan.api.orm.erp.modular.product.pojo.rf;
-using velnovan.api.orm.erp.modular.lib.api;
-using velnovan.api.orm.erp.modular.product.api;
-using velnovan.bus.erp.lis.darting;
-using velnovan.bus.erp.lis.afterMaintenanc;
-using velnovan.api.orm.erp.modular.reportForm.pojo.rf.reportForm;
 using velnovan.bus.common.common.car;
-using velnovan.bus.common.common.contract.saleman;
 
 namespace velnovan.bus.erp.lis.briquette
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTossPlantVo;
-using velnovan.bus.erp.common.file;
-using velnovan.bus.common.common.common;
 using velnovan.api.orm.erp.modular.product.pojo.bo.BookPrintBo;
 
 namespace velnovan.bus.erp.lis.design

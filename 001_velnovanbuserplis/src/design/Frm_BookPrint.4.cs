@@ -1,11 +1,5 @@
 using velnovan.api.orm.erp.modular.product.pojo.bo.BookPrintBo;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTossPlantVo;
-using velnovan.bus.erp.lis.design.dgvAttribute;
-using velnovan.bus.erp.lis.design.orderPrint.apromPrint;
-using velnovan.bus.erp.lis.design.utils;
-using velnovan.CustomControl.WinForm.dgv;
-using velnovan.CustomControl.WinForm.ele;
-using velnovan.winWord.parse.ele;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;

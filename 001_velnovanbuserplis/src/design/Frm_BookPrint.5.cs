@@ -1,20 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using velnovan.api.orm.erp.modular.quality.pojo.bo.TestableBo;
-using velnovan.api.orm.erp.modular.quality.pojo.bo.TestparaBo;
-using velnovan.api.orm.erp.modular.quality.pojo.entity;
-using velnovan.api.orm.erp.modular.quality.pojo.vo.testableVo;
-using velnovan.api.orm.erp.modular.quality.pojo.vo.testparaVo;
 using velnovan.api.orm.erp.modular.product.pojo.bo.BookPrintBo;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTossPlantVo;
-using velnovan.api.orm.erp.modular.product.pojo.vo.productVo;
-using velnovan.api.orm.erp.modular.quality.pojo.vo.rawtestVo;
-using velnovan.api.orm.erp.modular.sys.pojo.entity;
 using velnovan.Common;
-using velnovan.CustomControl.Util;
 using velnovan.CustomControl.WinForm;
-using ElementType = velnovan.Common.Common.Enum.ElementType;
 
 namespace velnovan.bus.erp.lis.design
 {

@@ -5,7 +5,6 @@ using velnovan.api.orm.erp.modular.system.pojo.vo.file;
 using velnovan.bus.common.common.plan;
 using velnovan.bus.erp.lis.inspectTemplate;
 using velnovan.CustomControl.WinForm;
-using velnovan.winWord;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -2,7 +2,6 @@ using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.bus.common.common;
-using velnovan.bus.erp.lis.lib;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using System;

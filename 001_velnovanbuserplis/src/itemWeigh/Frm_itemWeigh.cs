@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.bus.common.common.common;
-using velnovan.bus.common.common.Win.Register;
 using velnovan.CustomControl;
 using velnovan.CustomControl.UC;
 using velnovan.CustomControl.WinForm;

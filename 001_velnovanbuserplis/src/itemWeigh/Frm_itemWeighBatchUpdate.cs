@@ -1,9 +1,7 @@
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf;
-using velnovan.bus.common.common.Item;
 using velnovan.bus.common.common.Manu;
 using velnovan.bus.common.common.car;
-using velnovan.CustomControl.Common;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.Common;
 using System;

@@ -1,12 +1,9 @@
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.lib.model;
-using velnovan.bus.erp.lis.reporter.import;
 using velnovan.bus.erp.lis.reporter.items;
-using velnovan.bus.erp.lis.reporter.testItem;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.reporter;
-using velnovan.Common.utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;

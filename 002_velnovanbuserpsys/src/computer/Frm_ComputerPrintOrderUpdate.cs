@@ -7,9 +7,8 @@ using gregn6Lib;
 
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysComputerOrderrf;
-using velnovan.bus.common.common.print;
 using velnovan.CustomControl.WinForm;
-using velnovan.CustomControl.print;
+using velnovan.CustomControl.Print;
 
 namespace velnovan.bus.erp.sys.computer
 {

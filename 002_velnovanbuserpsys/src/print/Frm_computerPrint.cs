@@ -1,6 +1,5 @@
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.bus.common.common.print;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.bus.erp.sys.org;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.reporter;
 using System;

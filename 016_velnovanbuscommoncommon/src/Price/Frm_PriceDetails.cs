@@ -1,12 +1,8 @@
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
-using velnovan.api.orm.erp.erp;
-using velnovan.api.orm.erp.api;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcpricelinerf;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.api.orm.erp.modular.system.pojo.rf.sysprintrectemplaterf;
-using velnovan.bus.common.common.Print;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Collections.Generic;

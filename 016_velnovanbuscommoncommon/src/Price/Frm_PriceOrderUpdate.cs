@@ -3,9 +3,7 @@ using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPurchaseHeadrf;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.bus.common.common.Base;
 using velnovan.CustomControl.WinForm;
-using velnovan.Tools;
 using System;
 using System.Windows.Forms;
 

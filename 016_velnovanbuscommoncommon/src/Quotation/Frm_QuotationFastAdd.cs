@@ -1,5 +1,4 @@
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPurchaseHeadrf;
-using velnovan.bus.common.common.Base;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using velnovan.bus.common.util;
 using velnovan.CustomControl;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using velnovan.api.orm.erp.modular.jxc.model;
 using System.ComponentModel;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.bus.common.util;
 using velnovan.api.orm.dataContext;
 
 namespace velnovan.bus.common.common.Quotation

@@ -2,8 +2,6 @@ using Masuit.Tools;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.VirtualCreate.model;
 using velnovan.CustomControl;
-using velnovan.CustomControl.QueryCondition;
-using velnovan.CustomControl.QueryCondition.Models;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Collections.Generic;

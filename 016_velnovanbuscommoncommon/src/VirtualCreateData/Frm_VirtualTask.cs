@@ -1,6 +1,4 @@
-using velnovan.api.orm.erp.modular.system.notice;
 using velnovan.CustomControl.WinForm;
-using velnovan.api.orm.erp.util.type;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,9 +1,7 @@
 using Masuit.Tools.Core.Validator;
 using velnovan.api.orm.erp.modular.VirtualCreate.model;
 using velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateTaskRf;
-using velnovan.bus.common.common.ChooseData;
 using velnovan.bus.common.pdf;
-using velnovan.bus.excel;
 using velnovan.CustomControl.WinForm;
 using velnovan.excel;
 using System;

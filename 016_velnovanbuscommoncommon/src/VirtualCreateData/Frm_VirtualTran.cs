@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.CustomControl;
-using velnovan.api.orm.erp.ComputerColumns;
 using velnovan.api.orm.erp.modular.VirtualCreate.pojo.vo;
 using velnovan.api.orm.erp.modular.VirtualCreate.model;
 

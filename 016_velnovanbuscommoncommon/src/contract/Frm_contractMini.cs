@@ -1,14 +1,8 @@
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
-using velnovan.api.orm.erp.modular.ckgl.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo.xsContractHeadVo;
-using velnovan.api.orm.Extension;
 using velnovan.CustomControl.WinForm;
-using velnovan.CustomControl.WinForm.Constant;
-using velnovan.CustomControl.WinForm.UI;
-using velnovan.CustomControl.WinForm.UI.Model;
-using velnovan.Extension;
 using System;
 using System.Collections.Generic;
 using System.Data;

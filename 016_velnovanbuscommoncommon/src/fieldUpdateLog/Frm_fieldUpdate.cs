@@ -4,7 +4,6 @@ using velnovan.api.orm.erp.modular.system.pojo.rf.sysFieldUpdateLogRf;
 using velnovan.api.orm.erp.pojo.bo;
 using velnovan.bus.common.common.contract.collection;
 using velnovan.CustomControl.WinForm;
-using velnovan.bus.common.common.dict;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -8,7 +8,6 @@ using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productGoodsRecord;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanVo;
 using velnovan.bus.common.common.car;
-using velnovan.bus.common.common.carDriver;
 using velnovan.bus.common.common.plan;
 using velnovan.CustomControl.WinForm;
 

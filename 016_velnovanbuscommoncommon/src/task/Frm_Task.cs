@@ -13,8 +13,6 @@ using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskVo;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo.xsContractHeadVo;
-using velnovan.bus.common.common.operLog;
-using velnovan.CustomControl.Extend;
 using velnovan.CustomControl.WinForm;
 
 namespace velnovan.bus.common.common.task

@@ -7,7 +7,6 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo;
 using velnovan.bus.common.common.contract;
-using velnovan.bus.common.common.dict;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.Common;
 using System;

@@ -1,8 +1,5 @@
 using velnovan.api.orm.erp.model;
-using velnovan.api.orm.erp.service;
-using velnovan.api.orm.util;
 using velnovan.CustomControl.WinForm;
-using velnovan.CustomControl.WinForm.ColumnsGirdView.Model;
 using System;
 using System.Windows.Forms;
 

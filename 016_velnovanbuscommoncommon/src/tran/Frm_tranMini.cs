@@ -1,12 +1,6 @@
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTranVo;
-using velnovan.api.orm.erp.modular.sales.model;
-using velnovan.api.orm.erp.modular.sales.pojo.vo.contractVo;
-using velnovan.api.orm.erp.modular.transport.enums;
-using velnovan.api.orm.erp.modular.transport.model;
-using velnovan.CustomAttribute;
-using velnovan.CustomControl.Api;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Collections.Generic;

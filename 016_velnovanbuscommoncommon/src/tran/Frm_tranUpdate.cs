@@ -5,7 +5,6 @@ using velnovan.api.orm.erp.modular.product.pojo.rf.productTranrf;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskVo;
 using velnovan.api.orm.erp.modular.rfid.model;
 using velnovan.bus.common.common.car;
-using velnovan.bus.common.common.carDriver;
 using velnovan.bus.common.common.record;
 using velnovan.bus.common.common.task;
 using velnovan.CustomControl.WinForm;

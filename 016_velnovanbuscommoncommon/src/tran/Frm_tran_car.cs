@@ -9,7 +9,6 @@ using velnovan.bus.common.common.fieldUpdateLog;
 using velnovan.bus.common.common.record;
 using velnovan.Common;
 using velnovan.Common.Common;
-using velnovan.Common.excel;
 using velnovan.Common.reporter;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using velnovan.CustomControl.WinForm;
-using velnovan.bus.common.api;
 using velnovan.Common;
 using velnovan.Common.Common;
 using velnovan.api.orm.dataContext;
@@ -18,7 +17,6 @@ using velnovan.CustomControl;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp;
-using velnovan.Common.HelperClass.Json;
 
 namespace velnovan.bus.erp.Product.CombineSend
 {

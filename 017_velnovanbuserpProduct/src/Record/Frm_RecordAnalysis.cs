@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productGoodsRecordVo;
 using velnovan.CustomControl;
-using velnovan.CustomControl.DataGridHelper;
 using velnovan.CustomControl.WinForm;
 
 namespace velnovan.bus.erp.Product.Record

@@ -4,7 +4,6 @@ using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.enumDic;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanItemVo;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.Common.MQ.RabbitMQ;
 using velnovan.bus.common.common.plan;
 using velnovan.CustomControl.WinForm;
 using System;

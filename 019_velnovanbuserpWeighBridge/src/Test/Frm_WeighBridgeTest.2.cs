@@ -9,12 +9,7 @@ using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
-using velnovan.api.orm.erp.modular.bj.model;
-using velnovan.api.orm.erp.modular.common.model;
 using velnovan.api.orm.erp.modular.wb.model;
-using velnovan.bus.common.print.model;
-using velnovan.bus.erp.WeighBridge.SP;
-using velnovan.Common.Unity;
 
 namespace velnovan.bus.erp.WeighBridge.Test
 {

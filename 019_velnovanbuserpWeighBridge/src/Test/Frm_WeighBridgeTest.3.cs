@@ -7,10 +7,6 @@ using System.Windows.Forms;
 using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.erp.modular.system.model;
 using VelnoVan.Utils;
-using velnovan.bus.erp.WeighBridge.SP;
-using velnovan.bus.erp.WeighBridge.Grabble;
-using velnovan.api.orm.erp.modular.common.model;
-using velnovan.bus.erp.WeighBridge.Model;
 using velnovan.bus.erp.WeighBridge.Test;
 namespace velnovan.bus.erp.WeighBridge.Test
 {

@@ -1,7 +1,4 @@
 using velnovan.api.orm.erp.model;
-using velnovan.bus.erp.WeighBridge.Service;
-using velnovan.Common.Domain;
-using velnovan.Common.Helper;
 using velnovan.CustomControl.WinForm;
 using System.Dynamic;
 using System.Windows.Forms;

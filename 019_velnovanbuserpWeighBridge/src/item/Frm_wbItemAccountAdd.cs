@@ -1,11 +1,8 @@
 using velnovan.api.orm.erp;
-using velnovan.api.orm.erp.modular.gm.model;
 using velnovan.api.orm.erp.modular.wb.model;
 using velnovan.api.orm.erp.modular.wb.pojo.rf.wbWeighItemAccountrf;
-using velnovan.bus.common.common.Item;
 using velnovan.Common.Common;
 using velnovan.CustomControl.WinForm;
-using velnovan.CustomControl.WinForm.Excel;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using velnovan.api.orm.dataContext;
-using velnovan.api.orm.erp.modular.client.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.wb.model;
 using velnovan.api.orm.erp.modular.wb.pojo.vo;

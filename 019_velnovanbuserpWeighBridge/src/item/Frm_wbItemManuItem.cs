@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using velnovan.bus.common.common.Item;
 using velnovan.bus.common.common.Quotation;
 using velnovan.CustomControl.WinForm;
 

@@ -5,55 +5,24 @@ using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.model;
-using velnovan.api.orm.erp.modular.tools;
-using velnovan.api.orm.erp.dataContext;
 using velnovan.api.orm.dataContext;
-using velnovan.api.orm.erp.common;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.api.orm.erp.modular.system.dataContext;
 
 //添加引用相关类库
- using velnovan.api.orm.erp.modular.card.dataContext;
- using velnovan.api.orm.erp.modular.card.model;
 
- using velnovan.api.orm.erp.modular.customer.dataContext;
- using velnovan.api.orm.erp.modular.customer.model;
 
- using velnovan.api.orm.erp.modular.driver.dataContext;
- using velnovan.api.orm.erp.modular.driver.model;
 
- using velnovan.api.orm.erp.modular.finance.dataContext;
  using velnovan.api.orm.erp.modular.finance.model;
 
- using velnovan.api.orm.erp.modular.food.dataContext;
- using velnovan.api.orm.erp.modular.food.model;
 
- using velnovan.api.orm.erp.modular.goods.dataContext;
- using velnovan.api.orm.erp.modular.goods.model;
 
- using velnovan.api.orm.erp.modular.order.dataContext;
- using velnovan.api.orm.erp.modular.order.model;
 
- using velnovan.api.orm.erp.modular.other.dataContext;
- using velnovan.api.orm.erp.modular.other.model;
 
- using velnovan.api.orm.erp.modular.pay.dataContext;
- using velnovan.api.orm.erp.modular.pay.model;
 
- using velnovan.api.orm.erp.modular.report.dataContext;
- using velnovan.api.orm.erp.modular.report.model;
 
- using velnovan.api.orm.erp.modular.tools.dataContext;
- using velnovan.api.orm.erp.modular.tools.model;
 
- using velnovan.api.orm.erp.modular.transport.dataContext;
- using velnovan.api.orm.erp.modular.transport.model;
 
- using velnovan.api.orm.erp.modular.vehicle.dataContext;
- using velnovan.api.orm.erp.modular.vehicle.model;
 
- using velnovan.api.orm.erp.modular.weighbridge.dataContext;
- using velnovan.api.orm.erp.modular.weighbridge.model;
 
 namespace velnovan.bus.erp.WeighBridge.wbCar
 {

@@ -7,14 +7,7 @@ using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libProductRatiorf;
 using velnovan.CustomControl.WinForm;
-using velnovan.CustomControl.WinForm.Components;
-using velnovan.winWord;
-using velnovan.CustomControl.WinForm.Methods;
-using velnovan.CustomControl.enums;
-using velnovan.common.model.Orm;
-using velnovan.common;
-using velnovan.api.orm.erp.modular.hr.model;
-using velnovan.api.orm.erp.modular.hr.pojo.rf.hrInfo;
+using velnovan.Common;
 
 namespace velnovan.bus.erp.lis.design.product
 {

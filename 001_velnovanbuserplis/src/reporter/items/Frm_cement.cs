@@ -1,9 +1,6 @@
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libIntfCementStvalrf;
-using velnovan.bus.common.common.bus;
 using velnovan.bus.common.pdf;
-using velnovan.bus.common.pdf.header;
-using velnovan.CustomControl.winWord;
 using velnovan.CustomControl.WinForm;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using velnovan.api.orm.erp;
-using velnovan.bus.erp.lis.reporter.items.entity;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libReporterrf;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libReporterAddrf;

@@ -2,7 +2,7 @@ using velnovan.api.orm.erp.modular.finance.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
-using velnovan.Excel;
+using velnovan.excel;
 using System;
 using System.Data;
 using System.Drawing;

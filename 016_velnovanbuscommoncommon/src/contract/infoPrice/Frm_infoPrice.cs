@@ -5,7 +5,6 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.XsContractInfoPriceRf;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo.xsInfoPriceVo;
-using velnovan.bus.common.uc;
 using velnovan.Common.Common;
 using velnovan.Common.reporter;
 using velnovan.CustomControl;

@@ -6,10 +6,8 @@ using System.Text;
 using System.Windows.Forms;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.xsht.model;
-using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsHeadrf;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsLibInforf;
 using velnovan.CustomControl.WinForm;
-using velnovan.Common.Extensions;
 
 namespace velnovan.bus.common.common.contract.libInfo
 {

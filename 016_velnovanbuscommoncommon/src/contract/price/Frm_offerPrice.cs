@@ -1,5 +1,4 @@
 using velnovan.bus.common.common.contract.price.concrete;
-using velnovan.bus.common.common.contract.price.pay;
 using velnovan.bus.common.common.contract.price.pump;
 using velnovan.bus.common.common.contract.price.tranFee;
 using velnovan.CustomControl.WinForm;

@@ -2,7 +2,6 @@ using Spire.Doc;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractSpecialRf;
 using velnovan.CustomControl.WinForm;
-using velnovan.CustomControl.WinForm.Controls;
 using System;
 using System.Collections.Generic;
 using System.Linq;

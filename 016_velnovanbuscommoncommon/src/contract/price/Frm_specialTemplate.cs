@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo.xsContractSpecialTemplateVo;
 using velnovan.api.orm.erp.modular.xsht.model;
-using velnovan.api.orm.erp.modular.xsht.pojo.vo.xsContractSpecialVo;
 using velnovan.CustomControl;
 using System.Windows.Forms;
 using velnovan.Common.reporter;

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo;
-using velnovan.api.orm.erp.modular.zlgl.model;
-using velnovan.bus.common.uc;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.reporter;

@@ -3,7 +3,6 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
-using velnovan.api.orm.erp.modular.xsht.pojo.dto;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo;
 using System.Windows.Forms;
 using System.Collections.Generic;

@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using velnovan.api.orm.erp.modular.jgyp.pca.model;
 using velnovan.api.orm.erp.modular.xsht.model;
-using velnovan.api.orm.erp.modular.zlgl.model;
 using velnovan.bus.common.common.contract.libInfo;
 using velnovan.CustomControl.WinForm;
 

@@ -1,5 +1,4 @@
 using System;
-using velnovan.bus.common.common.entity;
 
 namespace velnovan.bus.common.common.task.entity
 {

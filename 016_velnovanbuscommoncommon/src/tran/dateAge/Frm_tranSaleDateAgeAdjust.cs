@@ -2,7 +2,6 @@ using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common;
-using velnovan.Common.ERP;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -3,16 +3,9 @@ using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo;
-using velnovan.api.orm.erp.modular.product.pojo.dto;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTranSaleVo;
-using velnovan.api.orm.erp.modular.product.service;
-using velnovan.api.orm.erp.modular.pub.pojo.bo;
-using velnovan.api.orm.erp.modular.pub.pojo.dto;
-using velnovan.api.orm.erp.modular.pub.service;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
-using velnovan.CustomControl.WinForm.model;
-using velnovan.x.spring;
 using System;
 using System.Windows.Forms;
 

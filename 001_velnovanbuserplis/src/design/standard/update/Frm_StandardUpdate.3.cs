@@ -4,17 +4,12 @@ using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libStandardRaterf;
 using velnovan.api.orm.erp.modular.@base.status;
-using velnovan.bus.common.common.AutoComplete;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libStandardRateItemrf;
-using velnovan.bus.common.common.Item;
-using velnovan.bus.common.common.Others;
 using velnovan.api.orm.erp.modular.jxc.model;
-using velnovan.api.orm.erp.modular.lib.pojo.query;
 using velnovan.CustomControl.WinForm;
 using ItemTotalRowCollections = System.ValueTuple<decimal, decimal, decimal, string, string, decimal, decimal, decimal, decimal, decimal>;
 using ItemRowCollections = System.ValueTuple<int, int, decimal, string, string, decimal, decimal, decimal>;
-using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcItemrf;
-using velnovan.bus.erp.lis.design.standard.print;
+using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcItemRf;
 
 namespace velnovan.bus.erp.lis.design.standard.update
 {

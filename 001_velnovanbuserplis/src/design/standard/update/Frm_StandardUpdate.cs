@@ -5,13 +5,7 @@ using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
-using velnovan.Common.LogHelper;
 using velnovan.bus.common;
-using velnovan.api.orm.dataContext.modular.pm.qa;
-using velnovan.bus.common.WordHelper;
-using velnovan.winWord;
-using velnovan.bus.common.PdfHelper;
-using velnovan.bus.common.QrcodeHelper;
 
 namespace velnovan.bus.erp.lis.design.standard.update
 {

@@ -10,7 +10,6 @@ using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractSpecialRf;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractTranFeeRf;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.XsBasePriceRf;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.XsContractBasePriceRf;
-using velnovan.bus.common.common.contract.price.special;
 using velnovan.bus.common.common.contract.price.tranFee;
 using velnovan.CustomControl.WinForm;
 

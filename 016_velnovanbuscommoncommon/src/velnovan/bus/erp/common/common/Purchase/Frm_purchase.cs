@@ -2,21 +2,16 @@ using SunnyUI;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
-using velnovan.api.orm.erp.modular.common.interfaces;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common;
-using velnovan.Common.Model;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using velnovan.api.orm.erp.modular.jxcDto.Model;
-using velnovan.bus.erp.common.common.Print;
-using velnovan.api.orm.erp.modular.jxc.model.Dto;
 
 namespace velnovan.bus.erp.common.common.Purchase
 {
