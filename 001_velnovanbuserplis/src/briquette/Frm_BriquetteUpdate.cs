@@ -6,7 +6,6 @@ using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.Common;
-using PWMIS.Core;
 using velnovan.api.orm.erp.modular.lib.pojo.rf;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.LibBriquetteRf;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanVo;

@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using velnovan.Common;
-using PWMIS.Core;
 using LibCertiFicteListVo = velnovan.api.orm.erp.modular.lib.pojo.vo.LibCertiFicteVo.LibCertiFicteListVo;
 
 namespace velnovan.bus.erp.lis.certificate

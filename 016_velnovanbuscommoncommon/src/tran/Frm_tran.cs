@@ -1,4 +1,3 @@
-using PWMIS.Core;
 using Quartz;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;

@@ -1,4 +1,3 @@
-using PWMIS.Core;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.enumDic;

@@ -118,6 +118,87 @@ namespace velnovan.CustomControl.WinForm
         }
         #endregion
 
+        #region 初始化
+        /// <summary>
+        /// Fills the combo boxes, sets the date pickers, makes controls read-only and binds the
+        /// events, in that order, through the hooks a screen overrides.
+        /// </summary>
+        public override void InitForm()
+        {
+            base.InitForm();
+            InitComboBox();
+            InitDateTimePicker();
+            InitReadOnly();
+            InitBind();
+        }
+
+        /// <summary>
+        /// 初始化下拉框
+        /// </summary>
+        public virtual void InitComboBox()
+        {
+        }
+
+        /// <summary>
+        /// 初始化日期控件
+        /// </summary>
+        public virtual void InitDateTimePicker()
+        {
+        }
+
+        /// <summary>
+        /// 设置只读控件
+        /// </summary>
+        public virtual void InitReadOnly()
+        {
+        }
+
+        /// <summary>
+        /// 绑定事件
+        /// </summary>
+        public virtual void InitBind()
+        {
+        }
+
+        /// <summary>
+        /// 打开字典
+        /// </summary>
+        public virtual void OpenDic()
+        {
+        }
+
+        /// <summary>
+        /// 计划任务：a screen adds its Quartz jobs here.
+        /// </summary>
+        public virtual void ScheduleAddRunTask()
+        {
+        }
+        #endregion
+
+        #region 定时器
+        private System.Timers.Timer timer;
+
+        /// <summary>
+        /// Starts a timer that calls Timer_Elapsed every interval milliseconds until the window
+        /// closes.
+        /// </summary>
+        public void StartTimer(int interval)
+        {
+            if (timer != null) timer.Stop();
+            timer = new System.Timers.Timer(interval);
+            timer.Elapsed += Timer_Elapsed;
+            this.FormClosed += (s, e) => timer.Stop();
+            timer.Start();
+        }
+
+        /// <summary>
+        /// 定时器事件（定时器线程）
+        /// </summary>
+        public virtual void Timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        {
+        }
+        #endregion
+
         #region 查询
         /// <summary>
         /// 查询数据

@@ -1,6 +1,5 @@
 using System;
 using PWMIS.DataMap.Entity;
-using PWMIS.DataProvider.Adapter;
 namespace velnovan.bus.erp.lis.TossRatio.entity
 {
 

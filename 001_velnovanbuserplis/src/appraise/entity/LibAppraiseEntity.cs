@@ -1,5 +1,4 @@
 using System;
-using PWMIS.DataProvider.Adapter;
 using PWMIS.DataMap.Entity;
 
 namespace velnovan.bus.erp.lis.appraise.entity

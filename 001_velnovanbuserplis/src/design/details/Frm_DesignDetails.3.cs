@@ -11,8 +11,6 @@ using velnovan.api.orm.erp.modular.product.pojo;
 using velnovan.bus.erp.lis.reporter;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanVo;
 using velnovan.Common.Common;
-using PWMIS.Core.Extensions;
-using PWMIS.Core.Helper;
 
 namespace velnovan.bus.erp.lis.design.details {
     public partial class Frm_DesignDetails : BaseForm {

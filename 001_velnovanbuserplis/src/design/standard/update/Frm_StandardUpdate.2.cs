@@ -1,4 +1,3 @@
-using PWMIS.Common;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libStandardRateItemrf;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libStandardRaterf;

@@ -16,7 +16,6 @@ using System.Runtime.Remoting.Contexts;
 using System.Windows.Forms;
 using static velnovan.Common.Common.API;
 using static velnovan.Common.Common.NotNullConvert;
-using static velnovan.CustomControl.Extension.FormExtension;
 
 namespace velnovan.bus.common.common.tran.Calc.Price
 {
