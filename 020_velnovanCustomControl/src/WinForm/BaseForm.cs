@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
@@ -9,6 +11,7 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.Common.Common;
 using velnovan.Common.Log4;
 using velnovan.Common.reporter;
+using velnovan.CustomControl.Print;
 using velnovan.CustomControl.WinFormSunnyui;
 
 namespace velnovan.CustomControl.WinForm
@@ -65,6 +68,41 @@ namespace velnovan.CustomControl.WinForm
             set { computerInfo = value; }
         }
 
+        private static UserInfo userInfo;
+
+        /// <summary>
+        /// The signed-in user, read from the server on first use after sign-in.
+        /// </summary>
+        public static UserInfo UserInfo
+        {
+            get
+            {
+                if (userInfo == null)
+                {
+                    userInfo = erpApi.GetInfo()?.userInfo;
+                }
+                return userInfo;
+            }
+            set { userInfo = value; }
+        }
+
+        /// <summary>
+        /// The program runs in the laboratory (检测室): screens show the lab's wording and read the
+        /// checked data. Set by the program at its start.
+        /// </summary>
+        public static bool IsCheck { get; set; }
+
+        /// <summary>
+        /// 当前窗口的菜单
+        /// </summary>
+        public Permission MenuInfo { get; set; }
+
+        /// <summary>
+        /// True once InitForm and the first query have run; change handlers skip the events that
+        /// filling the controls raises before that.
+        /// </summary>
+        public bool InitFormSuccess { get; set; }
+
         /// <summary>
         /// 应用名称
         /// </summary>
@@ -93,7 +131,16 @@ namespace velnovan.CustomControl.WinForm
             this.FormClosed += Form_Closed;
             this.Resize += Form_Resize;
             // Registered after BaseSUI's Load handler, so the first query follows InitForm.
-            this.Load += (s, e) => Frm_QueryData();
+            this.Load += (s, e) =>
+            {
+                Frm_QueryData();
+                InitFormSuccess = true;
+            };
+        }
+
+        public BaseForm(Permission menuInfo) : this()
+        {
+            this.MenuInfo = menuInfo;
         }
 
         #region 窗体事件
@@ -403,6 +450,256 @@ namespace velnovan.CustomControl.WinForm
                     velnovan.excel.ExcelHelper.SaveAs(diag.FileName, table);
                 }
             });
+        }
+        #endregion
+
+        #region 查询时间
+        /// <summary>
+        /// Start of the default query period: the first day of this month, 00:00:00.
+        /// </summary>
+        public string AnalysisStartTime
+        {
+            get { return FirstDayOfMonth(DateTime.Now).ToString("yyyy-MM-dd 00:00:00"); }
+        }
+
+        /// <summary>
+        /// End of the default query period: the last day of this month, 23:59:59.
+        /// </summary>
+        public string AnalysisEndTime
+        {
+            get { return LastDayOfMonth(DateTime.Now).ToString("yyyy-MM-dd 23:59:59"); }
+        }
+
+        public string AnalysisNowTime
+        {
+            get { return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"); }
+        }
+
+        public string AnalysisNowDate
+        {
+            get { return DateTime.Now.ToString("yyyy-MM-dd"); }
+        }
+
+        public DateTime FirstDayOfMonth(DateTime date)
+        {
+            return new DateTime(date.Year, date.Month, 1);
+        }
+
+        public DateTime LastDayOfMonth(DateTime date)
+        {
+            return FirstDayOfMonth(date).AddMonths(1).AddDays(-1);
+        }
+
+        /// <summary>
+        /// A date (DateTime, or text the server sent) as "yyyy-MM-dd HH:mm:ss"; empty when there
+        /// is none.
+        /// </summary>
+        public string ToDateTimeString(object value)
+        {
+            return ToDateFormat(value, "yyyy-MM-dd HH:mm:ss");
+        }
+
+        public string ToDateString(object value)
+        {
+            return ToDateFormat(value, "yyyy-MM-dd");
+        }
+
+        private static string ToDateFormat(object value, string format)
+        {
+            DateTime date;
+            if (value is DateTime) return ((DateTime)value).ToString(format);
+            if (value != null && DateTime.TryParse(value.ToString(), out date)) return date.ToString(format);
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Shows dates as yyyy-MM-dd.
+        /// </summary>
+        public void InitDatePicker(DateTimePicker picker)
+        {
+            picker.Format = DateTimePickerFormat.Custom;
+            picker.CustomFormat = "yyyy-MM-dd";
+        }
+        #endregion
+
+        #region 用户
+        /// <summary>
+        /// The users of the signed-in user's department (isDepartment) or all users: realName
+        /// shown, user id the value.
+        /// </summary>
+        public List<ComboboxDic> DepartmentUserCombobox(bool isDepartment = false)
+        {
+            long? deptId = null;
+            if (isDepartment && UserInfo != null) deptId = UserInfo.defaultDeptId;
+            return erpApi.getUserListCombobox(deptId, null, null, null, null);
+        }
+
+        /// <summary>
+        /// The signature picture of the user chosen in a user box; empty when none is chosen.
+        /// </summary>
+        public string GetUserPhoto(ComboboxDic user)
+        {
+            return user == null ? string.Empty : GetUserPhoto(user.ID);
+        }
+
+        /// <summary>
+        /// The signature picture (sign) of a user given by id, or else by real name.
+        /// </summary>
+        public string GetUserPhoto(string user)
+        {
+            if (string.IsNullOrWhiteSpace(user)) return string.Empty;
+            long id;
+            if (long.TryParse(user.Trim(), out id))
+            {
+                return erpApi.getOne(id)?.sign ?? string.Empty;
+            }
+            return erpApi.GetByUserName(null, user.Trim())?.sign ?? string.Empty;
+        }
+        #endregion
+
+        #region 控件事件
+        /// <summary>
+        /// Binds the input controls inside control: Enter moves to the next one, and a double click
+        /// on a combo box opens the dictionary (OpenDic).
+        /// </summary>
+        public void BindEvents(Control control)
+        {
+            foreach (Control c in control.Controls)
+            {
+                if (c is TextBoxBase || c is ComboBox || c is NumericUpDown || c is DateTimePicker)
+                {
+                    c.KeyDown += InputControl_KeyDown;
+                    if (c is ComboBox) c.DoubleClick += (s, e) => OpenDic();
+                }
+                else if (c.HasChildren)
+                {
+                    BindEvents(c);
+                }
+            }
+        }
+
+        private void InputControl_KeyDown(object sender, KeyEventArgs e)
+        {
+            TextBoxBase box = sender as TextBoxBase;
+            if (e.KeyCode != Keys.Enter || (box != null && box.Multiline)) return;
+            e.SuppressKeyPress = true;
+            this.SelectNextControl((Control)sender, true, true, true, true);
+        }
+
+        /// <summary>
+        /// 简拼码
+        /// </summary>
+        public string GetJPM(string text)
+        {
+            return API.GetChineseFirstSpell(text);
+        }
+
+        /// <summary>
+        /// Keeps jpm filled with the short spelling (简拼) of source's text.
+        /// </summary>
+        public void BindJPMEvent(Control source, TextBox jpm)
+        {
+            source.TextChanged += (s, e) => jpm.Text = GetJPM(source.Text);
+        }
+
+        /// <summary>
+        /// Keeps upper filled with the amount in Chinese capitals (人民币大写).
+        /// </summary>
+        public void BindRMBEvent(NumericUpDown amount, TextBox upper)
+        {
+            amount.ValueChanged += (s, e) => upper.Text = API.GetRMB(amount.Value);
+            upper.Text = API.GetRMB(amount.Value);
+        }
+
+        /// <summary>
+        /// Empties the text boxes and unticks the check boxes inside control.
+        /// </summary>
+        public void ClearCtr(Control control)
+        {
+            foreach (Control c in control.Controls)
+            {
+                if (c is TextBoxBase) c.Text = string.Empty;
+                else if (c is NumericUpDown) ((NumericUpDown)c).Value = Math.Max(0, ((NumericUpDown)c).Minimum);
+                else if (c is CheckBox) ((CheckBox)c).Checked = false;
+                else if (c.HasChildren) ClearCtr(c);
+            }
+        }
+
+        /// <summary>
+        /// False, after showing msg and running focus, when value is empty.
+        /// </summary>
+        public bool CheckValue(object value, string msg, Action focus)
+        {
+            if (value != null && !string.IsNullOrWhiteSpace(value.ToString())) return true;
+            ShowErrorInfo(msg);
+            focus?.Invoke();
+            return false;
+        }
+        #endregion
+
+        #region 颜色
+        public static Color Color_Green = Color.FromArgb(192, 255, 192);
+        public static Color Color_Red = Color.FromArgb(255, 192, 192);
+        public static Color Color_Yellow = Color.FromArgb(255, 255, 192);
+
+        /// <summary>
+        /// Fills panel with a legend: one label a colour, with its name.
+        /// </summary>
+        public void GetBaseDicColor(Panel panel, List<BaseColorDic> colors)
+        {
+            panel.Controls.Clear();
+            foreach (BaseColorDic item in colors)
+            {
+                Label label = new Label();
+                label.AutoSize = true;
+                label.Padding = new Padding(4);
+                label.BackColor = item.Color;
+                label.Text = item.Name;
+                panel.Controls.Add(label);
+            }
+        }
+        #endregion
+
+        #region 打印
+        /// <summary>
+        /// Asks, then prints data with the report of the print order (打印单据) printNum times.
+        /// </summary>
+        public void PrintByPrintOrder(string printOrder, object head, object lines = null, int printNum = 1)
+        {
+            if (!MessageBoxAsk("确定要打印吗？")) return;
+            PrintByPrintOrderNoAsk(printOrder, head, lines, printNum);
+        }
+
+        public void PrintByPrintOrderNoAsk(string printOrder, object head, object lines = null, int printNum = 1)
+        {
+            Exec("打印", () =>
+            {
+                PrintHelper helper = LoadPrintOrder(printOrder, head, lines);
+                for (int i = 0; i < printNum; i++)
+                {
+                    helper.Print();
+                }
+            });
+        }
+
+        public void PreviewByPrintOrder(string printOrder, object head, object lines = null)
+        {
+            Exec("打印预览", () => LoadPrintOrder(printOrder, head, lines).CustomPreview());
+        }
+
+        /// <summary>
+        /// The report layout stored with the print order, loaded with {head, lines} as its data.
+        /// </summary>
+        private PrintHelper LoadPrintOrder(string printOrder, object head, object lines)
+        {
+            SysPrintOrder order = erpApi.SysPrintOrderGetModel(printOrder);
+            if (order == null || string.IsNullOrEmpty(order.reporter))
+                throw new Exception("打印单据" + printOrder + "没有设置报表");
+            PrintHelper helper = new PrintHelper(this);
+            helper.LoadFromStr(order.reporter);
+            helper.report.ConnectionString = "XML";
+            helper.LoadDataFromXML(velnovan.Common.json.NTJsonHelper.SerializeObj(new { head = head, lines = lines }));
+            return helper;
         }
         #endregion
     }
