@@ -19,5 +19,10 @@ namespace Sunny.UI
         {
             MessageBox.Show(this, message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+
+        public void ShowErrorNotifier(string message)
+        {
+            MessageBox.Show(this, message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
     }
 }

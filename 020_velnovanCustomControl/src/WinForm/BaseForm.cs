@@ -238,6 +238,11 @@ namespace velnovan.CustomControl.WinForm
             timer.Start();
         }
 
+        public void StopTimer()
+        {
+            if (timer != null) timer.Stop();
+        }
+
         /// <summary>
         /// 定时器事件（定时器线程）
         /// </summary>
@@ -323,6 +328,11 @@ namespace velnovan.CustomControl.WinForm
         {
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog(owner);
+        }
+
+        public void ShowWindowNoRefresh<T>(BaseForm owner, T form) where T : Form
+        {
+            ShowWindowNoRefresh(owner, (Form)form);
         }
         #endregion
 
@@ -628,7 +638,7 @@ namespace velnovan.CustomControl.WinForm
         /// <summary>
         /// False, after showing msg and running focus, when value is empty.
         /// </summary>
-        public bool CheckValue(object value, string msg, Action focus)
+        public bool CheckValue(object value, string msg, Action focus = null)
         {
             if (value != null && !string.IsNullOrWhiteSpace(value.ToString())) return true;
             ShowErrorInfo(msg);
@@ -638,9 +648,9 @@ namespace velnovan.CustomControl.WinForm
         #endregion
 
         #region 颜色
-        public static Color Color_Green = Color.FromArgb(192, 255, 192);
-        public static Color Color_Red = Color.FromArgb(255, 192, 192);
-        public static Color Color_Yellow = Color.FromArgb(255, 255, 192);
+        public readonly Color Color_Green = Color.FromArgb(192, 255, 192);
+        public readonly Color Color_Red = Color.FromArgb(255, 192, 192);
+        public readonly Color Color_Yellow = Color.FromArgb(255, 255, 192);
 
         /// <summary>
         /// Fills panel with a legend: one label a colour, with its name.
@@ -685,6 +695,21 @@ namespace velnovan.CustomControl.WinForm
         public void PreviewByPrintOrder(string printOrder, object head, object lines = null)
         {
             Exec("打印预览", () => LoadPrintOrder(printOrder, head, lines).CustomPreview());
+        }
+
+        public void PrintByPrintOrder<THead, TLine>(string printOrder, THead head, IEnumerable<TLine> lines, int printNum = 1)
+        {
+            PrintByPrintOrder(printOrder, (object)head, lines, printNum);
+        }
+
+        public void PrintByPrintOrderNoAsk<THead, TLine>(string printOrder, THead head, IEnumerable<TLine> lines, int printNum = 1)
+        {
+            PrintByPrintOrderNoAsk(printOrder, (object)head, lines, printNum);
+        }
+
+        public void PreviewByPrintOrder<THead, TLine>(string printOrder, THead head, IEnumerable<TLine> lines)
+        {
+            PreviewByPrintOrder(printOrder, (object)head, lines);
         }
 
         /// <summary>
