@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
+using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.Common.Common;
 using velnovan.Common.Log4;
@@ -657,7 +658,7 @@ namespace velnovan.CustomControl.WinForm
         /// </summary>
         public void GetBaseDicColor(Panel panel, List<BaseColorDic> colors)
         {
-            panel.Controls.Clear();
+            // The panel's own caption (提示：) stays in front of the legend.
             foreach (BaseColorDic item in colors)
             {
                 Label label = new Label();
@@ -667,6 +668,165 @@ namespace velnovan.CustomControl.WinForm
                 label.Text = item.Name;
                 panel.Controls.Add(label);
             }
+        }
+
+        private static BaseColorDic ColorDic(int id, string name, Color color)
+        {
+            return new BaseColorDic { ID = id, Name = name, Color = color };
+        }
+
+        /// <summary>
+        /// Colours of a server dictionary (dictValue, dictLabel, color "r,g,b" or hex); an entry
+        /// without a colour keeps the grid's white.
+        /// </summary>
+        private static List<BaseColorDic> DictColors(List<Dict> dicts)
+        {
+            return dicts.Select(d => ColorDic(int.Parse(d.dictValue), d.dictLabel,
+                string.IsNullOrEmpty(d.color) ? Color.White : API.StringToColor(d.color))).ToList();
+        }
+
+        /// <summary>
+        /// 任务单状态 (DicTaskStatusCombobox): 1 新建, 2 审核, 3 结案, 4 作废.
+        /// </summary>
+        public List<BaseColorDic> TaskStatusColors()
+        {
+            return new List<BaseColorDic>
+            {
+                ColorDic(1, "新建", Color_Green),
+                ColorDic(2, "审核", Color_Red),
+                ColorDic(3, "结案", Color_Yellow),
+                ColorDic(4, "作废", Color.LightGray)
+            };
+        }
+
+        /// <summary>
+        /// 对账单审核状态: 0 未审核, 1 已审核 (only 0 can be saved or approved).
+        /// </summary>
+        public List<BaseColorDic> ProductTranAccountApproveStatusColors()
+        {
+            return new List<BaseColorDic> { ColorDic(0, "未审核", Color_Green), ColorDic(1, "已审核", Color_Red) };
+        }
+
+        /// <summary>
+        /// 合同回款分配审批状态: 0 未审核, 1 已审核 (approved splits cannot be deleted).
+        /// </summary>
+        public List<BaseColorDic> ContractCollectionApproveStatusColors()
+        {
+            return new List<BaseColorDic> { ColorDic(0, "未审核", Color_Green), ColorDic(1, "已审核", Color_Red) };
+        }
+
+        /// <summary>
+        /// 外协单执行状态 (LogicConstants executeNot/executeYes): 0 未执行, 1 已执行.
+        /// </summary>
+        public List<BaseColorDic> ProductOutSorceExecuteStatusColors()
+        {
+            return new List<BaseColorDic> { ColorDic(0, "未执行", Color_Green), ColorDic(1, "已执行", Color_Red) };
+        }
+
+        /// <summary>
+        /// 收/付款单处理流程: the server dictionary bus_gl_collection_record_handle_flow, with its
+        /// colours, or Green/Red/Yellow in turn where an entry has none.
+        /// </summary>
+        public List<BaseColorDic> GlCollectionRecordHandleFlowColors()
+        {
+            Color[] colors = { Color_Green, Color_Red, Color_Yellow };
+            List<Dict> dicts = erpApi.getByDictKey("bus_gl_collection_record_handle_flow");
+            return dicts.Select((d, i) => ColorDic(int.Parse(d.dictValue), d.dictLabel,
+                string.IsNullOrEmpty(d.color) ? colors[i % colors.Length] : API.StringToColor(d.color))).ToList();
+        }
+
+        public void DicColorTaskStatus(Panel panel)
+        {
+            GetBaseDicColor(panel, TaskStatusColors());
+        }
+
+        /// <summary>
+        /// 产品流转标记: the colours of TranFlagDic, which also paints the rows.
+        /// </summary>
+        public void DicColorTran(Panel panel)
+        {
+            GetBaseDicColor(panel, DictColors(erpApi.TranFlagDic()));
+        }
+
+        /// <summary>
+        /// 合同状态: the colours of DicBusContractStatusDic, which also paints the rows.
+        /// </summary>
+        public void DicColorContract(Panel panel)
+        {
+            GetBaseDicColor(panel, DictColors(erpApi.DicBusContractStatusDic()));
+        }
+
+        /// <summary>
+        /// 压块状态: the colours of DicBusLibBriquetteStatusDic, which also paints the rows.
+        /// </summary>
+        public void DicColorBriquetee(Panel panel)
+        {
+            GetBaseDicColor(panel, DictColors(erpApi.DicBusLibBriquetteStatusDic()));
+        }
+
+        /// <summary>
+        /// 报价/定价单: status 1 (已执行) rows are green.
+        /// </summary>
+        public void DicColorExec(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic> { ColorDic((int)OrderHeadStatus.Exec, "已执行", Color_Green) });
+        }
+
+        /// <summary>
+        /// 出入库流水: 入库 (10) green, 出库 (50) red.
+        /// </summary>
+        public void DicColorOrder(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                ColorDic((int)OrderHeadType.InLib, "入库", Color_Green),
+                ColorDic((int)OrderHeadType.OutLib, "出库", Color_Red)
+            });
+        }
+
+        /// <summary>
+        /// 销售流转: a price, pump or freight cell not analysed is red, an approved row green.
+        /// </summary>
+        public void DicColorProutTranSale(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic> { ColorDic(0, "未分析", Color_Red), ColorDic(1, "已审核", Color_Green) });
+        }
+
+        /// <summary>
+        /// 销售流转审核: approveStatus 1 rows are green.
+        /// </summary>
+        public void DicColorProductTranSaleApproveStatus(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic> { ColorDic(1, "已审核", Color_Green) });
+        }
+
+        /// <summary>
+        /// 基准价审核: checkStatus 1 rows are green.
+        /// </summary>
+        public void DicBasePriceCheckStatus(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic> { ColorDic(1, "已审核", Color_Green) });
+        }
+
+        /// <summary>
+        /// 地磅明细: 特殊标记 (isHand) red, 已审核 yellow; the type cell of 销料/退料 is red.
+        /// </summary>
+        public void DicColorIsWbItemList(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                ColorDic(1, "特殊标记", Color_Red),
+                ColorDic(2, "已审核", Color_Yellow),
+                ColorDic(3, "销料/退料", Color_Red)
+            });
+        }
+
+        /// <summary>
+        /// 实验室任务单: 已抛转 (isToss) green, 已打印 (isPrint) yellow.
+        /// </summary>
+        public void DicColorIsLisPlanOrder(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic> { ColorDic(1, "已抛转", Color_Green), ColorDic(2, "已打印", Color_Yellow) });
         }
         #endregion
 
