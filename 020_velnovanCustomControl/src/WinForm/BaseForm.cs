@@ -292,6 +292,14 @@ namespace velnovan.CustomControl.WinForm
         public virtual void DataAddAndUpdateExec()
         {
         }
+
+        /// <summary>
+        /// Runs the screen's save and shows what it throws.
+        /// </summary>
+        public void UpdateData(Action action)
+        {
+            Exec("保存数据", action);
+        }
         #endregion
 
         #region 列设置
@@ -334,6 +342,28 @@ namespace velnovan.CustomControl.WinForm
         public void ShowWindowNoRefresh<T>(BaseForm owner, T form) where T : Form
         {
             ShowWindowNoRefresh(owner, (Form)form);
+        }
+
+        /// <summary>
+        /// Shows form inside ctr as a borderless child. isAutoHeight: ctr takes the height the form
+        /// was given; isFill: the form fills ctr.
+        /// </summary>
+        public void FormAddToCtrAutoSize(Form form, Control ctr, bool isAutoHeight = true, bool isFill = true)
+        {
+            if (isAutoHeight) ctr.Height = form.Height;
+            form.TopLevel = false;
+            form.FormBorderStyle = FormBorderStyle.None;
+            if (isFill) form.Dock = DockStyle.Fill;
+            ctr.Controls.Add(form);
+            form.Show();
+        }
+
+        /// <summary>
+        /// Runs action on ctr's UI thread after the current event has finished.
+        /// </summary>
+        public void DelayLoad(Control ctr, Action action)
+        {
+            ctr.BeginInvoke(action);
         }
         #endregion
 
@@ -427,6 +457,110 @@ namespace velnovan.CustomControl.WinForm
                 else if (c is ComboBox || c is DateTimePicker || c is CheckBox || c is RadioButton) c.Enabled = !isReadonly;
                 else if (c.HasChildren) SetCtrReadonly(c, isReadonly);
             }
+        }
+
+        public void SetDGReadonly(DataGridView dg, bool isReadonly = true)
+        {
+            dg.ReadOnly = isReadonly;
+        }
+
+        /// <summary>
+        /// Fills the controls inside container from model: a control named prefix_field (tBox_name)
+        /// shows the model's property field. Controls with no such property are left alone.
+        /// </summary>
+        public void SetCtrlValue<T>(T model, Control container)
+        {
+            foreach (Control c in container.Controls)
+            {
+                int i = c.Name.IndexOf('_');
+                var prop = i < 0 ? null : typeof(T).GetProperty(c.Name.Substring(i + 1));
+                if (prop == null)
+                {
+                    if (c.HasChildren) SetCtrlValue(model, c);
+                    continue;
+                }
+                object value = prop.GetValue(model, null);
+                if (c is NumericUpDown) ((NumericUpDown)c).Value = Convert.ToDecimal(value ?? 0);
+                else if (c is CheckBox) ((CheckBox)c).Checked = value != null && (value is bool ? (bool)value : Convert.ToInt32(value) == 1);
+                else if (c is DateTimePicker) { if (value != null) ((DateTimePicker)c).Value = Convert.ToDateTime(value); }
+                else if (c is ComboBox && ((ComboBox)c).DataSource != null) ((ComboBox)c).SelectedValue = value?.ToString() ?? "";
+                else c.Text = value?.ToString() ?? "";
+            }
+        }
+
+        /// <summary>
+        /// Focuses the box with its whole value selected, so typing replaces it.
+        /// </summary>
+        public void NumericUpDownFocus(NumericUpDown nDown)
+        {
+            nDown.Focus();
+            nDown.Select(0, nDown.Text.Length);
+        }
+
+        /// <summary>
+        /// Copies each property of source to the property of target with the same name when its
+        /// type takes the value; other properties of target keep their values.
+        /// </summary>
+        public void Mapper<TSource, TTarget>(TSource source, TTarget target)
+        {
+            if (source == null || target == null) return;
+            foreach (var sp in source.GetType().GetProperties())
+            {
+                var tp = target.GetType().GetProperty(sp.Name);
+                if (tp == null || !sp.CanRead || !tp.CanWrite) continue;
+                object value = sp.GetValue(source, null);
+                Type type = Nullable.GetUnderlyingType(tp.PropertyType) ?? tp.PropertyType;
+                if (value == null ? !tp.PropertyType.IsValueType || type != tp.PropertyType : type.IsInstanceOfType(value))
+                    tp.SetValue(target, value, null);
+            }
+        }
+
+        /// <summary>
+        /// Fills tree with one node an item, nested through children; setNode fills each node.
+        /// </summary>
+        public void ToTree<T>(List<T> list, TreeView tree, Action<object, TreeNode> setNode) where T : ITreeModel<T>
+        {
+            ToTree(list, tree.Nodes, setNode);
+        }
+
+        private void ToTree<T>(List<T> list, TreeNodeCollection nodes, Action<object, TreeNode> setNode) where T : ITreeModel<T>
+        {
+            if (list == null) return;
+            foreach (T item in list)
+            {
+                TreeNode node = new TreeNode();
+                setNode(item, node);
+                nodes.Add(node);
+                ToTree(item.children, node.Nodes, setNode);
+            }
+        }
+
+        /// <summary>
+        /// Asks for the Excel file to save to; empty when the user cancels.
+        /// </summary>
+        public string SaveFileGetFileName()
+        {
+            using (SaveFileDialog diag = new SaveFileDialog())
+            {
+                diag.Filter = "Excel (*.xlsx)|*.xlsx";
+                diag.FileName = this.Text + ".xlsx";
+                return diag.ShowDialog(this) == DialogResult.OK ? diag.FileName : "";
+            }
+        }
+
+        /// <summary>
+        /// Exports data through the Excel template registered for this computer under code (电脑
+        /// 文件), into a file the user names.
+        /// </summary>
+        public void ExportToExcelByTemplate(string code, object data)
+        {
+            var file = erpApi.SysComputerFileGetList(ComputerInfo.id).Where(w => w.code == code).FirstOrDefault();
+            if (file == null) throw new Exception("本机没有设置编号为" + code + "的导出模板");
+            var templatePath = erpApi.DownloadTempFileToDisk(file.sid);
+            var filePath = SaveFileGetFileName();
+            if (string.IsNullOrEmpty(filePath)) return;
+            velnovan.excel.ExcelHelper.SaveAsByTemplate(filePath, templatePath, data);
+            ShowInfo("导出数据成功！", "提示");
         }
 
         /// <summary>
