@@ -132,7 +132,7 @@ namespace velnovan.erp
             try
             {
                 var userMobile = tBox_UserId.Text;
-                var dto = erpApi.GetByUserName(userMobile);
+                var dto = erpApi.GetByUserName(userMobile, null);
                  tBox_name.Text = dto.realName;
                 tBox_Password.Clear();
                 tBox_Password.Focus();

@@ -113,7 +113,7 @@ namespace velnovan.erp
             try
             {
                 var userName = ctBox_UserId.Text;
-                var record = erpApi.GetByUserName(userName);
+                var record = erpApi.GetByUserName(userName, null);
 
                 ctBox_name.Text = record.realName;
                 // A password typed or prefilled for the previous account is cleared after the

@@ -9,7 +9,6 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.vo.userRole;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
-using velnovan.erp.MISAction.Win;
 
 namespace velnovan.erp
 {
@@ -111,7 +110,7 @@ namespace velnovan.erp
         /// </summary>
         private void ToStepIcon()
         {
-            ShowWindow<Frm_DelayCloseForm>(this, new Frm_DelayCloseForm(() =>
+            ShowWindowNoRefresh<Frm_DelayCloseForm>(this, new Frm_DelayCloseForm(() =>
             {
                 List<SysStep> steps = Steps;
                 foreach (var model in steps)
@@ -126,7 +125,7 @@ namespace velnovan.erp
                         {
                             StepBtn btn = new StepBtn();
                             btn.SetTitle(model.title);
-                            btn.SetImage(Base64ToImage(model.logoImg));
+                            btn.SetImage(velnovan.Common.Common.API.Base64ToImage(model.logoImg));
                             btn.SetAction(model.winAction);
                             btn.Location = new Point(model.startX, model.startY);
                             btn.ClickEvent += Btn_ClickEvent;
@@ -177,7 +176,7 @@ namespace velnovan.erp
                         throw new Exception("调用的方法非public类型！");
                     }
 
-                    erp.MISAction.Win.WinAction win = new erp.MISAction.Win.WinAction();
+                    object win = Activator.CreateInstance(type);
                     method.Invoke(win, new object[1]);
                 }
             }

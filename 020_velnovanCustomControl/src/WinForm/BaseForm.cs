@@ -66,6 +66,11 @@ namespace velnovan.CustomControl.WinForm
         }
 
         /// <summary>
+        /// The signed-in user; the main window sets it from GetInfo after sign-in.
+        /// </summary>
+        public static UserInfo UserInfo { get; set; }
+
+        /// <summary>
         /// 应用名称
         /// </summary>
         public static string AppName { get; set; }
@@ -195,6 +200,11 @@ namespace velnovan.CustomControl.WinForm
         {
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog(owner);
+        }
+
+        public void ShowWindowNoRefresh<T>(BaseForm owner, T form) where T : Form
+        {
+            ShowWindowNoRefresh(owner, (Form)form);
         }
         #endregion
 
