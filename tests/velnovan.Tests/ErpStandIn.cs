@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace velnovan.Tests
+{
+    /// <summary>
+    /// The ERP server stand-in in-process on a free port with its first data, and a UI thread for
+    /// driving forms: message boxes are closed as they open and their texts collected.
+    /// </summary>
+    public static class ErpStandIn
+    {
+        public const string Uid = "8f0c6d2e-4b7a-4e39-9a51-2c7d3e1f6b08";
+
+        public static global::ErpServer.ErpServer Start()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string data = Path.Combine(Path.GetDirectoryName(typeof(ErpStandIn).Assembly.Location), "data.json");
+            var server = new global::ErpServer.ErpServer(port, data);
+            server.Start();
+            return server;
+        }
+
+        public static List<string> OnUiThread(Action body)
+        {
+            var texts = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                            box.Close();
+                        }
+                    };
+                    timer.Start();
+                    try { body(); } catch (Exception ex) { error = ex; }
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(60000)) throw new TimeoutException("the UI thread did not finish");
+            if (error != null) throw new Exception("UI thread: " + error.Message, error);
+            return texts;
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static void Call(object target, string method, params object[] args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+    }
+}
