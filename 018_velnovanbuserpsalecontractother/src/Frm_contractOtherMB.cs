@@ -161,7 +161,7 @@ namespace velnovan.bus.erp.sale.contract.other
         public override System.Collections.Generic.List<ColumnAttr> ColumnAttrs()
         {
             var atts = new System.Collections.Generic.List<ColumnAttr>();
-            atts.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.Button, true));
+            atts.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             atts.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, false, true));
             atts.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, true, true));
             atts.Add(new ColumnAttr("name", " 名称", 350, DataGridViewContentAlignment.MiddleCenter, true, true));

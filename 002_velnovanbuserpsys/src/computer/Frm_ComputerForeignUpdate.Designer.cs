@@ -273,9 +273,9 @@ namespace velnovan.bus.erp.sys.computer
             // 
             // ucdg_order
             // 
-            this.ucdg_order._columnType = velnovan.api.orm.erp.ComputerColumnType.Order;
+            this.ucdg_order._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_order.BackColor = System.Drawing.Color.White;
-            this.ucdg_order.ColumnType = velnovan.api.orm.erp.ComputerColumnType.Order;
+            this.ucdg_order.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_order.ContextMenuStrip = this.contextMenuStrip1;
             this.ucdg_order.DataBindIndex = 1;
             this.ucdg_order.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -554,9 +554,9 @@ namespace velnovan.bus.erp.sys.computer
             // 
             // ucdg_order
             // 
-            this.ucdg_order._columnType = velnovan.api.orm.erp.ComputerColumnType.computer;
+            this.ucdg_order._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_order.BackColor = System.Drawing.Color.White;
-            this.ucdg_order.ColumnType = velnovan.api.orm.erp.ComputerColumnType.computer;
+            this.ucdg_order.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_order.DataBindIndex = 1;
             this.ucdg_order.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucdg_order.ExecTimeout = ((long)(5000));

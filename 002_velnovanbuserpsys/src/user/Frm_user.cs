@@ -130,7 +130,7 @@ namespace velnovan.bus.erp.sys.user
 
             // The "btn_Details" name must match the case in Ucdg_CellContentClick that opens the
             // edit form.
-            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Linkbutton, true));//操作按钮列
+            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.LinkButton, true));//操作按钮列
 
             list.Add(new ColumnAttr("userName", "工号", 65, DataGridViewContentAlignment.MiddleCenter, true, true));
             list.Add(new ColumnAttr("jpm", "简拼码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));

@@ -142,7 +142,7 @@ namespace velnovan.bus.erp.EnterSellStore.plant
         public override List<ColumnAttr> ColumnAttrs()
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id", "编号", 45, false));
             columns.Add(new ColumnAttr("name", "名称", 85, DataGridViewContentAlignment.MiddleLeft, true, true));
             columns.Add(new ColumnAttr("jpm", "简拼码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
