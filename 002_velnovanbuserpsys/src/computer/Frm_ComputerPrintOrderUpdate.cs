@@ -9,6 +9,7 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysComputerOrderrf;
 using velnovan.CustomControl.WinForm;
 using velnovan.CustomControl.Print;
+using velnovan.bus.erp.sys.print;
 
 namespace velnovan.bus.erp.sys.computer
 {

@@ -2,6 +2,7 @@ using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.reporter;
+using velnovan.bus.erp.sys.org;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
