@@ -361,7 +361,7 @@ namespace velnovan.bus.erp.sys.computer
             {
                 // Only .xlsx files can be picked. An empty result means the dialog was cancelled
                 // and nothing is recorded.
-                string fileName = this.SelectFile("Excel文件 (*.xlsx)|*.xlsx");
+                string fileName = velnovan.Common.Common.API.SelectFile("Excel文件 (*.xlsx)|*.xlsx");
                 if (string.IsNullOrEmpty(fileName)) return;
 
                 // When the upload returns nothing, no file row is added for this computer.

@@ -101,7 +101,7 @@ namespace velnovan.bus.erp.EnterSellStore.plant
                 {
                     // This name must match the button column declared in ColumnAttrs.
                     case "btn_Details":
-                        this.ShowWindow<Frm_PlantUpdate>(new Frm_PlantUpdate(item.id));
+                        this.ShowWindow<Frm_PlantUpdate>(this, new Frm_PlantUpdate(item.id));
                         break;
                     default:
                         break;
@@ -171,7 +171,7 @@ namespace velnovan.bus.erp.EnterSellStore.plant
         {
             // An id of 0 opens the update form without an existing plant, which is how a new plant
             // is added.
-            this.ShowWindow<Frm_PlantUpdate>(new Frm_PlantUpdate(0));
+            this.ShowWindow<Frm_PlantUpdate>(this, new Frm_PlantUpdate(0));
         }
 
         protected override void Dispose(bool disposing)
