@@ -1,0 +1,73 @@
+using System.Linq;
+using System.Windows.Forms;
+using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.erp.sys.computer;
+using velnovan.bus.erp.sys.print;
+using Xunit;
+
+namespace velnovan.Tests
+{
+    public class Part002SysTests
+    {
+        private static TextBox Box(Form form, string name) => (TextBox)form.Controls.Find(name, true).Single();
+
+        [Fact]
+        public void A_new_computer_saved_in_its_window_is_stored_and_a_second_save_changes_the_same_record()
+        {
+            using (var erp = new ErpStandIn(""))
+            using (var form = ErpStandIn.Open(new Frm_ComputerUpdate(0)))
+            {
+                Box(form, "tBox_uid").Text = "uid-1";
+                Box(form, "tBox_name").Text = "搅拌站电脑";
+                form.ComputerUpdate();
+                Assert.True(form.ID > 0);
+
+                Box(form, "tBox_name").Text = "一号站电脑";
+                form.ComputerUpdate();
+
+                var stored = erp.Api.SysComputerGetList("", "", 1, 30).rows.Single();
+                Assert.Equal(form.ID, stored.id);
+                Assert.Equal("uid-1", stored.uid);
+                Assert.Equal("一号站电脑", stored.name);
+                Assert.Equal(new[] { "添加数据成功！", "修改数据成功！" }, erp.Messages.Select(m => m.Split(' ')[0]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void A_computer_without_a_uid_is_refused_and_nothing_is_stored()
+        {
+            using (var erp = new ErpStandIn(""))
+            using (var form = ErpStandIn.Open(new Frm_ComputerUpdate(0)))
+            {
+                Box(form, "tBox_name").Text = "搅拌站电脑";
+                form.ComputerUpdate();
+
+                Assert.Equal(0, form.ID);
+                Assert.Empty(erp.Api.SysComputerGetList("", "", 1, 30).rows);
+                Assert.StartsWith("UID不能为空！", erp.Messages.Single());
+            }
+        }
+
+        [Fact]
+        public void A_print_order_double_clicked_in_the_choice_window_goes_to_the_caller_when_it_closes()
+        {
+            string orders = ",\"printorder\":[{\"id\":1,\"code\":\"102.001\",\"name\":\"送货单\"},{\"id\":2,\"code\":\"102.003\",\"name\":\"交货单\"}]";
+            using (var erp = new ErpStandIn(orders))
+            {
+                SysPrintOrder picked = null;
+                bool called = false;
+                var form = ErpStandIn.Open(new Frm_Print(item => { called = true; picked = item; }, true));
+                var dg = ErpStandIn.Field<velnovan.CustomControl.UCDG>(form, "ucdg").DG;
+                Assert.Equal(2, dg.Rows.Count);
+
+                dg.CurrentCell = dg.Rows[1].Cells["name"];
+                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.Columns["name"].Index, 1));
+                Application.DoEvents();
+
+                Assert.True(called);
+                Assert.Equal("102.003", picked.code);
+                Assert.True(form.IsDisposed);
+            }
+        }
+    }
+}

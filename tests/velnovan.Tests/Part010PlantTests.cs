@@ -1,0 +1,46 @@
+using System.Drawing;
+using System.Windows.Forms;
+using velnovan.api.orm.erp.modular.product.model;
+using velnovan.bus.erp.EnterSellStore.plant;
+using velnovan.CustomControl;
+using Xunit;
+
+namespace velnovan.Tests
+{
+    public class Part010PlantTests
+    {
+        [Fact]
+        public void A_plant_double_clicked_in_the_plant_list_goes_to_the_caller_and_a_disabled_plant_is_marked_red()
+        {
+            string plants = ",\"plant\":[{\"id\":1,\"name\":\"一号楼\",\"isEnable\":1},{\"id\":2,\"name\":\"二号楼\",\"isEnable\":0}]";
+            using (var erp = new ErpStandIn(plants))
+            {
+                ProductPlant picked = null;
+                var form = ErpStandIn.Open(new Frm_Plant(item => picked = item));
+                DataGridView dg = ErpStandIn.Field<UCDG>(form, "ucdg").DG;
+                Assert.Equal(2, dg.Rows.Count);
+                Assert.NotEqual(form.Color_Red, dg.Rows[0].DefaultCellStyle.BackColor);
+                Assert.Equal(form.Color_Red, dg.Rows[1].DefaultCellStyle.BackColor);
+
+                dg.CurrentCell = dg.Rows[1].Cells["name"];
+                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.Columns["name"].Index, 1));
+                Application.DoEvents();
+
+                Assert.Equal(2, picked.id);
+                Assert.Equal("二号楼", picked.name);
+            }
+        }
+
+        [Fact]
+        public void Closing_the_plant_list_without_a_pick_hands_the_caller_null()
+        {
+            using (var erp = new ErpStandIn(",\"plant\":[{\"id\":1,\"name\":\"一号楼\",\"isEnable\":1}]"))
+            {
+                ProductPlant picked = new ProductPlant();
+                var form = ErpStandIn.Open(new Frm_Plant(item => picked = item));
+                form.Close();
+                Assert.Null(picked);
+            }
+        }
+    }
+}
