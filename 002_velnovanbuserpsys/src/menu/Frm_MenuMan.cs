@@ -53,7 +53,10 @@ namespace velnovan.bus.erp.sys.menu
         protected override void QueryList(DataGridView dg, int pageNum, int pageSize)
         {
             string status = SelectedId(cBox_queryStatus);
-            var tree = erpApi.MenuListAll(tBox_queryName.Text.Trim(), string.IsNullOrEmpty(status) ? -1 : int.Parse(status), Genre);
+            string menuName = tBox_queryName.Text.Trim();
+            // 全部 (-1) with no name asks for the whole menu.
+            var tree = (status == "-1" || status == "") && menuName == "" ? erpApi.MenuGetList(Genre)
+                : erpApi.MenuListAll(menuName, string.IsNullOrEmpty(status) ? -1 : int.Parse(status), Genre);
             // The tree is listed parent first, each child after its parent.
             var list = new List<MenuTree>();
             void Add(List<MenuTree> nodes)
