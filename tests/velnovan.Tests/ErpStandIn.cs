@@ -5,84 +5,66 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
-using velnovan.api.orm.dataContext;
-using velnovan.api.orm.erp;
-using velnovan.api.orm.erp.modular.system.model;
-using velnovan.CustomControl.WinForm;
-
-// The screens share static state (BaseForm.erpApi, the Quartz scheduler, the log setup) and one
-// UI thread's message loop, so the tests run one after another.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace velnovan.Tests
 {
     /// <summary>
-    /// The ERP stand-in (stubs/ErpServer) on a free port of 127.0.0.1 with the first data the test
-    /// gives, signed in as its user; BaseForm.erpApi points at it. Message boxes that the screens
-    /// show are answered Yes and closed, their texts kept in Messages.
+    /// The ERP server stand-in in-process on a free port with its first data, and a UI thread for
+    /// driving forms: message boxes are closed as they open and their texts collected.
     /// </summary>
-    public sealed class ErpStandIn : IDisposable
+    public static class ErpStandIn
     {
-        private readonly ErpServer.ErpServer server;
-        private readonly Timer timer = new Timer { Interval = 100 };
-        public Function Api { get; }
-        public List<string> Messages { get; } = new List<string>();
+        public const string Uid = "8f0c6d2e-4b7a-4e39-9a51-2c7d3e1f6b08";
 
-        public ErpStandIn(string records)
+        public static global::ErpServer.ErpServer Start()
         {
-            string data = Path.Combine(TestLog.Folder, Guid.NewGuid().ToString("N") + ".json");
-            File.WriteAllText(data, "{\"user\":[{\"id\":1,\"userId\":1,\"userName\":\"admin\",\"password\":\"admin123\"}],"
-                + "\"login\":[{\"id\":1,\"setId\":\"1\",\"setName\":\"示例混凝土有限公司\",\"status\":0}]" + records + "}");
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            server = new ErpServer.ErpServer(port, data);
+            string data = Path.Combine(Path.GetDirectoryName(typeof(ErpStandIn).Assembly.Location), "data.json");
+            var server = new global::ErpServer.ErpServer(port, data);
             server.Start();
-            Api = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
-            Api.AccessToken = Api.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
-            BaseForm.erpApi = Api;
-            timer.Tick += (s, e) =>
+            return server;
+        }
+
+        public static List<string> OnUiThread(Action body)
+        {
+            var texts = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
                 {
-                    // Mono's message box keeps its text in a private field.
-                    Messages.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f)).Where(v => v != null)));
-                    f.DialogResult = DialogResult.Yes;
-                    f.Close();
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                            box.Close();
+                        }
+                    };
+                    timer.Start();
+                    try { body(); } catch (Exception ex) { error = ex; }
                 }
-            };
-            timer.Start();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(60000)) throw new TimeoutException("the UI thread did not finish");
+            if (error != null) throw new Exception("UI thread: " + error.Message, error);
+            return texts;
         }
 
-        /// <summary>
-        /// Shows the screen and lets it load (InitForm and the first query).
-        /// </summary>
-        public static T Open<T>(T form) where T : Form
+        public static T Find<T>(Control form, string name) where T : Control
         {
-            form.ShowInTaskbar = false;
-            form.Show();
-            Application.DoEvents();
-            return form;
+            return (T)form.Controls.Find(name, true).Single();
         }
 
-        public static TF Field<TF>(object form, string name)
+        public static void Call(object target, string method, params object[] args)
         {
-            return (TF)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        public static void Call(object form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        public void Dispose()
-        {
-            timer.Dispose();
-            BaseForm.erpApi = null;
-            server.Dispose();
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
         }
     }
 }

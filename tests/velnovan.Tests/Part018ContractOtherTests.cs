@@ -11,16 +11,16 @@ namespace velnovan.Tests
         [Fact]
         public void A_template_added_in_its_window_is_listed_in_the_template_screen_by_its_name()
         {
-            using (var erp = new ErpStandIn(",\"contractothermb\":[{\"id\":1,\"name\":\"泵送加价\",\"isEnable\":1}]"))
+            using (var erp = new ErpSession(",\"contractothermb\":[{\"id\":1,\"name\":\"泵送加价\",\"isEnable\":1}]"))
             {
-                using (var add = ErpStandIn.Open(new Frm_mbAdd(0)))
+                using (var add = ErpSession.Open(new Frm_mbAdd(0)))
                 {
-                    ErpStandIn.Field<TextBox>(add, "tBox_name").Text = "冬季施工加价";
-                    ErpStandIn.Call(add, "DataUpdate");
+                    ErpSession.Field<TextBox>(add, "tBox_name").Text = "冬季施工加价";
+                    ErpSession.Call(add, "DataUpdate");
                     Assert.Equal(2, add.ID);
                 }
 
-                using (var list = ErpStandIn.Open(new Frm_contractOtherMB(null)))
+                using (var list = ErpSession.Open(new Frm_contractOtherMB(null)))
                 {
                     ((TextBox)list.Controls.Find("tBox_name", true).Single()).Text = "冬季施工加价";
                     list.Frm_QueryData();
@@ -34,15 +34,15 @@ namespace velnovan.Tests
         [Fact]
         public void A_template_without_a_name_is_refused_and_not_stored()
         {
-            using (var erp = new ErpStandIn(""))
-            using (var add = ErpStandIn.Open(new Frm_mbAdd(0)))
+            using (var erp = new ErpSession(""))
+            using (var add = ErpSession.Open(new Frm_mbAdd(0)))
             {
-                ErpStandIn.Field<TextBox>(add, "tBox_name").Text = "  ";
-                ErpStandIn.Call(add, "DataUpdate");
+                ErpSession.Field<TextBox>(add, "tBox_name").Text = "  ";
+                ErpSession.Call(add, "DataUpdate");
 
                 Assert.Equal(0, add.ID);
                 Assert.Empty(erp.Api.XsContractOtherMbGetList("", 1, 30).rows);
-                Assert.StartsWith("名称不能为空！", erp.Messages.Single());
+                Assert.Equal("名称不能为空！", erp.Messages.Single());
             }
         }
     }
