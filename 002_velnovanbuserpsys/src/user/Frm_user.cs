@@ -2,6 +2,7 @@ using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.reporter;
+using velnovan.bus.erp.sys.org;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -130,7 +131,7 @@ namespace velnovan.bus.erp.sys.user
 
             // The "btn_Details" name must match the case in Ucdg_CellContentClick that opens the
             // edit form.
-            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Linkbutton, true));//操作按钮列
+            list.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.LinkButton, true));//操作按钮列
 
             list.Add(new ColumnAttr("userName", "工号", 65, DataGridViewContentAlignment.MiddleCenter, true, true));
             list.Add(new ColumnAttr("jpm", "简拼码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));

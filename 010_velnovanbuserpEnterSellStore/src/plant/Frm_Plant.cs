@@ -101,7 +101,7 @@ namespace velnovan.bus.erp.EnterSellStore.plant
                 {
                     // This name must match the button column declared in ColumnAttrs.
                     case "btn_Details":
-                        this.ShowWindow<Frm_PlantUpdate>(new Frm_PlantUpdate(item.id));
+                        this.ShowWindow<Frm_PlantUpdate>(this, new Frm_PlantUpdate(item.id));
                         break;
                     default:
                         break;
@@ -142,7 +142,7 @@ namespace velnovan.bus.erp.EnterSellStore.plant
         public override List<ColumnAttr> ColumnAttrs()
         {
             List<ColumnAttr> columns = new List<ColumnAttr>();
-            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, true));
+            columns.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton, true));
             columns.Add(new ColumnAttr("id", "编号", 45, false));
             columns.Add(new ColumnAttr("name", "名称", 85, DataGridViewContentAlignment.MiddleLeft, true, true));
             columns.Add(new ColumnAttr("jpm", "简拼码", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -171,7 +171,7 @@ namespace velnovan.bus.erp.EnterSellStore.plant
         {
             // An id of 0 opens the update form without an existing plant, which is how a new plant
             // is added.
-            this.ShowWindow<Frm_PlantUpdate>(new Frm_PlantUpdate(0));
+            this.ShowWindow<Frm_PlantUpdate>(this, new Frm_PlantUpdate(0));
         }
 
         protected override void Dispose(bool disposing)
