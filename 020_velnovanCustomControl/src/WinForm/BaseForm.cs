@@ -564,33 +564,6 @@ namespace velnovan.CustomControl.WinForm
         }
 
         /// <summary>
-        /// Makes the grid read-only, or editable with false.
-        /// </summary>
-        public void SetDGReadonly(DataGridView dg, bool isReadonly = true)
-        {
-            dg.ReadOnly = isReadonly;
-        }
-
-        /// <summary>
-        /// Fills the tree with one node a record, each record's children under its node; action
-        /// sets the node's name, text and tag from the record.
-        /// </summary>
-        public void ToTree<T>(List<T> list, TreeView treeView, Action<object, TreeNode> action) where T : ITreeModel<T>
-        {
-            void Add(TreeNodeCollection nodes, List<T> items)
-            {
-                foreach (T item in items ?? new List<T>())
-                {
-                    TreeNode node = new TreeNode();
-                    action(item, node);
-                    nodes.Add(node);
-                    Add(node.Nodes, item.children);
-                }
-            }
-            Add(treeView.Nodes, list);
-        }
-
-        /// <summary>
         /// Saves the grid's visible columns and rows as an Excel file the user names.
         /// </summary>
         public void ExportToExcel(DataGridView dg)
