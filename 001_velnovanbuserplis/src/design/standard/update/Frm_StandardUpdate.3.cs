@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libStandardRaterf;
-using velnovan.api.orm.erp.modular.@base.status;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libStandardRateItemrf;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.CustomControl.WinForm;
-using ItemTotalRowCollections = System.ValueTuple<decimal, decimal, decimal, string, string, decimal, decimal, decimal, decimal, decimal>;
 using ItemRowCollections = System.ValueTuple<int, int, decimal, string, string, decimal, decimal, decimal>;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcItemRf;
 
