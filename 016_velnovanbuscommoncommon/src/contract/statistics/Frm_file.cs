@@ -2,6 +2,7 @@ using Spire.Doc;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.Constants;
+using velnovan.api.orm.erp.Constants.EnumType;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.contractFileRf;
 using velnovan.CustomControl.WinForm;
@@ -150,7 +151,7 @@ namespace velnovan.bus.common.common.contract.statistics
         /// <summary>
         /// 上传文件
         /// </summary>
-        public void UploadFile(EnumType.UploadFileType fileType)
+        public void UploadFile(UploadFileType fileType)
         {
             Exec("上传文件", () => {
                 // An empty path means the dialog was cancelled, and nothing is uploaded.
@@ -466,37 +467,37 @@ namespace velnovan.bus.common.common.contract.statistics
         #region  点击事件
         private void tlbl_contractFirst_Click(object sender, EventArgs e)
         {
-            this.UploadFile(EnumType.UploadFileType.contractFirst);
+            this.UploadFile(UploadFileType.ContractFirst);
         }
 
         private void tlbl_contractFinalize_Click(object sender, EventArgs e)
         {
-            this.UploadFile(EnumType.UploadFileType.contractFinalize);
+            this.UploadFile(UploadFileType.ContractFinalize);
         }
 
         private void tlbl_contractSignBack_Click(object sender, EventArgs e)
         {
-            this.UploadFile(EnumType.UploadFileType.contractSignBack);
+            this.UploadFile(UploadFileType.ContractSignBack);
         }
 
         private void tlbl_supplementaryAgreementFirst_Click(object sender, EventArgs e)
         {
-            this.UploadFile(EnumType.UploadFileType.supplementaryAgreementFirst);
+            this.UploadFile(UploadFileType.SupplementaryAgreementFirst);
         }
 
         private void tlbl_supplementaryAgreementFinalize_Click(object sender, EventArgs e)
         {
-            this.UploadFile(EnumType.UploadFileType.supplementaryAgreementFinalize);
+            this.UploadFile(UploadFileType.SupplementaryAgreementFinalize);
         }
 
         private void tlbl_supplementaryAgreementSignBack_Click(object sender, EventArgs e)
         {
-            this.UploadFile(EnumType.UploadFileType.supplementaryAgreementSignBack);
+            this.UploadFile(UploadFileType.SupplementaryAgreementSignBack);
         }
 
         private void tlbl_accessory_Click(object sender, EventArgs e)
         {
-            this.UploadFile(EnumType.UploadFileType.accessory);
+            this.UploadFile(UploadFileType.Accessory);
         }
 
         private void tItem_downloadOpen_Click(object sender, EventArgs e)

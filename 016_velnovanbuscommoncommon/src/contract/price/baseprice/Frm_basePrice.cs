@@ -11,6 +11,7 @@ using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractTranFeeRf;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.XsBasePriceRf;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.XsContractBasePriceRf;
 using velnovan.bus.common.common.contract.price.tranFee;
+using velnovan.bus.common.common.contract.price.special;
 using velnovan.CustomControl.WinForm;
 
 namespace velnovan.bus.common.common.contract.price.baseprice
