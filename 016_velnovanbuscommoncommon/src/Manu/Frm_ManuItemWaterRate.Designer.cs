@@ -221,9 +221,9 @@ namespace velnovan.bus.common.common.Manu
             // 
             // ucdg
             // 
-            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.ks;
+            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.BackColor = System.Drawing.Color.White;
-            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.ks;
+            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.ContextMenuStrip = this.conMenu_main;
             this.ucdg.DataBindIndex = 1;
             this.ucdg.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -71,8 +71,8 @@ namespace velnovan.bus.common.common.Price {
                 string priceOrderId = tBox_OrderId.Text;
                 var rst = erpApi.JxcPriceHeadGetList(isNotFinished, startTime, endTime, priceOrderId, pageNum, pageSize);
                 ucdg.Total = rst.total;
-                ucdg.ColumnType = ComputerColumnType.JXCPriceHead;
-                SetDGColumnAttr<JxcPriceHead>(UID, ComputerColumnType.JXCPriceHead, dg, rst.rows, erpApi.JxcPriceHeadColumns());
+                ucdg.ColumnType = ComputerColumnType.PriceOrderList;
+                SetDGColumnAttr<JxcPriceHead>(UID, ComputerColumnType.PriceOrderList, dg, rst.rows, erpApi.JxcPriceHeadColumns());
                 // Both totals cover only the rows of the current page, while ucdg.Total holds
                 // rst.total from the server. With a page size of 30, the count never exceeds 30
                 // even when more orders match.

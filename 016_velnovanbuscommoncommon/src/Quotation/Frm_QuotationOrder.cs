@@ -55,8 +55,8 @@ namespace velnovan.bus.common.common.Quotation
                 // Total is set from the server result before the columns are built so the pager
                 // reflects this query.
                 ucdg.Total = pageInfo.total;
-                ucdg.ColumnType = ComputerColumnType.手机报价单;
-                SetDGColumnAttr(UID, ComputerColumnType.手机报价单, dg, pageInfo.rows, erpApi.JxcQuotationHeadColumns());
+                ucdg.ColumnType = ComputerColumnType.QuotationOrderList;
+                SetDGColumnAttr(UID, ComputerColumnType.QuotationOrderList, dg, pageInfo.rows, erpApi.JxcQuotationHeadColumns());
 
             });
             // Each assignment from here down can raise a change handler that calls Frm_QueryData,

@@ -53,7 +53,7 @@ namespace velnovan.bus.common.common.contract.adjustPrice
                 // The grid's pager needs the server-side total, not just the size of this page, to
                 // work out the page count.
                 ucdg1.Total = pageInfo.total;
-                ucdg1.ColumnType = ComputerColumnType.发文;
+                ucdg1.ColumnType = ComputerColumnType.AdjustPriceOrderList;
                 foreach(var item in pageInfo.rows)
                 {
                     // isUpDown 1 prefixes a minus sign, 2 a plus sign, and any other value leaves
@@ -75,7 +75,7 @@ namespace velnovan.bus.common.common.contract.adjustPrice
                 }
                 // The signed text is filled into every row above, before the rows are handed to
                 // the grid here, so adjustSumStr is already set when it is displayed.
-                SetDGColumnAttr(BaseForm.UID, ComputerColumnType.发文, dg, pageInfo.rows, ColumnAttrs());
+                SetDGColumnAttr(BaseForm.UID, ComputerColumnType.AdjustPriceOrderList, dg, pageInfo.rows, ColumnAttrs());
             });
 
             #endregion
@@ -165,7 +165,7 @@ namespace velnovan.bus.common.common.contract.adjustPrice
             var results = new List<ColumnAttr>();
             // "btn_details" must match the case in Ucdg1_CellContentClick, or the detail button
             // does nothing. The other names must match properties of XsContractAdjustPrice.
-            results.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, isCanView: true));
+            results.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, visible: true));
             results.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter));
             results.Add(new ColumnAttr("receiptUnit", "收文单位", 200, DataGridViewContentAlignment.MiddleCenter));
             results.Add(new ColumnAttr("sendUnit", "发文单位", 200, DataGridViewContentAlignment.MiddleCenter));

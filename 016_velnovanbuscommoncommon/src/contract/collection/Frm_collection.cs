@@ -122,7 +122,7 @@ namespace velnovan.bus.common.common.contract.collection
                                                                                     collectionNo, collectionUnitJpm, handleFlow, chBox_check.Checked, startTime, endTime,
                                                                                              pageIndex, pageSize);
                 ucdg.Total = glCollectionRecordVos.total;
-                ucdg.ColumnType = ComputerColumnType.GlCollectionRecord_COLUMNTYPE;
+                ucdg.ColumnType = ComputerColumnType.GlCollectionRecordList;
                 // Name fields are filled on the rows here, before the rows reach SetDGColumnAttr.
                 FormatRows(glCollectionRecordVos.rows);
                 var head = glCollectionRecordVos.head;
@@ -132,7 +132,7 @@ namespace velnovan.bus.common.common.contract.collection
                 dicAdd.Add("交/付款金额合计", "" + head.paySumAdd + "(" + API.GetRMB(head.paySumAdd) + ")");
                 dicAdd.Add("手续费合计", "" + head.serviceSumAdd + "(" + API.GetRMB(head.serviceSumAdd) + ")");
                 ucdg.DisplayTotal(dicAdd);
-                SetDGColumnAttr(UID, ComputerColumnType.GlCollectionRecord_COLUMNTYPE, dg, glCollectionRecordVos.rows, erpApi.GlCollectionRecordColumns());
+                SetDGColumnAttr(UID, ComputerColumnType.GlCollectionRecordList, dg, glCollectionRecordVos.rows, erpApi.GlCollectionRecordColumns());
             });
             // Only the add and export links and their separators are hidden. Distribute, confirm
             // and contract invoice stay available.

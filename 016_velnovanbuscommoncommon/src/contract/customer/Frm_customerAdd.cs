@@ -177,13 +177,13 @@ namespace velnovan.bus.common.common.contract.customer {
 
             // This column name must match the case in Dg_bank_CellContentClick, or its button does
             // nothing.
-            cols.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.Button, isReadonly: true));
+            cols.Add(new ColumnAttr("btn_Details", "…", 25, ColumnType.DisableButton));
 
             cols.Add(new ColumnAttr("id", "id", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
-            cols.Add(new ColumnAttr("fpBank", "开户行", 100, DataGridViewContentAlignment.MiddleCenter, isReadonly: true));
-            cols.Add(new ColumnAttr("fpBankAccount", "开户行账号", 110, DataGridViewContentAlignment.MiddleCenter, isReadonly: true));
-            cols.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, isReadonly: true));
-            cols.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, isReadonly: true));
+            cols.Add(new ColumnAttr("fpBank", "开户行", 100, DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            cols.Add(new ColumnAttr("fpBankAccount", "开户行账号", 110, DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            cols.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, readOnly: true));
+            cols.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, readOnly: true));
 
             return cols;
         }

@@ -163,7 +163,7 @@ namespace velnovan.bus.common.common.contract.density
             List<ColumnAttr> res = new List<ColumnAttr>();
             // The column name "btn_details" must match the case labels in both click handlers, or
             // the button stops opening the edit window.
-            res.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.按钮列, true));
+            res.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             res.Add(new ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             res.Add(new ColumnAttr("serial", "序号", 45, DataGridViewContentAlignment.MiddleCenter, true, true));
             res.Add(new ColumnAttr("name", "名称", 250, DataGridViewContentAlignment.MiddleCenter, true, true));
@@ -177,7 +177,7 @@ namespace velnovan.bus.common.common.contract.density
         public override List<ColumnAttr> ColumnAttrsV1()
         {
             List<ColumnAttr> res = new List<ColumnAttr>();
-            res.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.按钮列, true));
+            res.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             res.Add(new ColumnAttr("id", "", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             res.Add(new ColumnAttr("strengthLevel", "强度级别", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             res.Add(new ColumnAttr("conveyMethod", "输送方式", 154, DataGridViewContentAlignment.MiddleCenter, true, true));

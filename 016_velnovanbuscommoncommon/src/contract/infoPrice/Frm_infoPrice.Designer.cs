@@ -315,9 +315,9 @@ namespace velnovan.bus.common.common.contract.infoPrice
             // 
             // ucdg1
             // 
-            this.ucdg1._columnType = velnovan.api.orm.erp.ComputerColumnType.Undefined;
+            this.ucdg1._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg1.BackColor = System.Drawing.Color.White;
-            this.ucdg1.ColumnType = velnovan.api.orm.erp.ComputerColumnType.Undefined;
+            this.ucdg1.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg1.DataBindIndex = 1;
             this.ucdg1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucdg1.ExecTimeout = 5000;

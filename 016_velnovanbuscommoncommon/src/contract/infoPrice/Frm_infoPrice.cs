@@ -156,7 +156,7 @@ namespace velnovan.bus.common.common.contract.infoPrice
 
                     var info = erpApi.XsInfoPriceGetList(codes, year1, month, monthDesc, pumpStatus, pageIndex, pageSize);
                     ucdg1.Total = info.total;
-                    ucdg1.ColumnType = ComputerColumnType.ListView;
+                    ucdg1.ColumnType = ComputerColumnType.InfoPriceList;
                     XsInfoPrices = info.rows;
 
                     BndInfoPrice(dg, info.rows);
@@ -243,7 +243,7 @@ namespace velnovan.bus.common.common.contract.infoPrice
         /// <param name="items"></param>
         private void BndInfoPrice(DataGridView dg, List<XsInfoPrice> items)
         {
-            SetDGColumnAttr(velnovan.CustomControl.WinForm.BaseForm.UID, ComputerColumnType.ListView, dg, items, ColumnAttrs());
+            SetDGColumnAttr(velnovan.CustomControl.WinForm.BaseForm.UID, ComputerColumnType.InfoPriceList, dg, items, ColumnAttrs());
         }
 
 

@@ -124,7 +124,7 @@ namespace velnovan.bus.common.common.contract.price
             // Column names must match ContractSpecialTemplateVo properties for binding; the first
             // column is the details button handled in the click handler.
             var rtnCols = new List<ColumnAttr>();
-            rtnCols.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.Button, true));
+            rtnCols.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             rtnCols.Add(new ColumnAttr("templateId", "模板编号", 120, DataGridViewContentAlignment.MiddleCenter, true, true));
             rtnCols.Add(new ColumnAttr("templateName", "模板名称", 350, DataGridViewContentAlignment.MiddleLeft, true, true));
             rtnCols.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, true, true));

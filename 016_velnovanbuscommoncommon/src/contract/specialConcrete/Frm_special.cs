@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo;
+using velnovan.api.orm.erp.modular.xsht.pojo.vo.xsContractSpecialPriceVo;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.reporter;
@@ -63,7 +64,7 @@ public class Frm_special : BaseForm {
 		ucdg_list.BindEvents((dg, pageIndex, pageSize) => {
 			var pageNationInfo = erpApi.XsContractSpecialPriceGetList(ContractId , 0,0);
 			ucdg_list.Total = pageNationInfo.total;
-			SetDGColumnAttr<xsContractSpecialPriceVo.XsContractSpecialPriceVo>(dg,pageNationInfo.rows,ColumnAttrs(),false);
+			SetDGColumnAttr<XsContractSpecialPriceVo>(dg,pageNationInfo.rows,ColumnAttrs(),false);
 		});
 		ucdg_list.NoPage();
 	}
@@ -117,8 +118,8 @@ public class Frm_special : BaseForm {
 	/// </summary>
 	public override List<ColumnAttr> ColumnAttrs() {
 		return new List<ColumnAttr>() {
-			new ColumnAttr("btn_details","…", 25, ColumnType.按钮列, true),
-			new ColumnAttr("specialName","特殊砼名称",200, true, DataGridViewContentAlignment.MiddleLeft, true, true),
+			new ColumnAttr("btn_details","…", 25, ColumnType.DisableButton, true),
+			new ColumnAttr("specialName","特殊砼名称",200, DataGridViewContentAlignment.MiddleLeft, true, true),
 			new ColumnAttr("price","价格",85, DataGridViewContentAlignment.MiddleRight, true, true),
 			new ColumnAttr("priceType","计价类型",150, DataGridViewContentAlignment.MiddleCenter , true, true),
 			new ColumnAttr("createUserName","创建人",85, DataGridViewContentAlignment.MiddleCenter, true, true),
@@ -254,9 +255,9 @@ public class Frm_special : BaseForm {
 			// 
 			// ucdg_list
 			// 
-			this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.DTG;
+			this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
 			this.ucdg_list.BackColor = System.Drawing.Color.White;
-			this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.DTG;
+			this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
 			this.ucdg_list.ContextMenuStrip = this.contextMenuStrip1;
 			this.ucdg_list.DataBindIndex = 1;
 			this.ucdg_list.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -175,8 +175,8 @@ namespace velnovan.bus.common.common.contract.statistics
                         pageNum, pageSize);
                     ucdg.Total = response.total;
 
-                    ucdg.ColumnType = ComputerColumnType.PRODUCT;
-                    SetDGColumnAttr(UID, ComputerColumnType.PRODUCT, ucdg.DG, response.rows, erpApi.XsContractHeadProductColumns());
+                    ucdg.ColumnType = ComputerColumnType.ContractList;
+                    SetDGColumnAttr(UID, ComputerColumnType.ContractList, ucdg.DG, response.rows, erpApi.XsContractHeadProductColumns());
 
                     Dictionary<string, object> display = new Dictionary<string, object>();
                     display.Add("累计车次", response.head.totalCar);
@@ -472,9 +472,9 @@ namespace velnovan.bus.common.common.contract.statistics
             // 
             // ucdg
             // 
-            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.ALL;
+            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.BackColor = System.Drawing.Color.White;
-            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.ALL;
+            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.DataBindIndex = 1;
             this.ucdg.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucdg.ExecTimeout = 5000;

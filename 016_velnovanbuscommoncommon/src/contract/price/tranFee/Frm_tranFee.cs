@@ -121,7 +121,7 @@ namespace velnovan.bus.common.common.contract.price.tranFee
         public override List<ColumnAttr> ColumnAttrs()
         {
             var list = new List<ColumnAttr>();
-            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.Button));
+            list.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton));
             list.Add(new ColumnAttr("templateId", "模板编号", 120));
             list.Add(new ColumnAttr("templateName", "模板名称", 350, DataGridViewContentAlignment.MiddleLeft));
             list.Add(new ColumnAttr("createUserName", "创建人", 85));
@@ -320,9 +320,9 @@ namespace velnovan.bus.common.common.contract.price.tranFee
             // 
             // ucdg_list
             // 
-            this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.Percentage;
+            this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_list.BackColor = System.Drawing.Color.White;
-            this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.Percentage;
+            this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_list.DataBindIndex = 1;
             this.ucdg_list.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucdg_list.ExecTimeout = 5000;
