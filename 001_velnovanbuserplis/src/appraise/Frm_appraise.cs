@@ -67,9 +67,9 @@ namespace velnovan.bus.erp.lis.appraise
                 // result.
                 ucdg.Total = pageInfo.total;
                 //选择列显示属性
-                ucdg.ColumnType = ComputerColumnType.ColumnListFrm_appraise;
+                ucdg.ColumnType = ComputerColumnType.AppraiseRepoterList;
                 //绑定列
-                SetDGColumnAttr<LibAppraise>(UID, ComputerColumnType.ColumnListFrm_appraise, dg, pageInfo.rows, erpApi.LibAppraiseColumns());
+                SetDGColumnAttr<LibAppraise>(UID, ComputerColumnType.AppraiseRepoterList, dg, pageInfo.rows, erpApi.LibAppraiseColumns());
             });
             // Each of these assignments can raise its change handler, which calls Frm_QueryData.
             // They therefore come after BindEvents, so the grid's query action is already in

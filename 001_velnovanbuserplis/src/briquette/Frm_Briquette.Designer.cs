@@ -201,7 +201,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_toss
             // 
-            this.btn_toss.Icon = global::Res.上传;
+            this.btn_toss.Icon = Res.上传;
             this.btn_toss.Location = new System.Drawing.Point(3, 3);
             this.btn_toss.Name = "btn_toss";
             this.btn_toss.Size = new System.Drawing.Size(60, 45);
@@ -210,7 +210,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_print
             // 
-            this.btn_print.Icon = global::Res.打印;
+            this.btn_print.Icon = Res.打印;
             this.btn_print.Location = new System.Drawing.Point(69, 3);
             this.btn_print.Name = "btn_print";
             this.btn_print.Size = new System.Drawing.Size(60, 45);
@@ -219,7 +219,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_printLabel
             // 
-            this.btn_printLabel.Icon = global::Res.打印;
+            this.btn_printLabel.Icon = Res.打印;
             this.btn_printLabel.Location = new System.Drawing.Point(135, 3);
             this.btn_printLabel.Name = "btn_printLabel";
             this.btn_printLabel.Size = new System.Drawing.Size(60, 45);
@@ -228,7 +228,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_ksPrint
             // 
-            this.btn_ksPrint.Icon = global::Res.打印;
+            this.btn_ksPrint.Icon = Res.打印;
             this.btn_ksPrint.Location = new System.Drawing.Point(201, 3);
             this.btn_ksPrint.Name = "btn_ksPrint";
             this.btn_ksPrint.Size = new System.Drawing.Size(60, 45);
@@ -237,7 +237,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_collect
             // 
-            this.btn_collect.Icon = global::Res.打印;
+            this.btn_collect.Icon = Res.打印;
             this.btn_collect.Location = new System.Drawing.Point(267, 3);
             this.btn_collect.Name = "btn_collect";
             this.btn_collect.Size = new System.Drawing.Size(75, 45);
@@ -246,7 +246,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_standingBox
             // 
-            this.btn_standingBox.Icon = global::Res.打印;
+            this.btn_standingBox.Icon = Res.打印;
             this.btn_standingBox.Location = new System.Drawing.Point(348, 3);
             this.btn_standingBox.Name = "btn_standingBox";
             this.btn_standingBox.Size = new System.Drawing.Size(60, 45);
@@ -255,7 +255,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_checkRecord
             // 
-            this.btn_checkRecord.Icon = global::Res.打印;
+            this.btn_checkRecord.Icon = Res.打印;
             this.btn_checkRecord.Location = new System.Drawing.Point(414, 3);
             this.btn_checkRecord.Name = "btn_checkRecord";
             this.btn_checkRecord.Size = new System.Drawing.Size(60, 45);
@@ -264,7 +264,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_inspect
             // 
-            this.btn_inspect.Icon = global::Res.打印;
+            this.btn_inspect.Icon = Res.打印;
             this.btn_inspect.Location = new System.Drawing.Point(480, 3);
             this.btn_inspect.Name = "btn_inspect";
             this.btn_inspect.Size = new System.Drawing.Size(60, 45);
@@ -273,7 +273,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_getNo
             // 
-            this.btn_getNo.Icon = global::Res.打印;
+            this.btn_getNo.Icon = Res.打印;
             this.btn_getNo.Location = new System.Drawing.Point(546, 3);
             this.btn_getNo.Name = "btn_getNo";
             this.btn_getNo.Size = new System.Drawing.Size(60, 45);
@@ -282,7 +282,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // btn_get
             // 
-            this.btn_get.Icon = global::Res.打印;
+            this.btn_get.Icon = Res.打印;
             this.btn_get.Location = new System.Drawing.Point(612, 3);
             this.btn_get.Name = "btn_get";
             this.btn_get.Size = new System.Drawing.Size(60, 45);
@@ -581,9 +581,9 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // ucdg
             // 
-            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.Ordinary;
+            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.BackColor = System.Drawing.Color.White;
-            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.Ordinary;
+            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.ContextMenuStrip = this.contextMenuStrip1;
             this.ucdg.DataBindIndex = 1;
             this.ucdg.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -621,8 +621,8 @@ namespace velnovan.bus.erp.lis.briquette
                                                             pageNum,
                                                             pageSize);
                     ucdg.Total = page.total;
-                    ucdg.ColumnType = ComputerColumnType.LibBriquette;
-                    SetDGColumnAttr(UID, ComputerColumnType.LibBriquette, dg, page.rows, erpApi.LibBriquetteColumns());
+                    ucdg.ColumnType = ComputerColumnType.BriquetteList;
+                    SetDGColumnAttr(UID, ComputerColumnType.BriquetteList, dg, page.rows, erpApi.LibBriquetteColumns());
                 });
             });
             #endregion

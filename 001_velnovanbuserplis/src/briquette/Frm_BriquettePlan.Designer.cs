@@ -55,9 +55,9 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // ucdg_list
             // 
-            this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.Auto;
+            this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_list.BackColor = System.Drawing.Color.White;
-            this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.Auto;
+            this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_list.DataBindIndex = 1;
             this.ucdg_list.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucdg_list.Location = new System.Drawing.Point(3, 3);

@@ -187,32 +187,32 @@ namespace velnovan.bus.erp.lis.briquette
             List<ColumnAttr> attrs = new List<ColumnAttr>();
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.id), "编号", 65, DataGridViewContentAlignment.MiddleCenter));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.taskPlanNo), "排单单号", 110));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.taskNo), "任务单号", 75, isDisplay: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.taskNo), "任务单号", 75, visible: true));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.contractNo), "合同编号", 120));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.status), "状态", 45));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.statusName), "状态", 45, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productTime), "生产时间",125,align: DataGridViewContentAlignment.MiddleCenter, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productConstructionName), "施工单位", 150, align: DataGridViewContentAlignment.MiddleLeft, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productProjectName), "工程名称", 250, align: DataGridViewContentAlignment.MiddleLeft, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.pourPosition), "浇筑部位", 150, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productNum), "已生产方量", 75, DataGridViewContentAlignment.MiddleRight, isDisplay: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.statusName), "状态", 45, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productTime), "生产时间",125,align: DataGridViewContentAlignment.MiddleCenter, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productConstructionName), "施工单位", 150, align: DataGridViewContentAlignment.MiddleLeft, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productProjectName), "工程名称", 250, align: DataGridViewContentAlignment.MiddleLeft, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.pourPosition), "浇筑部位", 150, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productNum), "已生产方量", 75, DataGridViewContentAlignment.MiddleRight, visible: true));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.isPump), "泵送方式", 85));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.pumpMethod), "泵送方式", 180, DataGridViewContentAlignment.MiddleLeft));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.carNum), "已生产车次", 75, DataGridViewContentAlignment.MiddleRight));
 
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.arrangeNum), "已排方量", 65, DataGridViewContentAlignment.MiddleRight));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.arrangeCarNum ), "已排车次", 65, DataGridViewContentAlignment.MiddleRight));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productLsh), "生产流水号", 100, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.otherAsk), "其他要求", 85, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.specialRequirement), "特殊要求", 85, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.specialMsg), "特别提醒", 85, isDisplay: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.productLsh), "生产流水号", 100, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.otherAsk), "其他要求", 85, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.specialRequirement), "特殊要求", 85, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.specialMsg), "特别提醒", 85, visible: true));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.projectLocation), "工程地点", 150));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.extendDiameter), "扩展直径", 85));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.concreteFlag), "砼标记", 200, align:DataGridViewContentAlignment.MiddleLeft,isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.stoneDism ), "石子粒径", 85, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.strengthLevel), "强度级别", 85, isDisplay: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.concreteFlag), "砼标记", 200, align:DataGridViewContentAlignment.MiddleLeft,visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.stoneDism ), "石子粒径", 85, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.strengthLevel), "强度级别", 85, visible: true));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.cementClass), "水泥品种", 85));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.slumps ), "坍落度", 85, isDisplay: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.slumps ), "坍落度", 85, visible: true));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.slumpsAdd), "坍落度级别", 85));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.planNum), "预计方量", 65, DataGridViewContentAlignment.MiddleRight));
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.maxNum), "限载方量", 65, DataGridViewContentAlignment.MiddleRight));
@@ -220,8 +220,8 @@ namespace velnovan.bus.erp.lis.briquette
             attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.details), "备注", 85));
 
 
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.createUserName), "创建人", 85, isDisplay: true));
-            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.createTime), "创建时间", 125, align: DataGridViewContentAlignment.MiddleCenter, isDisplay: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.createUserName), "创建人", 85, visible: true));
+            attrs.Add(new ColumnAttr(nameof(ProductTaskPlanListVo.createTime), "创建时间", 125, align: DataGridViewContentAlignment.MiddleCenter, visible: true));
 
             return attrs;
         }

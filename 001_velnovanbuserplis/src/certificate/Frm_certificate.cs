@@ -150,7 +150,7 @@ namespace velnovan.bus.erp.lis.certificate
             List<ColumnAttr> columnAttrs = new List<ColumnAttr>();
             // The "btn_details" name must match the case in Ucdg_CellContentClick, or the link
             // opens nothing.
-            columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.link, true));
+            columnAttrs.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.LinkButton, true));
             columnAttrs.Add(new ColumnAttr("id", "编号", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             columnAttrs.Add(new ColumnAttr("ratioId", "", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
 
@@ -253,9 +253,9 @@ namespace velnovan.bus.erp.lis.certificate
             this.ucdg.Total = pageInfo.total;
             // The grid's column type and the one passed to SetDGColumnAttr are both
             // LibCertificate.
-            this.ucdg.ColumnType = ComputerColumnType.LibCertificate;
+            this.ucdg.ColumnType = ComputerColumnType.CertificateReporterList;
 
-            SetDGColumnAttr<LibCertiFicteListVo>(UID, ComputerColumnType.LibCertificate, dg, pageInfo.rows, erpApi.LibCertificateColumns());
+            SetDGColumnAttr<LibCertiFicteListVo>(UID, ComputerColumnType.CertificateReporterList, dg, pageInfo.rows, erpApi.LibCertificateColumns());
         }
 
         private void tlbl_add_Click(object sender, EventArgs e)

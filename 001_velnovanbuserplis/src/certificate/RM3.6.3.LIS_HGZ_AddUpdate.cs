@@ -936,7 +936,7 @@ namespace velnovan.bus.erp.lis.certificate
         public override List<ColumnAttr> ColumnAttrs()
         {
             List<ColumnAttr> item = new List<ColumnAttr>();
-            item.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.button, true));
+            item.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             item.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, false, true));
             item.Add(new ColumnAttr("rateId", "配合比编号", 85, DataGridViewContentAlignment.MiddleCenter, false, true));
             item.Add(new ColumnAttr("flag", "类别", 45, DataGridViewContentAlignment.MiddleCenter, true, true));

@@ -96,7 +96,7 @@ namespace velnovan.bus.erp.lis.design
 
             // This name must stay equal to the "btn_details" case in Dg_density_CellContentClick,
             // or the button opens nothing.
-            listColumn.Add(new ColumnAttr("btn_details", "…", 30, ColumnType.BUTTON, true));
+            listColumn.Add(new ColumnAttr("btn_details", "…", 30, ColumnType.DisableButton, true));
             listColumn.Add(new ColumnAttr("id", "", 85, DataGridViewContentAlignment.MiddleCenter, false));
             listColumn.Add(new ColumnAttr("contractId", "合同id", 85, DataGridViewContentAlignment.MiddleCenter, false));
             listColumn.Add(new ColumnAttr("strengthLevel", "强度级别", 85, DataGridViewContentAlignment.MiddleCenter));

@@ -115,7 +115,7 @@ namespace velnovan.bus.erp.lis.design
             List<ColumnAttr> ls = new List<ColumnAttr>();
             // The column name "btn_details" is the name the CellContentClick switch matches.
             // Renaming it in only one place makes the button do nothing.
-            ls.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.Button, true));
+            ls.Add(new ColumnAttr("btn_details", "…", 25, ColumnType.DisableButton, true));
             ls.Add(new ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, false, true));
             ls.Add(new ColumnAttr("mixStation", "搅拌站", 200, DataGridViewContentAlignment.MiddleCenter, true, true));
             ls.Add(new ColumnAttr("productProjectName", "工程名称", 150, DataGridViewContentAlignment.MiddleCenter, true, true));

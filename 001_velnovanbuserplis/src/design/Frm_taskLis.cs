@@ -92,7 +92,7 @@ namespace velnovan.bus.erp.lis.design
 
                     ucdg.Total = data.total;
                     // The column type is set before SetDGColumnAttr is called with the same type.
-                    ucdg.ColumnType = ComputerColumnType.ProductTaskLisCar;
+                    ucdg.ColumnType = ComputerColumnType.LisTaskList;
 
                     #region 显示汇总数据
                     // The totals come from the response head, not summed from the rows on this
@@ -109,7 +109,7 @@ namespace velnovan.bus.erp.lis.design
                     ucdg.DisplayTotal(dic);
                     #endregion
 
-                    SetDGColumnAttr(UID, ComputerColumnType.ProductTaskLisCar, ucdg.DG, data.rows, erpApi.ProductTaskColumns());
+                    SetDGColumnAttr(UID, ComputerColumnType.LisTaskList, ucdg.DG, data.rows, erpApi.ProductTaskColumns());
                 });
             });
 

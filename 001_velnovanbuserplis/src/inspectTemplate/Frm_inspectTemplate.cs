@@ -64,8 +64,8 @@ namespace velnovan.bus.erp.lis.inspectTemplate
                 // Total drives the pager. At the designer's PageSize of 30, a total of 65 spans 3
                 // pages.
                 ucdg.Total = pageInfo.total;
-                ucdg.ColumnType = ComputerColumnType.lib_inspectTemplate;
-                SetDGColumnAttr(UID, ComputerColumnType.lib_inspectTemplate, dg, pageInfo.rows, erpApi.LibInspectTemplateColumns());
+                ucdg.ColumnType = ComputerColumnType.InspectTemplateList;
+                SetDGColumnAttr(UID, ComputerColumnType.InspectTemplateList, dg, pageInfo.rows, erpApi.LibInspectTemplateColumns());
             });
         }
 

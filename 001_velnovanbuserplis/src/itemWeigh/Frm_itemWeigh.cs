@@ -168,9 +168,9 @@ namespace velnovan.bus.erp.lis.itemWeigh
                     // decides whether it is used.
                     var pageInfo = erpApi.LibItemWeighGetList(isSelectDate, startTime, endTime, weighNo, carNo, goodsCompany, lib, carCode, itemName, itemType,pageNum, pageSize);
                     ucdg_list.Total = pageInfo.total;
-                    ucdg_list.ColumnType = ComputerColumnType.ItemWeigh;
+                    ucdg_list.ColumnType = ComputerColumnType.WeightBridgeItemList;
                     // The column layout is applied per user (UID) to the rows just fetched.
-                    SetDGColumnAttr(UID, ComputerColumnType.ItemWeigh, ucdg_list.DG, pageInfo.rows, erpApi.LibItemWeighColumnAttr());
+                    SetDGColumnAttr(UID, ComputerColumnType.WeightBridgeItemList, ucdg_list.DG, pageInfo.rows, erpApi.LibItemWeighColumnAttr());
                 });
             });
             //设置多选

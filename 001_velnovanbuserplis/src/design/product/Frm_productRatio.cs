@@ -83,9 +83,9 @@ namespace velnovan.bus.erp.lis.design.product
                 // Total is set from the API's count before the rows are bound, so the pager
                 // reflects the whole result and not just this page.
                 this.ucdg.Total = page.total;// 获取或设置计算数据的记录总数
-                this.ucdg.ColumnType = ComputerColumnType.生产配合比;
+                this.ucdg.ColumnType = ComputerColumnType.ProductRatioList;
                 //设置数据列属性(用于设置列的显示中以及含义的解释)
-                SetDGColumnAttr(UID, ComputerColumnType.生产配合比, dg, page.rows, erpApi.LibProductRatioColumns());
+                SetDGColumnAttr(UID, ComputerColumnType.ProductRatioList, dg, page.rows, erpApi.LibProductRatioColumns());
             });
 
             setImportButton();//是否从OA导入数据

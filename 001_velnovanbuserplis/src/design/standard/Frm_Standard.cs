@@ -55,8 +55,8 @@ namespace velnovan.bus.erp.lis.design.standard
 
                 #region 设置列属性
                 // The column type is set before SetDGColumnAttr, which is passed the same type.
-                ucdg.ColumnType = ComputerColumnType.库_试模试压强度201801;
-                SetDGColumnAttr<velnovan.api.orm.erp.modular.lib.model.LibStandardRate>(UID, ComputerColumnType.库_试模试压强度201801, dg, LibStandardRates.rows, erpApi.LibStandardRateColumns());
+                ucdg.ColumnType = ComputerColumnType.StandardRatioList;
+                SetDGColumnAttr<velnovan.api.orm.erp.modular.lib.model.LibStandardRate>(UID, ComputerColumnType.StandardRatioList, dg, LibStandardRates.rows, erpApi.LibStandardRateColumns());
                 #endregion
             });
             setImportButton();
