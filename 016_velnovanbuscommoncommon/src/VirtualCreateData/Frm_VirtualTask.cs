@@ -8,7 +8,7 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.bus.common.common.plan;
 using velnovan.api.orm.erp.modular.VirtualCreate.model;
-using velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf;
+using velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateTaskRf;
 
 namespace velnovan.bus.common.common.VirtualCreateData {
     /// <summary>
@@ -243,8 +243,8 @@ namespace velnovan.bus.common.common.VirtualCreateData {
         /// 获取生成参数
         /// </summary>
        
-        private VirtualCreateTaskRf.VirtualCreateRf getRf() {
-            VirtualCreateTaskRf.VirtualCreateRf rf = new VirtualCreateTaskRf.VirtualCreateRf();
+        private VirtualCreateRf getRf() {
+            VirtualCreateRf rf = new VirtualCreateRf();
             //排车方量
             var numStr = this.rtBox_num.Text;
             if (string.IsNullOrEmpty(numStr)) {

@@ -1,4 +1,4 @@
-using SunnyUI;
+using Sunny.UI;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
