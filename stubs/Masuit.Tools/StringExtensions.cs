@@ -1,5 +1,6 @@
 // Stand-in for Masuit.Tools' string extensions (Masuit.Tools is not served here): the conversion
-// that the project's forms call on text taken from their boxes.
+// that the project's forms call on text taken from their boxes, and joining a list into one text.
+using System.Collections.Generic;
 using System.Globalization;
 
 namespace Masuit.Tools
@@ -17,6 +18,14 @@ namespace Masuit.Tools
                 return value;
             }
             return 0m;
+        }
+
+        /// <summary>
+        /// The items' texts joined by the separator.
+        /// </summary>
+        public static string Join<T>(this IEnumerable<T> source, string separator)
+        {
+            return string.Join(separator, source);
         }
     }
 }

@@ -1,4 +1,3 @@
-using Masuit.Tools.Core.Validator;
 using velnovan.api.orm.erp.modular.VirtualCreate.model;
 using velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateTaskRf;
 using velnovan.bus.common.pdf;

@@ -1,4 +1,3 @@
-using Masuit.Tools.Strings;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
