@@ -88,19 +88,19 @@ namespace velnovan.bus.common.common.fieldUpdateLog
                 {
                     // An item whose boxType matches none of these branches gets no control, so it
                     // is left out of the saved items.
-                    if (item.boxType == BoxType.textBox)
+                    if (item.boxType == BoxType.TEXT)
                     {
                         flp_field.Controls.Add(new UCFieldUpdateItemTextBox() { Item = item });
                     }
-                    else if (item.boxType == BoxType.textCalcBox)
+                    else if (item.boxType == BoxType.TEXT_CALC)
                     {
                         flp_field.Controls.Add(new UCFieldUpdateItemTextCalcBox() { Item = item });
                     }
-                    else if (item.boxType == BoxType.selectBox)
+                    else if (item.boxType == BoxType.SELECT)
                     {
                         flp_field.Controls.Add(new UCFieldUpdateItemSelectBox() { Item = item });
                     }
-                    else if (item.boxType == BoxType.dateTimeBox)
+                    else if (item.boxType == BoxType.DATE_TIME)
                     {
                         flp_field.Controls.Add(new UCFieldUpdateItemDateTimeBox() { Item = item });
                     }

@@ -125,48 +125,48 @@ namespace velnovan.bus.common.common.plan
             System.Collections.Generic.List<velnovan.Common.reporter.ColumnAttr> columns = new System.Collections.Generic.List<velnovan.Common.reporter.ColumnAttr>();
             // The list order sets the column order, and hidden columns still hold their row
             // values.
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, visible: false));
 
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("taskPlanNo", "排单单号", 110, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("taskNo", "任务单号", 75, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("contractNo", "合同编号", 120, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("status", "状态", 45, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("taskPlanNo", "排单单号", 110, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("taskNo", "任务单号", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("contractNo", "合同编号", 120, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("status", "状态", 45, DataGridViewContentAlignment.MiddleCenter, visible: false));
             // status stays hidden while statusName is shown. Both share the header "状态".
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("statusName", "状态", 45, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("needTime", "需要时间", 125, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("statusName", "状态", 45, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("needTime", "需要时间", 125, DataGridViewContentAlignment.MiddleCenter, visible: true));
 
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("productConstructionName", "施工单位", 150, DataGridViewContentAlignment.MiddleLeft, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("productProjectName", "工程名称", 250, DataGridViewContentAlignment.MiddleLeft, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("isPump", "泵送方式", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("productConstructionName", "施工单位", 150, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("productProjectName", "工程名称", 250, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("isPump", "泵送方式", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
 
             // isPump is hidden and pumpMethod is shown under the same "泵送方式" header.
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("pumpMethod", "泵送方式", 180, DataGridViewContentAlignment.MiddleLeft, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("pourPosition", "浇筑部位", 150, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("productNum", "已生产方量", 75, DataGridViewContentAlignment.MiddleRight, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("carNum", "已生产车次", 75, DataGridViewContentAlignment.MiddleRight, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("arrangeNum", "已排方量", 65, DataGridViewContentAlignment.MiddleRight, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("arrangeCarNum", "已排车次", 65, DataGridViewContentAlignment.MiddleRight, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("productLsh", "生产流水号", 75, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("pumpMethod", "泵送方式", 180, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("pourPosition", "浇筑部位", 150, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("productNum", "已生产方量", 75, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("carNum", "已生产车次", 75, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("arrangeNum", "已排方量", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("arrangeCarNum", "已排车次", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("productLsh", "生产流水号", 75, DataGridViewContentAlignment.MiddleCenter, visible: true));
 
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("otherAsk", "其他要求", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("specialRequirement", "特殊要求", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("specialMsg", "特别提醒", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("otherAsk", "其他要求", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("specialRequirement", "特殊要求", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("specialMsg", "特别提醒", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
 
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("projectLocation", "工程地点", 150, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("extendDiameter", "扩展直径", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("concreteFlag", "砼标记", 200, DataGridViewContentAlignment.MiddleLeft, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("stoneDism", "石子粒径", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("strengthLevel", "强度级别", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("cementClass", "水泥品种", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("slumps", "坍落度", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("slumpsAdd", "坍落度级别", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("planNum", "预计方量", 65, DataGridViewContentAlignment.MiddleRight, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("maxNum", "限载方量", 65, DataGridViewContentAlignment.MiddleRight, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("outdase", "外加剂", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("projectLocation", "工程地点", 150, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("extendDiameter", "扩展直径", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("concreteFlag", "砼标记", 200, DataGridViewContentAlignment.MiddleLeft, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("stoneDism", "石子粒径", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("strengthLevel", "强度级别", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("cementClass", "水泥品种", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("slumps", "坍落度", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("slumpsAdd", "坍落度级别", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("planNum", "预计方量", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("maxNum", "限载方量", 65, DataGridViewContentAlignment.MiddleRight, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("outdase", "外加剂", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
 
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
-            columns.Add(new velnovan.Common.reporter.ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, isVisible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, visible: true));
+            columns.Add(new velnovan.Common.reporter.ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, visible: true));
             return columns;
         }
 

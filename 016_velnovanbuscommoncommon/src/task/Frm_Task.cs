@@ -115,8 +115,8 @@ namespace velnovan.bus.common.common.task
                 // ContractId is read when the query runs. It is 0 until a contract is chosen.
                 var queryData = erpApi.ProductTaskGetList(BaseForm.IsCheck, this.ContractId, addFrom, pageNum, pageSize);
                 ucdg_task.Total = queryData.total;
-                ucdg_task.ColumnType = ComputerColumnType.productTaskTotalColumns;
-                SetDGColumnAttr(BaseForm.UID, ComputerColumnType.productTaskTotalColumns, ucdg_task.DG, queryData.rows, erpApi.ProductAddTaskColumns());
+                ucdg_task.ColumnType = ComputerColumnType.TaskAddList;
+                SetDGColumnAttr(BaseForm.UID, ComputerColumnType.TaskAddList, ucdg_task.DG, queryData.rows, erpApi.ProductAddTaskColumns());
                 Dictionary<string, Object> dic = new Dictionary<string, object>();
                 // "数量" is the paged total row count, while the other entries come from the summary
                 // head returned with the page.
@@ -213,8 +213,8 @@ namespace velnovan.bus.common.common.task
                     var queryData = erpApi.XsContractHeadGetList(isCheck, startTime, endTime, contractNo, salerName, -1,
                         projectName, "", "", company, -1, produceDetails, supplyStatus, tBox_likeStr.Text.Trim(), "", pageNum, pageSize);
                     ucdg_contract.Total = queryData.total;
-                    ucdg_contract.ColumnType = ComputerColumnType.XsContractHeadListColumns;
-                    SetDGColumnAttr(BaseForm.UID, ComputerColumnType.XsContractHeadListColumns, ucdg_contract.DG, queryData.rows, erpApi.XsCOntractheadTaskColumns());
+                    ucdg_contract.ColumnType = ComputerColumnType.TaskContract;
+                    SetDGColumnAttr(BaseForm.UID, ComputerColumnType.TaskContract, ucdg_contract.DG, queryData.rows, erpApi.XsCOntractheadTaskColumns());
                 });
             });
         }
@@ -854,9 +854,9 @@ namespace velnovan.bus.common.common.task
             // 
             // ucdg_contract
             // 
-            this.ucdg_contract._columnType = velnovan.api.orm.erp.ComputerColumnType.constructColumns;
+            this.ucdg_contract._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_contract.BackColor = System.Drawing.Color.White;
-            this.ucdg_contract.ColumnType = velnovan.api.orm.erp.ComputerColumnType.constructColumns;
+            this.ucdg_contract.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_contract.DataBindIndex = 1;
             this.ucdg_contract.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucdg_contract.ExecTimeout = 5000;
@@ -1135,9 +1135,9 @@ namespace velnovan.bus.common.common.task
             // 
             // ucdg_task
             // 
-            this.ucdg_task._columnType = velnovan.api.orm.erp.ComputerColumnType.constructColumns;
+            this.ucdg_task._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_task.BackColor = System.Drawing.Color.White;
-            this.ucdg_task.ColumnType = velnovan.api.orm.erp.ComputerColumnType.constructColumns;
+            this.ucdg_task.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_task.ContextMenuStrip = this.conMenu_main;
             this.ucdg_task.DataBindIndex = 1;
             this.ucdg_task.Dock = System.Windows.Forms.DockStyle.Fill;

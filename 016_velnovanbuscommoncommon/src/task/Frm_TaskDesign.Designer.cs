@@ -545,9 +545,9 @@ namespace velnovan.bus.common.common.task
             // 
             // ucdg
             // 
-            this.ucdg._columnType = ComputerColumnType.Default;
+            this.ucdg._columnType = ComputerColumnType.TypeIsNull;
             this.ucdg.BackColor = System.Drawing.Color.White;
-            this.ucdg.ColumnType = ComputerColumnType.Default;
+            this.ucdg.ColumnType = ComputerColumnType.TypeIsNull;
             this.ucdg.ContextMenuStrip = this.conMenu_main;
             this.ucdg.DataBindIndex = 1;
             this.ucdg.Dock = System.Windows.Forms.DockStyle.Fill;

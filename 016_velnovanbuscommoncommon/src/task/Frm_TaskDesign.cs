@@ -177,7 +177,7 @@ namespace velnovan.bus.common.common.task
                     var page = erpApi.ProductTaskGetList(IsCheck, isSelected, startTime, endTime, statusList, no, projectName, constructionName, tossStatus, productStatus, strengthLevel, pourPosition, typeName, addFrom, ContractId, pageNum, pageSize);
                     // The total row count drives the grid's paging.
                     ucdg.Total = page.total;
-                    ucdg.ColumnType = ComputerColumnType.ProductTask;
+                    ucdg.ColumnType = ComputerColumnType.TaskList;
                     ProductTaskHeadVo totalHead = page.head;
                     Dictionary<string, object> totals = new Dictionary<string, object>();
                     // The dictionary keys are the labels shown in the totals footer.
@@ -188,7 +188,7 @@ namespace velnovan.bus.common.common.task
                     totals.Add("已排车次", totalHead.arrangeCarNum);
                     totals.Add("已排方量", totalHead.arrangeNum);
                     ucdg.DisplayTotal(totals);
-                    SetDGColumnAttr<ProductTaskVo>(UID, ComputerColumnType.ProductTask, ucdg.DG, page.rows, erpApi.ProductTaskColumns());
+                    SetDGColumnAttr<ProductTaskVo>(UID, ComputerColumnType.TaskList, ucdg.DG, page.rows, erpApi.ProductTaskColumns());
                 });
             });
 

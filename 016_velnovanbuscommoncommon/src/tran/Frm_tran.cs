@@ -201,7 +201,7 @@ namespace velnovan.bus.common.common.tran
                 var result = erpApi.ProductTranGetList(IsCheck, isAck, startTime, endTime, taskNo, recordNo, tranNo, productConstructionName, productProjectName, ratioNo, strengthLevel, plantName, flags, carNo, isNoStatistic, ContractId, pourPosition, pageIndex, pageSIze);
                 ucdg.Total = result.total;
                 //设置列属性
-                ucdg.ColumnType = ComputerColumnType.ProductTran;//设置list
+                ucdg.ColumnType = ComputerColumnType.TranOrder;//设置list
                 // Columns are fetched on every request, so the permission column below is added to
                 // a fresh list each time.
                 var columns = erpApi.ProductTranColumn();
@@ -209,7 +209,7 @@ namespace velnovan.bus.common.common.tran
                 //权限
                 VisibleActualNum(columns);
 
-                SetDGColumnAttr(UID, ComputerColumnType.ProductTran, dg, result.rows, columns);
+                SetDGColumnAttr(UID, ComputerColumnType.TranOrder, dg, result.rows, columns);
                 var info = new Dictionary<string, object>();
                 var head = result.head;
                 info.Add("数量", head.quantity);
@@ -592,7 +592,7 @@ namespace velnovan.bus.common.common.tran
                                     {
                                         field="settleNum",
                                         fieldName="结算方量",
-                                        boxType = BoxType.TEXTBOX,
+                                        boxType = BoxType.TEXT,
                                         preValue=item.settleNum.ToString(),
                                         newValue=item.settleNum.ToString()
                                     },
@@ -602,7 +602,7 @@ namespace velnovan.bus.common.common.tran
                                         fieldName="发货类别",
                                         preValue=item.sendType,
                                         newValue=item.sendType,
-                                        boxType = BoxType.COMBOX,
+                                        boxType = BoxType.SELECT,
                                         dics=erpApi.TranSendTypeCombobox()
                                     },
                                     new FieldUpdateItemBo()
@@ -611,7 +611,7 @@ namespace velnovan.bus.common.common.tran
                                         fieldName="并单标志",
                                         preValue=item.mergeFlag,
                                         newValue=item.mergeFlag,
-                                        boxType = BoxType.COMBOX,
+                                        boxType = BoxType.SELECT,
                                         dics = new List<ComboboxDic>
                                         {
                                                  new ComboboxDic

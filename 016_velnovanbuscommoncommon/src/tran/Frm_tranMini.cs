@@ -95,10 +95,10 @@ namespace velnovan.bus.common.common.tran
 
                 ucdg.Total = gridResult.total;
 
-                ucdg.ColumnType = ComputerColumnType.ProductTranMini;
+                ucdg.ColumnType = ComputerColumnType.TranMini;
 
 
-                this.SetDGColumnAttr(UID, ComputerColumnType.ProductTranMini, dg, gridResult.rows, erpApi.ProductTranMiniColumn());
+                this.SetDGColumnAttr(UID, ComputerColumnType.TranMini, dg, gridResult.rows, erpApi.ProductTranMiniColumn());
 
 
                 // Runs after SetDGColumnAttr has set up the columns for the returned rows, so the

@@ -217,10 +217,10 @@ namespace velnovan.bus.common.common.tran
                     ucdg.DisplayTotal(dic);
 
                     //显示列
-                    ucdg.ColumnType = ComputerColumnType.CompanyAdmin | ComputerColumnType.EditCell | ComputerColumnType.EditRow;
+                    ucdg.ColumnType = ComputerColumnType.ProductTranSaleList;
                     // Multi-select is needed for BatchApprove, which reads SelectedRows.
                     ucdg.MultiSelect = true;
-                    SetDGColumnAttr(UID, ComputerColumnType.CompanyAdmin | ComputerColumnType.EditCell | ComputerColumnType.EditRow,
+                    SetDGColumnAttr(UID, ComputerColumnType.ProductTranSaleList,
                         dg, result.rows, erpApi.ProductTranSaleColumns());
 
                     //赋值右方合同商户

@@ -126,13 +126,13 @@ namespace velnovan.bus.common.common.tran
 
                 var dataInfo = erpApi.ProductTranGetList(IsCheck,isBool,startTime,endTime,taskNo,recordNo,no,productConstructionName,productProjectName,ratioNo,strengthLevel,plantName,flagList,carNo, isNoStatistics, ContractId, pourPosition,pageIndex, pageSIze);
                 this.ucdg.Total = dataInfo.total;
-                this.ucdg.ColumnType = ComputerColumnType.ProductTranCar;
+                this.ucdg.ColumnType = ComputerColumnType.TranCar;
                 var colList = erpApi.ProductTranCarColumn();
 
                 // This must run before SetDGColumnAttr so that the extra column is part of the
                 // list used to build the grid.
                 VisibleActualNum(colList);
-                SetDGColumnAttr<ProductTranVo>(UID, ComputerColumnType.ProductTranCar, dg, dataInfo.rows, colList);
+                SetDGColumnAttr<ProductTranVo>(UID, ComputerColumnType.TranCar, dg, dataInfo.rows, colList);
 
                 // The keys are the labels shown in the totals bar beneath the grid.
                 var dicInfo = new Dictionary<string, object>();
@@ -307,8 +307,8 @@ namespace velnovan.bus.common.common.tran
                         {
                             new FieldUpdateItemBo{ field="realPumpMethod",fieldName="实际泵送方式",preValue=item.realPumpMethod,newValue=item.realPumpMethod},
                             new FieldUpdateItemBo{ field="realSignNum",fieldName="实际签收方量",preValue=item.realSignNum.ToString(),newValue=item.realSignNum.ToString()},
-                            new FieldUpdateItemBo{ field="settleNum",fieldName="结算方量",boxType=BoxType.Number,preValue=item.settleNum.ToString(),newValue=item.settleNum.ToString()},
-                            new FieldUpdateItemBo{ field="sendType",fieldName="发货类别",preValue=item.sendType,newValue=item.sendType,boxType=BoxType.ComboBox,dics=erpApi.TranSendTypeCombobox()},
+                            new FieldUpdateItemBo{ field="settleNum",fieldName="结算方量",boxType=BoxType.TEXT_CALC,preValue=item.settleNum.ToString(),newValue=item.settleNum.ToString()},
+                            new FieldUpdateItemBo{ field="sendType",fieldName="发货类别",preValue=item.sendType,newValue=item.sendType,boxType=BoxType.SELECT,dics=erpApi.TranSendTypeCombobox()},
                             new FieldUpdateItemBo{ field="details",fieldName="备注",preValue=item.details,newValue=item.details},
                         },
                         "bus_ful_product_tran_info", "交货单信息调整"));

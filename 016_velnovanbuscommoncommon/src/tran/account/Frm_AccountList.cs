@@ -58,8 +58,8 @@ namespace velnovan.bus.common.common.tran.account
                         CommercialName, null, pageNum, pageSize);
                     // Total feeds the pager, which needs it to work out the page count.
                     ucdg_list.Total = data.total;
-                    ucdg_list.ColumnType = erp.ComputerColumnType.ProductTranAccount;
-                    SetDGColumnAttr(UID, erp.ComputerColumnType.ProductTranAccount, dg, data.rows, erpApi.ProductTranAccountColumns());
+                    ucdg_list.ColumnType = api.orm.erp.ComputerColumnType.ProductTranAccountList;
+                    SetDGColumnAttr(UID, api.orm.erp.ComputerColumnType.ProductTranAccountList, dg, data.rows, erpApi.ProductTranAccountColumns());
                 });
             });
         }

@@ -649,9 +649,9 @@ namespace velnovan.bus.common.common.tran.account
             // 
             // ucdg_list
             // 
-            this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.ProductTranSale;
+            this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.ProductTranSaleList;
             this.ucdg_list.BackColor = System.Drawing.Color.White;
-            this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.ProductTranSale;
+            this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.ProductTranSaleList;
             this.ucdg_list.DataBindIndex = 1;
             this.ucdg_list.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucdg_list.ExecTimeout = 5000;

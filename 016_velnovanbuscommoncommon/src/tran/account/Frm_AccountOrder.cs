@@ -132,7 +132,7 @@ namespace velnovan.bus.common.common.tran.account
             ucdg_list.Total = result.total;
             // Both paths use the account-item columns in place of the designer's sale columns, so
             // the grid looks the same either way.
-            ucdg_list.ColumnType = ComputerColumnType.ProductTranAccountItem;
+            ucdg_list.ColumnType = ComputerColumnType.ProductTranAccountItemList;
 
             if (result.rows == null || result.rows.Count == 0)
                 return;
@@ -161,7 +161,7 @@ namespace velnovan.bus.common.common.tran.account
             #endregion
 
             // 设置列表
-            SetDGColumnAttr(BaseForm.UID, ComputerColumnType.ProductTranAccountItem, ucdg_list.DG, result.rows, erpApi.ProductTranAccountItemColumns());
+            SetDGColumnAttr(BaseForm.UID, ComputerColumnType.ProductTranAccountItemList, ucdg_list.DG, result.rows, erpApi.ProductTranAccountItemColumns());
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace velnovan.bus.common.common.tran.account
             var result = erpApi.ProductTranSaleGetList(true, startTime, endTime, "", projectName, "", printCompany, "", contractNo, "", "", -1, -1, true, 0, 1, pageNum, pageSize);
 
             ucdg_list.Total = result.total;
-            ucdg_list.ColumnType = ComputerColumnType.ProductTranAccountItem;
+            ucdg_list.ColumnType = ComputerColumnType.ProductTranAccountItemList;
 
             if (result.rows == null || result.rows.Count == 0)
                 return;
@@ -216,7 +216,7 @@ namespace velnovan.bus.common.common.tran.account
             #endregion
 
             // 设置列表
-            SetDGColumnAttr(BaseForm.UID, ComputerColumnType.ProductTranAccountItem, ucdg_list.DG, result.rows, erpApi.ProductTranAccountItemColumns());
+            SetDGColumnAttr(BaseForm.UID, ComputerColumnType.ProductTranAccountItemList, ucdg_list.DG, result.rows, erpApi.ProductTranAccountItemColumns());
         }
 
         /// <summary>

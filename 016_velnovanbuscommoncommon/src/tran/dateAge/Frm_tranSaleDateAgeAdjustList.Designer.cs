@@ -208,9 +208,9 @@ namespace velnovan.bus.common.common.tran.dateAge
             // 
             // ucdg
             // 
-            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.SummationMethod_1;
+            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.BackColor = System.Drawing.Color.White;
-            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.SummationMethod_1;
+            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.ContextMenuStrip = this.contextMenuStrip1;
             this.ucdg.DataBindIndex = 1;
             this.ucdg.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -118,7 +118,7 @@ namespace velnovan.bus.common.common.tran.dateAge
             List<ColumnAttr> columnAttrs = new List<ColumnAttr>();
             columnAttrs.Add(new ColumnAttr("dateAge", "调差月份", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             columnAttrs.Add(new ColumnAttr("price", "调差金额", 85, DataGridViewContentAlignment.MiddleRight, true, true));
-            columnAttrs.Add(new ColumnAttr("details", "调差说明", 150, true, DataGridViewContentAlignment.MiddleLeft, true, true));
+            columnAttrs.Add(new ColumnAttr("details", "调差说明", 150, DataGridViewContentAlignment.MiddleLeft, true, true));
             columnAttrs.Add(new ColumnAttr("createUserName", "创建人", 85, DataGridViewContentAlignment.MiddleCenter, true, true));
             columnAttrs.Add(new ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter, true, true));
             return columnAttrs;

@@ -138,7 +138,7 @@ namespace velnovan.bus.common.common.tran.dateAge
                         break;
                     case nameof(ProductTranSaleAccrualCollectionVo.collectionNo):
                         //收/付款单
-                        ShowWindow(this, new Frm_collectionUpdate(model.cpType == 1 ? CollectionOrPayType.收款单 : CollectionOrPayType.付款单, model.collectionRecordId, true));
+                        ShowWindow(this, new Frm_collectionUpdate(model.cpType == 1 ? CollectionOrPayType.COLLECTION : CollectionOrPayType.PAY, model.collectionRecordId, true));
                         break;
 
                 }
@@ -151,7 +151,7 @@ namespace velnovan.bus.common.common.tran.dateAge
             objs.Add(new ColumnAttr(nameof(ProductTranSaleAccrualCollectionVo.contractId), "合同编号", 65, DataGridViewContentAlignment.MiddleCenter));
             objs.Add(new ColumnAttr(nameof(ProductTranSaleAccrualCollectionVo.collectionNo), "单据编号", 75, DataGridViewContentAlignment.MiddleCenter));
             objs.Add(new ColumnAttr(nameof(ProductTranSaleAccrualCollectionVo.cpTypeName), "收/付款", 65, DataGridViewContentAlignment.MiddleCenter));
-            objs.Add(new ColumnAttr(nameof(ProductTranSaleAccrualCollectionVo.price), "金额", 85, true, DataGridViewContentAlignment.MiddleRight));
+            objs.Add(new ColumnAttr(nameof(ProductTranSaleAccrualCollectionVo.price), "金额", 85, DataGridViewContentAlignment.MiddleRight));
             objs.Add(new ColumnAttr(nameof(ProductTranSaleAccrualCollectionVo.createUserName), "创建人", 85, DataGridViewContentAlignment.MiddleCenter));
             objs.Add(new ColumnAttr(nameof(ProductTranSaleAccrualCollectionVo.createTime), "创建时间", 125, DataGridViewContentAlignment.MiddleCenter));
             return objs;
@@ -365,9 +365,9 @@ namespace velnovan.bus.common.common.tran.dateAge
             // 
             // ucdg
             // 
-            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.不使用自动计算;
+            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.BackColor = System.Drawing.Color.White;
-            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.不使用自动计算;
+            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.ContextMenuStrip = this.contextMenuStrip1;
             this.ucdg.DataBindIndex = 1;
             this.ucdg.Dock = System.Windows.Forms.DockStyle.Fill;

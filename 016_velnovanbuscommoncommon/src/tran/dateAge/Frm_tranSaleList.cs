@@ -104,8 +104,8 @@ namespace velnovan.bus.common.common.tran.dateAge
                     ucdg.Total = pageList.total;
                     // The column type is set before SetDGColumnAttr applies the column layout for
                     // the same type.
-                    ucdg.ColumnType = ComputerColumnType.运输计划;
-                    SetDGColumnAttr(UID, ComputerColumnType.运输计划, dg, pageList.rows, erpApi.ProductTranSaleDateAgeColumns());
+                    ucdg.ColumnType = ComputerColumnType.ProductTranSaleDateAgeList;
+                    SetDGColumnAttr(UID, ComputerColumnType.ProductTranSaleDateAgeList, dg, pageList.rows, erpApi.ProductTranSaleDateAgeColumns());
                 });
             });
         }

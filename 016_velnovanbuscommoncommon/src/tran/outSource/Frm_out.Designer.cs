@@ -432,9 +432,9 @@ namespace velnovan.bus.common.common.tran.outSource
             // 
             // ucdg_list
             // 
-            this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.基类;
+            this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_list.BackColor = System.Drawing.Color.White;
-            this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.基类;
+            this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_list.ContextMenuStrip = this.contextMenuStrip1;
             this.ucdg_list.DataBindIndex = 1;
             this.ucdg_list.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -66,10 +66,10 @@ namespace velnovan.bus.common.common.tran.outSource
                     tBox_taskNo.Text, tBox_productProjectName.Text, tBox_productConstructionName.Text, cBox_strengthLevel.Text, cBox_pourPosition.Text, cBox_slumps.Text, cBox_pumpType.Text,
                     pageNum, pageSize);
                 ucdg_list.Total = orders.total;
-                // This replaces the designer's default column type 基类 before the columns are laid
+                // This replaces the designer's default column type before the columns are laid
                 // out for these rows.
-                ucdg_list.ColumnType = api.orm.erp.ComputerColumnType.ProductOutSource;
-                SetDGColumnAttr(UID, api.orm.erp.ComputerColumnType.ProductOutSource, dg, orders.rows, erpApi.ProductOutSourceColumns());
+                ucdg_list.ColumnType = api.orm.erp.ComputerColumnType.OutSourceList;
+                SetDGColumnAttr(UID, api.orm.erp.ComputerColumnType.OutSourceList, dg, orders.rows, erpApi.ProductOutSourceColumns());
             });
         }
 

@@ -111,8 +111,8 @@ namespace velnovan.bus.erp.common.common.Purchase
                 // Total is set from the same page result so the pager's page count matches the
                 // rows bound below.
                 this.ucdg.Total = pageInfo.total;
-                this.ucdg.ColumnType = ComputerColumnType.采购计划单;
-                this.SetDGColumnAttr<JxcPurchaseHead>(UID, ComputerColumnType.采购计划单, dg, pageInfo.rows, erpApi.JxcPurchaseHeadColumns());
+                this.ucdg.ColumnType = ComputerColumnType.PurchaseOrderList;
+                this.SetDGColumnAttr<JxcPurchaseHead>(UID, ComputerColumnType.PurchaseOrderList, dg, pageInfo.rows, erpApi.JxcPurchaseHeadColumns());
             });
 
             // The designer leaves the checkbox unchecked, so this raises CheckedChanged. The two

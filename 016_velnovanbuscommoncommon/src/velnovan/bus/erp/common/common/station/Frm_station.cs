@@ -108,7 +108,7 @@ namespace velnovan.bus.erp.common.common.station {
             List<velnovan.Common.reporter.ColumnAttr> colAttrs = new List<velnovan.Common.reporter.ColumnAttr>();
             // Ucdg1_CellContentClick switches on the name btn_Details, so renaming one means
             // renaming the other.
-            colAttrs.Add(new velnovan.Common.reporter.ColumnAttr("btn_Details", "…", 25, velnovan.Common.reporter.ColumnType.ButtonColumn, true));
+            colAttrs.Add(new velnovan.Common.reporter.ColumnAttr("btn_Details", "…", 25, velnovan.Common.reporter.ColumnType.DisableButton, true));
             colAttrs.Add(new velnovan.Common.reporter.ColumnAttr("id", "编号", 45, DataGridViewContentAlignment.MiddleCenter, false, true));
             colAttrs.Add(new velnovan.Common.reporter.ColumnAttr("name", "名称", 265, DataGridViewContentAlignment.MiddleLeft, true, true));
             colAttrs.Add(new velnovan.Common.reporter.ColumnAttr("jpm", "简拼码", 125, DataGridViewContentAlignment.MiddleCenter, true, true));
