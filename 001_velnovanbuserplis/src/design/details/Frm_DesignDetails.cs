@@ -5,6 +5,7 @@ using System;
 using velnovan.api.orm.erp.modular.jxc.model;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using velnovan.CustomControl.WinForm;
 
 namespace velnovan.bus.erp.lis.design.details
@@ -836,6 +837,45 @@ namespace velnovan.bus.erp.lis.design.details
             sand2(itemList);
             return itemList;
         }
+
+        /// <summary>
+        /// One material row as a mix item: the code box's Tag holds the row's flag (a cleared row
+        /// has none and is left out), the reporter-code box's Tag the item id, the button's Tag the
+        /// report id, as the Set... loaders put them.
+        /// </summary>
+        private void RatioItemAdd(List<LibRatioItemRf> itemList, Control idHolder, TextBox code, TextBox name, TextBox spec, TextBox num, TextBox weightRatio, string brand, string value1, string value2, object reporterId, string reporterCode)
+        {
+            if (code.Tag == null || string.IsNullOrEmpty(code.Tag.ToString())) return;
+            itemList.Add(new LibRatioItemRf()
+            {
+                id = toLong(idHolder.Tag),
+                ratioId = this.ID,
+                flag = code.Tag.ToString(),
+                code = code.Text,
+                name = name.Text,
+                spec = spec.Text,
+                num = velnovan.Common.Common.NotNullConvert.ToDecimal(num.Text),
+                weightRatio = velnovan.Common.Common.NotNullConvert.ToDecimal(weightRatio.Text),
+                brand = brand,
+                value1 = value1,
+                value2 = value2,
+                reporterId = toLong(reporterId),
+                reporterCode = reporterCode,
+                details = ""
+            });
+        }
+        private void other(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, cBox_otherReporterCode, tBox_otherCode, tBox_otherName, tBox_otherSpec, tBox_otherNum, tBox_otherWeightRatio, cBox_otherBrand.Text, cBox_otherValue1.Text, tBox_otherAddMsg.Text, null, cBox_otherReporterCode.Text);
+        private void admixture2(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, tBox_wai2ReporterCode, tBox_wai2Code, tBox_wai2Name, tBox_wai2Spec, tBox_wai2Num, tBox_wai2WeightRatio, cBox_wai2Brand.Text, cBox_wai2Value1.Text, tBox_wai2AddMsg.Text, btn_out2.Tag, tBox_wai2ReporterCode.Text);
+        private void water1(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, cBox_water1ReporterCode, tBox_water1Code, tBox_water1Name, tBox_water1Spec, tBox_water1Num, tBox_water1WeightRatio, "", "", tBox_water1AddMsg.Text, null, cBox_water1ReporterCode.Text);
+        private void water2(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, cBox_water2ReporterCode, tBox_water2Code, tBox_water2Name, tBox_water2Spec, tBox_water2Num, tBox_water2WeightRatio, "", "", tBox_water2AddMsg.Text, null, cBox_water2ReporterCode.Text);
+        private void admixture1(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, tBox_wai1ReporterCode, tBox_wai1Code, tBox_wai1Name, tBox_wai1Spec, tBox_wai1Num, tBox_wai1WeightRatio, cBox_wai1Brand.Text, cBox_wai1Value1.Text, tBox_wai1AddMsg.Text, btn_out1.Tag, tBox_wai1ReporterCode.Text);
+        private void slagPowder(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, tBox_chan2ReporterCode, tBox_chan2Code, tBox_chan2Name, tBox_chan2Spec, tBox_chan2Num, tBox_chan2WeightRatio, cBox_chan2Brand.Text, cBox_chan2Value1.Text, tBox_chan2AddMsg.Text, btn_chan2.Tag, tBox_chan2ReporterCode.Text);
+        private void flyash(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, tBox_chan1ReporterCode, tBox_chan1Code, tBox_chan1Name, tBox_chan1Spec, tBox_chan1Num, tBox_chan1WeightRatio, cBox_chan1Brand.Text, cBox_chan1Value1.Text, tBox_chan1AddMsg.Text, btn_chan1.Tag, tBox_chan1ReporterCode.Text);
+        private void cement(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, tBox_shuiNreporterCode, tBox_shuiNCode, tBox_shuiNName, tBox_shuiNSpec, tBox_shuiNNum, tBox_shuiNWeightRatio, cBox_shuiNBrand.Text, cBox_shuiNValue1.Text, tBox_shuiNValue2.Text, btn_shuiN.Tag, tBox_shuiNreporterCode.Text);
+        private void stone1(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, tBox_shi1ReporterCode, tBox_shi1Code, tBox_shi1Name, tBox_shi1Spec, tBox_shi1Num, tBox_shi1WeightRatio, cBox_shi1Brand.Text, cBox_shi1Value1.Text, tBox_shi1Value2.Text, btn_shi1.Tag, tBox_shi1ReporterCode.Text);
+        private void stone2(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, tBox_shi2ReporterCode, tBox_shi2Code, tBox_shi2Name, tBox_shi2Spec, tBox_shi2Num, tBox_shi2WeightRatio, cBox_shi2Brand.Text, cBox_shi2Value1.Text, tBox_shi2Value2.Text, btn_shi2.Tag, tBox_shi2ReporterCode.Text);
+        private void sand1(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, tBox_sha1ReporterCode, tBox_sha1Code, tBox_sha1Name, tBox_sha1Spec, tBox_sha1Num, tBox_sha1WeightRatio, cBox_sha1Brand.Text, cBox_sha1Value1.Text, tBox_sha1Value2.Text, btn_sha1.Tag, tBox_sha1ReporterCode.Text);
+        private void sand2(List<LibRatioItemRf> itemList) => RatioItemAdd(itemList, tBox_sha2ReporterCode, tBox_sha2Code, tBox_sha2Name, tBox_sha2Spec, tBox_sha2Num, tBox_sha2WeightRatio, cBox_sha2Brand.Text, cBox_sha2Value1.Text, tBox_sha2Value2.Text, btn_sha2.Tag, tBox_sha2ReporterCode.Text);
         #endregion
     }
 }
