@@ -425,13 +425,13 @@ namespace velnovan.bus.erp.lis.TossRatio
                     ratio.SetTipsOutPowder(index, item.itemOutPowder, item.itemOutPowderVisible == 1 ? true : false);
 
                     // These three lookups are made again for every enabled tower.
-                    ratio.OutScopes = this.erpApi.DicBusOutScope();
-                    ratio.CenmentRatioScopes = this.erpApi.DicBusCenmentRatioScope();
-                    ratio.ThicknessScopes = this.erpApi.DicBusThicknessScope();
+                    ratio.OutScopes = erpApi.DicBusOutScope();
+                    ratio.CenmentRatioScopes = erpApi.DicBusCenmentRatioScope();
+                    ratio.ThicknessScopes = erpApi.DicBusThicknessScope();
 
                     // ratio is declared inside the loop body, so each closure captures its own
                     // tower's panel.
-                    ratio.BindTossEvent(() =>
+                    ratio.BindTossEvent((cause) =>
                     {
                         TossRatio(ratio);
                     });
@@ -1138,7 +1138,7 @@ namespace velnovan.bus.erp.lis.TossRatio
         {
             this.Exec("设置实验室配比", () =>
             {
-                var itemInfos = this.erpApi.LibStandardRateItemGetList(item.id);
+                var itemInfos = erpApi.LibStandardRateItemGetList(item.id);
                 // Only fields whose code appears in the item list are written. A field this ratio
                 // does not mention keeps the value from the previously chosen lab ratio. The final
                 // loop replaces it with "0" only if it is empty.

@@ -162,7 +162,7 @@ namespace velnovan.bus.erp.lis.briquette
 
         private void Ucdg_list_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            dgContentAction(sender, e, (dg, item) => {
+            dgContentAction<ProductTaskPlanListVo>(sender, e, (dg, item) => {
                 // A null item means the click did not resolve to a plan. The dialog then stays
                 // open and nothing is reported back.
                 if (item != null)

@@ -38,7 +38,7 @@ namespace velnovan.bus.erp.lis.design {
                         return;
                     }
 
-                    var printInfo = erpApi.ProductTaskPrintSignTable(taskId);
+                    dynamic printInfo = erpApi.ProductTaskPrintSignTable(taskId);
                     if (printInfo == null) {
                         if (openPreview) ShowInfo("未查询到工地资料签收表文件信息", "提示");
                     } else {

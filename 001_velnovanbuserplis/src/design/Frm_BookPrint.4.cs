@@ -19,7 +19,7 @@ namespace velnovan.bus.erp.lis.design
         public dynamic DealPhoto(long ratioId)
         {
             //图片为混凝土配比中的配比设计报告
-            var obj = erpApi.LibRatioGetPrintInfo(this.ratioId);
+            dynamic obj = erpApi.LibRatioGetPrintInfo(this.ratioId);
             //查询图片
             if ((obj == null))
             {

@@ -88,7 +88,7 @@ namespace velnovan.bus.erp.lis.design
                     string addFrom = cBox_addFrom.Text == "全部" ? "" : cBox_addFrom.Text;
                     #endregion
 
-                    var data = erpApi.ProductTaskLisGetList(IsCheck, isSelected, startTime, endTime, no, productProjectName, productConstructionName, isToss, typeName, status, strengthLevel, pourPosition, addFrom, pageNum, pageSize);
+                    var data = erpApi.ProductTaskLisGetList(IsCheck, isSelected, startTime, endTime, no, productProjectName, productConstructionName, isToss ? 1 : 0, typeName, status, strengthLevel, pourPosition, addFrom, "", pageNum, pageSize);
 
                     ucdg.Total = data.total;
                     // The column type is set before SetDGColumnAttr is called with the same type.
@@ -305,7 +305,7 @@ namespace velnovan.bus.erp.lis.design
 
             // The task is copied into a dynamic object so the print template can take extra or
             // renamed fields.
-            dynamic dd = ConvertToDynamic(task);
+            dynamic dd = ToDynamic(task);
             //施工单位(监管平台内施工单位为productConstructionName，不选择固定施工单位)
             dd.buildUser = erpApi.SysConfigGetValue("100.000.001");
             //工程名称改为通用名称

@@ -1,5 +1,6 @@
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf;
+using velnovan.api.orm.erp.modular.lib.pojo.rf.LibItemWeighRf;
 using velnovan.bus.common.common.Manu;
 using velnovan.bus.common.common.car;
 using velnovan.CustomControl.WinForm;
@@ -43,7 +44,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             Exec("保存数据", () =>
             {
 
-                LibItemWeighRf.LibItemWeighBatchRf rf = new LibItemWeighRf.LibItemWeighBatchRf();
+                LibItemWeighBatchRf rf = new LibItemWeighBatchRf();
                 rf.ids = IDS;
                 rf.carNo = tBox_carNo.Text;
                 rf.carCode = tBox_carCode.Text;

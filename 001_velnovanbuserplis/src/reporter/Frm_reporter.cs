@@ -208,7 +208,7 @@ namespace velnovan.bus.erp.lis.reporter
             var list = new List<ColumnAttr>();
             // Ucdg1_CellContentClick matches "btn_details" by name, so renaming it here stops the
             // link from opening the detail form.
-            list.Add(new ColumnAttr(name: "btn_details", headerText: "…", width: 25, columnType: ColumnType.LinkButton, visible: true));
+            list.Add(new ColumnAttr(name: "btn_details", headerText: "…", width: 25, columnType: ColumnType.LinkButton));
             list.Add(new ColumnAttr(name: "id", headerText: "编号", width: 85, visible: false));
             list.Add(new ColumnAttr(name: "reportCode", headerText: "报告编号", width: 90, visible: true));
             list.Add(new ColumnAttr(name: "reporterType", headerText: "报告类别", width: 65, visible: false));
@@ -344,7 +344,7 @@ namespace velnovan.bus.erp.lis.reporter
             var list = new List<ColumnAttr>();
             // In the file grid, the same column name "btn_details" downloads and opens the file
             // through Dg_File_CellContentClick.
-            list.Add(new ColumnAttr(name: "btn_details", headerText: "下载", width: 50, columnType: ColumnType.LinkButton, visible: true));
+            list.Add(new ColumnAttr(name: "btn_details", headerText: "下载", width: 50, columnType: ColumnType.LinkButton));
             list.Add(new ColumnAttr(name: "id", headerText: "编号", width: 20, visible: false));
             list.Add(new ColumnAttr(name: "type", headerText: "类型", width: 20, visible: false));
             list.Add(new ColumnAttr("name", "文件名称", 175, DataGridViewContentAlignment.MiddleLeft, true, true));

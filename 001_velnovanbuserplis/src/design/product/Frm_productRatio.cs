@@ -289,7 +289,7 @@ namespace velnovan.bus.erp.lis.design.product
                 if (base.MessageBoxAsk(info.ToString(), "复制并创建"))
                 {
                     // The list is re-queried after copying so the newly created record appears.
-                    this.erpApi.LibProductRatioCopy(rate.id);
+                    erpApi.LibProductRatioCopy(rate.id);
                     this.Frm_QueryData();
                 }
             });
@@ -356,7 +356,7 @@ namespace velnovan.bus.erp.lis.design.product
                 // Both the enable and disable items call this same toggle. Which way it flips
                 // depends only on the record's current state, and the Opening handler enables only
                 // the item opposite to isEnable.
-                this.erpApi.LibProductRatioStartOrStop(rateInfo.id);
+                erpApi.LibProductRatioStartOrStop(rateInfo.id);
                 base.ShowInfo("操作成功！", "提示");
                 this.Frm_QueryData();
             });
@@ -373,7 +373,7 @@ namespace velnovan.bus.erp.lis.design.product
                 }
                 // This is the same toggle as in tltem_valid_Click. It reaches the disabled state
                 // only because this item is enabled just for enabled records.
-                this.erpApi.LibProductRatioStartOrStop(rateInfo.id);
+                erpApi.LibProductRatioStartOrStop(rateInfo.id);
                 base.ShowInfo("操作成功！", "提示");
                 this.Frm_QueryData();
             });
@@ -392,7 +392,7 @@ namespace velnovan.bus.erp.lis.design.product
                 {
                     // The row is removed only after the user confirms, and then the list is
                     // reloaded to drop it.
-                    this.erpApi.LibProductRatioDel(rateInfo.id);
+                    erpApi.LibProductRatioDel(rateInfo.id);
                     base.ShowInfo("删除成功！", "提示");
                     this.Frm_QueryData();
                 }
