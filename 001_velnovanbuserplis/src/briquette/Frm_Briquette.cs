@@ -825,5 +825,19 @@ namespace velnovan.bus.erp.lis.briquette
         {
             ShowWindow(this,new Frm_BriquetteDateConfig());
         }
+
+        /// <summary>
+        /// The status legend: one label a briquette status of ColorDic, in its "r,g,b" colour.
+        /// </summary>
+        private void DicColorBriquetee(Panel panel)
+        {
+            var colors = new List<BaseColorDic>();
+            foreach (var dict in ColorDic.Where(w => !string.IsNullOrEmpty(w.color)))
+            {
+                string[] strs = dict.color.Split(new char[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+                colors.Add(new BaseColorDic() { Name = dict.dictLabel, Color = Color.FromArgb(int.Parse(strs[0]), int.Parse(strs[1]), int.Parse(strs[2])) });
+            }
+            GetBaseDicColor(panel, colors);
+        }
     }
 }

@@ -706,5 +706,17 @@ namespace velnovan.bus.erp.lis.design
         /// raise both and query twice.
         /// </summary>
         private void cBox_query_strengthLevel_TextChanged(object sender, EventArgs e) => Frm_QueryData();
+
+        /// <summary>
+        /// The legend of the row colours Ucdg_DataBindingComplete sets: tossed green, printed yellow.
+        /// </summary>
+        private void DicColorIsLisPlanOrder(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>()
+            {
+                new BaseColorDic() { ID = 1, Name = "已抛转", Color = Color_Green },
+                new BaseColorDic() { ID = 2, Name = "已打印", Color = Color_Yellow },
+            });
+        }
     }
 }

@@ -2,6 +2,8 @@ using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.libIntfCementStvalrf;
 using velnovan.bus.common.pdf;
 using velnovan.CustomControl.WinForm;
+using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfCementRf;
+using velnovan.Common.Common;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -398,6 +400,184 @@ namespace velnovan.bus.erp.lis.reporter.items
         }
         #endregion
 
+        /// <summary>
+        /// Saves the cement record from the boxes: a new record (ID 0) is added and keeps the id
+        /// and formerId the server gives it, so the readings and later saves attach to it.
+        /// </summary>
+        private void CementUpdate()
+        {
+            Exec("水泥信息更新", () =>
+            {
+                LibIntfCementRf rf = new LibIntfCementRf();
+                rf.id = this.ID;
+                rf.factories = this.cBox_factories.Text;
+                rf.checkUser = this.cBox_checkUser.Text;
+                rf.sampleName = this.tBox_sampleName.Text;
+                rf.sampleCode = this.tBox_sampleCode.Text;
+                rf.entrustCode = this.tBox_entrustCode.Text;
+                rf.builderUnitName = this.tBox_builderUnitName.Text;
+                rf.projectName = this.tBox_projectName.Text;
+                rf.entrustUnitName = this.tBox_entrustUnitName.Text;
+                rf.cementVariety = this.tBox_cementVariety.Text;
+                rf.codeName = this.tBox_codeName.Text;
+                rf.packageForm = this.tBox_packageForm.Text;
+                rf.trademark = this.tBox_trademark.Text;
+                rf.prodDate = this.tBox_prodDate.Text;
+                rf.factoryNumber = this.tBox_factoryNumber.Text;
+                rf.supplier = this.tBox_supplier.Text;
+                rf.standards = this.cBox_standards.Text;
+                rf.testItems = this.cBox_testItems.Text;
+                rf.contactUser = this.tBox_contactUser.Text;
+                rf.contactPhone = this.tBox_contactPhone.Text;
+                rf.fax = this.tBox_fax.Text;
+                rf.checkNature = this.cBox_checkNature.Text;
+                rf.usesSite = this.tBox_usesSite.Text;
+                rf.witnessEnterprise = this.tBox_witnessEnterprise.Text;
+                rf.witnessNumber = this.tBox_witnessNumber.Text;
+                rf.testLocation = this.tBox_testLocation.Text;
+                rf.reportCode = this.tBox_reportCode.Text;
+                rf.getSampleUser = this.cBox_getSampleUser.Text;
+                rf.witnessUser = this.tBox_witnessUser.Text;
+                rf.representQuantity = this.tBox_representQuantity.Text;
+                rf.sampleQuantity = this.tBox_sampleQuantity.Text;
+                rf.supplierPhone = this.tBox_supplierPhone.Text;
+                rf.sampleDeal = this.cBox_sampleDeal.Text;
+                rf.deviceName1 = this.tBox_deviceName1.Text;
+                rf.deviceSpec1 = this.tBox_deviceSpec1.Text;
+                rf.deviceCode1 = this.tBox_deviceCode1.Text;
+                rf.deviceUser1 = this.cBox_deviceUser1.Text;
+                rf.deviceName2 = this.tBox_deviceName2.Text;
+                rf.deviceSpec2 = this.tBox_deviceSpec2.Text;
+                rf.deviceCode2 = this.tBox_deviceCode2.Text;
+                rf.deviceUser2 = this.cBox_deviceUser2.Text;
+                rf.densityResult = this.tBox_densityResult.Text;
+                rf.deviceTime1 = this.tBox_deviceTime1.Text;
+                rf.sieveMarginResult = this.tBox_sieveMarginResult.Text;
+                rf.deviceTime2 = this.tBox_deviceTime2.Text;
+                rf.speciSurfAreaResult = this.tBox_speciSurfAreaResult.Text;
+                rf.initialSetTimeResult = this.tBox_initialSetTimeResult.Text;
+                rf.finalSetTimeResult = this.tBox_finalSetTimeResult.Text;
+                rf.densenessWaterResult = this.tBox_densenessWaterResult.Text;
+                rf.patTestResult = this.tBox_patTestResult.Text;
+                rf.lossonIgnitionResult = this.tBox_lossonIgnitionResult.Text;
+                rf.sulfurTrioxideResult = this.tBox_sulfurTrioxideResult.Text;
+                rf.chlorideIonResult = this.tBox_chlorideIonResult.Text;
+                rf.reichsMethodResult = this.tBox_reichsMethodResult.Text;
+                rf.fluidityMortarResult = this.tBox_fluidityMortarResult.Text;
+                rf.conclusion = this.cBox_conclusion.Text;
+                rf.remarks = this.tBox_remarks.Text;
+                rf.entrustDate = this.dTime_entrustDate.Value;
+                rf.getSampleTime = this.dTime_getSampleTime.Text;
+                rf.testDate = this.dTime_testDate.Value;
+                rf.proofreadUser = this.cBox_proofreadUser.Text;
+                rf.proofreadTime = this.dTime_proofreadTime.Text;
+                rf.checkTime = this.dTime_checkTime.Text;
+                rf.approvalUser = this.cBox_approvalUser.Text;
+                rf.approvalTime = this.dTime_approvalTime.Text;
+                rf.checkStatus = this.cBox_checkStatus.Text;
+                rf.testUser = this.cBox_testUser.Text;
+                rf.declares = this.rBox_declares.Text;
+                rf.shapingDate = this.dTime_shapingDate.Text;
+                rf.erpSampleCode = this.tBox_erpSampleCode.Text;
+                rf.erpEntrustCode = this.tBox_erpEntrustCode.Text;
+                rf.calciumOxideResult = this.tBox_calciumOxideResult.Text;
+                rf.alkaliContentResult = this.tBox_alkaliContentResult.Text;
+                rf.magnesiumOxideResult = this.tBox_magnesiumOxideResult.Text;
+                rf.erpCode = this.tBox_erpCode.Text;
+                rf.fromType = NotNullConvert.ToInt(this.tBox_fromType.Text);
+                rf.status = this.tBox_status.Text;
+                rf.contactAddress = this.tBox_contactAddress.Text;
+                rf.projectId = this.tBox_projectId.Text;
+                rf.instrumentDevice = this.tBox_instrumentDevice.Text;
+                rf.testAge = this.tBox_testAge.Text;
+                rf.conclusionCode = this.tBox_conclusionCode.Text;
+                rf.testItemCode = this.tBox_testItemCode.Text;
+                rf.pdfFileAddress = this.tBox_pdfFileAddress.Text;
+                rf.pdfSid = this.tBox_pdfSid.Text;
+                rf.checkNumber = this.tBox_checkNumber.Text;
+                rf.strengthGrade = this.tBox_strengthGrade.Text;
+                rf.freeCalciumOxideResult = this.tBox_freeCalciumOxideResult.Text;
+                rf.productionLicenceNo = this.tBox_productionLicenceNo.Text;
+                if (this.ID > 0)
+                {
+                    erpApi.LibIntfCementUpdate(rf);
+                }
+                else
+                {
+                    var model = erpApi.LibIntfCementAdd(rf);
+                    this.ID = model.id;
+                    this.formerId = model.formerId;
+                }
+            });
+        }
+
+        /// <summary>
+        /// The edited flexural (type "1", three specimens) and compressive (type "2", six
+        /// specimens) readings of ages 3d and 28d go back onto the fetched rows, as GetFlexValue
+        /// and GetStressValue show them.
+        /// </summary>
+        private void SetFlexValue(List<LibIntfCementStval> items)
+        {
+            foreach (var c in items.Where(w => w.type == "1"))
+            {
+                switch (c.testAge)
+                {
+                    case "3d":
+                        c.targetValue1 = this.tBox_flexLevel3d1.Text;
+                        c.targetValue2 = this.tBox_flexLevel3d2.Text;
+                        c.targetValue3 = this.tBox_flexLevel3d3.Text;
+                        c.repreValue = this.tBox_flexLevel3dValue.Text;
+                        break;
+                    case "28d":
+                        c.targetValue1 = this.tBox_flexLevel28d1.Text;
+                        c.targetValue2 = this.tBox_flexLevel28d2.Text;
+                        c.targetValue3 = this.tBox_flexLevel28d3.Text;
+                        c.repreValue = this.tBox_flexLevel28dValue.Text;
+                        break;
+                }
+            }
+        }
+
+        private void SetStressValue(List<LibIntfCementStval> items)
+        {
+            foreach (var c in items.Where(w => w.type == "2"))
+            {
+                switch (c.testAge)
+                {
+                    case "3d":
+                        c.targetValue1 = this.tBox_stressLevel3d1.Text;
+                        c.targetValue2 = this.tBox_stressLevel3d2.Text;
+                        c.targetValue3 = this.tBox_stressLevel3d3.Text;
+                        c.targetValue4 = this.tBox_stressLevel3d4.Text;
+                        c.targetValue5 = this.tBox_stressLevel3d5.Text;
+                        c.targetValue6 = this.tBox_stressLevel3d6.Text;
+                        c.repreValue = this.tBox_stressLevel3dValue.Text;
+                        break;
+                    case "28d":
+                        c.targetValue1 = this.tBox_stressLevel28d1.Text;
+                        c.targetValue2 = this.tBox_stressLevel28d2.Text;
+                        c.targetValue3 = this.tBox_stressLevel28d3.Text;
+                        c.targetValue4 = this.tBox_stressLevel28d4.Text;
+                        c.targetValue5 = this.tBox_stressLevel28d5.Text;
+                        c.targetValue6 = this.tBox_stressLevel28d6.Text;
+                        c.repreValue = this.tBox_stressLevel28dValue.Text;
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Report 103.005 (the cement report, type 5): the record with its readings.
+        /// </summary>
+        private void Preview()
+        {
+            Exec("打印预览", () => PreviewByPrintOrder("103.005", erpApi.LibIntfCementGetModel(ID), erpApi.LibIntfCementStvalGetList(this.formerId ?? "0")));
+        }
+
+        private void Print()
+        {
+            Exec("打印", () => PrintByPrintOrder("103.005", erpApi.LibIntfCementGetModel(ID), erpApi.LibIntfCementStvalGetList(this.formerId ?? "0")));
+        }
         #endregion
 
         #region 控件
