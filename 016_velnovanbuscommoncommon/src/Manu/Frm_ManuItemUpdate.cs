@@ -4,6 +4,7 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.JxcManuItemWaterRateRf;
 using velnovan.bus.common.common.Manu;
+using velnovan.bus.common.common.Item;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.Common;
 using velnovan.api.orm.erp.modular.system.model;

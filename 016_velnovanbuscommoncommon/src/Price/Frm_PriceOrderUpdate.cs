@@ -2,6 +2,7 @@ using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPurchaseHeadrf;
+using velnovan.bus.common.common.Base;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.CustomControl.WinForm;
 using System;

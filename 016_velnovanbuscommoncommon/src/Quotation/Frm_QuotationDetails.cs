@@ -2,6 +2,8 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPurchaseHeadrf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcpricelinerf;
+using velnovan.bus.common.common.Base;
+using velnovan.bus.common.common.Item;
 using velnovan.bus.common.common.Manu;
 using velnovan.CustomControl.WinForm;
 using System;

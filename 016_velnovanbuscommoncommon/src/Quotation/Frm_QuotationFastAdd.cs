@@ -1,4 +1,5 @@
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPurchaseHeadrf;
+using velnovan.bus.common.common.Base;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Windows.Forms;

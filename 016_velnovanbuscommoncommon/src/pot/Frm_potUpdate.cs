@@ -3,6 +3,7 @@ using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPotrf;
 using velnovan.api.orm.erp.modular.jxc.pojo.rf.jxcPotSilorf;
 using velnovan.api.orm.erp.modular.jxc.pojo.vo.potSilovo;
+using velnovan.bus.common.common.Item;
 using velnovan.Common.Common;
 using velnovan.CustomControl.WinForm;
 using System;

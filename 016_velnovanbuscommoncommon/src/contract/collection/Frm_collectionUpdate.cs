@@ -7,6 +7,7 @@ using velnovan.api.orm.erp.modular.finance.model;
 using velnovan.api.orm.erp.modular.finance.pojo.rf.GlCollectionRecordRf;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.vo.@file;
+using velnovan.bus.common.common.dict;
 using velnovan.CustomControl.WinForm;
 using velnovan.excel;
 using System;

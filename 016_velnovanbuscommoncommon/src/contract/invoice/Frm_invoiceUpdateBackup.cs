@@ -4,6 +4,7 @@ using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractInvoiceRf;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.vo.file;
 using velnovan.bus.common.common.contract.collection;
+using velnovan.bus.common.common.dict;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Collections.Generic;
