@@ -125,7 +125,7 @@ namespace velnovan.bus.common.common.contract.adjustPrice
             // 0.
             dgContentAction<XsContractAdjustPrice>(sender, e, (dg, item) =>
             {
-                ShowWindow(this, new Frm_adjustPriceUpdate(item.id,0));
+                ShowWindow(this, new Frm_adjustPriceUpdate(item.contractId, item.id));
             });
         }
 
@@ -137,7 +137,7 @@ namespace velnovan.bus.common.common.contract.adjustPrice
                 {
                     case "btn_details":
                         {
-                            ShowWindow(this, new Frm_adjustPriceUpdate(item.id,0));
+                            ShowWindow(this, new Frm_adjustPriceUpdate(item.contractId, item.id));
                             break;
                         }
                 }

@@ -1,6 +1,7 @@
 using velnovan.bus.common.common.contract.price.concrete;
 using velnovan.bus.common.common.contract.price.pump;
 using velnovan.bus.common.common.contract.price.tranFee;
+using velnovan.bus.common.common.contract.price.pay;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Windows.Forms;

@@ -4,6 +4,7 @@ using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo.xsContractHeadVo;
 using velnovan.bus.common.common.contract.adjustPrice;
+using velnovan.bus.common.common.contract.details;
 using velnovan.bus.common.common.contract.infoPrice;
 using velnovan.bus.common.common.contract.price.baseprice;
 using velnovan.bus.common.common.contract.statistics;
