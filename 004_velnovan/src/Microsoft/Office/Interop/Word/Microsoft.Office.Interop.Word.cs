@@ -25,6 +25,10 @@ namespace Microsoft.Office.Interop.Word
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(19)][return: MarshalAs(UnmanagedType.Interface)]
         Document Open([In, MarshalAs(UnmanagedType.Struct)] ref object FileName, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object ConfirmConversions, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object ReadOnly, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object AddToRecentFiles, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object PasswordDocument, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object PasswordTemplate, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Revert, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object WritePasswordDocument, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object WritePasswordTemplate, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Format, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Encoding, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Visible, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object OpenAndRepair, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object DocumentDirection, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object NoEncodingDialog, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object XMLTransform);
+        /// <summary>
+        /// A new document from an optional template (the contract file print opens one first).
+        /// </summary>
+        Document Add([In, Optional] ref object Template, [In, Optional] ref object NewTemplate, [In, Optional] ref object DocumentType, [In, Optional] ref object Visible);
     }
 
     /// <summary>
@@ -41,6 +45,10 @@ namespace Microsoft.Office.Interop.Word
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x451)]
         void Close([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object SaveChanges, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object OriginalFormat, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object RouteDocument);
+        /// <summary>Saves the document under its current name.</summary>
+        void Save();
+        /// <summary>Prints the document; the eighteen optional arguments are Word's print options.</summary>
+        void PrintOut([In, Optional] ref object Background, [In, Optional] ref object Append, [In, Optional] ref object Range, [In, Optional] ref object OutputFileName, [In, Optional] ref object From, [In, Optional] ref object To, [In, Optional] ref object Item, [In, Optional] ref object Copies, [In, Optional] ref object Pages, [In, Optional] ref object PageType, [In, Optional] ref object PrintToFile, [In, Optional] ref object Collate, [In, Optional] ref object ActivePrinterMacGX, [In, Optional] ref object ManualDuplexPrint, [In, Optional] ref object PrintZoomColumn, [In, Optional] ref object PrintZoomRow, [In, Optional] ref object PrintZoomPaperWidth, [In, Optional] ref object PrintZoomPaperHeight);
         /// <summary>
         /// The DefaultParameterValue attributes are the values Word applies when an argument is
         /// omitted. Callers wanting Word's defaults must pass exactly these.
@@ -67,6 +75,13 @@ namespace Microsoft.Office.Interop.Word
         public bool Visible { get; set; }
 
         public Documents Documents { get; set; }
+
+        /// <summary>
+        /// Ends Word. No Word process is started by this stand-in, so there is nothing to end.
+        /// </summary>
+        public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
+        {
+        }
     }
 
     /// <summary>
