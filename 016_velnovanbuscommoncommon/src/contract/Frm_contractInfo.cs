@@ -92,7 +92,7 @@ namespace velnovan.bus.common.common.contract
                 return;
             }
             Frm_AccountListMini frm_AccountListMini = new Frm_AccountListMini(ID, "");
-            frm_AccountListMini = ShowWindowNoRefresh(this, frm_AccountListMini) as Frm_AccountListMini;
+            ShowWindowNoRefresh(this, frm_AccountListMini);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace velnovan.bus.common.common.contract
                 return;
             }
             Frm_invoiceMini frm_invoiceMini = new Frm_invoiceMini(ID);
-            frm_invoiceMini = ShowWindowNoRefresh(this, frm_invoiceMini) as Frm_invoiceMini;
+            ShowWindowNoRefresh(this, frm_invoiceMini);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace velnovan.bus.common.common.contract
                 return;
             }
             Frm_special frm_special = new Frm_special(ID);
-            frm_special = ShowWindowNoRefresh(this, frm_special) as Frm_special;
+            ShowWindowNoRefresh(this, frm_special);
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace velnovan.bus.common.common.contract
                 return;
             }
             Frm_contractBus frm_ContractBus = new Frm_contractBus(ID);
-            frm_ContractBus = ShowWindowNoRefresh(this, frm_ContractBus) as Frm_contractBus;
+            ShowWindowNoRefresh(this, frm_ContractBus);
         }
         /// <summary>
         /// Every button handler calls this first. An ID of zero or less counts as "no contract
@@ -165,7 +165,7 @@ namespace velnovan.bus.common.common.contract
                 return;
             }
             Frm_adjustOrder frm_AdjustOrder = new Frm_adjustOrder(ID);
-            frm_AdjustOrder = ShowWindowNoRefresh(this, frm_AdjustOrder) as Frm_adjustOrder;
+            ShowWindowNoRefresh(this, frm_AdjustOrder);
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace velnovan.bus.common.common.contract
                 return;
             }
             Frm_infoTable frm_InfoTable = new Frm_infoTable(ID);
-            frm_InfoTable = ShowWindowNoRefresh(this, frm_InfoTable) as Frm_infoTable;
+            ShowWindowNoRefresh(this, frm_InfoTable);
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace velnovan.bus.common.common.contract
             }
 
             Frm_density frm = new Frm_density(ID);
-            frm = ShowWindowNoRefresh(this, frm) as Frm_density;
+            ShowWindowNoRefresh(this, frm);
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace velnovan.bus.common.common.contract
         {
             if (!IsSelectContract()) { return; }
             Frm_file frm_File = new Frm_file(ID);
-            frm_File = ShowWindowNoRefresh(this, frm_File) as Frm_file;
+            ShowWindowNoRefresh(this, frm_File);
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace velnovan.bus.common.common.contract
         {
             if (!IsSelectContract()) { return; }
             Frm_offerPrice frm_OfferPrice = new Frm_offerPrice(ID);
-            frm_OfferPrice = ShowWindow(this, frm_OfferPrice) as Frm_offerPrice;
+            ShowWindow(this, frm_OfferPrice);
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace velnovan.bus.common.common.contract
         {
             if (!IsSelectContract()) { return; }
             Frm_contractCollection frm_ContractCollection = new Frm_contractCollection(ID);
-            frm_ContractCollection = ShowWindow(this, frm_ContractCollection) as Frm_contractCollection;
+            ShowWindow(this, frm_ContractCollection);
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace velnovan.bus.common.common.contract
             if (!IsSelectContract()) { return; }
 
             Frm_contractUpdate frm_ContractUpdate = new Frm_contractUpdate(ID);
-            frm_ContractUpdate = ShowWindow(this, frm_ContractUpdate) as Frm_contractUpdate;
+            ShowWindow(this, frm_ContractUpdate);
         }
 
         protected override void QueryData()

@@ -145,7 +145,7 @@ namespace velnovan.bus.common.common.contract
                     if (supplyStatus == -1) supplyStatus = null;
                     var data = erpApi.XsContractHeadGetList(includeCheck, startTime, endTime, sysContractNo,
                         salemanName, contractType, sellProjectName, productPlace, strMixStation, strOrderCompany,
-                        status, details, supplyStatus, "", dataSource: DataSource, pageNum: pageNum, rows: pageSize);
+                        status, details, supplyStatus, "", dataSource: DataSource, pageNum: pageNum, pageSize: pageSize);
                     // Total is set before the rows are bound, so the pager reflects this result
                     // set.
                     ucdg.Total = data.total;

@@ -98,7 +98,7 @@ public class Frm_special : BaseForm {
 			 if(item == null) return;
 			 switch (name) {
 				case "btn_details":
-					this.ShowWindow<Frm_specialPriceUpdate>(new Frm_specialPriceUpdate(this.ContractId, item.id));
+					this.ShowWindow<Frm_specialPriceUpdate>(this, new Frm_specialPriceUpdate(this.ContractId, item.id));
 					break;
 			 }
 		 });
@@ -107,7 +107,7 @@ public class Frm_special : BaseForm {
 	private void Ucdg_list_CellDoubleClick(object sender,DataGridViewCellEventArgs e) {
 		 dgContentAction<XsContractSpecialPrice>(sender, e, (DataGridView dg, XsContractSpecialPrice item) => {
 			 if(item != null) { 
-			 this.ShowWindow<Frm_specialPriceUpdate>(new Frm_specialPriceUpdate(this.ContractId, item.id));
+			 this.ShowWindow<Frm_specialPriceUpdate>(this, new Frm_specialPriceUpdate(this.ContractId, item.id));
 			 }
 		 });
 	}
@@ -133,7 +133,7 @@ public class Frm_special : BaseForm {
 	}
 
 	private void tlbl_add_Click(object sender,EventArgs e) {
-		this.ShowWindow<Frm_specialPriceUpdate>(new Frm_specialPriceUpdate(ContractId, 0));
+		this.ShowWindow<Frm_specialPriceUpdate>(this, new Frm_specialPriceUpdate(ContractId, 0));
 	}
 	/// <summary>
 	/// Clicking the grid control reloads the list.

@@ -68,7 +68,7 @@ public class Frm_infoTable : BaseForm {
 		 dgCellContentAction<XsLibInfo>(sender, e, (DataGridView dg, XsLibInfo item, string name) => {
 			 switch (name) {
 				case "btn_details":
-					this.ShowWindow<Frm_libInfoUpdate>(new Frm_libInfoUpdate(this.ID,item.id));
+					this.ShowWindow<Frm_libInfoUpdate>(this, new Frm_libInfoUpdate(this.ID,item.id));
 					break;
 			 }
 		 });
@@ -77,7 +77,7 @@ public class Frm_infoTable : BaseForm {
 	
 	private void Dg_infoTable_CellDoubleClick(object sender,DataGridViewCellEventArgs e) {
 		 dgContentAction<XsLibInfo>(sender, e, (DataGridView dg, XsLibInfo item) => {
-			 this.ShowWindow<Frm_libInfoUpdate>(new Frm_libInfoUpdate(this.ID,item.id));
+			 this.ShowWindow<Frm_libInfoUpdate>(this, new Frm_libInfoUpdate(this.ID,item.id));
 		 });
 	}
 
@@ -90,7 +90,7 @@ public class Frm_infoTable : BaseForm {
 	private void tlbl_addLibInfo_Click(object sender,EventArgs e) {
 		// The add link passes 0 as the entry id, where open and double-click pass the selected
 		// row's id.
-		this.ShowWindow<Frm_libInfoUpdate>(new Frm_libInfoUpdate(this.ID, 0));
+		this.ShowWindow<Frm_libInfoUpdate>(this, new Frm_libInfoUpdate(this.ID, 0));
 	}
 
 	private void tlbl_clearInfoTable_Click(object sender, EventArgs e) {

@@ -113,7 +113,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
         {
             this.dgCellContentAction<XsContractBasePrice>(sender, e, (dg, item, name) =>
             {
-                ShowWindowNoRefresh(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePrice(false, 0L, item.id, headId));
+                ShowWindowNoRefresh(this, new velnovan.bus.common.common.contract.price.baseprice.Frm_basePrice(false, 0L, item.id, headId));
             });
         }
 
@@ -130,7 +130,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
                 {
                     // Only the details button column acts. Clicks on other cells do nothing.
                     case "btn_Details":
-                        ShowWindowNoRefresh(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePrice(false, 0L, item.id, headId));
+                        ShowWindowNoRefresh(this, new velnovan.bus.common.common.contract.price.baseprice.Frm_basePrice(false, 0L, item.id, headId));
                         break;
                 }
             });
@@ -172,7 +172,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
         {
             this.dgContentAction<XsContractAdjustPrice>(sender, e, (dg, item) =>
             {
-                ShowWindow(new Frm_adjustPriceUpdate(item.contractId, item.id));
+                ShowWindow(this, new Frm_adjustPriceUpdate(item.contractId, item.id));
             }
             );
         }
@@ -188,7 +188,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
                 switch (name)
                 {
                     case "btn_details":
-                        ShowWindow(new Frm_adjustPriceUpdate(item.contractId, item.id));
+                        ShowWindow(this, new Frm_adjustPriceUpdate(item.contractId, item.id));
                         break;
                 }
 
@@ -229,7 +229,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
             {
                 // The lines are reloaded after the detail window call returns, so edits made there
                 // show up.
-                ShowWindowNoRefresh(new Frm_contractDetail(item.headId, false, item.id));
+                ShowWindowNoRefresh(this, new Frm_contractDetail(item.headId, false, item.id));
                 getPrice();
             });
         }
@@ -246,7 +246,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
                 switch (name)
                 {
                     case "btn_Details":
-                        ShowWindowNoRefresh(new Frm_contractDetail(item.headId, false, item.id));
+                        ShowWindowNoRefresh(this, new Frm_contractDetail(item.headId, false, item.id));
                         getPrice();
                         break;
                     case "btn_Del":
@@ -616,11 +616,11 @@ namespace velnovan.bus.common.common.contract.price.concrete
             var info = InfoPrice;
             if (info != null)
             {
-                ShowWindow(new Frm_infoPrice(headId, info.year, info.month, info.monthDesc, info.initialPriceType, info.adjustType, info.adjustNum, info.affirmPriceType, info.taxRate));
+                ShowWindow(this, new Frm_infoPrice(headId, info.year, info.month, info.monthDesc, info.initialPriceType, info.adjustType, info.adjustNum, info.affirmPriceType, info.taxRate));
             }
             else
             {
-                ShowWindow(new Frm_infoPrice(headId));
+                ShowWindow(this, new Frm_infoPrice(headId));
             }
             // Both grids reload after the info-price window, whichever constructor was used.
             getPrice();
@@ -679,7 +679,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
         private void btn_addAdjust_Click(object sender, EventArgs e)
         {
             velnovan.bus.common.common.contract.adjustPrice.Frm_adjustPriceUpdate from_contractAdjustUpdate = new velnovan.bus.common.common.contract.adjustPrice.Frm_adjustPriceUpdate(headId, 0L);
-            ShowWindow(from_contractAdjustUpdate);
+            ShowWindow(this, from_contractAdjustUpdate);
             // Both adjust grids reload after the add window, so the newest order's items show.
             getAdjust();
             getNewAdjust();
@@ -760,7 +760,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
             int accountCheckingType = int.Parse((cBox_accountCheckingType.SelectedItem as ComboboxDic).ID);
             erpApi.XsContractHeadSetPriceType(headId, priceType,
                 showPriceExcludingTax, showPriceIncludingTax,
-                radixPoint, accountCheckingType);
+                radixPoint, accountCheckingType, null);
         }
 
         private void tItem_enable_Click(object sender, EventArgs e)
@@ -899,7 +899,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
 
         private void btn_file_Click(object sender, EventArgs e)
         {
-            ShowWindowNoRefresh(new Frm_file(headId));
+            ShowWindowNoRefresh(this, new Frm_file(headId));
         }
 
         private void conMenu_adjust_Opening(object sender, System.ComponentModel.CancelEventArgs e)
