@@ -28,7 +28,7 @@ namespace velnovan.bus.common.common.VirtualCreateData {
         /// 构造方法
         /// </summary>
         public Frm_VirtualTask(Permission menuInfo)
-            : base(new object[] { menuInfo }) {
+            : base(menuInfo) {
             InitializeComponent();
         }
         #endregion

@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.VirtualCreate.pojo.rf.VirtualCreateWeighLogRf;
 using velnovan.api.orm.erp.modular.rfid.model;
@@ -79,7 +80,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             Exec("保存数据", () =>
             {
                 // If the car number check fails, nothing is saved.
-                if (!CheckValue(tBox_carNo.Text, "车牌号 不能为空！")) return;
+                if (!CheckValue(tBox_carNo.Text, "车牌号 不能为空！", () => tBox_carNo.Focus())) return;
                 VirtualCreateWeighLogRf rf = new VirtualCreateWeighLogRf();
                 rf.id = ID;
                 rf.carNo = tBox_carNo.Text.Trim();
@@ -200,7 +201,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
                 var model = erpApi.VirtualCreateWeighLogGetModel(ID);
                 if (model == null) return;
                 dynamic print = ProductPrint(model);
-                PreviewByPrintOrder(this, "102.008", print);
+                PreviewByPrintOrder("102.008", print);
             });
         }
 
@@ -228,7 +229,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
                 var model = erpApi.VirtualCreateWeighLogGetModel(ID);
                 if (model == null) return;
                 dynamic print = ProductPrint(model);
-                PrintByPrintOrder(this, "102.008", print);
+                PrintByPrintOrder("102.008", print);
             });
         }
     }

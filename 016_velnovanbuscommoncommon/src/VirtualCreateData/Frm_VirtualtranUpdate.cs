@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using System;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.VirtualCreate.model;

@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.vo.@file;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysFieldUpdateLogRf;

@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -431,7 +432,7 @@ namespace velnovan.bus.common.common.record
         private void Print(bool preview = false)
         {
             // 初始化
-            dynamic data = this.ToDynamic(new List<object>() { CurrentPlan, CurrentRecord });
+            dynamic data = ToDynamic(new List<object>() { CurrentPlan, CurrentRecord });
             // Values set after ToDynamic take precedence over the same-named fields merged from
             // the plan and the record.
             data.productTime = this.CurrentRecord.productTime;

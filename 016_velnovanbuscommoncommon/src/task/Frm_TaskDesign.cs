@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.product.model;
@@ -822,7 +823,7 @@ namespace velnovan.bus.common.common.task
             string taskNo = item.no;
             // The transport window is filtered by task number, not by id.
             Frm_tran frm = new Frm_tran(null,taskNo);
-            ShowWindowNoRefresh<Frm_tran>(this, frm);
+            ShowWindowNoRefresh(this, frm);
         }
 
         public class Info

@@ -673,7 +673,7 @@ namespace velnovan.bus.common.common.tran
                 var dict = ColorDic.Where(w => w.dictValue == item.flag.ToString()).SingleOrDefault();
                 if (dict != null)
                 {
-                    row.DefaultCellStyle.BackColor = dict.color.StringToColor();
+                    row.DefaultCellStyle.BackColor = API.StringToColor(dict.color);
                 }
                 // Applied after the flag colour, so the confirmed colour wins for confirmed rows.
                 if (item.isAck == 1)
@@ -686,7 +686,7 @@ namespace velnovan.bus.common.common.tran
                         // Exactly one ColorDic entry must carry the label 已确认. With none, dict1 is
                         // null on the next line.
                         var dict1 = ColorDic.Where(w => w.dictLabel == "已确认").SingleOrDefault();
-                        row.DefaultCellStyle.BackColor = dict1.color.StringToColor();
+                        row.DefaultCellStyle.BackColor = API.StringToColor(dict1.color);
                     }
                 }
                 // Same test as the signNum branch of Ucdg_CellDoubleClick. A red cell marks a sign
@@ -1171,7 +1171,7 @@ namespace velnovan.bus.common.common.tran
         {
             // Uses the pickers' range, unlike the image, which uses the fixed 17:30 window.
             var data = ProductTranSumInfo();
-            PreviewByPrintOrder<object, TranListSumVo>("102.011", data.Item1, data.Item2);
+            PreviewByPrintOrder("102.011", data.Item1, data.Item2);
         }
 
         /// <summary>

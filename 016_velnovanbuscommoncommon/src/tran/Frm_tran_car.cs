@@ -374,7 +374,7 @@ namespace velnovan.bus.common.common.tran
                 // signed volume that differs from its pre-adjustment value.
                 if (item.signNum != item.adjustBeforeNum)
                 {
-                    row.Cells["signNum"].Style.BackColor = this.Color_Red;
+                    row.Cells["signNum"].Style.BackColor = Color_Red;
                 }
             }
         }
@@ -419,7 +419,7 @@ namespace velnovan.bus.common.common.tran
                             var msg = "您真的要" + str + "\r\n运输单【运输单号：" + item.no + " 任务单号：" + item.taskNo + " \r\n施工单位：" + item.productConstructionName + " \r\n工程名称：" + item.productProjectName + "吗？";
                             if (MessageBoxAsk(msg, str + "任务单"))
                             {
-                                this.erpApi.ProductTranAck(item.id);
+                                erpApi.ProductTranAck(item.id);
                                 Frm_QueryData();
                             }
                         }

@@ -111,7 +111,7 @@ namespace velnovan.bus.common.common.tran.account
         {
             dgContentAction<ProductTranAccount>(sender, e, (dg, item) =>
             {
-                ShowWindowNoRefresh<Frm_AccountOrder>(this, new Frm_AccountOrder(item.id));
+                ShowWindowNoRefresh(this, new Frm_AccountOrder(item.id));
             });
         }
         protected override void QueryData()

@@ -314,7 +314,7 @@ namespace velnovan.bus.common.common.tran.account
                     // This happens before the previous statement's values below are applied.
                     dTime_startTime.Value = StartTime;
                     dTime_endTime.Value = EndTime;
-                    nDown_taxNum.Value = contractHead.isTaxInclusive.extractNumByString();
+                    nDown_taxNum.Value = API.extractNumByString(contractHead.isTaxInclusive);
 
                     // 上个对账清单
                     var lastAccountItem = erpApi.ProductTranAccountGetLatestByContractAndCommercial(contractHead.id, CommercialName);

@@ -108,7 +108,7 @@ namespace velnovan.bus.common.common.tran.dateAge
                     return;
                 // The single-item constructor opens the entry window read-only with saving
                 // disabled, so double-click only views an adjustment.
-                ShowWindowNoRefresh<Frm_tranSaleDateAgeAdjust>(this, new Frm_tranSaleDateAgeAdjust(item));
+                ShowWindowNoRefresh(this, new Frm_tranSaleDateAgeAdjust(item));
             });
         }
         #endregion

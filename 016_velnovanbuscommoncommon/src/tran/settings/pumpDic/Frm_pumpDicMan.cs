@@ -48,10 +48,7 @@ namespace velnovan.bus.common.common.tran.settings.pumpDic
 
 		private System.ComponentModel.IContainer components = null;
 
-		public Frm_pumpDicMan(Permission menuInfo) : base(new object[]
-		{
-			menuInfo
-		})
+		public Frm_pumpDicMan(Permission menuInfo) : base(menuInfo)
 		{
 			this.InitializeComponent();
 		}

@@ -32,7 +32,7 @@ namespace velnovan.bus.common.common.tran.settings.pumpDic
         /// <summary>
         /// An id of 0 opens the form for a new entry; any positive id edits that stored entry.
         /// </summary>
-        public Frm_pumpDicUpdate(long id = 0L) : base(new object[0])
+        public Frm_pumpDicUpdate(long id = 0L) : base()
         {
             this.InitializeComponent();
             this.Id = id;

@@ -456,12 +456,12 @@ namespace velnovan.bus.erp.common.common.Purchase
         {
             // Preview and print use the head and lines from the last load. Both stay disabled
             // until something has been loaded.
-            PreviewByPrintOrder<JxcPurchaseHead, JxcPurchaseLine>("100.006", purchaseOrderHead, itemList);
+            PreviewByPrintOrder("100.006", purchaseOrderHead, itemList);
         }
 
         private void tlbl_print_Click(object sender, EventArgs e)
         {
-            PrintByPrintOrder<JxcPurchaseHead, JxcPurchaseLine>("100.006", purchaseOrderHead, itemList);
+            PrintByPrintOrder("100.006", purchaseOrderHead, itemList);
         }
         #endregion
 

@@ -381,11 +381,11 @@ namespace velnovan.bus.erp.common.common.Purchase
             {
                 // Head and lines are read again by id so the printout shows the post-approval
                 // data, not the grid row.
-                List<JxcPurchaseLine> list = base.erpApi.JxcPurchaseLineGetList(itemId);//取得明细
-                JxcPurchaseHead head = base.erpApi.JxcPurchaseHeadGetModel(itemId);//取得头表
+                List<JxcPurchaseLine> list = erpApi.JxcPurchaseLineGetList(itemId);//取得明细
+                JxcPurchaseHead head = erpApi.JxcPurchaseHeadGetModel(itemId);//取得头表
 
                 // The order code must match the one used for the print setting lookup above.
-                this.PrintByPrintOrderNoAsk<JxcPurchaseHead, JxcPurchaseLine>("100.006", head, list);
+                this.PrintByPrintOrderNoAsk("100.006", head, list);
             }
         }
 
