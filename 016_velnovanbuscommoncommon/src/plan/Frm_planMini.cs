@@ -61,8 +61,8 @@ namespace velnovan.bus.common.common.plan
                     String strengthLevel = tBox_strengthLevel.Text;
 
 
-                    var data = erpApi.ProductTaskPlanGetList(isCheck: IsCheck, flag: flag, startDateTime: startDateTime, endDateTime: endDateTime,
-                        taskNo: taskNo, departName: departName, userName: userName, typeActive: typeActive, page: pageNum, pagesize: pageSize,
+                    var data = erpApi.ProductTaskPlanGetList(isCheck: IsCheck, selectDate: flag, startTime: startDateTime, endTime: endDateTime,
+                        taskNo: taskNo, taskPlanNo: departName, contractNo: userName, status: typeActive, pageNum: pageNum, pageSize: pageSize,
                         productProjectName: productProjectName, productConstructionName: productConstructionName, strengthLevel: strengthLevel);
 
                     // The total is set on every page request, so the pager always reflects the

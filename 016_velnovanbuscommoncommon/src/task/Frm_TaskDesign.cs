@@ -486,7 +486,7 @@ namespace velnovan.bus.common.common.task
 
         private void AddTask()
         {
-            Frm_TaskAdd frmEdit = new Frm_TaskAdd();
+            Frm_TaskAdd frmEdit = new Frm_TaskAdd(ContractId);
             ShowWindow(this,frmEdit);
             // Counter is read right after ShowWindow returns, so the grid reloads only when the
             // dialog reported at least one save.

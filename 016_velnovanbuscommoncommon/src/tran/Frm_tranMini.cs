@@ -91,7 +91,7 @@ namespace velnovan.bus.common.common.tran
                 // apply. Unlike the other fields, it is not trimmed.
                 var carNo =tBox_carNo.Text;
 
-                var gridResult = erpApi.ProductTranGetList(IsCheck, flag, startTime, endTime, task_no, record_no, no, productConstructionName, productProjectName, ratio_no, strengthLevel, plantName, sendType, carNo,null, pageIndex: pageIndex, pageSize: pageSIze);
+                var gridResult = erpApi.ProductTranGetList(IsCheck, flag, startTime, endTime, task_no, record_no, no, productConstructionName, productProjectName, ratio_no, strengthLevel, plantName, sendType, carNo,null, 0, "", pageNum: pageIndex, pageSize: pageSIze);
 
                 ucdg.Total = gridResult.total;
 
@@ -195,9 +195,9 @@ namespace velnovan.bus.common.common.tran
                 switch (field)
                 {
 
-                    case nameof(ProductTranHeadVo.timeStamp):
-                    case nameof(ProductTranHeadVo.createTime):
-                    case nameof(ProductTranHeadVo.productTime):
+                    case "timeStamp":
+                    case "createTime":
+                    case nameof(ProductTranVo.productTime):
                         // DateTime.Parse uses the current culture. The cell value is replaced with
                         // a formatted string for display only, and the bound row keeps its
                         // original value.
@@ -205,7 +205,7 @@ namespace velnovan.bus.common.common.tran
                         break;
                     // Matched by literal column name, not by a view-model property.
                     case "BirthDate":
-                    case nameof(ContractGetListVo.orderTime):
+                    case "orderTime":
                         e.Value = DateTime.Parse(e.Value.ToString()).ToString("yyyy-MM-dd");//转换时间格式
                         break;
                     case "Time":

@@ -941,7 +941,7 @@ namespace velnovan.bus.common.common.tran
                         return;
                     }
 
-                    var data = new g<List<ProductTranSale>>(item);
+                    var data = new { Data = item };
                     ExcelHelper.SaveAsByTemplate(desFileName, tempFile, data);
                     ShowInfo("导出数据成功！", "提示");
                 }

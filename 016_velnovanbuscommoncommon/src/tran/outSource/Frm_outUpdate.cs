@@ -242,7 +242,7 @@ namespace velnovan.bus.common.common.tran.outSource {
 
         private void llbl_contract_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             Exec("选择合同", () => {
-                ShowWindow(this, new Frm_contractMini(contractHead: (head) => {
+                ShowWindow(this, new Frm_contractMini(action: (head) => {
                     if (head != null) {
                         tBox_contractId.Text = head.id.ToString();
                         tBox_contractNo.Text = head.sysContractNo;
