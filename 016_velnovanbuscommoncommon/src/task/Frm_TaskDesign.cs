@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.product.model;
@@ -177,7 +178,7 @@ namespace velnovan.bus.common.common.task
                     var page = erpApi.ProductTaskGetList(IsCheck, isSelected, startTime, endTime, statusList, no, projectName, constructionName, tossStatus, productStatus, strengthLevel, pourPosition, typeName, addFrom, ContractId, pageNum, pageSize);
                     // The total row count drives the grid's paging.
                     ucdg.Total = page.total;
-                    ucdg.ColumnType = ComputerColumnType.ProductTask;
+                    ucdg.ColumnType = ComputerColumnType.TaskList;
                     ProductTaskHeadVo totalHead = page.head;
                     Dictionary<string, object> totals = new Dictionary<string, object>();
                     // The dictionary keys are the labels shown in the totals footer.
@@ -188,7 +189,7 @@ namespace velnovan.bus.common.common.task
                     totals.Add("已排车次", totalHead.arrangeCarNum);
                     totals.Add("已排方量", totalHead.arrangeNum);
                     ucdg.DisplayTotal(totals);
-                    SetDGColumnAttr<ProductTaskVo>(UID, ComputerColumnType.ProductTask, ucdg.DG, page.rows, erpApi.ProductTaskColumns());
+                    SetDGColumnAttr<ProductTaskVo>(UID, ComputerColumnType.TaskList, ucdg.DG, page.rows, erpApi.ProductTaskColumns());
                 });
             });
 
@@ -485,7 +486,7 @@ namespace velnovan.bus.common.common.task
 
         private void AddTask()
         {
-            Frm_TaskAdd frmEdit = new Frm_TaskAdd();
+            Frm_TaskAdd frmEdit = new Frm_TaskAdd(ContractId);
             ShowWindow(this,frmEdit);
             // Counter is read right after ShowWindow returns, so the grid reloads only when the
             // dialog reported at least one save.
@@ -822,7 +823,7 @@ namespace velnovan.bus.common.common.task
             string taskNo = item.no;
             // The transport window is filtered by task number, not by id.
             Frm_tran frm = new Frm_tran(null,taskNo);
-            ShowWindowNoRefresh<Frm_tran>(this, frm);
+            ShowWindowNoRefresh(this, frm);
         }
 
         public class Info

@@ -1,4 +1,4 @@
-using SunnyUI;
+using Sunny.UI;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
@@ -111,8 +111,8 @@ namespace velnovan.bus.erp.common.common.Purchase
                 // Total is set from the same page result so the pager's page count matches the
                 // rows bound below.
                 this.ucdg.Total = pageInfo.total;
-                this.ucdg.ColumnType = ComputerColumnType.采购计划单;
-                this.SetDGColumnAttr<JxcPurchaseHead>(UID, ComputerColumnType.采购计划单, dg, pageInfo.rows, erpApi.JxcPurchaseHeadColumns());
+                this.ucdg.ColumnType = ComputerColumnType.PurchaseOrderList;
+                this.SetDGColumnAttr<JxcPurchaseHead>(UID, ComputerColumnType.PurchaseOrderList, dg, pageInfo.rows, erpApi.JxcPurchaseHeadColumns());
             });
 
             // The designer leaves the checkbox unchecked, so this raises CheckedChanged. The two
@@ -381,11 +381,11 @@ namespace velnovan.bus.erp.common.common.Purchase
             {
                 // Head and lines are read again by id so the printout shows the post-approval
                 // data, not the grid row.
-                List<JxcPurchaseLine> list = base.erpApi.JxcPurchaseLineGetList(itemId);//取得明细
-                JxcPurchaseHead head = base.erpApi.JxcPurchaseHeadGetModel(itemId);//取得头表
+                List<JxcPurchaseLine> list = erpApi.JxcPurchaseLineGetList(itemId);//取得明细
+                JxcPurchaseHead head = erpApi.JxcPurchaseHeadGetModel(itemId);//取得头表
 
                 // The order code must match the one used for the print setting lookup above.
-                this.PrintByPrintOrderNoAsk<JxcPurchaseHead, JxcPurchaseLine>("100.006", head, list);
+                this.PrintByPrintOrderNoAsk("100.006", head, list);
             }
         }
 
