@@ -727,5 +727,132 @@ namespace velnovan.CustomControl.WinForm
             return helper;
         }
         #endregion
+
+        #region 嵌入窗体、控件取值、延时执行、颜色字典
+        /// <summary>
+        /// Shows form inside parent, filling it (clear: parent's controls are removed first;
+        /// show: the form is shown at once).
+        /// </summary>
+        public void FormAddToCtrAutoSize(Form form, Control parent, bool clear = true, bool show = true)
+        {
+            if (clear) parent.Controls.Clear();
+            form.TopLevel = false;
+            form.FormBorderStyle = FormBorderStyle.None;
+            form.Dock = DockStyle.Fill;
+            parent.Controls.Add(form);
+            if (show) form.Show();
+        }
+
+        /// <summary>
+        /// Fills the controls inside container from model: a control named prefix_name (tBox_code,
+        /// nDown_price, chBox_flag, ...) takes the value of model's property name.
+        /// </summary>
+        public void SetCtrlValue<T>(T model, Control container)
+        {
+            if (model == null) return;
+            foreach (Control ctr in container.Controls)
+            {
+                if (ctr.HasChildren && !(ctr is NumericUpDown)) SetCtrlValue(model, ctr);
+                int i = ctr.Name.IndexOf('_');
+                if (i < 0) continue;
+                var p = typeof(T).GetProperty(ctr.Name.Substring(i + 1));
+                if (p == null) continue;
+                object value = p.GetValue(model);
+                if (ctr is NumericUpDown nDown) nDown.Value = Convert.ToDecimal(value ?? 0);
+                else if (ctr is CheckBox chBox) chBox.Checked = Convert.ToInt32(value ?? 0) == 1;
+                else if (ctr is DateTimePicker dTime) { if (value is DateTime time) dTime.Value = time; }
+                else ctr.Text = value?.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Runs a save (update) step inside Exec.
+        /// </summary>
+        public void UpdateData(Action action)
+        {
+            Exec("更新数据", action);
+        }
+
+        /// <summary>
+        /// Runs action on form's UI thread after the current event has finished.
+        /// </summary>
+        public void DelayLoad(Form form, Action action)
+        {
+            if (form.IsHandleCreated) form.BeginInvoke(action);
+            else form.Shown += (s, e) => action();
+        }
+
+        /// <summary>
+        /// Focuses nDown and selects its text, so typing replaces the value.
+        /// </summary>
+        public void NumericUpDownFocus(NumericUpDown nDown)
+        {
+            nDown.Focus();
+            nDown.Select(0, nDown.Text.Length);
+        }
+
+        /// <summary>
+        /// Legend of the order lists: executed orders (status 1) are green.
+        /// </summary>
+        public void DicColorExec(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 0, Name = "未执行", Color = Color.White },
+                new BaseColorDic { ID = 1, Name = "已执行", Color = Color_Green },
+            });
+        }
+
+        /// <summary>
+        /// Legend of the base price list: checked prices (checkStatus 1) are green.
+        /// </summary>
+        public void DicBasePriceCheckStatus(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 0, Name = "未审核", Color = Color.White },
+                new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
+            });
+        }
+
+        /// <summary>
+        /// Legend of the contract states, from the contract status dictionary (colour "r,g,b").
+        /// </summary>
+        public void DicColorContract(Panel panel)
+        {
+            var colors = new List<BaseColorDic>();
+            foreach (var dict in erpApi.DicBusContractStatusDic() ?? new List<Dict>())
+            {
+                var rgb = (dict.color ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                if (rgb.Length < 3) continue;
+                colors.Add(new BaseColorDic { Name = dict.dictLabel, Color = Color.FromArgb(int.Parse(rgb[0]), int.Parse(rgb[1]), int.Parse(rgb[2])) });
+            }
+            GetBaseDicColor(panel, colors);
+        }
+
+        /// <summary>
+        /// Row colours of receipts and payments by handleFlow (10 直接收款, 20 需对账).
+        /// </summary>
+        public List<BaseColorDic> GlCollectionRecordHandleFlowColors()
+        {
+            return new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 10, Name = "直接收款", Color = Color.White },
+                new BaseColorDic { ID = 20, Name = "需对账", Color = Color_Yellow },
+            };
+        }
+
+        /// <summary>
+        /// Row colours of contract receipts by approveStatus (0 未审核, 1 已审核).
+        /// </summary>
+        public List<BaseColorDic> ContractCollectionApproveStatusColors()
+        {
+            return new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 0, Name = "未审核", Color = Color.White },
+                new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
+            };
+        }
+        #endregion
     }
 }
