@@ -6,6 +6,7 @@ using velnovan.bus.common.common.Base;
 using velnovan.bus.common.common.Item;
 using velnovan.bus.common.common.Manu;
 using velnovan.CustomControl.WinForm;
+using static velnovan.Common.Common.API;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

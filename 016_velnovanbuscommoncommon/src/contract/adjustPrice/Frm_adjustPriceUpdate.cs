@@ -7,6 +7,7 @@ using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractAdjustPricerf;
 using velnovan.CustomControl.WinForm;
+using static velnovan.Common.Common.API;
 using Control = System.Windows.Forms.Control;
 
 namespace velnovan.bus.common.common.contract.adjustPrice {

@@ -9,6 +9,7 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.vo.@file;
 using velnovan.bus.common.common.dict;
 using velnovan.CustomControl.WinForm;
+using static velnovan.Common.Common.API;
 using velnovan.excel;
 using System;
 using System.Collections.Generic;

@@ -4,6 +4,7 @@ using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractInvoiceItemRf;
 using velnovan.bus.common.common.contract.collection;
 using velnovan.CustomControl.WinForm;
+using static velnovan.Common.Common.API;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

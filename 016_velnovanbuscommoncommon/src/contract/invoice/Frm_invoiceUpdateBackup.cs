@@ -6,6 +6,7 @@ using velnovan.api.orm.erp.modular.system.pojo.vo.file;
 using velnovan.bus.common.common.contract.collection;
 using velnovan.bus.common.common.dict;
 using velnovan.CustomControl.WinForm;
+using static velnovan.Common.Common.API;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

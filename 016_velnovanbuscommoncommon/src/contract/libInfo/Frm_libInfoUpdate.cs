@@ -8,6 +8,7 @@ using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsLibInforf;
 using velnovan.CustomControl.WinForm;
+using static velnovan.Common.Common.API;
 
 namespace velnovan.bus.common.common.contract.libInfo
 {

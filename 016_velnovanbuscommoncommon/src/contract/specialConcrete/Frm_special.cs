@@ -145,7 +145,7 @@ public class Frm_special : BaseForm {
 		Exec("删除", () => {
 			var dg = ucdg_list.DG;
 			if(dg.CurrentRow == null) { return; }
-			var item = dg.CurrentRow.DgRowToEntity<XsContractSpecialPrice>();
+			var item = DgRowToEntity<XsContractSpecialPrice>(dg.CurrentRow);
 			// A row that cannot be read into an entity gets a prompt instead of a delete.
 			if(item == null) {
 				ShowInfo("请先选择一条记录后再进行操作！","提示");

@@ -6,6 +6,7 @@ using velnovan.api.orm.erp.Constants.EnumType;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.contractFileRf;
 using velnovan.CustomControl.WinForm;
+using static velnovan.Common.Common.API;
 using velnovan.Common;
 using System;
 using System.Collections.Generic;
@@ -155,7 +156,7 @@ namespace velnovan.bus.common.common.contract.statistics
         {
             Exec("上传文件", () => {
                 // An empty path means the dialog was cancelled, and nothing is uploaded.
-                var filePath = this.SelectFile("");
+                var filePath = SelectFile("");
                 if (string.IsNullOrEmpty(filePath)) { return; }
 
                 ContractFileRf rf = new ContractFileRf();
