@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.product.model;
@@ -485,7 +486,7 @@ namespace velnovan.bus.common.common.task
 
         private void AddTask()
         {
-            Frm_TaskAdd frmEdit = new Frm_TaskAdd();
+            Frm_TaskAdd frmEdit = new Frm_TaskAdd(ContractId);
             ShowWindow(this,frmEdit);
             // Counter is read right after ShowWindow returns, so the grid reloads only when the
             // dialog reported at least one save.
@@ -822,7 +823,7 @@ namespace velnovan.bus.common.common.task
             string taskNo = item.no;
             // The transport window is filtered by task number, not by id.
             Frm_tran frm = new Frm_tran(null,taskNo);
-            ShowWindowNoRefresh<Frm_tran>(this, frm);
+            ShowWindowNoRefresh(this, frm);
         }
 
         public class Info
