@@ -652,6 +652,25 @@ namespace velnovan.CustomControl.WinForm
         }
         #endregion
 
+        #region 对象映射
+        /// <summary>
+        /// Copies each readable property of source onto the writable property of target with the
+        /// same name and an assignable type; the others are left as they are.
+        /// </summary>
+        public void Mapper<TSource, TTarget>(TSource source, TTarget target)
+        {
+            if (source == null || target == null) return;
+            foreach (var from in source.GetType().GetProperties().Where(w => w.CanRead && w.GetIndexParameters().Length == 0))
+            {
+                var to = target.GetType().GetProperty(from.Name);
+                if (to != null && to.CanWrite && to.PropertyType.IsAssignableFrom(from.PropertyType))
+                {
+                    to.SetValue(target, from.GetValue(source));
+                }
+            }
+        }
+        #endregion
+
         #region 颜色
         public readonly Color Color_Green = Color.FromArgb(192, 255, 192);
         public readonly Color Color_Red = Color.FromArgb(255, 192, 192);
