@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.erp.modular.lib.pojo.vo.LibBriquetteVo;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.CustomControl.WinForm;

@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTossPlantVo;
 using velnovan.bus.common.pdf;
 using velnovan.Common.Common;
@@ -31,7 +32,7 @@ namespace velnovan.bus.erp.lis.design
         /// </summary>
         private void tlbl_load_Click(object sender, EventArgs e)
         {
-           string file= base.SelectFile("");
+           string file= SelectFile("");
             string str=velnovan.Common.Common.API.GetFileToString(file);
             rBox_rtf.Rtf = str;
         }

@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.lib.model;

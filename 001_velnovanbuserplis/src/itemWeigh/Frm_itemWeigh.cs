@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
