@@ -1,3 +1,4 @@
+using velnovan.bus.common.common.contract.saleman;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

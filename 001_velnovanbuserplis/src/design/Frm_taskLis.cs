@@ -1,3 +1,5 @@
+using velnovan.bus.erp.lis.notice;
+using velnovan.bus.erp.lis.design.planRatio;
 using static velnovan.Common.Common.API;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;

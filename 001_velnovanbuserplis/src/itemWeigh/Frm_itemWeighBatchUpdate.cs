@@ -1,3 +1,4 @@
+using velnovan.bus.common.common.Item;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.lib.pojo.rf;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.LibItemWeighRf;

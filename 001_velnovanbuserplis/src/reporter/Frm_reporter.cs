@@ -1,3 +1,5 @@
+using velnovan.bus.erp.lis.reporter.testItem;
+using velnovan.bus.erp.lis.reporter.import;
 using static velnovan.Common.Common.API;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.lib.model;

@@ -1,3 +1,4 @@
+using velnovan.bus.erp.lis.reporter.items.entity;
 using System;
 using System.Collections.Generic;
 using System.Linq;

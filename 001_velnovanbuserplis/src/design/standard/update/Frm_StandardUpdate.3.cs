@@ -1,3 +1,4 @@
+using velnovan.bus.common.common.Item;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -3,7 +3,7 @@
 using System;
 using velnovan.api.orm.erp.modular.lib.model;
 
-namespace velnovan.bus.erp.lis.reporter.items
+namespace velnovan.bus.erp.lis.reporter.items.entity
 {
     public class LibReporterEntity : LibReporter
     {
