@@ -104,11 +104,6 @@ namespace velnovan.CustomControl.WinForm
         public bool InitFormSuccess { get; set; }
 
         /// <summary>
-        /// The signed-in user; the main window sets it from GetInfo after sign-in.
-        /// </summary>
-        public static UserInfo UserInfo { get; set; }
-
-        /// <summary>
         /// 应用名称
         /// </summary>
         public static string AppName { get; set; }
