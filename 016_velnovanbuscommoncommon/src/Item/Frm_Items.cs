@@ -18,9 +18,6 @@ namespace velnovan.bus.common.common.Item
         private readonly TextBox tBox_name = new TextBox { Width = 150 };
         private JxcItem selected;
 
-        /// <summary>本窗口选中物料的次数</summary>
-        public int Counter { get; private set; }
-
         /// <param name="showDetails">列表是否显示明细按钮列</param>
         public Frm_Items(Action<JxcItem> onClosed, bool showDetails)
         {
@@ -38,7 +35,6 @@ namespace velnovan.bus.common.common.Item
             {
                 if (e.RowIndex < 0) return;
                 selected = ucdg.CurrentRow?.DataBoundItem as JxcItem;
-                Counter++;
                 Close();
             };
             ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
