@@ -1,4 +1,5 @@
 using static velnovan.Common.Common.API;
+using velnovan.bus.common.common.dict;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.vo.@file;
 using velnovan.api.orm.erp.modular.system.pojo.rf.sysFieldUpdateLogRf;

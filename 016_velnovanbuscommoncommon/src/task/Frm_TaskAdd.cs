@@ -1,4 +1,5 @@
 using Masuit.Tools;
+using velnovan.bus.common.common.dict;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productTaskrf;
