@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
+using velnovan.bus.common.common.carDriver;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productGoodsRecord;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanVo;

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using velnovan.bus.common.common.operLog;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;

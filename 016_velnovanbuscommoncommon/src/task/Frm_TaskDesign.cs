@@ -1,4 +1,5 @@
 using static velnovan.Common.Common.API;
+using velnovan.bus.common.common.operLog;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.product.model;

@@ -1,3 +1,4 @@
+using velnovan.bus.common.common.carDriver;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.model;
 using velnovan.api.orm.erp.modular.product.model;
