@@ -1,4 +1,6 @@
 using Quartz;
+using velnovan.bus.common.common.Cancel;
+using velnovan.bus.common.common.CombineSend;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
