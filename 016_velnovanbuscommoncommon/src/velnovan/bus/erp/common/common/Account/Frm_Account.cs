@@ -1,4 +1,6 @@
 using Sunny.UI;
+using velnovan.bus.common.common.Inventory;
+using velnovan.bus.common.common.Order;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.jxc.pojo.vo.orderAccountLogVo;

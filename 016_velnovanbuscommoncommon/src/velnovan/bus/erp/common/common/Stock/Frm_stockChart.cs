@@ -1,3 +1,5 @@
+using velnovan.bus.common.common.Inventory;
+using velnovan.bus.common.common.Order;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.bus.common.common.JxcPotInitialize;
 using velnovan.bus.common.common.pot;
