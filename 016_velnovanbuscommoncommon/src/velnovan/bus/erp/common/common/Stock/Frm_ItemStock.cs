@@ -20,7 +20,8 @@ namespace velnovan.bus.erp.common.common.Stock
 
         /// <param name="potId">仓位，null 为全部</param>
         /// <param name="isZero">是否列出零库存</param>
-        public Frm_ItemStock(long libId, long? potId, bool isZero, Action<JxcStockItem> onClosed)
+        /// <param name="isAll">列出库房的全部物料（含零库存），采购选物料时用</param>
+        public Frm_ItemStock(long libId, long? potId, bool isZero, Action<JxcStockItem> onClosed, bool isAll = false)
         {
             this.onClosed = onClosed;
             Text = "选择库存";
@@ -40,7 +41,7 @@ namespace velnovan.bus.erp.common.common.Stock
             };
             ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
             {
-                var page = erpApi.JxcItemStockGetList(libId, potId ?? 0, "", tBox_name.Text.Trim(), tBox_code.Text.Trim(), isZero ? 1 : 0, pageNum, pageSize);
+                var page = erpApi.JxcItemStockGetList(libId, potId ?? 0, "", tBox_name.Text.Trim(), tBox_code.Text.Trim(), isZero || isAll ? 1 : 0, pageNum, pageSize);
                 ucdg.Total = page.total;
                 SetDGColumnAttr(dg, page.rows, erpApi.JxcItemStockColumns());
             }));
