@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.system.model;
@@ -12,116 +11,146 @@ using velnovan.CustomControl.WinForm;
 namespace velnovan.bus.common.common.dict
 {
     /// <summary>
-    /// 单个字典键的小字典维护：列表、添加、修改、删除；关闭时把当前行交给回调
+    /// 字典维护（简）：the entries of one dictionary (by its key), with add, edit and delete. A
+    /// caller's CallBack gets the saved entry (null after a delete) so it can reload its list.
     /// </summary>
     public class Frm_dictMin : BaseForm
     {
-        private readonly string dictKey;
-        private readonly Action<Dict> onClosed;
-        private readonly UCDG ucdg = new UCDG { Dock = DockStyle.Fill };
-        private readonly TextBox tBox_label = new TextBox { Width = 150 };
-        private readonly TextBox tBox_value = new TextBox { Width = 100 };
-        private readonly Label lbl_remark = new Label { AutoSize = true, ForeColor = Color.Gray };
-        /// <summary>正在修改的记录，null 为新增</summary>
-        private Dict current;
+        public string DictKey { get; set; }
+        public Action<Dict> CallBack { get; set; }
+        public Dict Current { get; set; }
 
-        public Frm_dictMin(string dictKey, Action<Dict> onClosed, string title = null)
+        private readonly UCDG ucdg = new UCDG { Dock = DockStyle.Fill };
+        private readonly FlowLayoutPanel panel1 = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34, Padding = new Padding(3) };
+        private readonly TextBox tBox_label = new TextBox { Width = 180 };
+        private readonly TextBox tBox_value = new TextBox { Width = 120 };
+        private readonly NumericUpDown nDown_sort = new NumericUpDown { Width = 60, Maximum = 100000 };
+        private readonly StatusStrip statusStrip1 = new StatusStrip();
+        private readonly ToolStripStatusLabel tlbl_add = new ToolStripStatusLabel { Text = "新增", IsLink = true };
+        private readonly ToolStripStatusLabel tlbl_save = new ToolStripStatusLabel { Text = "保存(F1)", IsLink = true };
+        private readonly ToolStripStatusLabel tlbl_del = new ToolStripStatusLabel { Text = "删除", IsLink = true };
+
+        public Frm_dictMin(string dictKey, Action<Dict> callBack, string title = "字典维护")
         {
-            this.dictKey = dictKey;
-            this.onClosed = onClosed;
+            DictKey = dictKey;
+            CallBack = callBack;
             Build(title);
         }
 
-        public Frm_dictMin(string dictKey, string remark, Permission menuInfo) : base(menuInfo)
+        public Frm_dictMin(string dictKey, string title, Permission menuInfo) : base(menuInfo)
         {
-            this.dictKey = dictKey;
-            Build(null);
-            lbl_remark.Text = remark;
+            DictKey = dictKey;
+            Build(title);
         }
 
         private void Build(string title)
         {
-            Text = string.IsNullOrEmpty(title) ? "字典维护" : title;
-            Size = new Size(560, 480);
-            var top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 60 };
-            var btn_save = new Button { Text = "保存" };
-            var btn_new = new Button { Text = "新增" };
-            var btn_del = new Button { Text = "删除" };
-            top.Controls.AddRange(new Control[] { new Label { Text = "名称", AutoSize = true, Margin = new Padding(3, 8, 0, 0) }, tBox_label,
-                new Label { Text = "值", AutoSize = true, Margin = new Padding(3, 8, 0, 0) }, tBox_value, btn_save, btn_new, btn_del, lbl_remark });
+            Text = title;
+            Width = 620;
+            Height = 480;
+            panel1.Controls.AddRange(new Control[] {
+                new Label { Text = "名称", AutoSize = true, Margin = new Padding(3, 7, 0, 0) }, tBox_label,
+                new Label { Text = "值", AutoSize = true, Margin = new Padding(3, 7, 0, 0) }, tBox_value,
+                new Label { Text = "序号", AutoSize = true, Margin = new Padding(3, 7, 0, 0) }, nDown_sort });
+            statusStrip1.Items.AddRange(new ToolStripItem[] { tlbl_add, tlbl_save, tlbl_del });
+            tlbl_add.Click += (s, e) => SetCurrent(null);
+            tlbl_save.Click += (s, e) => DataAddAndUpdate();
+            tlbl_del.Click += tlbl_del_Click;
             Controls.Add(ucdg);
-            Controls.Add(top);
-            btn_save.Click += (s, e) => Save();
-            btn_new.Click += (s, e) => { current = null; tBox_label.Text = tBox_value.Text = ""; };
-            btn_del.Click += (s, e) => Delete();
-            ucdg.CellClick += (s, e) =>
-            {
-                current = ucdg.CurrentRow?.DataBoundItem as Dict;
-                if (current == null) return;
-                tBox_label.Text = current.dictLabel;
-                tBox_value.Text = current.dictValue;
-            };
-            ucdg.CellDoubleClick += (s, e) => Close();
-            ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
-            {
-                List<Dict> rows = erpApi.getByDictKey(dictKey) ?? new List<Dict>();
-                ucdg.Total = rows.Count;
-                SetDGColumnAttr(dg, rows, ColumnAttrs());
-            }));
-            ucdg.NoPage();
-            FormClosed += (s, e) => onClosed?.Invoke(ucdg.CurrentRow?.DataBoundItem as Dict);
+            Controls.Add(panel1);
+            Controls.Add(statusStrip1);
         }
 
-        public override List<ColumnAttr> ColumnAttrs()
+        protected override void Form_KeyDown(object sender, KeyEventArgs e)
         {
-            return new List<ColumnAttr>
+            base.Form_KeyDown(sender, e);
+            if (e.KeyCode == Keys.F1) tlbl_save.PerformClick();
+        }
+
+        public override void InitForm()
+        {
+            base.InitForm();
+            ucdg.NoPage();
+            ucdg.CurrentCellChanged += (s, e) =>
             {
-                new ColumnAttr("dictLabel", "名称", 180),
-                new ColumnAttr("dictValue", "值", 100),
-                new ColumnAttr("sort", "排序", 60),
-                new ColumnAttr("remark", "备注", 150),
+                if (ucdg.CurrentRow != null) SetCurrent(ucdg.CurrentRow.DataBoundItem as Dict);
             };
+            ucdg.BindEvents((dg, pageNum, pageSize) =>
+            {
+                List<Dict> items = erpApi.getByDictKey(DictKey) ?? new List<Dict>();
+                ucdg.Total = items.Count;
+                SetDGColumnAttr(dg, items.OrderBy(o => o.sort).ToList(), new List<ColumnAttr>
+                {
+                    new ColumnAttr("dictLabel", "名称", 200, DataGridViewContentAlignment.MiddleLeft),
+                    new ColumnAttr("dictValue", "值", 150, DataGridViewContentAlignment.MiddleLeft),
+                    new ColumnAttr("sort", "序号", 60, DataGridViewContentAlignment.MiddleRight),
+                });
+            });
+            SetCurrent(null);
         }
 
         protected override void QueryData()
         {
-            base.QueryData();
             ucdg.QueryData();
         }
 
-        private void Save()
+        /// <summary>
+        /// Shows item in the edit boxes; null starts a new entry.
+        /// </summary>
+        private void SetCurrent(Dict item)
         {
-            Exec("保存字典", () =>
-            {
-                if (string.IsNullOrWhiteSpace(tBox_label.Text))
-                {
-                    ShowInfo("名称不能为空！");
-                    return;
-                }
-                var rf = new DictRf
-                {
-                    id = current?.id ?? 0,
-                    dictLabel = tBox_label.Text.Trim(),
-                    dictValue = tBox_value.Text.Trim(),
-                    dictTypeId = current?.dictTypeId.ToString() ?? dictKey,
-                    status = 1,
-                };
-                if (current == null) erpApi.dictAdd(rf);
-                else erpApi.dictEdit(rf);
-                current = null;
-                tBox_label.Text = tBox_value.Text = "";
-                ucdg.QueryData();
-            });
+            Current = item;
+            tBox_label.Text = item?.dictLabel ?? "";
+            tBox_value.Text = item?.dictValue ?? "";
+            nDown_sort.Value = item?.sort ?? 0;
+            tlbl_del.Enabled = item != null;
         }
 
-        private void Delete()
+        public override void DataAddAndUpdateExec()
         {
-            Exec("删除字典", () =>
+            if (!CheckValue(tBox_label.Text.Trim(), "名称 不能为空！", () => tBox_label.Focus())) return;
+            if (!CheckValue(tBox_value.Text.Trim(), "值 不能为空！", () => tBox_value.Focus())) return;
+            var rf = new DictRf
             {
-                var item = ucdg.CurrentRow?.DataBoundItem as Dict;
-                if (item == null || !MessageBoxAsk("您是否要真的删除？", "删除字典")) return;
-                erpApi.dictDel(item.id);
-                ucdg.QueryData();
+                dictLabel = tBox_label.Text.Trim(),
+                dictValue = tBox_value.Text.Trim(),
+                sort = nDown_sort.Value,
+                status = 1
+            };
+            Dict saved;
+            if (Current != null)
+            {
+                rf.id = Current.id;
+                rf.dictTypeId = Current.dictTypeId.ToString();
+                rf.color = Current.color;
+                saved = erpApi.dictEdit(rf);
+            }
+            else
+            {
+                DictType type = erpApi.dictTypeGetModelByKey(DictKey);
+                if (type == null)
+                {
+                    ShowErrorInfo("字典类别不存在：" + DictKey);
+                    return;
+                }
+                rf.dictTypeId = type.typeId.ToString();
+                erpApi.dictAdd(rf);
+                saved = (erpApi.getByDictKey(DictKey) ?? new List<Dict>()).FirstOrDefault(w => w.dictValue == rf.dictValue);
+            }
+            Counter++;
+            Frm_QueryData();
+            CallBack?.Invoke(saved);
+        }
+
+        private void tlbl_del_Click(object sender, EventArgs e)
+        {
+            Exec("删除", () =>
+            {
+                if (Current == null || !MessageBoxAsk("确定删除 " + Current.dictLabel + " 吗？")) return;
+                erpApi.dictDel(Current.id);
+                Counter++;
+                Frm_QueryData();
+                CallBack?.Invoke(null);
             });
         }
     }
