@@ -238,6 +238,11 @@ namespace velnovan.CustomControl.WinForm
             timer.Start();
         }
 
+        public void StopTimer()
+        {
+            if (timer != null) timer.Stop();
+        }
+
         /// <summary>
         /// 定时器事件（定时器线程）
         /// </summary>
@@ -323,6 +328,11 @@ namespace velnovan.CustomControl.WinForm
         {
             form.StartPosition = FormStartPosition.CenterParent;
             form.ShowDialog(owner);
+        }
+
+        public void ShowWindowNoRefresh<T>(BaseForm owner, T form) where T : Form
+        {
+            ShowWindowNoRefresh(owner, (Form)form);
         }
         #endregion
 
@@ -628,7 +638,7 @@ namespace velnovan.CustomControl.WinForm
         /// <summary>
         /// False, after showing msg and running focus, when value is empty.
         /// </summary>
-        public bool CheckValue(object value, string msg, Action focus)
+        public bool CheckValue(object value, string msg, Action focus = null)
         {
             if (value != null && !string.IsNullOrWhiteSpace(value.ToString())) return true;
             ShowErrorInfo(msg);
@@ -638,9 +648,9 @@ namespace velnovan.CustomControl.WinForm
         #endregion
 
         #region 颜色
-        public static Color Color_Green = Color.FromArgb(192, 255, 192);
-        public static Color Color_Red = Color.FromArgb(255, 192, 192);
-        public static Color Color_Yellow = Color.FromArgb(255, 255, 192);
+        public readonly Color Color_Green = Color.FromArgb(192, 255, 192);
+        public readonly Color Color_Red = Color.FromArgb(255, 192, 192);
+        public readonly Color Color_Yellow = Color.FromArgb(255, 255, 192);
 
         /// <summary>
         /// Fills panel with a legend: one label a colour, with its name.
@@ -687,6 +697,21 @@ namespace velnovan.CustomControl.WinForm
             Exec("打印预览", () => LoadPrintOrder(printOrder, head, lines).CustomPreview());
         }
 
+        public void PrintByPrintOrder<THead, TLine>(string printOrder, THead head, IEnumerable<TLine> lines, int printNum = 1)
+        {
+            PrintByPrintOrder(printOrder, (object)head, lines, printNum);
+        }
+
+        public void PrintByPrintOrderNoAsk<THead, TLine>(string printOrder, THead head, IEnumerable<TLine> lines, int printNum = 1)
+        {
+            PrintByPrintOrderNoAsk(printOrder, (object)head, lines, printNum);
+        }
+
+        public void PreviewByPrintOrder<THead, TLine>(string printOrder, THead head, IEnumerable<TLine> lines)
+        {
+            PreviewByPrintOrder(printOrder, (object)head, lines);
+        }
+
         /// <summary>
         /// The report layout stored with the print order, loaded with {head, lines} as its data.
         /// </summary>
@@ -700,6 +725,133 @@ namespace velnovan.CustomControl.WinForm
             helper.report.ConnectionString = "XML";
             helper.LoadDataFromXML(velnovan.Common.json.NTJsonHelper.SerializeObj(new { head = head, lines = lines }));
             return helper;
+        }
+        #endregion
+
+        #region 嵌入窗体、控件取值、延时执行、颜色字典
+        /// <summary>
+        /// Shows form inside parent, filling it (clear: parent's controls are removed first;
+        /// show: the form is shown at once).
+        /// </summary>
+        public void FormAddToCtrAutoSize(Form form, Control parent, bool clear = true, bool show = true)
+        {
+            if (clear) parent.Controls.Clear();
+            form.TopLevel = false;
+            form.FormBorderStyle = FormBorderStyle.None;
+            form.Dock = DockStyle.Fill;
+            parent.Controls.Add(form);
+            if (show) form.Show();
+        }
+
+        /// <summary>
+        /// Fills the controls inside container from model: a control named prefix_name (tBox_code,
+        /// nDown_price, chBox_flag, ...) takes the value of model's property name.
+        /// </summary>
+        public void SetCtrlValue<T>(T model, Control container)
+        {
+            if (model == null) return;
+            foreach (Control ctr in container.Controls)
+            {
+                if (ctr.HasChildren && !(ctr is NumericUpDown)) SetCtrlValue(model, ctr);
+                int i = ctr.Name.IndexOf('_');
+                if (i < 0) continue;
+                var p = typeof(T).GetProperty(ctr.Name.Substring(i + 1));
+                if (p == null) continue;
+                object value = p.GetValue(model);
+                if (ctr is NumericUpDown nDown) nDown.Value = Convert.ToDecimal(value ?? 0);
+                else if (ctr is CheckBox chBox) chBox.Checked = Convert.ToInt32(value ?? 0) == 1;
+                else if (ctr is DateTimePicker dTime) { if (value is DateTime time) dTime.Value = time; }
+                else ctr.Text = value?.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Runs a save (update) step inside Exec.
+        /// </summary>
+        public void UpdateData(Action action)
+        {
+            Exec("更新数据", action);
+        }
+
+        /// <summary>
+        /// Runs action on form's UI thread after the current event has finished.
+        /// </summary>
+        public void DelayLoad(Form form, Action action)
+        {
+            if (form.IsHandleCreated) form.BeginInvoke(action);
+            else form.Shown += (s, e) => action();
+        }
+
+        /// <summary>
+        /// Focuses nDown and selects its text, so typing replaces the value.
+        /// </summary>
+        public void NumericUpDownFocus(NumericUpDown nDown)
+        {
+            nDown.Focus();
+            nDown.Select(0, nDown.Text.Length);
+        }
+
+        /// <summary>
+        /// Legend of the order lists: executed orders (status 1) are green.
+        /// </summary>
+        public void DicColorExec(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 0, Name = "未执行", Color = Color.White },
+                new BaseColorDic { ID = 1, Name = "已执行", Color = Color_Green },
+            });
+        }
+
+        /// <summary>
+        /// Legend of the base price list: checked prices (checkStatus 1) are green.
+        /// </summary>
+        public void DicBasePriceCheckStatus(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 0, Name = "未审核", Color = Color.White },
+                new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
+            });
+        }
+
+        /// <summary>
+        /// Legend of the contract states, from the contract status dictionary (colour "r,g,b").
+        /// </summary>
+        public void DicColorContract(Panel panel)
+        {
+            var colors = new List<BaseColorDic>();
+            foreach (var dict in erpApi.DicBusContractStatusDic() ?? new List<Dict>())
+            {
+                var rgb = (dict.color ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                if (rgb.Length < 3) continue;
+                colors.Add(new BaseColorDic { Name = dict.dictLabel, Color = Color.FromArgb(int.Parse(rgb[0]), int.Parse(rgb[1]), int.Parse(rgb[2])) });
+            }
+            GetBaseDicColor(panel, colors);
+        }
+
+        /// <summary>
+        /// Row colours of receipts and payments by handleFlow (10 直接收款, 20 需对账).
+        /// </summary>
+        public List<BaseColorDic> GlCollectionRecordHandleFlowColors()
+        {
+            return new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 10, Name = "直接收款", Color = Color.White },
+                new BaseColorDic { ID = 20, Name = "需对账", Color = Color_Yellow },
+            };
+        }
+
+        /// <summary>
+        /// Row colours of contract receipts by approveStatus (0 未审核, 1 已审核).
+        /// </summary>
+        public List<BaseColorDic> ContractCollectionApproveStatusColors()
+        {
+            return new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 0, Name = "未审核", Color = Color.White },
+                new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
+            };
         }
         #endregion
     }
