@@ -1,3 +1,4 @@
+using velnovan.bus.common.common.carDriver;
 using velnovan.bus.common.common.Item;
 using static velnovan.Common.Common.API;
 using velnovan.api.orm.dataContext.model;
