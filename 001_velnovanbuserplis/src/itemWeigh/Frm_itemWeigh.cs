@@ -494,7 +494,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 return;
             }
             // The batch form gets the selected ids, with mode 1 from the copy button.
-            ShowWindow(new Frm_itemWeighBatchUpdate(list,1), this);
+            ShowWindow(this, new Frm_itemWeighBatchUpdate(list,1));
         }
 
         /// <summary>
@@ -510,7 +510,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 return;
             }
             // The same batch form opens with mode 2 from the edit button.
-            ShowWindow(new Frm_itemWeighBatchUpdate(list,2), this);
+            ShowWindow(this, new Frm_itemWeighBatchUpdate(list,2));
         }
 
 
@@ -555,7 +555,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             dgContentAction<LibItemWeigh>(sender, e, (dg, item) =>
             {
                 // Double-clicking opens the existing record by its id.
-                ShowWindow(new Frm_itemWeighUpdate(item.id), this);
+                ShowWindow(this, new Frm_itemWeighUpdate(item.id));
             });
         }
 
@@ -610,7 +610,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 switch (name)
                 {
                     case "btn_Details":
-                        ShowWindow(new Frm_itemWeighUpdate(item.id), this);
+                        ShowWindow(this, new Frm_itemWeighUpdate(item.id));
                         break;
                 }
             });
@@ -642,7 +642,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
         private void openWbItem()
         {
             // Id 0 is what both add paths (F1 and the add link) pass to the detail form.
-            ShowWindow(new Frm_itemWeighUpdate(0), this);
+            ShowWindow(this, new Frm_itemWeighUpdate(0));
         }
 
         private void chBox_selectDate_CheckedChanged(object sender, EventArgs e)
