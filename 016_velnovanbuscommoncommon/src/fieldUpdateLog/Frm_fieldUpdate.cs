@@ -351,7 +351,7 @@ namespace velnovan.bus.common.common.fieldUpdateLog
                     //预览控件
                     ShowWindowNoRefresh(this, new Frm_imageView(clickImage));
                 },
-                isCover: true)
+                isEdit: true)
             {
                 Height = 100,
                 Width = 100,

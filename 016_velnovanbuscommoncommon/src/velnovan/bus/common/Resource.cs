@@ -12,5 +12,11 @@ namespace velnovan.bus.common
         {
             get { return new Bitmap(16, 16); }
         }
+
+        /// <summary>打印图标（空白占位）</summary>
+        internal static Image 打印
+        {
+            get { return new Bitmap(16, 16); }
+        }
     }
 }
