@@ -388,7 +388,7 @@ namespace velnovan.bus.erp.common.common.Purchase
                     StockId = item.stockId;
                 }
 
-            }));
+            }, true));
         }
 
         /// <summary>
