@@ -10,6 +10,7 @@ using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.Common.Common;
 using velnovan.Common.Log4;
+using velnovan.Common.MQ.RabbitMQ;
 using velnovan.Common.reporter;
 using velnovan.CustomControl.Print;
 using velnovan.CustomControl.WinFormSunnyui;
@@ -852,6 +853,177 @@ namespace velnovan.CustomControl.WinForm
                 new BaseColorDic { ID = 0, Name = "未审核", Color = Color.White },
                 new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
             };
+        }
+        #endregion
+
+        #region 任务、运输、销售、出入库的颜色字典，计划打印，日志，导出，报表图片
+        /// <summary>
+        /// Row colours of tasks by status (1 新建, 2 审核, 3 结案, 4 作废).
+        /// </summary>
+        public List<BaseColorDic> TaskStatusColors()
+        {
+            return new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 1, Name = "新建", Color = Color.White },
+                new BaseColorDic { ID = 2, Name = "审核", Color = Color_Green },
+                new BaseColorDic { ID = 3, Name = "结案", Color = Color_Yellow },
+                new BaseColorDic { ID = 4, Name = "作废", Color = Color_Red },
+            };
+        }
+
+        public void DicColorTaskStatus(Panel panel)
+        {
+            GetBaseDicColor(panel, TaskStatusColors());
+        }
+
+        /// <summary>
+        /// Legend of the delivery notes, from the note flag dictionary (colour "r,g,b" or hex).
+        /// </summary>
+        public void DicColorTran(Panel panel)
+        {
+            var colors = new List<BaseColorDic>();
+            foreach (var dict in erpApi.TranFlagDic() ?? new List<Dict>())
+            {
+                if (string.IsNullOrEmpty(dict.color)) continue;
+                colors.Add(new BaseColorDic { Name = dict.dictLabel, Color = API.StringToColor(dict.color) });
+            }
+            GetBaseDicColor(panel, colors);
+        }
+
+        /// <summary>
+        /// Legend of the sales list: approved rows green, an unanalysed price, pump or freight cell red.
+        /// </summary>
+        public void DicColorProutTranSale(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
+                new BaseColorDic { ID = 0, Name = "未分析", Color = Color_Red },
+            });
+        }
+
+        /// <summary>
+        /// Legend of the sales by approveStatus (1 已审核 green).
+        /// </summary>
+        public void DicColorProductTranSaleApproveStatus(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 0, Name = "未审核", Color = Color.White },
+                new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
+            });
+        }
+
+        /// <summary>
+        /// Legend of the stock account log by document type (10 进货单 green, 50 销售单 red).
+        /// </summary>
+        public void DicColorOrder(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 10, Name = "进货单", Color = Color_Green },
+                new BaseColorDic { ID = 50, Name = "销售单", Color = Color_Red },
+            });
+        }
+
+        /// <summary>
+        /// Row colours of transport statements by approveStatus (0 未审核, 1 已审核).
+        /// </summary>
+        public List<BaseColorDic> ProductTranAccountApproveStatusColors()
+        {
+            return new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 0, Name = "未审核", Color = Color.White },
+                new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
+            };
+        }
+
+        /// <summary>
+        /// Row colours of outsourced production by executeStatus (0 未执行, 1 已执行).
+        /// </summary>
+        public List<BaseColorDic> ProductOutSorceExecuteStatusColors()
+        {
+            return new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 0, Name = "未执行", Color = Color.White },
+                new BaseColorDic { ID = 1, Name = "已执行", Color = Color_Green },
+            };
+        }
+
+        /// <summary>
+        /// Prints (or previews) the delivery note (102.003) of one scheduled load: the load's
+        /// information as head and its plan as lines. isAsk asks before printing.
+        /// </summary>
+        public void PrintPlan(long planId, long planItemId, bool isPreview, bool isAsk)
+        {
+            object head = erpApi.ProductTaskPlanItemGetInfo(planItemId);
+            object plan = erpApi.ProductTaskPlanGetModel(planId);
+            if (isPreview) PreviewByPrintOrder("102.003", head, plan);
+            else if (isAsk) PrintByPrintOrder("102.003", head, plan);
+            else PrintByPrintOrderNoAsk("102.003", head, plan);
+        }
+
+        /// <summary>
+        /// Appends msg to a log box (red for errors); the box is cleared after 1000 lines.
+        /// </summary>
+        public void RichTextBoxLog(RichTextBox rBox, string msg, bool isError = false, bool isNeedTime = false)
+        {
+            if (rBox.IsDisposed) return;
+            if (++CtrLogIndex > 1000)
+            {
+                rBox.Clear();
+                CtrLogIndex = 0;
+            }
+            if (isNeedTime) msg = DateTime.Now.ToString("MM-dd HH:mm:ss") + ">" + msg;
+            rBox.SelectionColor = isError ? Color.Red : Color.Black;
+            rBox.AppendText(msg + "\n");
+            rBox.SelectionStart = rBox.Text.Length;
+            rBox.ScrollToCaret();
+        }
+
+        /// <summary>
+        /// Asks where to save an Excel file; empty when cancelled.
+        /// </summary>
+        public string SaveFileGetFileName()
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Excel文件|*.xlsx", FileName = Text + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx" })
+            {
+                return dialog.ShowDialog(this) == DialogResult.OK ? dialog.FileName : "";
+            }
+        }
+
+        /// <summary>
+        /// Fills the Excel template stored on the server (by its file sid) with data and saves it
+        /// where the user chooses.
+        /// </summary>
+        public void ExportToExcelByTemplate(string templateSid, object data)
+        {
+            string template = erpApi.DownloadTempFileToDisk(templateSid);
+            string fileName = SaveFileGetFileName();
+            if (string.IsNullOrEmpty(fileName)) return;
+            velnovan.excel.ExcelHelper.SaveAsByTemplate(fileName, template, data);
+            ShowInfo("导出数据成功！");
+        }
+
+        /// <summary>
+        /// Renders the report of the print order with head and lines to a picture under the
+        /// queue's folder in the temp directory; progress goes to onMsg, failures to onError.
+        /// </summary>
+        public void ToPicture<THead, TLine>(MQQueue queue, THead head, IEnumerable<TLine> lines, string printOrder, Action<string> onMsg, Action<string> onError)
+        {
+            try
+            {
+                onMsg?.Invoke("开始生成图片：" + printOrder);
+                string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), queue.ToString());
+                System.IO.Directory.CreateDirectory(folder);
+                string fileName = System.IO.Path.Combine(folder, DateTime.Now.ToString("yyyyMMddHHmmss") + ".png");
+                LoadPrintOrder(printOrder, head, lines).report.ExportDirect(gregn6Lib.GRExportType.gretIMG, fileName, false, false);
+                onMsg?.Invoke("图片已生成：" + fileName);
+            }
+            catch (Exception ex)
+            {
+                onError?.Invoke("生成图片失败：" + ex.Message);
+            }
         }
         #endregion
     }
