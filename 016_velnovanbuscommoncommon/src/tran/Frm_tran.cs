@@ -1,4 +1,5 @@
 using Quartz;
+using velnovan.Common.MQ.RabbitMQ;
 using velnovan.bus.common.common.Cancel;
 using velnovan.bus.common.common.CombineSend;
 using velnovan.api.orm.dataContext;
