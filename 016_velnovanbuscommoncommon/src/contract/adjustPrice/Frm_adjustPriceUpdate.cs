@@ -49,7 +49,8 @@ namespace velnovan.bus.common.common.contract.adjustPrice {
         /// </summary>
         public override void InitForm() {
             base.InitForm();
-            dTime_adjustTime.Text = AnalysisNowDate;
+            // Set as a value: Mono reads a picker's Text only in its custom format (yyyy-MM-dd HH时).
+            dTime_adjustTime.Value = DateTime.Parse(AnalysisNowDate);
             InitDataGridView(dataGridView1);
             // Contract fields come from the contract and stay read-only. Only fax, copy-to, page
             // count, file code and send time are editable.

@@ -1,0 +1,261 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using velnovan.api.orm.dataContext;
+using velnovan.api.orm.erp;
+using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.common.common.contract.adjustPrice;
+using velnovan.bus.common.common.contract.price;
+using velnovan.bus.common.common.contract.price.special;
+using velnovan.bus.common.common.contract.price.tranFee;
+using velnovan.CustomControl.WinForm;
+using Xunit;
+
+namespace velnovan.Tests
+{
+    /// <summary>
+    /// Part 016, contracts: the screens run under Xvfb against the ERP stand-in or a local server.
+    /// Dialogs the screens open (message boxes, windows) are closed by a timer that notes them.
+    /// </summary>
+    public class Part016ContractTests
+    {
+        private static ErpServer.ErpServer StandIn()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string data = Path.Combine(Path.GetDirectoryName(typeof(Part016ContractTests).Assembly.Location), "data.json");
+            var server = new ErpServer.ErpServer(port, data);
+            server.Start();
+            BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+            BaseForm.erpApi.AccessToken = BaseForm.erpApi.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
+            return server;
+        }
+
+        /// <summary>
+        /// Closes every other window that opens while it runs: message boxes are noted by their
+        /// text, other windows handed to onWindow first.
+        /// </summary>
+        private sealed class DialogCloser : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 50 };
+            public List<string> Messages { get; } = new List<string>();
+
+            public DialogCloser(Form main, Action<Form> onWindow = null)
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible).ToList())
+                    {
+                        var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (text != null) Messages.Add((string)text.GetValue(f));
+                        else onWindow?.Invoke(f);
+                        f.Close();
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose() => timer.Dispose();
+        }
+
+        private static void Pump()
+        {
+            for (int i = 0; i < 10; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        private static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            Pump();
+        }
+
+        private static IEnumerable<T> Find<T>(Control parent) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T t) yield return t;
+                foreach (T inner in Find<T>(c)) yield return inner;
+            }
+        }
+
+        [Fact]
+        public void A_contracts_empty_load_fee_bands_are_saved_and_open_again_as_the_first_band_and_numbered_bands()
+        {
+            using (StandIn())
+            {
+                try
+                {
+                    long headId;
+                    using (var web = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+                    {
+                        web.Headers["Authorization"] = "Bearer " + BaseForm.erpApi.AccessToken;
+                        web.Headers["Content-Type"] = "application/json";
+                        string reply = web.UploadString(BaseForm.erpApi.Url + "/erp/contracthead/add", "{\"customContractNo\":\"HT-7\",\"priceCheckFlag\":0}");
+                        headId = (long)Newtonsoft.Json.Linq.JObject.Parse(reply)["data"]["id"];
+                    }
+                    using (var form = new Frm_tranFeeResult(headId) { ShowInTaskbar = false })
+                    using (var closer = new DialogCloser(form))
+                    {
+                        form.Show();
+                        Pump();
+                        var first = Find<UCTranFeeSimple>(form).Single();
+                        first.MaxNum = 3;
+                        first.IsContainMax = 1;
+                        first.Freight = 100;
+                        Click(form, "tlbl_add_Click");
+                        var band = Find<UCTranFee>(form).Single();
+                        Assert.Equal(2, band.Serial);
+                        band.MinNum = 3;
+                        band.MaxNum = 6;
+                        band.IsContainMax = 1;
+                        band.Freight = 60;
+                        band.LoadNum = 6;
+                        Click(form, "tlbl_save_Click");
+                        Assert.Equal(new[] { "保存成功" }, closer.Messages);
+                    }
+
+                    var saved = BaseForm.erpApi.XsContractTranFeeGetListByContractId(headId).OrderBy(f => f.serial).ToList();
+                    Assert.Equal(new[] { headId, headId }, saved.Select(f => f.headId));
+                    Assert.Equal(0, saved[0].isContainMin);
+                    Assert.Equal(0m, saved[0].loadNum);
+
+                    using (var form = new Frm_tranFeeResult(headId) { ShowInTaskbar = false })
+                    {
+                        form.Show();
+                        Pump();
+                        var first = Find<UCTranFeeSimple>(form).Single();
+                        Assert.Equal(1, first.Serial);
+                        Assert.Equal(3m, first.MaxNum);
+                        Assert.Equal(100m, first.Freight);
+                        var band = Find<UCTranFee>(form).Single();
+                        Assert.Equal(2, band.Serial);
+                        Assert.Equal(3m, band.MinNum);
+                        Assert.Equal(60m, band.Freight);
+                        Assert.Equal(6m, band.LoadNum);
+                        form.Close();
+                    }
+                }
+                finally
+                {
+                    BaseForm.erpApi = null;
+                }
+            }
+        }
+
+        [Fact]
+        public void Deleting_a_middle_band_renumbers_the_bands_after_it_from_two_up()
+        {
+            using (var server = new LocalServer { Reply = (r, b) => "{\"code\":\"200\",\"data\":{\"id\":0,\"priceCheckFlag\":0}}" })
+            {
+                BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+                try
+                {
+                    using (var form = new Frm_tranFeeResult(0) { ShowInTaskbar = false })
+                    using (new DialogCloser(form))
+                    {
+                        form.Show();
+                        Pump();
+                        for (int i = 0; i < 3; i++) Click(form, "tlbl_add_Click");
+                        var bands = Find<UCTranFee>(form).ToList();
+                        Assert.Equal(new[] { 2, 3, 4 }, bands.Select(b => b.Serial));
+                        bands[2].Freight = 44;
+                        Find<Button>(bands[1]).Single(b => b.Text == "删除").PerformClick();
+                        Pump();
+                        bands = Find<UCTranFee>(form).ToList();
+                        Assert.Equal(new[] { 2, 3 }, bands.Select(b => b.Serial));
+                        Assert.Equal(44m, bands[1].Freight);
+                        form.Close();
+                    }
+                }
+                finally
+                {
+                    BaseForm.erpApi = null;
+                }
+            }
+        }
+
+        [Fact]
+        public void A_special_concrete_item_without_a_name_is_not_saved()
+        {
+            using (var server = new LocalServer())
+            {
+                BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+                try
+                {
+                    using (var form = new Frm_specialResult(3) { ShowInTaskbar = false })
+                    using (var closer = new DialogCloser(form))
+                    {
+                        form.Show();
+                        Pump();
+                        Click(form, "tlbl_add_Click");
+                        var item = Find<UCSpecialItem>(form).Single();
+                        item.Price = 12;
+                        Click(form, "tlbl_save_Click");
+                        Assert.Equal(new[] { "名称不能为空！" }, closer.Messages);
+                        lock (server.Requests) Assert.DoesNotContain(server.Requests, r => r.Method == "POST");
+                        form.Close();
+                    }
+                }
+                finally
+                {
+                    BaseForm.erpApi = null;
+                }
+            }
+        }
+
+        [Fact]
+        public void The_adjust_price_list_opens_a_notice_with_its_contract_and_its_own_id()
+        {
+            string page = "{\"code\":\"200\",\"total\":1,\"rows\":[{\"id\":9,\"contractId\":5,\"receiptUnit\":\"某建设公司\",\"adjustSum\":20,\"isUpDown\":2}]}";
+            using (var server = new LocalServer
+            {
+                Reply = (r, b) => r.Url.AbsolutePath.EndsWith("/contractadjustprice/get_all") ? page
+                    : r.Url.AbsolutePath.EndsWith("/dict/getByDictKey") ? "{\"code\":\"200\",\"data\":[]}" : "{\"code\":\"200\"}"
+            })
+            {
+                BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+                try
+                {
+                    using (var form = new Frm_adjustPrice(null) { ShowInTaskbar = false })
+                    {
+                        Frm_adjustPriceUpdate opened = null;
+                        long contractId = 0, id = 0;
+                        using (new DialogCloser(form, f =>
+                        {
+                            if (f is Frm_adjustPriceUpdate u && opened == null) { opened = u; contractId = u.ContractId; id = u.ID; }
+                        }))
+                        {
+                            form.Show();
+                            Pump();
+                            var dg = ((velnovan.CustomControl.UCDG)form.GetType().GetField("ucdg1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).DG;
+                            Assert.Equal(1, dg.Rows.Count);
+                            dg.CurrentCell = dg.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                            form.GetType().GetMethod("Ucdg1_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                                .Invoke(form, new object[] { dg, new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, 0) });
+                            Pump();
+                        }
+                        Assert.NotNull(opened);
+                        Assert.Equal(5, contractId);
+                        Assert.Equal(9, id);
+                        form.Close();
+                    }
+                }
+                finally
+                {
+                    BaseForm.erpApi = null;
+                }
+            }
+        }
+    }
+}
