@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
@@ -22,25 +20,20 @@ namespace velnovan.Tests
     /// Part 016, contracts: the screens run under Xvfb against the ERP stand-in or a local server.
     /// Dialogs the screens open (message boxes, windows) are closed by a timer that notes them.
     /// </summary>
+    [Collection("BaseForm")]
     public class Part016ContractTests
     {
         private static ErpServer.ErpServer StandIn()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string data = Path.Combine(Path.GetDirectoryName(typeof(Part016ContractTests).Assembly.Location), "data.json");
-            var server = new ErpServer.ErpServer(port, data);
-            server.Start();
+            var server = ErpStandIn.Start();
             BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
             BaseForm.erpApi.AccessToken = BaseForm.erpApi.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
             return server;
         }
 
         /// <summary>
-        /// Closes every other window that opens while it runs: message boxes are noted by their
-        /// text, other windows handed to onWindow first.
+        /// Closes the windows the screen under test opens while it runs: message boxes are noted
+        /// by their text, the part's windows handed to onWindow first.
         /// </summary>
         private sealed class DialogCloser : IDisposable
         {
@@ -55,7 +48,8 @@ namespace velnovan.Tests
                     {
                         var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         if (text != null) Messages.Add((string)text.GetValue(f));
-                        else onWindow?.Invoke(f);
+                        else if (f.GetType().Namespace.StartsWith("velnovan.bus.common")) onWindow?.Invoke(f);
+                        else continue;
                         f.Close();
                     }
                 };
