@@ -64,11 +64,12 @@ namespace velnovan.bus.common.common.contract.add
             {
                 var head = erpApi.XsContractHeadGetModel(id);
                 if (head == null) return;
-                // 同名同类型的字段原样带入，保存时不丢失本窗口不显示的字段
+                // 同名字段原样带入（请求里为 long 的时间按毫秒时间戳），保存时不丢失本窗口不显示的字段
                 foreach (var p in typeof(XsContractHeadRf).GetProperties())
                 {
-                    var hp = head.GetType().GetProperty(p.Name);
-                    if (hp != null && hp.PropertyType == p.PropertyType && p.CanWrite) p.SetValue(rf, hp.GetValue(head));
+                    object v = head.GetType().GetProperty(p.Name)?.GetValue(head);
+                    if (v is System.DateTime t && p.PropertyType == typeof(long)) v = new System.DateTimeOffset(t).ToUnixTimeMilliseconds();
+                    if (v != null && p.CanWrite && p.PropertyType.IsInstanceOfType(v)) p.SetValue(rf, v);
                 }
                 tBox_customContractNo.Text = rf.customContractNo;
                 tBox_customerName.Text = rf.customerName;
