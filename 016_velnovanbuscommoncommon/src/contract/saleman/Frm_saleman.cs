@@ -10,7 +10,7 @@ using velnovan.Common.reporter;
 namespace velnovan.bus.common.common.contract.saleman
 {
     /// <summary>
-    /// 选择人员: the enabled users from the server, filtered by name; a double click hands the user to the caller and closes.
+    /// 选择人员: the users from the server, filtered by name; a double click hands the user to the caller and closes.
     /// </summary>
     public class Frm_saleman : BaseForm
     {
@@ -54,7 +54,7 @@ namespace velnovan.bus.common.common.contract.saleman
             base.InitForm();
             ucdg.BindEvents((dg, pageNum, pageSize) =>
             {
-                var pageInfo = erpApi.getUserList(null, "", tBox_filter.Text.Trim(), 1, "", pageNum, pageSize);
+                var pageInfo = erpApi.getUserList(null, "", tBox_filter.Text.Trim(), null, "", pageNum, pageSize);
                 ucdg.Total = pageInfo.total;
                 ucdg.ColumnType = ComputerColumnType.TypeIsNull;
                 SetDGColumnAttr(dg, pageInfo.rows, ColumnAttrs());
