@@ -83,12 +83,12 @@ namespace velnovan.bus.erp.lis.appraise
 
         private void Preview()
         {
-            if (ID > 0) PreviewByPrintOrder("104.003", erpApi.LibAppraiseGetModel(ID));
+            if (ID > 0) PreviewByPrintOrder("104.003", erpApi.LibAppraiseGetPrintInfo(ID));
         }
 
         private void Print()
         {
-            if (ID > 0) PrintByPrintOrder("104.003", erpApi.LibAppraiseGetModel(ID));
+            if (ID > 0) PrintByPrintOrder("104.003", erpApi.LibAppraiseGetPrintInfo(ID));
         }
 
         private void InitializeComponent()

@@ -79,12 +79,12 @@ namespace velnovan.bus.erp.lis.notice
 
         private void Preview()
         {
-            if (ID > 0) PreviewByPrintOrder("104.005", erpApi.LibNoticeGetModel(ID));
+            if (ID > 0) PreviewByPrintOrder("103.009", erpApi.LibNoticeGetPrintInfo(ID));
         }
 
         private void Print()
         {
-            if (ID > 0) PrintByPrintOrder("104.005", erpApi.LibNoticeGetModel(ID));
+            if (ID > 0) PrintByPrintOrder("103.009", erpApi.LibNoticeGetPrintInfo(ID));
         }
 
         private void InitializeComponent()
