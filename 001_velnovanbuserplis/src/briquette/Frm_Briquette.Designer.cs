@@ -84,7 +84,7 @@ namespace velnovan.bus.erp.lis.briquette
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.panel6 = new System.Windows.Forms.Panel();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.rtBox_printLog = new Sunny.UI.UIRichTextBox();
+            this.rtBox_printLog = new System.Windows.Forms.RichTextBox();
             this.panel7 = new System.Windows.Forms.Panel();
             this.but_print = new System.Windows.Forms.Button();
             this.but_preview = new System.Windows.Forms.Button();
@@ -968,6 +968,6 @@ namespace velnovan.bus.erp.lis.briquette
         private System.Windows.Forms.TextBox tBox_testResults1;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.GroupBox groupBox3;
-        private Sunny.UI.UIRichTextBox rtBox_printLog;
+        private System.Windows.Forms.RichTextBox rtBox_printLog;
     }
 }
