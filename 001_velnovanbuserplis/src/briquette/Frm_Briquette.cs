@@ -1,3 +1,4 @@
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.erp.modular.lib.pojo.vo.LibBriquetteVo;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.CustomControl.WinForm;
@@ -621,8 +622,8 @@ namespace velnovan.bus.erp.lis.briquette
                                                             pageNum,
                                                             pageSize);
                     ucdg.Total = page.total;
-                    ucdg.ColumnType = ComputerColumnType.LibBriquette;
-                    SetDGColumnAttr(UID, ComputerColumnType.LibBriquette, dg, page.rows, erpApi.LibBriquetteColumns());
+                    ucdg.ColumnType = ComputerColumnType.BriquetteList;
+                    SetDGColumnAttr(UID, ComputerColumnType.BriquetteList, dg, page.rows, erpApi.LibBriquetteColumns());
                 });
             });
             #endregion
@@ -824,6 +825,20 @@ namespace velnovan.bus.erp.lis.briquette
         private void tlbl_setDateConfig_Click(object sender, EventArgs e)
         {
             ShowWindow(this,new Frm_BriquetteDateConfig());
+        }
+
+        /// <summary>
+        /// The status legend: one label a briquette status of ColorDic, in its "r,g,b" colour.
+        /// </summary>
+        private void DicColorBriquetee(Panel panel)
+        {
+            var colors = new List<BaseColorDic>();
+            foreach (var dict in ColorDic.Where(w => !string.IsNullOrEmpty(w.color)))
+            {
+                string[] strs = dict.color.Split(new char[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+                colors.Add(new BaseColorDic() { Name = dict.dictLabel, Color = Color.FromArgb(int.Parse(strs[0]), int.Parse(strs[1]), int.Parse(strs[2])) });
+            }
+            GetBaseDicColor(panel, colors);
         }
     }
 }

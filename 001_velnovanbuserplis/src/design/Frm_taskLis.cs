@@ -1,3 +1,6 @@
+using velnovan.bus.erp.lis.notice;
+using velnovan.bus.erp.lis.design.planRatio;
+using static velnovan.Common.Common.API;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.lib.model;
@@ -88,11 +91,11 @@ namespace velnovan.bus.erp.lis.design
                     string addFrom = cBox_addFrom.Text == "全部" ? "" : cBox_addFrom.Text;
                     #endregion
 
-                    var data = erpApi.ProductTaskLisGetList(IsCheck, isSelected, startTime, endTime, no, productProjectName, productConstructionName, isToss, typeName, status, strengthLevel, pourPosition, addFrom, pageNum, pageSize);
+                    var data = erpApi.ProductTaskLisGetList(IsCheck, isSelected, startTime, endTime, no, productProjectName, productConstructionName, isToss ? 1 : 0, typeName, status, strengthLevel, pourPosition, addFrom, "", pageNum, pageSize);
 
                     ucdg.Total = data.total;
                     // The column type is set before SetDGColumnAttr is called with the same type.
-                    ucdg.ColumnType = ComputerColumnType.ProductTaskLisCar;
+                    ucdg.ColumnType = ComputerColumnType.LisTaskList;
 
                     #region 显示汇总数据
                     // The totals come from the response head, not summed from the rows on this
@@ -109,7 +112,7 @@ namespace velnovan.bus.erp.lis.design
                     ucdg.DisplayTotal(dic);
                     #endregion
 
-                    SetDGColumnAttr(UID, ComputerColumnType.ProductTaskLisCar, ucdg.DG, data.rows, erpApi.ProductTaskColumns());
+                    SetDGColumnAttr(UID, ComputerColumnType.LisTaskList, ucdg.DG, data.rows, erpApi.ProductTaskColumns());
                 });
             });
 
@@ -305,7 +308,7 @@ namespace velnovan.bus.erp.lis.design
 
             // The task is copied into a dynamic object so the print template can take extra or
             // renamed fields.
-            dynamic dd = ConvertToDynamic(task);
+            dynamic dd = ToDynamic(task);
             //施工单位(监管平台内施工单位为productConstructionName，不选择固定施工单位)
             dd.buildUser = erpApi.SysConfigGetValue("100.000.001");
             //工程名称改为通用名称
@@ -706,5 +709,17 @@ namespace velnovan.bus.erp.lis.design
         /// raise both and query twice.
         /// </summary>
         private void cBox_query_strengthLevel_TextChanged(object sender, EventArgs e) => Frm_QueryData();
+
+        /// <summary>
+        /// The legend of the row colours Ucdg_DataBindingComplete sets: tossed green, printed yellow.
+        /// </summary>
+        private void DicColorIsLisPlanOrder(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>()
+            {
+                new BaseColorDic() { ID = 1, Name = "已抛转", Color = Color_Green },
+                new BaseColorDic() { ID = 2, Name = "已打印", Color = Color_Yellow },
+            });
+        }
     }
 }

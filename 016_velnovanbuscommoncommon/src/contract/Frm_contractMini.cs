@@ -145,7 +145,7 @@ namespace velnovan.bus.common.common.contract
                     if (supplyStatus == -1) supplyStatus = null;
                     var data = erpApi.XsContractHeadGetList(includeCheck, startTime, endTime, sysContractNo,
                         salemanName, contractType, sellProjectName, productPlace, strMixStation, strOrderCompany,
-                        status, details, supplyStatus, "", dataSource: DataSource, pageNum: pageNum, rows: pageSize);
+                        status, details, supplyStatus, "", dataSource: DataSource, pageNum: pageNum, pageSize: pageSize);
                     // Total is set before the rows are bound, so the pager reflects this result
                     // set.
                     ucdg.Total = data.total;
@@ -270,62 +270,62 @@ namespace velnovan.bus.common.common.contract
         {
             List<velnovan.Common.reporter.ColumnAttr> attrs = new List<velnovan.Common.reporter.ColumnAttr>();
 
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("id", "编号", 65, DataGridViewContentAlignment.MiddleCenter, visible: false));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("status", "状态", 65, DataGridViewContentAlignment.MiddleCenter));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("contractType", "合同类型", 85, DataGridViewContentAlignment.MiddleCenter));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("supplyStatus", "供应状态", 65, DataGridViewContentAlignment.MiddleCenter));
 
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("signTime", "签订日期", 70, DataGridViewContentAlignment.MiddleCenter));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("sysContractNo", "系统编号", 105, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("sysContractNo", "系统编号", 105, DataGridViewContentAlignment.MiddleCenter, visible: false));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("customContractNo", "合同编号", 125, DataGridViewContentAlignment.MiddleLeft));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("orderCompany", "需方", 170, DataGridViewContentAlignment.MiddleLeft));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("mixStation", "供方", 170, DataGridViewContentAlignment.MiddleCenter));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("sellProjectName", "工程名称", 250, DataGridViewContentAlignment.MiddleLeft));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("sellConstructionName", "施工单位（销）", 200, DataGridViewContentAlignment.MiddleLeft, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("productProjectName", "工程名称（生产）", 250, DataGridViewContentAlignment.MiddleLeft, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("productConstructionName", "施工单位（生产）", 250, DataGridViewContentAlignment.MiddleLeft, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("projectLocation", "工程地点", 125, DataGridViewContentAlignment.MiddleLeft, isVisible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("sellConstructionName", "施工单位（销）", 200, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("productProjectName", "工程名称（生产）", 250, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("productConstructionName", "施工单位（生产）", 250, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("projectLocation", "工程地点", 125, DataGridViewContentAlignment.MiddleLeft, visible: false));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("productPlace", "生产地", 65, DataGridViewContentAlignment.MiddleLeft));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("area", "所在区域", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("signLocation", "签订地点", 250, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("projectCode", "工程代码", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("overTransportPrice", "超程运费", 85, DataGridViewContentAlignment.MiddleRight, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("supervisionStationCode", "质量监督站ID", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("supervisionStationName", "质量监督站", 150, DataGridViewContentAlignment.MiddleLeft, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("checkCode", "审核码", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("checkTime", "审核日期", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("checkUser", "审核人", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("checkId", "审核人ID", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("customerOde", "客户编码", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("customerName", "客户", 200, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("customerId", "客户ID", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("salemanCode", "业务员编码", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("area", "所在区域", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("signLocation", "签订地点", 250, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("projectCode", "工程代码", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("overTransportPrice", "超程运费", 85, DataGridViewContentAlignment.MiddleRight, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("supervisionStationCode", "质量监督站ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("supervisionStationName", "质量监督站", 150, DataGridViewContentAlignment.MiddleLeft, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("checkCode", "审核码", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("checkTime", "审核日期", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("checkUser", "审核人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("checkId", "审核人ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("customerOde", "客户编码", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("customerName", "客户", 200, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("customerId", "客户ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("salemanCode", "业务员编码", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("salemanName", "业务员", 65, DataGridViewContentAlignment.MiddleCenter));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("contractorName", "销售负责人", 65, DataGridViewContentAlignment.MiddleCenter));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("salemanId", "业务员ID", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contractorId", "承包人ID", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contactCode", "联系人编码", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contactName", "联系人", 65, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contactId", "联系人ID", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contactPhone", "联系人电话", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("salemanId", "业务员ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contractorId", "承包人ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contactCode", "联系人编码", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contactName", "联系人", 65, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contactId", "联系人ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("contactPhone", "联系人电话", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("distance", "运距(公里)", 85, DataGridViewContentAlignment.MiddleCenter));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("reviewTime", "评审日期", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessUser", "见证人", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessCode", "见证人编号", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("reviewNo", "评审流水号", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessId", "见证人ID", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("stopTime", "截止日期", 70, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessCompany", "见证单位", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessCompanyCode", "见证单位编码", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessCompanyId", "见证单位ID", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("reviewTime", "评审日期", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessUser", "见证人", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessCode", "见证人编号", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("reviewNo", "评审流水号", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessId", "见证人ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("stopTime", "截止日期", 70, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessCompany", "见证单位", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessCompanyCode", "见证单位编码", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("witnessCompanyId", "见证单位ID", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
 
 
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("totalfee", "合同总金额", 85, DataGridViewContentAlignment.MiddleRight, isVisible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("totalfee", "合同总金额", 85, DataGridViewContentAlignment.MiddleRight, visible: false));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("totalNum", "合同总方量", 85, DataGridViewContentAlignment.MiddleRight));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("payTotalfee", "已回款金额", 85, DataGridViewContentAlignment.MiddleRight, isVisible: false));
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("fpTotalfee", "已开票金额", 85, DataGridViewContentAlignment.MiddleRight, isVisible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("payTotalfee", "已回款金额", 85, DataGridViewContentAlignment.MiddleRight, visible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("fpTotalfee", "已开票金额", 85, DataGridViewContentAlignment.MiddleRight, visible: false));
 
-            attrs.Add(new velnovan.Common.reporter.ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, isVisible: false));
+            attrs.Add(new velnovan.Common.reporter.ColumnAttr("details", "备注", 85, DataGridViewContentAlignment.MiddleCenter, visible: false));
 
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("createUserName", "创建人", 65, DataGridViewContentAlignment.MiddleCenter));
             attrs.Add(new velnovan.Common.reporter.ColumnAttr("createTime", "创建时间", 125, DataGridViewContentAlignment.MiddleCenter));

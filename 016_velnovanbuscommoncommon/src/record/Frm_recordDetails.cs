@@ -1,9 +1,11 @@
+using static velnovan.Common.Common.API;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
+using velnovan.bus.common.common.carDriver;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productGoodsRecord;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanVo;
@@ -431,7 +433,7 @@ namespace velnovan.bus.common.common.record
         private void Print(bool preview = false)
         {
             // 初始化
-            dynamic data = this.ToDynamic(new List<object>() { CurrentPlan, CurrentRecord });
+            dynamic data = ToDynamic(new List<object>() { CurrentPlan, CurrentRecord });
             // Values set after ToDynamic take precedence over the same-named fields merged from
             // the plan and the record.
             data.productTime = this.CurrentRecord.productTime;

@@ -11,6 +11,7 @@ using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.Common.Common;
 using velnovan.Common.Log4;
+using velnovan.Common.MQ.RabbitMQ;
 using velnovan.Common.reporter;
 using velnovan.CustomControl.Print;
 using velnovan.CustomControl.WinFormSunnyui;
@@ -782,6 +783,9 @@ namespace velnovan.CustomControl.WinForm
         }
         #endregion
 
+        #region 对象映射
+        #endregion
+
         #region 颜色
         public readonly Color Color_Green = Color.FromArgb(192, 255, 192);
         public readonly Color Color_Red = Color.FromArgb(255, 192, 192);
@@ -1019,6 +1023,72 @@ namespace velnovan.CustomControl.WinForm
             helper.report.ConnectionString = "XML";
             helper.LoadDataFromXML(velnovan.Common.json.NTJsonHelper.SerializeObj(new { head = head, lines = lines }));
             return helper;
+        }
+        #endregion
+
+        #region 嵌入窗体、控件取值、延时执行、颜色字典
+        /// <summary>
+        /// Runs action on form's UI thread after the current event has finished.
+        /// </summary>
+        public void DelayLoad(Form form, Action action)
+        {
+            if (form.IsHandleCreated) form.BeginInvoke(action);
+            else form.Shown += (s, e) => action();
+        }
+
+        #endregion
+
+        #region 任务、运输、销售、出入库的颜色字典，计划打印，日志，导出，报表图片
+        /// <summary>
+        /// Prints (or previews) the delivery note (102.003) of one scheduled load: the load's
+        /// information as head and its plan as lines. isAsk asks before printing.
+        /// </summary>
+        public void PrintPlan(long planId, long planItemId, bool isPreview, bool isAsk)
+        {
+            object head = erpApi.ProductTaskPlanItemGetInfo(planItemId);
+            object plan = erpApi.ProductTaskPlanGetModel(planId);
+            if (isPreview) PreviewByPrintOrder("102.003", head, plan);
+            else if (isAsk) PrintByPrintOrder("102.003", head, plan);
+            else PrintByPrintOrderNoAsk("102.003", head, plan);
+        }
+
+        /// <summary>
+        /// Appends msg to a log box (red for errors); the box is cleared after 1000 lines.
+        /// </summary>
+        public void RichTextBoxLog(RichTextBox rBox, string msg, bool isError = false, bool isNeedTime = false)
+        {
+            if (rBox.IsDisposed) return;
+            if (++CtrLogIndex > 1000)
+            {
+                rBox.Clear();
+                CtrLogIndex = 0;
+            }
+            if (isNeedTime) msg = DateTime.Now.ToString("MM-dd HH:mm:ss") + ">" + msg;
+            rBox.SelectionColor = isError ? Color.Red : Color.Black;
+            rBox.AppendText(msg + "\n");
+            rBox.SelectionStart = rBox.Text.Length;
+            rBox.ScrollToCaret();
+        }
+
+        /// <summary>
+        /// Renders the report of the print order with head and lines to a picture under the
+        /// queue's folder in the temp directory; progress goes to onMsg, failures to onError.
+        /// </summary>
+        public void ToPicture<THead, TLine>(MQQueue queue, THead head, IEnumerable<TLine> lines, string printOrder, Action<string> onMsg, Action<string> onError)
+        {
+            try
+            {
+                onMsg?.Invoke("开始生成图片：" + printOrder);
+                string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), queue.ToString());
+                System.IO.Directory.CreateDirectory(folder);
+                string fileName = System.IO.Path.Combine(folder, DateTime.Now.ToString("yyyyMMddHHmmss") + ".png");
+                LoadPrintOrder(printOrder, head, lines).report.ExportDirect(gregn6Lib.GRExportType.gretIMG, fileName, false, false);
+                onMsg?.Invoke("图片已生成：" + fileName);
+            }
+            catch (Exception ex)
+            {
+                onError?.Invoke("生成图片失败：" + ex.Message);
+            }
         }
         #endregion
     }

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo;
+using velnovan.api.orm.erp.modular.xsht.pojo.vo.xsContractSpecialPriceVo;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.reporter;
@@ -63,7 +64,7 @@ public class Frm_special : BaseForm {
 		ucdg_list.BindEvents((dg, pageIndex, pageSize) => {
 			var pageNationInfo = erpApi.XsContractSpecialPriceGetList(ContractId , 0,0);
 			ucdg_list.Total = pageNationInfo.total;
-			SetDGColumnAttr<xsContractSpecialPriceVo.XsContractSpecialPriceVo>(dg,pageNationInfo.rows,ColumnAttrs(),false);
+			SetDGColumnAttr<XsContractSpecialPriceVo>(dg,pageNationInfo.rows,ColumnAttrs(),false);
 		});
 		ucdg_list.NoPage();
 	}
@@ -97,7 +98,7 @@ public class Frm_special : BaseForm {
 			 if(item == null) return;
 			 switch (name) {
 				case "btn_details":
-					this.ShowWindow<Frm_specialPriceUpdate>(new Frm_specialPriceUpdate(this.ContractId, item.id));
+					this.ShowWindow<Frm_specialPriceUpdate>(this, new Frm_specialPriceUpdate(this.ContractId, item.id));
 					break;
 			 }
 		 });
@@ -106,7 +107,7 @@ public class Frm_special : BaseForm {
 	private void Ucdg_list_CellDoubleClick(object sender,DataGridViewCellEventArgs e) {
 		 dgContentAction<XsContractSpecialPrice>(sender, e, (DataGridView dg, XsContractSpecialPrice item) => {
 			 if(item != null) { 
-			 this.ShowWindow<Frm_specialPriceUpdate>(new Frm_specialPriceUpdate(this.ContractId, item.id));
+			 this.ShowWindow<Frm_specialPriceUpdate>(this, new Frm_specialPriceUpdate(this.ContractId, item.id));
 			 }
 		 });
 	}
@@ -117,8 +118,8 @@ public class Frm_special : BaseForm {
 	/// </summary>
 	public override List<ColumnAttr> ColumnAttrs() {
 		return new List<ColumnAttr>() {
-			new ColumnAttr("btn_details","…", 25, ColumnType.按钮列, true),
-			new ColumnAttr("specialName","特殊砼名称",200, true, DataGridViewContentAlignment.MiddleLeft, true, true),
+			new ColumnAttr("btn_details","…", 25, ColumnType.DisableButton, true),
+			new ColumnAttr("specialName","特殊砼名称",200, DataGridViewContentAlignment.MiddleLeft, true, true),
 			new ColumnAttr("price","价格",85, DataGridViewContentAlignment.MiddleRight, true, true),
 			new ColumnAttr("priceType","计价类型",150, DataGridViewContentAlignment.MiddleCenter , true, true),
 			new ColumnAttr("createUserName","创建人",85, DataGridViewContentAlignment.MiddleCenter, true, true),
@@ -132,7 +133,7 @@ public class Frm_special : BaseForm {
 	}
 
 	private void tlbl_add_Click(object sender,EventArgs e) {
-		this.ShowWindow<Frm_specialPriceUpdate>(new Frm_specialPriceUpdate(ContractId, 0));
+		this.ShowWindow<Frm_specialPriceUpdate>(this, new Frm_specialPriceUpdate(ContractId, 0));
 	}
 	/// <summary>
 	/// Clicking the grid control reloads the list.
@@ -144,7 +145,7 @@ public class Frm_special : BaseForm {
 		Exec("删除", () => {
 			var dg = ucdg_list.DG;
 			if(dg.CurrentRow == null) { return; }
-			var item = dg.CurrentRow.DgRowToEntity<XsContractSpecialPrice>();
+			var item = DgRowToEntity<XsContractSpecialPrice>(dg.CurrentRow);
 			// A row that cannot be read into an entity gets a prompt instead of a delete.
 			if(item == null) {
 				ShowInfo("请先选择一条记录后再进行操作！","提示");
@@ -254,9 +255,9 @@ public class Frm_special : BaseForm {
 			// 
 			// ucdg_list
 			// 
-			this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.DTG;
+			this.ucdg_list._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
 			this.ucdg_list.BackColor = System.Drawing.Color.White;
-			this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.DTG;
+			this.ucdg_list.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
 			this.ucdg_list.ContextMenuStrip = this.contextMenuStrip1;
 			this.ucdg_list.DataBindIndex = 1;
 			this.ucdg_list.Dock = System.Windows.Forms.DockStyle.Fill;
