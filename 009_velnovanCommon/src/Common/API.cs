@@ -1663,7 +1663,7 @@ namespace velnovan.Common.Common
                 foreach (var item in parameters)
                 {
                     string theKey = System.Web.HttpUtility.UrlEncode(item.Key);
-                    string theValue = System.Web.HttpUtility.UrlEncode(item.Value.ToString());
+                    string theValue = System.Web.HttpUtility.UrlEncode(Convert.ToString(item.Value));
                     stringBuilder.Append(string.Format("{0}={1}&", theKey, theValue));
                 }
                 stringBuilder.Remove(stringBuilder.Length - 1, 1);
