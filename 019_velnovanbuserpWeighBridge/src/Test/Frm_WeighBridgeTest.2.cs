@@ -10,6 +10,7 @@ using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.wb.model;
+using VelnoVan.Utils;
 
 namespace velnovan.bus.erp.WeighBridge.Test
 {
