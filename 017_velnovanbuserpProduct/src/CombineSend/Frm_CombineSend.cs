@@ -159,8 +159,8 @@ namespace velnovan.bus.erp.Product.CombineSend
                 // Total is the count reported by the server for paging. The sums below cover only
                 // the rows of the current page, at most 30 with the default PageSize.
                 ucdg.Total = res.total;
-                ucdg.ColumnType = ComputerColumnType.productTran查询;
-                SetDGColumnAttr(UID, ComputerColumnType.productTran查询, dg, res.rows, erpApi.ProductTranCombineColumn());
+                ucdg.ColumnType = ComputerColumnType.OrderCombineSendList;
+                SetDGColumnAttr(UID, ComputerColumnType.OrderCombineSendList, dg, res.rows, erpApi.ProductTranCombineColumn());
 
 
                  Dictionary<string, object> dic = new Dictionary<string, object>();
@@ -197,7 +197,7 @@ namespace velnovan.bus.erp.Product.CombineSend
             {
                 switch (name)
                 {
-                    case ComputerColumn.btn_del:
+                    case "btn_del":
                         SelectTrans.RemoveAll(w => w.id == item.id);
                         QuerySelecTrans();
                         break;
@@ -246,14 +246,14 @@ namespace velnovan.bus.erp.Product.CombineSend
                 var dict = ColorDic.Where(w => w.dictValue ==item.flag.ToString()).SingleOrDefault();
                 if (dict!=null)
                 {
-                    row.DefaultCellStyle.BackColor = dict.color.StringToColor();
+                    row.DefaultCellStyle.BackColor = API.StringToColor(dict.color);
                 }
                 if (item.isAck ==1)
                 {
                     var t = row.Cells["btn_ok"] as DataGridViewDisableButtonCell;
                     t.Enabled = false;
                     var ackDict = ColorDic.Where(w => w.dictLabel =="已确认").SingleOrDefault();
-                    row.DefaultCellStyle.BackColor = ackDict.color.StringToColor();
+                    row.DefaultCellStyle.BackColor = API.StringToColor(ackDict.color);
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace velnovan.bus.erp.Product.CombineSend
             {
                 switch (name)
                 {
-                    case ComputerColumn.btn_ok:
+                    case "btn_ok":
                         if (item.isAck ==1)
                         {
                             return;
@@ -956,9 +956,9 @@ namespace velnovan.bus.erp.Product.CombineSend
             // 
             // ucdg
             // 
-            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.通用列;
+            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.BackColor = System.Drawing.Color.White;
-            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.通用列;
+            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.ContextMenuStrip = this.conMenu_main;
             this.ucdg.DataBindIndex = 1;
             this.ucdg.Dock = System.Windows.Forms.DockStyle.Fill;

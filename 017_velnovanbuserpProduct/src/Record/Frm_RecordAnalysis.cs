@@ -745,9 +745,9 @@ namespace velnovan.bus.erp.Product.Record
             // 
             // ucdg_detail
             // 
-            this.ucdg_detail._columnType = velnovan.api.orm.erp.ComputerColumnType.Db;
+            this.ucdg_detail._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_detail.BackColor = System.Drawing.Color.White;
-            this.ucdg_detail.ColumnType = velnovan.api.orm.erp.ComputerColumnType.Db;
+            this.ucdg_detail.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg_detail.DataBindIndex = 1;
             this.ucdg_detail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucdg_detail.ExecTimeout = 5000;

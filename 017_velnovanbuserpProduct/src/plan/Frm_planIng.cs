@@ -228,7 +228,7 @@ namespace velnovan.bus.erp.Product.plan
                 // Rows must be bound to ProductTaskPlanItemVo, since item is used below without a
                 // null check.
                 var item = row.DataBoundItem as ProductTaskPlanItemVo;
-                var items = rows?.Where(w => w.flag != (int)ProductTaskPlanItemFlag.Back)?.ToList();
+                var items = rows?.Where(w => w.flag != (int)ProductTaskPlanItemFlag.Create)?.ToList();
                 var index = items?.FindIndex(f => f.id == item.id);
                 // These Enabled flags are what the click handler checks. Waiting, executing,
                 // returned and deleted rows lose cancel and move-to-top, a finished row loses
@@ -236,35 +236,35 @@ namespace velnovan.bus.erp.Product.plan
                 // unchanged.
                 switch ((ProductTaskPlanItemFlag)(item.flag))
                 {
-                    case ProductTaskPlanItemFlag.Wait://排队
+                    case ProductTaskPlanItemFlag.Recieved://排队
                         {
                             (row.Cells["btn_cancel"] as DataGridViewDisableButtonCell).Enabled = false;
                             (row.Cells["btn_head"] as DataGridViewDisableButtonCell).Enabled = false;
                         }
                         break;
-                    case ProductTaskPlanItemFlag.ExcuteIng://开始计划
+                    case ProductTaskPlanItemFlag.Producting://开始计划
                         {
                             (row.Cells["btn_cancel"] as DataGridViewDisableButtonCell).Enabled = false;
                             (row.Cells["btn_head"] as DataGridViewDisableButtonCell).Enabled = false;
                         }
                         break;
-                    case ProductTaskPlanItemFlag.ExcuteEnd://任务计划结束
+                    case ProductTaskPlanItemFlag.ProductOk://任务计划结束
                         {
                             (row.Cells["btn_cancel"] as DataGridViewDisableButtonCell).Enabled = false;
                         }
                         break;
-                    case ProductTaskPlanItemFlag.TaskClose:
+                    case ProductTaskPlanItemFlag.Suspend:
                         {
                             (row.Cells["btn_cancel"] as DataGridViewDisableButtonCell).Enabled = true;
                         }
                         break;
-                    case ProductTaskPlanItemFlag.Back:
+                    case ProductTaskPlanItemFlag.Create:
                         {
                             (row.Cells["btn_cancel"] as DataGridViewDisableButtonCell).Enabled = false;
                             (row.Cells["btn_head"] as DataGridViewDisableButtonCell).Enabled = false;
                         }
                         break;
-                    case ProductTaskPlanItemFlag.Del:
+                    case ProductTaskPlanItemFlag.Cancel:
                         {
                             (row.Cells["btn_cancel"] as DataGridViewDisableButtonCell).Enabled = false;
                             (row.Cells["btn_head"] as DataGridViewDisableButtonCell).Enabled = false;
