@@ -736,7 +736,7 @@ namespace velnovan.CustomControl.WinFormSunnyui
         /// <param name="msg"></param>
         /// <param name="isError"></param>
         /// <param name="isNeedTime"></param>
-        public void RichTextBoxLog(UIRichTextBox rBox, string msg, bool isError = false, bool isNeedTime = false)
+        public void RichTextBoxLog(RichTextBox rBox, string msg, bool isError = false, bool isNeedTime = false)
         {
             try
             {
