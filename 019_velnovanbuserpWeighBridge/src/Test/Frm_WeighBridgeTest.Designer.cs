@@ -558,9 +558,9 @@ namespace velnovan.bus.erp.WeighBridge.Test
             // 
             // ucdg_item
             // 
-            this.ucdg_item._columnType = velnovan.api.orm.erp.ComputerColumnType.地磅_材料;
+            this.ucdg_item._columnType = velnovan.api.orm.erp.ComputerColumnType.WeightBridgeItemList;
             this.ucdg_item.BackColor = System.Drawing.Color.White;
-            this.ucdg_item.ColumnType = velnovan.api.orm.erp.ComputerColumnType.地磅_材料;
+            this.ucdg_item.ColumnType = velnovan.api.orm.erp.ComputerColumnType.WeightBridgeItemList;
             this.ucdg_item.ContextMenuStrip = this.conMenu_item;
             this.ucdg_item.DataBindIndex = 1;
             this.ucdg_item.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1985,9 +1985,9 @@ namespace velnovan.bus.erp.WeighBridge.Test
             // 
             // ucdg_product
             // 
-            this.ucdg_product._columnType = velnovan.api.orm.erp.ComputerColumnType.地磅_材料;
+            this.ucdg_product._columnType = velnovan.api.orm.erp.ComputerColumnType.WeightBridgeConcreteList;
             this.ucdg_product.BackColor = System.Drawing.Color.White;
-            this.ucdg_product.ColumnType = velnovan.api.orm.erp.ComputerColumnType.地磅_材料;
+            this.ucdg_product.ColumnType = velnovan.api.orm.erp.ComputerColumnType.WeightBridgeConcreteList;
             this.ucdg_product.ContextMenuStrip = this.conMenu_product;
             this.ucdg_product.DataBindIndex = 1;
             this.ucdg_product.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -3101,9 +3101,9 @@ namespace velnovan.bus.erp.WeighBridge.Test
             // 
             // ucdg_car
             // 
-            this.ucdg_car._columnType = velnovan.api.orm.erp.ComputerColumnType.地磅_材料;
+            this.ucdg_car._columnType = velnovan.api.orm.erp.ComputerColumnType.WeightBridgEmptyCarList;
             this.ucdg_car.BackColor = System.Drawing.Color.White;
-            this.ucdg_car.ColumnType = velnovan.api.orm.erp.ComputerColumnType.地磅_材料;
+            this.ucdg_car.ColumnType = velnovan.api.orm.erp.ComputerColumnType.WeightBridgEmptyCarList;
             this.ucdg_car.ContextMenuStrip = this.conMenu_car;
             this.ucdg_car.DataBindIndex = 1;
             this.ucdg_car.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -212,7 +212,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             long manuId = CurrentAccount.manuId;
             string manuName = CurrentAccount.manuName;
             string monthAge = CurrentAccount.dateAge;
-            var page = erpApi.WbWeighItemAccrualGetList(manuId, manuName, monthAge);
+            var page = erpApi.WbWeighItemAccrualGetList(manuId, manuName, monthAge, 0, 0);
             SetDGColumnAttr(dg_accural, page.rows, erpApi.WbWeighItemAccrualColumns(), false);
         }
         /// <summary>
@@ -225,7 +225,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             // gives the first through the last day of March.
             DateTime startDate = FirstDayOfMonth(dTime_dateAge.Value);
             DateTime endTime = LastDayOfMonth(dTime_dateAge.Value);
-            var page = erpApi.WbWeighItemPayGetList(id, startDate, endTime);
+            var page = erpApi.WbWeighItemPayGetList(id, startDate, endTime, 0, 0);
             SetDGColumnAttr(dg_fee, page.rows, erpApi.WbWeighItemPayColumns(), false);
             // This replaces the stored payment amount with the sum of fee over this month's
             // payments, so no payments gives 0.
@@ -284,7 +284,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             if (Id <= 0)
                 return;
 
-            var page = erpApi.WbWeighItemAccountItemGetList(Id, 1);
+            var page = erpApi.WbWeighItemAccountItemGetList(Id, 1, 0);
             SetDGColumnAttr(dg_list, page.rows, erpApi.WbWeighItemAccountItemColumns(), false);
             // IsAccount must already be loaded here. Completed statements then hide the delete
             // column.
@@ -427,7 +427,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             }
 
             // The printed total owed is also given as an amount written in Chinese words.
-            item.sumOweFeeChinese = MoneyHelper.amountToChinese(item.sumOweFee);
+            item.sumOweFeeChinese = API.GetRMB(item.sumOweFee);
             return item;
         }
 
@@ -498,7 +498,7 @@ namespace velnovan.bus.erp.WeighBridge.item
                 if (dgRow == null)
                     return;
                 var model = dgRow.DataBoundItem as WbWeighItemList;
-                ShowWindow(this, new Frm_fee(model, AccrualTypeFlag.PayType));
+                ShowWindow(this, new Frm_fee(model, AccrualTypeFlag.PayFee));
              });
         }
         
@@ -510,7 +510,7 @@ namespace velnovan.bus.erp.WeighBridge.item
                 if (dgRow == null)
                     return;
                 var model = dgRow.DataBoundItem as WbWeighItemList;
-                ShowWindow(this, new Frm_fee(model, AccrualTypeFlag.ERPIniType));
+                ShowWindow(this, new Frm_fee(model, AccrualTypeFlag.DateBegin));
             });
         }
 

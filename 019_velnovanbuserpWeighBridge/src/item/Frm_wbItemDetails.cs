@@ -141,13 +141,13 @@ namespace velnovan.bus.erp.WeighBridge.item
                 switch (alagn)
                 {
                     case "left":
-                        list.Add(new ColumnAttr(field, lable, width, index, DataGridViewContentAlignment.MiddleLeft, true, true));
+                        list.Add(new ColumnAttr(field, lable, width, DataGridViewContentAlignment.MiddleLeft, true, true) { index = index });
                         break;
                     case "right":
-                        list.Add(new ColumnAttr(field, lable, width, index, DataGridViewContentAlignment.MiddleRight, true, true));
+                        list.Add(new ColumnAttr(field, lable, width, DataGridViewContentAlignment.MiddleRight, true, true) { index = index });
                         break;
                     case "conter":
-                        list.Add(new ColumnAttr(field, lable, width, index, DataGridViewContentAlignment.MiddleCenter, true, true));
+                        list.Add(new ColumnAttr(field, lable, width, DataGridViewContentAlignment.MiddleCenter, true, true) { index = index });
                         break;
                     default:
                         break;

@@ -191,7 +191,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             PageInfo<WbWeighItemList> info = erpApi.WbWeighItemListGetList(select, startTime, endTime, weighNo, carSerial, carNo, manuId, manu, itemName, consignee, check, type, pageIndex, pageSize);
 
             ucdg.Total = info.total;
-            ucdg.ColumnType = ComputerColumnType.PriceShow;
+            ucdg.ColumnType = ComputerColumnType.WbItemList;
             var data = info.rows;
             // The totals are sums over the current page only, not over info.total records. With 30
             // rows per page and 95 records, they cover the 30 rows shown.
@@ -203,7 +203,7 @@ namespace velnovan.bus.erp.WeighBridge.item
                 { "结算金额", data.Sum(s => s.settleTotalFee) }
             };
             ucdg.DisplayTotal(totalInfo);
-            SetDGColumnAttr(UID, ComputerColumnType.PriceShow, ucdg.DG, info.rows, erpApi.WbWeighItemListColumns());
+            SetDGColumnAttr(UID, ComputerColumnType.WbItemList, ucdg.DG, info.rows, erpApi.WbWeighItemListColumns());
             return info;
         }
 
@@ -443,7 +443,7 @@ namespace velnovan.bus.erp.WeighBridge.item
 
             if (row == null) return;
             var item = row.DataBoundItem as WbWeighItemList;
-            ShowWindowNoRefresh(this, new Frm_fee(item, AccrualTypeFlag.WeighBridgeMaterial));
+            ShowWindowNoRefresh(this, new Frm_fee(item, AccrualTypeFlag.PayFee));
         }
         private void tItem_detail_Click(object sender, EventArgs e)
         {

@@ -243,9 +243,9 @@ namespace velnovan.bus.erp.WeighBridge.wbCar
             // 
             // ucdg
             // 
-            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.LogisticsPurchase;
+            this.ucdg._columnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.BackColor = System.Drawing.Color.White;
-            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.LogisticsPurchase;
+            this.ucdg.ColumnType = velnovan.api.orm.erp.ComputerColumnType.TypeIsNull;
             this.ucdg.ContextMenuStrip = this.conMenu_car;
             this.ucdg.DataBindIndex = 1;
             this.ucdg.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -318,8 +318,8 @@ namespace velnovan.bus.erp.WeighBridge.wbCar
                 PageInfo<WbCar> pageInfo = erpApi.WbCarGetList(justCanUse,startTime, endTime,carSerial,carNo, cBox_justLatest.Checked, pageNum, pageSize);
                 ucdg.Total      = pageInfo.total;
 
-                ucdg.ColumnType = ComputerColumnType.TabPageList;
-                this.SetDGColumnAttr(UID, ComputerColumnType.TabPageList, ucdg.DG, pageInfo.rows, erpApi.WbCarManColumns());
+                ucdg.ColumnType = ComputerColumnType.WbEmptyCarList;
+                this.SetDGColumnAttr(UID, ComputerColumnType.WbEmptyCarList, ucdg.DG, pageInfo.rows, erpApi.WbCarManColumns());
 
             });
         }

@@ -97,8 +97,8 @@ namespace velnovan.bus.erp.WeighBridge.wbCar
                     // page size of 30, a total of 95 gives 4 pages.
                     ucdg.Total      = pageInfo.total;
 
-                    ucdg.ColumnType = ComputerColumnType.TabPageList;
-                    this.SetDGColumnAttr(UID, ComputerColumnType.TabPageList, ucdg.DG, pageInfo.rows, erpApi.WbCarManColumns());
+                    ucdg.ColumnType = ComputerColumnType.WbEmptyCarList;
+                    this.SetDGColumnAttr(UID, ComputerColumnType.WbEmptyCarList, ucdg.DG, pageInfo.rows, erpApi.WbCarManColumns());
 
                 });
             });
