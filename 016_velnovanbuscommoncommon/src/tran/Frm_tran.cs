@@ -201,7 +201,7 @@ namespace velnovan.bus.common.common.tran
                 var result = erpApi.ProductTranGetList(IsCheck, isAck, startTime, endTime, taskNo, recordNo, tranNo, productConstructionName, productProjectName, ratioNo, strengthLevel, plantName, flags, carNo, isNoStatistic, ContractId, pourPosition, pageIndex, pageSIze);
                 ucdg.Total = result.total;
                 //设置列属性
-                ucdg.ColumnType = ComputerColumnType.ProductTran;//设置list
+                ucdg.ColumnType = ComputerColumnType.TranOrder;//设置list
                 // Columns are fetched on every request, so the permission column below is added to
                 // a fresh list each time.
                 var columns = erpApi.ProductTranColumn();
@@ -209,7 +209,7 @@ namespace velnovan.bus.common.common.tran
                 //权限
                 VisibleActualNum(columns);
 
-                SetDGColumnAttr(UID, ComputerColumnType.ProductTran, dg, result.rows, columns);
+                SetDGColumnAttr(UID, ComputerColumnType.TranOrder, dg, result.rows, columns);
                 var info = new Dictionary<string, object>();
                 var head = result.head;
                 info.Add("数量", head.quantity);
@@ -592,7 +592,7 @@ namespace velnovan.bus.common.common.tran
                                     {
                                         field="settleNum",
                                         fieldName="结算方量",
-                                        boxType = BoxType.TEXTBOX,
+                                        boxType = BoxType.TEXT,
                                         preValue=item.settleNum.ToString(),
                                         newValue=item.settleNum.ToString()
                                     },
@@ -602,7 +602,7 @@ namespace velnovan.bus.common.common.tran
                                         fieldName="发货类别",
                                         preValue=item.sendType,
                                         newValue=item.sendType,
-                                        boxType = BoxType.COMBOX,
+                                        boxType = BoxType.SELECT,
                                         dics=erpApi.TranSendTypeCombobox()
                                     },
                                     new FieldUpdateItemBo()
@@ -611,7 +611,7 @@ namespace velnovan.bus.common.common.tran
                                         fieldName="并单标志",
                                         preValue=item.mergeFlag,
                                         newValue=item.mergeFlag,
-                                        boxType = BoxType.COMBOX,
+                                        boxType = BoxType.SELECT,
                                         dics = new List<ComboboxDic>
                                         {
                                                  new ComboboxDic
@@ -673,7 +673,7 @@ namespace velnovan.bus.common.common.tran
                 var dict = ColorDic.Where(w => w.dictValue == item.flag.ToString()).SingleOrDefault();
                 if (dict != null)
                 {
-                    row.DefaultCellStyle.BackColor = dict.color.StringToColor();
+                    row.DefaultCellStyle.BackColor = API.StringToColor(dict.color);
                 }
                 // Applied after the flag colour, so the confirmed colour wins for confirmed rows.
                 if (item.isAck == 1)
@@ -686,7 +686,7 @@ namespace velnovan.bus.common.common.tran
                         // Exactly one ColorDic entry must carry the label 已确认. With none, dict1 is
                         // null on the next line.
                         var dict1 = ColorDic.Where(w => w.dictLabel == "已确认").SingleOrDefault();
-                        row.DefaultCellStyle.BackColor = dict1.color.StringToColor();
+                        row.DefaultCellStyle.BackColor = API.StringToColor(dict1.color);
                     }
                 }
                 // Same test as the signNum branch of Ucdg_CellDoubleClick. A red cell marks a sign
@@ -1171,7 +1171,7 @@ namespace velnovan.bus.common.common.tran
         {
             // Uses the pickers' range, unlike the image, which uses the fixed 17:30 window.
             var data = ProductTranSumInfo();
-            PreviewByPrintOrder<object, TranListSumVo>("102.011", data.Item1, data.Item2);
+            PreviewByPrintOrder("102.011", data.Item1, data.Item2);
         }
 
         /// <summary>
