@@ -239,6 +239,14 @@ namespace velnovan.CustomControl.WinForm
         }
 
         /// <summary>
+        /// Stops the timer StartTimer started, if any.
+        /// </summary>
+        public void StopTimer()
+        {
+            timer?.Stop();
+        }
+
+        /// <summary>
         /// 定时器事件（定时器线程）
         /// </summary>
         public virtual void Timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
