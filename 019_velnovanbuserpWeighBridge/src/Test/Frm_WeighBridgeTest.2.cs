@@ -24,7 +24,7 @@ namespace velnovan.bus.erp.WeighBridge.Test
 
         object ProductPrint(WbWeighProductLog item)
         {
-            dynamic dyp = ToDynamic(item);
+            dynamic dyp = API.ToDynamic(item);
             dyp.grossWeightDateTime = item.grossWeightTime;
             dyp.grossWeightTime = item.grossWeightTime;
             // The weights are divided by 1000 and shown with a 吨 suffix. The result depends on the

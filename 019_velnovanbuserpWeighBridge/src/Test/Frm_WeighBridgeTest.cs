@@ -14,7 +14,7 @@ namespace velnovan.bus.erp.WeighBridge.Test
         /// <returns></returns>
         private dynamic GetPrintItem(WbWeighItemLog item)
         {
-            dynamic print_item = ToDynamic(item);
+            dynamic print_item = velnovan.Common.Common.API.ToDynamic(item);
 
             decimal specialWeight = nDown_specialWeight.Value;
             print_item.grossWeightDateTime = item.tareWeightTime;

@@ -2,6 +2,7 @@ using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.wb.model;
 using velnovan.api.orm.erp.modular.wb.pojo.rf.wbWeighItemAccountrf;
 using velnovan.Common.Common;
+using velnovan.bus.common.common.Item;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Collections.Generic;
@@ -414,7 +415,7 @@ namespace velnovan.bus.erp.WeighBridge.item
         /// <returns></returns>
         private object PrintContentConvert(WbWeighItemAccount content)
         { 
-            var item = ToDynamic(content);
+            var item = API.ToDynamic(content);
             try
             {
                 // dateAge is month text in the picker's yyyy-MM form. A March value gives the last

@@ -179,7 +179,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             IDictionary<string, object> param = new ExpandoObject();
             param.Add("date", date);
             param.Add("lastDate", lastDate);
-            dynamic date_ = ToDynamic(param);
+            dynamic date_ = velnovan.Common.Common.API.ToDynamic(param);
 
             PreviewByPrintOrder("105.003", date_, obj);
         }
@@ -200,7 +200,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             IDictionary<string, object> param = new ExpandoObject();
             param.Add("date", date);
             param.Add("lastDate", lastDate);
-            dynamic date_ = ToDynamic(param);
+            dynamic date_ = velnovan.Common.Common.API.ToDynamic(param);
 
             if (!preview)
             {

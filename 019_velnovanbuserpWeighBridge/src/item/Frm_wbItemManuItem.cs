@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using velnovan.bus.common.common.Quotation;
+using velnovan.bus.common.common.Item;
 using velnovan.CustomControl.WinForm;
 
 namespace velnovan.bus.erp.WeighBridge.item
@@ -47,14 +48,14 @@ namespace velnovan.bus.erp.WeighBridge.item
             ucdg_manuList.CellClick += Ucdg_manuList_CellClick;
             ucdg_manuList.DataBindingComplete += Ucdg_list_DataBindingComplete;
             ucdg_manuList.QueryAction = ManuDetails;
-            ucdg_manuList.BindEvents();
+            ucdg_manuList.BindEvents(ManuDetails);
             ucdg_list.CellFormatting += DG_Common_CellFormatting;
             ucdg_list.CellContentClick += Ucdg_list_CellContentClick;
             ucdg_list.CellDoubleClick += Ucdg_list_CellDoubleClick;
             ucdg_list.DataBindingComplete += Ucdg_list_DataBindingComplete;
             ucdg_list.QueryAction = WbDetails;
 
-            ucdg_list.BindEvents();
+            ucdg_list.BindEvents(WbDetails);
             // This is set after both grids have their QueryAction. Changing Checked raises
             // CheckedChanged, which runs Frm_QueryData.
             chBox_selectDate.Checked = true;
