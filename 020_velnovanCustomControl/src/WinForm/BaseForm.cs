@@ -10,6 +10,7 @@ using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.Common.Common;
 using velnovan.Common.Log4;
+using velnovan.Common.MQ.RabbitMQ;
 using velnovan.Common.reporter;
 using velnovan.CustomControl.Print;
 using velnovan.CustomControl.WinFormSunnyui;
@@ -251,6 +252,57 @@ namespace velnovan.CustomControl.WinForm
         /// </summary>
         public virtual void Timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
+        }
+        #endregion
+
+        #region 消息队列
+        /// <summary>
+        /// Listening windows by queue and listener name. This build has no message broker, so a
+        /// fanout reaches the windows of this program that listen on the queue.
+        /// </summary>
+        private static readonly Dictionary<MQQueue, Dictionary<string, BaseForm>> MQListeners = new Dictionary<MQQueue, Dictionary<string, BaseForm>>();
+
+        /// <summary>
+        /// Sends msg to every listener of queue: each logs it (UI message 0) and queries again.
+        /// </summary>
+        public void RabbitMQSendMsgFanout(MQQueue queue, string msg)
+        {
+            List<BaseForm> forms;
+            lock (MQListeners)
+            {
+                forms = MQListeners.TryGetValue(queue, out var named) ? named.Values.ToList() : new List<BaseForm>();
+            }
+            foreach (var form in forms.Where(f => f.IsHandleCreated && !f.IsDisposed))
+            {
+                form.BeginInvoke(new Action(() =>
+                {
+                    form.SendUIMsg(0, msg);
+                    form.Frm_QueryData();
+                }));
+            }
+        }
+
+        /// <summary>
+        /// Listens on the plan item queue under name until the window closes (进入页面即监听 退出页面取消监听).
+        /// </summary>
+        public void ProductTaskPlanItemRefreshListener(string name)
+        {
+            lock (MQListeners)
+            {
+                if (!MQListeners.TryGetValue(MQQueue.plan_ing_queue, out var named))
+                {
+                    MQListeners[MQQueue.plan_ing_queue] = named = new Dictionary<string, BaseForm>();
+                }
+                named[name] = this;
+            }
+            FormClosed += (s, e) =>
+            {
+                lock (MQListeners)
+                {
+                    if (MQListeners[MQQueue.plan_ing_queue].TryGetValue(name, out var form) && form == this)
+                        MQListeners[MQQueue.plan_ing_queue].Remove(name);
+                }
+            };
         }
         #endregion
 
