@@ -3,6 +3,7 @@ using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.product.enumDic;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanItemVo;
 using velnovan.api.orm.erp.modular.system.model;
+using velnovan.Common.MQ.RabbitMQ;
 using velnovan.bus.common.common.plan;
 using velnovan.CustomControl.WinForm;
 using System;
@@ -47,7 +48,7 @@ namespace velnovan.bus.erp.Product.plan
                 case Keys.F1:
                     // F1 sends a fixed text to the plan_ing_queue fanout, so every consumer bound
                     // to it receives the message.
-                    RabbitMQSendMsgFanout(RabbitMQ.MQQueue.plan_ing_queue, "正在测试");
+                    RabbitMQSendMsgFanout(MQQueue.plan_ing_queue, "正在测试");
                     break;
             }
         }
@@ -592,6 +593,22 @@ namespace velnovan.bus.erp.Product.plan
                     }
                 }
             });
+        }
+
+        /// <summary>
+        /// 查询正在生产的排单: the list goes to every line's grid through UI message 2.
+        /// </summary>
+        private void TaskPlanItemingGetList()
+        {
+            Exec("查询正在生产", () => SendUIMsg(2, erpApi.ProductTaskPlanItemGetListIng()));
+        }
+
+        /// <summary>
+        /// 打印排单: the card is printed without asking, on the transport note's report (102.003).
+        /// </summary>
+        private void PrintPlan(ProductTaskPlanItemVo planCard)
+        {
+            PrintByPrintOrderNoAsk("102.003", planCard);
         }
 
         private void tlbl_queryIng_Click(object sender, EventArgs e)
