@@ -3,6 +3,7 @@ using velnovan.api.orm.erp.modular.product.pojo.rf.productGoodsCombineRf;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTranVo;
 using velnovan.api.orm.erp.modular.rfid.model;
 using velnovan.bus.common.common.car;
+using velnovan.bus.common.common.carDriver;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common;
 using System;
