@@ -703,6 +703,18 @@ namespace velnovan.CustomControl.WinForm
         public static Color Color_Yellow = Color.FromArgb(255, 255, 192);
 
         /// <summary>
+        /// Legend of the weighbridge material list's row colours: hand-made lines red, approved lines yellow.
+        /// </summary>
+        public void DicColorIsWbItemList(Panel panel)
+        {
+            GetBaseDicColor(panel, new List<BaseColorDic>
+            {
+                new BaseColorDic { ID = 1, Name = "特殊标记", Color = Color_Red },
+                new BaseColorDic { ID = 2, Name = "已审核", Color = Color_Yellow },
+            });
+        }
+
+        /// <summary>
         /// Fills panel with a legend: one label a colour, with its name.
         /// </summary>
         public void GetBaseDicColor(Panel panel, List<BaseColorDic> colors)
