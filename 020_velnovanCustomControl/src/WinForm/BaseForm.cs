@@ -240,11 +240,6 @@ namespace velnovan.CustomControl.WinForm
             timer.Start();
         }
 
-        public void StopTimer()
-        {
-            if (timer != null) timer.Stop();
-        }
-
         /// <summary>
         /// Stops the timer StartTimer started, if any.
         /// </summary>
@@ -712,18 +707,6 @@ namespace velnovan.CustomControl.WinForm
         public readonly Color Color_Green = Color.FromArgb(192, 255, 192);
         public readonly Color Color_Red = Color.FromArgb(255, 192, 192);
         public readonly Color Color_Yellow = Color.FromArgb(255, 255, 192);
-
-        /// <summary>
-        /// Legend of the weighbridge material list's row colours: hand-made lines red, approved lines yellow.
-        /// </summary>
-        public void DicColorIsWbItemList(Panel panel)
-        {
-            GetBaseDicColor(panel, new List<BaseColorDic>
-            {
-                new BaseColorDic { ID = 1, Name = "特殊标记", Color = Color_Red },
-                new BaseColorDic { ID = 2, Name = "已审核", Color = Color_Yellow },
-            });
-        }
 
         /// <summary>
         /// Fills panel with a legend: one label a colour, with its name.
