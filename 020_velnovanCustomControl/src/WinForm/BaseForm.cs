@@ -1005,69 +1005,6 @@ namespace velnovan.CustomControl.WinForm
             nDown.Focus();
             nDown.Select(0, nDown.Text.Length);
         }
-
-        /// <summary>
-        /// Legend of the order lists: executed orders (status 1) are green.
-        /// </summary>
-        public void DicColorExec(Panel panel)
-        {
-            GetBaseDicColor(panel, new List<BaseColorDic>
-            {
-                new BaseColorDic { ID = 0, Name = "未执行", Color = Color.White },
-                new BaseColorDic { ID = 1, Name = "已执行", Color = Color_Green },
-            });
-        }
-
-        /// <summary>
-        /// Legend of the base price list: checked prices (checkStatus 1) are green.
-        /// </summary>
-        public void DicBasePriceCheckStatus(Panel panel)
-        {
-            GetBaseDicColor(panel, new List<BaseColorDic>
-            {
-                new BaseColorDic { ID = 0, Name = "未审核", Color = Color.White },
-                new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
-            });
-        }
-
-        /// <summary>
-        /// Legend of the contract states, from the contract status dictionary (colour "r,g,b").
-        /// </summary>
-        public void DicColorContract(Panel panel)
-        {
-            var colors = new List<BaseColorDic>();
-            foreach (var dict in erpApi.DicBusContractStatusDic() ?? new List<Dict>())
-            {
-                var rgb = (dict.color ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                if (rgb.Length < 3) continue;
-                colors.Add(new BaseColorDic { Name = dict.dictLabel, Color = Color.FromArgb(int.Parse(rgb[0]), int.Parse(rgb[1]), int.Parse(rgb[2])) });
-            }
-            GetBaseDicColor(panel, colors);
-        }
-
-        /// <summary>
-        /// Row colours of receipts and payments by handleFlow (10 直接收款, 20 需对账).
-        /// </summary>
-        public List<BaseColorDic> GlCollectionRecordHandleFlowColors()
-        {
-            return new List<BaseColorDic>
-            {
-                new BaseColorDic { ID = 10, Name = "直接收款", Color = Color.White },
-                new BaseColorDic { ID = 20, Name = "需对账", Color = Color_Yellow },
-            };
-        }
-
-        /// <summary>
-        /// Row colours of contract receipts by approveStatus (0 未审核, 1 已审核).
-        /// </summary>
-        public List<BaseColorDic> ContractCollectionApproveStatusColors()
-        {
-            return new List<BaseColorDic>
-            {
-                new BaseColorDic { ID = 0, Name = "未审核", Color = Color.White },
-                new BaseColorDic { ID = 1, Name = "已审核", Color = Color_Green },
-            };
-        }
         #endregion
     }
 }
