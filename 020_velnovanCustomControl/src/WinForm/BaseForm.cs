@@ -619,33 +619,6 @@ namespace velnovan.CustomControl.WinForm
         }
 
         /// <summary>
-        /// Makes the grid read-only, or editable with false.
-        /// </summary>
-        public void SetDGReadonly(DataGridView dg, bool isReadonly = true)
-        {
-            dg.ReadOnly = isReadonly;
-        }
-
-        /// <summary>
-        /// Fills the tree with one node a record, each record's children under its node; action
-        /// sets the node's name, text and tag from the record.
-        /// </summary>
-        public void ToTree<T>(List<T> list, TreeView treeView, Action<object, TreeNode> action) where T : ITreeModel<T>
-        {
-            void Add(TreeNodeCollection nodes, List<T> items)
-            {
-                foreach (T item in items ?? new List<T>())
-                {
-                    TreeNode node = new TreeNode();
-                    action(item, node);
-                    nodes.Add(node);
-                    Add(node.Nodes, item.children);
-                }
-            }
-            Add(treeView.Nodes, list);
-        }
-
-        /// <summary>
         /// Saves the grid's visible columns and rows as an Excel file the user names.
         /// </summary>
         public void ExportToExcel(DataGridView dg)
@@ -1101,70 +1074,6 @@ namespace velnovan.CustomControl.WinForm
             helper.report.ConnectionString = "XML";
             helper.LoadDataFromXML(velnovan.Common.json.NTJsonHelper.SerializeObj(new { head = head, lines = lines }));
             return helper;
-        }
-        #endregion
-
-        #region 嵌入窗体、控件取值、延时执行、颜色字典
-        /// <summary>
-        /// Shows form inside parent, filling it (clear: parent's controls are removed first;
-        /// show: the form is shown at once).
-        /// </summary>
-        public void FormAddToCtrAutoSize(Form form, Control parent, bool clear = true, bool show = true)
-        {
-            if (clear) parent.Controls.Clear();
-            form.TopLevel = false;
-            form.FormBorderStyle = FormBorderStyle.None;
-            form.Dock = DockStyle.Fill;
-            parent.Controls.Add(form);
-            if (show) form.Show();
-        }
-
-        /// <summary>
-        /// Fills the controls inside container from model: a control named prefix_name (tBox_code,
-        /// nDown_price, chBox_flag, ...) takes the value of model's property name.
-        /// </summary>
-        public void SetCtrlValue<T>(T model, Control container)
-        {
-            if (model == null) return;
-            foreach (Control ctr in container.Controls)
-            {
-                if (ctr.HasChildren && !(ctr is NumericUpDown)) SetCtrlValue(model, ctr);
-                int i = ctr.Name.IndexOf('_');
-                if (i < 0) continue;
-                var p = typeof(T).GetProperty(ctr.Name.Substring(i + 1));
-                if (p == null) continue;
-                object value = p.GetValue(model);
-                if (ctr is NumericUpDown nDown) nDown.Value = Convert.ToDecimal(value ?? 0);
-                else if (ctr is CheckBox chBox) chBox.Checked = Convert.ToInt32(value ?? 0) == 1;
-                else if (ctr is DateTimePicker dTime) { if (value is DateTime time) dTime.Value = time; }
-                else ctr.Text = value?.ToString();
-            }
-        }
-
-        /// <summary>
-        /// Runs a save (update) step inside Exec.
-        /// </summary>
-        public void UpdateData(Action action)
-        {
-            Exec("更新数据", action);
-        }
-
-        /// <summary>
-        /// Runs action on form's UI thread after the current event has finished.
-        /// </summary>
-        public void DelayLoad(Form form, Action action)
-        {
-            if (form.IsHandleCreated) form.BeginInvoke(action);
-            else form.Shown += (s, e) => action();
-        }
-
-        /// <summary>
-        /// Focuses nDown and selects its text, so typing replaces the value.
-        /// </summary>
-        public void NumericUpDownFocus(NumericUpDown nDown)
-        {
-            nDown.Focus();
-            nDown.Select(0, nDown.Text.Length);
         }
         #endregion
     }
