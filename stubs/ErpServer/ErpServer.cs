@@ -164,8 +164,8 @@ namespace ErpServer
         /// <summary>
         /// The generic rules, by the verb: add/save/insert store (or change, when the id is
         /// stored), edit/update/set_/switch_ change the record of the id, del removes the matching
-        /// records, get_all/list/select read many (paged by pageNum/pageSize), any other get reads
-        /// one (null when none matches).
+        /// records, get_all/list/select (and dict/getByDictKey, a key's entries) read many (paged by
+        /// pageNum/pageSize), any other get reads one (null when none matches).
         /// </summary>
         private JObject Store(string path, List<JObject> records, string verb, JObject args, JArray items)
         {
@@ -202,7 +202,7 @@ namespace ErpServer
                 return Ok(null);
             }
             List<JObject> found = records.Where(r => Matches(r, filter)).ToList();
-            if (verb.Contains("all") || verb.StartsWith("list") || verb.StartsWith("select") || verb == "get_list")
+            if (verb.Contains("all") || verb.StartsWith("list") || verb.StartsWith("select") || verb == "get_list" || verb == "getbydictkey")
             {
                 int pageNum = (int?)args["pageNum"] ?? 0, pageSize = (int?)args["pageSize"] ?? 0;
                 var rows = pageNum > 0 && pageSize > 0 ? found.Skip((pageNum - 1) * pageSize).Take(pageSize) : found;
