@@ -95,6 +95,9 @@ namespace velnovan.bus.erp.WeighBridge.Test
         #region 材料
         void InitItem()
         {
+            // The Designer leaves these weight boxes at NumericUpDown's default maximum of 100; a scale
+            // reading goes up to 1000000, as the special weights' boxes allow.
+            foreach (var n in new[] { nDown_grossWeight, nDown_tareWeight, nDown_balanceWeight, nDown_realWeight, nDown_otherWeight, nDown_supplierWeight }) n.Maximum = 1000000;
             ucdg_item.BindEvents((dg, pageNum, pageSize) => Exec("查询材料称重记录", () =>
             {
                 var page = erpApi.WbWeighItemLogGetList(IsCheck, chBox_item_selectDate.Checked, dTime_item_StartTime.Value, dTime_item_EndTime.Value,
@@ -263,6 +266,9 @@ namespace velnovan.bus.erp.WeighBridge.Test
         #region 混凝土
         void InitProduct()
         {
+            // The Designer leaves these weight boxes at NumericUpDown's default maximum of 100; a scale
+            // reading goes up to 1000000, as the special weights' boxes allow.
+            foreach (var n in new[] { nDown_product_grossWeight, nDown_product_tareWeight, nDown_product_balanceWeight, nDown_product_realWeight, nDown_product_otherWeight }) n.Maximum = 1000000;
             ucdg_product.BindEvents((dg, pageNum, pageSize) => Exec("查询混凝土称重记录", () =>
             {
                 var page = erpApi.WbWeighProductLogGetList(IsCheck, chBox_product_query_selctTime.Checked, dTime_product_query_startTime.Value, dTime_product_query_endTime.Value,
@@ -375,6 +381,9 @@ namespace velnovan.bus.erp.WeighBridge.Test
         #region 车辆
         void InitCar()
         {
+            // The Designer leaves these weight boxes at NumericUpDown's default maximum of 100; a scale
+            // reading goes up to 1000000, as the special weights' boxes allow.
+            foreach (var n in new[] { nDown_car_weight }) n.Maximum = 1000000;
             ucdg_car.BindEvents((dg, pageNum, pageSize) => Exec("查询车辆皮重", () =>
             {
                 var page = erpApi.WbCarGetList(chBox_car_query_flag.Checked, dTime_car_query_startTime.Value, dTime_car_query_endTime.Value,
