@@ -1,0 +1,211 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using velnovan.api.orm.dataContext;
+using velnovan.api.orm.erp;
+using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.erp.Product.plan;
+using velnovan.bus.erp.WeighBridge.Test;
+using velnovan.CustomControl.WinForm;
+using velnovan.CustomControl.WinFormSunnyui;
+using Xunit;
+
+namespace velnovan.Tests
+{
+    [Collection("BaseForm")]
+    public class Part017019Tests
+    {
+        private static readonly Permission Menu = new Permission { name = "测试" };
+
+        /// <summary>
+        /// SendUIMsg from the UI thread itself, run in place: Mono's WinForms context invokes on a
+        /// control of the first UI thread of the process, which is another test's finished thread.
+        /// </summary>
+        private class SameThread : SynchronizationContext
+        {
+            public override void Send(SendOrPostCallback d, object state) => d(state);
+        }
+
+        private static T OnThisThread<T>(T form) where T : BaseSUI
+        {
+            form.synchronizationContext = new SameThread();
+            return form;
+        }
+
+        /// <summary>
+        /// The stand-in with its first data plus records (resource, JSON record), signed in as admin.
+        /// </summary>
+        private static global::ErpServer.ErpServer Start(bool signIn, params (string resource, string json)[] records)
+        {
+            string dir = Path.GetDirectoryName(typeof(ErpStandIn).Assembly.Location);
+            var data = JObject.Parse(File.ReadAllText(Path.Combine(dir, "data.json")));
+            foreach (var r in records)
+            {
+                if (data[r.resource] == null) data[r.resource] = new JArray();
+                ((JArray)data[r.resource]).Add(JObject.Parse(r.json));
+            }
+            string file = Path.Combine(Path.GetTempPath(), "erp-017019-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(file, data.ToString());
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var server = new global::ErpServer.ErpServer(port, file);
+            server.Start();
+            BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+            BaseForm.ComputerInfo = BaseForm.erpApi.SysComputerGetModel(ErpStandIn.Uid);
+            if (signIn) BaseForm.erpApi.AccessToken = BaseForm.erpApi.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
+            return server;
+        }
+
+        /// <summary>The weighbridge's scale settings: frames between STX and ETX, no timer, no receive log.</summary>
+        private static readonly (string, string)[] ScaleConfig =
+        {
+            ("config", "{\"id\":41,\"code\":\"100.004.001\",\"value\":\"02\"}"),
+            ("config", "{\"id\":42,\"code\":\"100.004.002\",\"value\":\"03\"}"),
+            ("config", "{\"id\":44,\"code\":\"100.004.004\",\"value\":\"0\"}"),
+            ("config", "{\"id\":45,\"code\":\"100.004.005\",\"value\":\"0\"}"),
+            ("config", "{\"id\":46,\"code\":\"100.004.006\",\"value\":\"500\"}"),
+        };
+
+        /// <summary>A frame of the scale as the serial port hands it over: STX, "+", digits, ETX.</summary>
+        private static byte[] Frame(string digits) => Encoding.ASCII.GetBytes("\u0002+" + digits + "\u0003");
+
+        [Fact]
+        public void The_weighbridge_takes_gross_and_tare_from_the_scale_and_saves_the_net_weight()
+        {
+            using (var server = Start(true, ScaleConfig))
+            {
+                decimal net = 0, real = 0; string id = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = OnThisThread(new Frm_WeighBridgeTest(Menu));
+                    form.Show();
+                    Application.DoEvents();
+                    ErpStandIn.Call(form, "SerialPortDataReceived", Frame("3550000"));
+                    ErpStandIn.Call(form, "ItemCalcGross");
+                    ErpStandIn.Call(form, "SerialPortDataReceived", Frame("1200000"));
+                    ErpStandIn.Call(form, "ItemCalcTare");
+                    net = ErpStandIn.Find<NumericUpDown>(form, "nDown_balanceWeight").Value;
+                    real = ErpStandIn.Find<NumericUpDown>(form, "nDown_realWeight").Value;
+                    ErpStandIn.Call(form, "ItemUpdate");
+                    id = ErpStandIn.Find<TextBox>(form, "tBox_id").Text;
+                    form.Close();
+                });
+
+                Assert.Equal("保存成功！", Assert.Single(messages));
+                Assert.Equal(2350m, net);
+                Assert.Equal(2350m, real);
+                var saved = BaseForm.erpApi.WbWeighItemLogGetModel(long.Parse(id), false);
+                Assert.Equal(3550m, saved.grossWeight);
+                Assert.Equal(1200m, saved.tareWeight);
+                Assert.Equal(2350m, saved.balanceWeight);
+            }
+        }
+
+        [Fact]
+        public void A_garbled_scale_frame_reads_as_no_weight()
+        {
+            using (var server = Start(true, ScaleConfig))
+            {
+                string reading = null; decimal gross = -1;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    var form = OnThisThread(new Frm_WeighBridgeTest(Menu));
+                    form.Show();
+                    Application.DoEvents();
+                    ErpStandIn.Call(form, "SerialPortDataReceived", Frame("35A0000"));
+                    reading = ErpStandIn.Find<Label>(form, "lbl_portData").Text;
+                    ErpStandIn.Call(form, "ItemCalcGross");
+                    gross = ErpStandIn.Find<NumericUpDown>(form, "nDown_grossWeight").Value;
+                    form.Close();
+                });
+
+                Assert.Equal("0", reading);
+                Assert.Equal(0m, gross);
+            }
+        }
+
+        [Fact]
+        public void The_plan_list_shows_the_plans_of_the_server_and_filters_by_task_number()
+        {
+            using (var server = Start(true,
+                ("taskplan", "{\"id\":1,\"taskNo\":\"T001\",\"taskPlanNo\":\"P001\",\"productProjectName\":\"一号楼\"}"),
+                ("taskplan", "{\"id\":2,\"taskNo\":\"T002\",\"taskPlanNo\":\"P002\",\"productProjectName\":\"二号楼\"}")))
+            {
+                int all = 0, filtered = 0; object project = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = OnThisThread(new Frm_plan(Menu));
+                    form.Show();
+                    Application.DoEvents();
+                    var dg = form.Controls.OfType<velnovan.CustomControl.UCDG>().Single().DG;
+                    all = dg.Rows.Count;
+                    form.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<TextBox>().Single().Text = "T002";
+                    form.Frm_QueryData();
+                    filtered = dg.Rows.Count;
+                    project = dg.Rows[0].Cells["productProjectName"].Value;
+                    form.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.Equal(2, all);
+                Assert.Equal(1, filtered);
+                Assert.Equal("二号楼", project);
+            }
+        }
+
+        [Fact]
+        public void The_running_plan_items_go_to_the_grid_of_their_production_line()
+        {
+            using (var server = Start(true,
+                ("plant", "{\"id\":1,\"name\":\"1号线\",\"isEnable\":1}"),
+                ("plant", "{\"id\":2,\"name\":\"2号线\",\"isEnable\":1}"),
+                ("plant", "{\"id\":3,\"name\":\"停用线\",\"isEnable\":0}"),
+                ("taskplanitem", "{\"id\":11,\"taskNo\":\"T001\",\"carSerial\":1,\"plantName\":\"1号线\"}"),
+                ("taskplanitem", "{\"id\":12,\"taskNo\":\"T001\",\"carSerial\":2,\"plantName\":\"2号线\"}"),
+                ("taskplanitem", "{\"id\":13,\"taskNo\":\"T002\",\"carSerial\":1,\"plantName\":\"2号线\"}")))
+            {
+                string[] lines = null; int[] counts = null;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    var form = OnThisThread(new Frm_planIng(Menu));
+                    form.Show();
+                    Application.DoEvents();
+                    lines = form.PlantDGs.Keys.Select(p => p.name).ToArray();
+                    counts = form.PlantDGs.Values.Select(dg => dg.Rows.Count).ToArray();
+                    form.Close();
+                });
+
+                Assert.Equal(new[] { "1号线", "2号线" }, lines);
+                Assert.Equal(new[] { 1, 2 }, counts);
+            }
+        }
+
+        [Fact]
+        public void A_list_the_server_refuses_shows_the_refusal_and_stays_empty()
+        {
+            using (var server = Start(false))
+            {
+                int rows = -1;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = OnThisThread(new velnovan.bus.erp.WeighBridge.item.Frm_wbItemAccount(Menu));
+                    form.Show();
+                    Application.DoEvents();
+                    rows = form.Controls.OfType<velnovan.CustomControl.UCDG>().Single().DG.Rows.Count;
+                    form.Close();
+                });
+
+                Assert.Equal(0, rows);
+                Assert.Contains(messages, m => m.Contains("未登录"));
+            }
+        }
+    }
+}
