@@ -24,17 +24,22 @@ namespace velnovan.Tests
         private static readonly Permission Menu = new Permission { name = "测试" };
 
         /// <summary>
-        /// SendUIMsg from the UI thread itself, run in place: Mono's WinForms context invokes on a
-        /// control of the first UI thread of the process, which is another test's finished thread.
+        /// SendUIMsg on the form's own thread: Mono's WinForms context invokes on a control of the
+        /// first UI thread of the process, which is another test's finished thread.
         /// </summary>
-        private class SameThread : SynchronizationContext
+        private class SameThread : System.Threading.SynchronizationContext
         {
-            public override void Send(SendOrPostCallback d, object state) => d(state);
+            private readonly Control form;
+            public SameThread(Control form) { this.form = form; }
+            public override void Send(System.Threading.SendOrPostCallback d, object state)
+            {
+                if (form.InvokeRequired) form.Invoke(d, state); else d(state);
+            }
         }
 
         private static T OnThisThread<T>(T form) where T : BaseSUI
         {
-            form.synchronizationContext = new SameThread();
+            form.synchronizationContext = new SameThread(form);
             return form;
         }
 
