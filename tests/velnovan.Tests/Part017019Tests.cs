@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
+using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.bus.erp.Product.plan;
 using velnovan.bus.erp.WeighBridge.Test;
@@ -163,6 +164,51 @@ namespace velnovan.Tests
                 Assert.Equal(2, all);
                 Assert.Equal(1, filtered);
                 Assert.Equal("二号楼", project);
+            }
+        }
+
+        private const string Plan = "{\"id\":1,\"taskNo\":\"T001\",\"status\":1,\"needTime\":\"2026-12-01 08:00:00\",\"planNum\":30,\"productProjectName\":\"一号楼\",\"productConstructionName\":\"建工\",\"details\":\"夜间浇筑\"}";
+
+        /// <summary>Opens the plan editor on plan 1, sets the quantity and project, saves; the stored plan.</summary>
+        private static (ProductTaskPlan plan, System.Collections.Generic.List<string> messages) EditPlan(string planNum)
+        {
+            var messages = ErpStandIn.OnUiThread(() =>
+            {
+                var form = OnThisThread(new Frm_planAdjust(1));
+                form.Show();
+                Application.DoEvents();
+                ErpStandIn.Find<TextBox>(form, "tBox_planNum").Text = planNum;
+                ErpStandIn.Find<TextBox>(form, "tBox_productProjectName").Text = "一号楼东";
+                ErpStandIn.Call(form, "DataUpdate");
+                form.Close();
+            });
+            return (BaseForm.erpApi.ProductTaskPlanGetModel(1), messages);
+        }
+
+        [Fact]
+        public void The_plan_editor_saves_the_changed_plan_and_keeps_what_it_does_not_show()
+        {
+            using (var server = Start(true, ("taskplan", Plan)))
+            {
+                var (plan, messages) = EditPlan("45.5");
+
+                Assert.Equal("修改数据成功！", Assert.Single(messages));
+                Assert.Equal(45.5m, plan.planNum);
+                Assert.Equal("一号楼东", plan.productProjectName);
+                Assert.Equal("夜间浇筑", plan.details);
+                Assert.Equal(1, plan.status);
+            }
+        }
+
+        [Fact]
+        public void An_empty_plan_quantity_is_saved_as_zero()
+        {
+            using (var server = Start(true, ("taskplan", Plan)))
+            {
+                var (plan, messages) = EditPlan("");
+
+                Assert.Equal("修改数据成功！", Assert.Single(messages));
+                Assert.Equal(0m, plan.planNum);
             }
         }
 
