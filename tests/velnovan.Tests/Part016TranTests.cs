@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Quartz;
+using Quartz.Impl;
+using Quartz.Impl.Matchers;
+using velnovan.api.orm.dataContext;
+using velnovan.api.orm.erp;
+using velnovan.api.orm.erp.modular.system.model;
+using velnovan.api.orm.erp.pojo.bo;
+using velnovan.bus.common.common.fieldUpdateLog;
+using velnovan.bus.common.common.tran;
+using velnovan.bus.common.common.tran.scheduler;
+using velnovan.CustomControl.WinForm;
+using Xunit;
+
+namespace velnovan.Tests
+{
+    /// <summary>
+    /// Part 016, transport, tasks, virtual data and field adjustments: the screens run under Xvfb
+    /// against the ERP stand-in, signed in as its user.
+    /// </summary>
+    [Collection("BaseForm")]
+    public class Part016TranTests
+    {
+        private static ErpServer.ErpServer StandIn()
+        {
+            var server = ErpStandIn.Start();
+            BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+            BaseForm.erpApi.AccessToken = BaseForm.erpApi.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
+            BaseForm.ComputerInfo = BaseForm.erpApi.SysComputerGetModel(ErpStandIn.Uid);
+            return server;
+        }
+
+        private static Frm_fieldUpdate SettleNumForm()
+        {
+            return new Frm_fieldUpdate(FieldUpdateLogType.PRODUCT_TRAN_INFO, "7", new List<FieldUpdateItemBo>
+            {
+                new FieldUpdateItemBo { field = "settleNum", fieldName = "结算方量", boxType = BoxType.TEXT_CALC, preValue = "10", newValue = "10" }
+            }, "", "运输单调整");
+        }
+
+        [Fact]
+        public void Adjusting_a_delivery_notes_settled_volume_saves_one_log_with_the_added_volume_and_the_typed_reason()
+        {
+            using (var server = StandIn())
+            {
+                Frm_fieldUpdate form = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    form = SettleNumForm();
+                    form.Show();
+                    ErpStandIn.Find<TextBox>(form, "tBox_calcValue").Text = "2.5";
+                    ErpStandIn.Find<CheckBox>(form, "cBox_description").Checked = true;
+                    ErpStandIn.Find<TextBox>(form, "tBox_description").Text = "现场加方";
+                    ErpStandIn.Call(form, "tlbl_save_Click", null, EventArgs.Empty);
+                });
+
+                Assert.Equal("调整成功！", Assert.Single(messages));
+                Assert.Equal(1, form.Counter);
+                Assert.Equal("12.5", form.Items.Single().newValue);
+                SysFieldUpdateLog log = BaseForm.erpApi.SysFieldUpdateLogGetList("PRODUCT_TRAN_INFO", "7", "").rows.Single();
+                Assert.Equal("现场加方", log.description);
+            }
+        }
+
+        [Fact]
+        public void Ticked_reasons_are_numbered_and_the_other_reason_comes_last_with_its_prefix()
+        {
+            using (var server = StandIn())
+            {
+                Frm_fieldUpdate form = null;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    form = SettleNumForm();
+                    form.Show();
+                    var reasons = ErpStandIn.Find<FlowLayoutPanel>(form, "flp_description");
+                    reasons.Controls.Add(new UCCheckBox { CheckText = "司机签错", Checked = true });
+                    reasons.Controls.Add(new UCCheckBox { CheckText = "未选", Checked = false });
+                    reasons.Controls.Add(new UCCheckBox { CheckText = "客户要求 ", Checked = true });
+                    ErpStandIn.Find<CheckBox>(form, "cBox_description").Checked = true;
+                    ErpStandIn.Find<TextBox>(form, "tBox_description").Text = "补签";
+                    ErpStandIn.Call(form, "tlbl_save_Click", null, EventArgs.Empty);
+                });
+
+                SysFieldUpdateLog log = BaseForm.erpApi.SysFieldUpdateLogGetList("PRODUCT_TRAN_INFO", "7", "").rows.Single();
+                Assert.Equal("1.司机签错\n2.客户要求\n3.其它：补签", log.description);
+            }
+        }
+
+        [Fact]
+        public void A_reason_typed_without_ticking_the_other_reason_box_is_not_saved()
+        {
+            using (var server = StandIn())
+            {
+                ErpStandIn.OnUiThread(() =>
+                {
+                    var form = SettleNumForm();
+                    form.Show();
+                    ErpStandIn.Find<TextBox>(form, "tBox_description").Text = "现场加方";
+                    ErpStandIn.Call(form, "tlbl_save_Click", null, EventArgs.Empty);
+                });
+
+                SysFieldUpdateLog log = BaseForm.erpApi.SysFieldUpdateLogGetList("PRODUCT_TRAN_INFO", "7", "").rows.Single();
+                Assert.True(string.IsNullOrEmpty(log.description));
+            }
+        }
+
+        [Fact]
+        public void The_transport_screen_opened_for_task_handling_schedules_the_sum_job_daily_at_half_past_five()
+        {
+            // Empty lists for every call: the screen's combo boxes fill from dictionary lists.
+            using (var server = new LocalServer { Reply = (r, b) => "{\"code\":\"200\",\"data\":[],\"rows\":[],\"total\":0}" })
+            {
+                BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+                BaseForm.ComputerInfo = new SysComputer();
+                IScheduler scheduler = null;
+                try
+                {
+                    Frm_tran form = null;
+                    List<ITrigger> triggers = null;
+                    ErpStandIn.OnUiThread(() =>
+                    {
+                        form = new Frm_tran(new Permission { name = "运输单", componentWin = "TranManTask" }, "", true);
+                        form.Show();
+                        scheduler = StdSchedulerFactory.GetDefaultScheduler().Result;
+                        JobKey key = scheduler.GetJobKeys(GroupMatcher<JobKey>.AnyGroup()).Result
+                            .Single(k => scheduler.GetJobDetail(k).Result.JobType == typeof(ProductTranSumJob));
+                        triggers = scheduler.GetTriggersOfJob(key).Result.ToList();
+                        form.Close();
+                    });
+
+                    Assert.Same(form, ProductTranSumJob.Form);
+                    Assert.True(scheduler.IsStarted);
+                    Assert.Equal("0 30 17 ? * *", ((ICronTrigger)triggers.Single()).CronExpressionString);
+                }
+                finally
+                {
+                    // Every screen shares the default scheduler: the job goes and it stops running jobs.
+                    scheduler?.Clear().Wait();
+                    scheduler?.Standby().Wait();
+                }
+            }
+        }
+    }
+}
