@@ -1076,5 +1076,41 @@ namespace velnovan.CustomControl.WinForm
             return helper;
         }
         #endregion
+
+        #region 打印排单、报表图片
+        /// <summary>
+        /// Prints (or previews) the delivery note (102.003) of one scheduled load: the load's
+        /// information as head and its plan as lines. isAsk asks before printing.
+        /// </summary>
+        public void PrintPlan(long planId, long planItemId, bool isPreview, bool isAsk)
+        {
+            object head = erpApi.ProductTaskPlanItemGetInfo(planItemId);
+            object plan = erpApi.ProductTaskPlanGetModel(planId);
+            if (isPreview) PreviewByPrintOrder("102.003", head, plan);
+            else if (isAsk) PrintByPrintOrder("102.003", head, plan);
+            else PrintByPrintOrderNoAsk("102.003", head, plan);
+        }
+
+        /// <summary>
+        /// Renders the report of the print order with head and lines to a picture under the
+        /// queue's folder in the temp directory; progress goes to onMsg, failures to onError.
+        /// </summary>
+        public void ToPicture<THead, TLine>(MQQueue queue, THead head, IEnumerable<TLine> lines, string printOrder, Action<string> onMsg, Action<string> onError)
+        {
+            try
+            {
+                onMsg?.Invoke("开始生成图片：" + printOrder);
+                string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), queue.ToString());
+                System.IO.Directory.CreateDirectory(folder);
+                string fileName = System.IO.Path.Combine(folder, DateTime.Now.ToString("yyyyMMddHHmmss") + ".png");
+                LoadPrintOrder(printOrder, head, lines).report.ExportDirect(gregn6Lib.GRExportType.gretIMG, fileName, false, false);
+                onMsg?.Invoke("图片已生成：" + fileName);
+            }
+            catch (Exception ex)
+            {
+                onError?.Invoke("生成图片失败：" + ex.Message);
+            }
+        }
+        #endregion
     }
 }

@@ -1,7 +1,7 @@
 namespace velnovan.Common.MQ.RabbitMQ
 {
     /// <summary>
-    /// 消息队列名
+    /// 消息队列：the queues that generated reports and refresh notices are handed to, by name.
     /// </summary>
     public enum MQQueue
     {
@@ -9,5 +9,9 @@ namespace velnovan.Common.MQ.RabbitMQ
         /// 正在生产（排单列表刷新）
         /// </summary>
         plan_ing_queue,
+        /// <summary>
+        /// 生产签收日报（图片）
+        /// </summary>
+        ProductSignReport
     }
 }
