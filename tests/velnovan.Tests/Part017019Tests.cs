@@ -63,6 +63,7 @@ namespace velnovan.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             var server = new global::ErpServer.ErpServer(port, file);
+            File.Delete(file);
             server.Start();
             BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
             BaseForm.ComputerInfo = BaseForm.erpApi.SysComputerGetModel(ErpStandIn.Uid);
