@@ -2,6 +2,7 @@ using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.wb.model;
 using velnovan.api.orm.erp.modular.wb.pojo.rf.wbWeighItemAccountrf;
 using velnovan.Common.Common;
+using velnovan.bus.common.common.Item;
 using velnovan.CustomControl.WinForm;
 using System;
 using System.Collections.Generic;
@@ -212,7 +213,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             long manuId = CurrentAccount.manuId;
             string manuName = CurrentAccount.manuName;
             string monthAge = CurrentAccount.dateAge;
-            var page = erpApi.WbWeighItemAccrualGetList(manuId, manuName, monthAge);
+            var page = erpApi.WbWeighItemAccrualGetList(manuId, manuName, monthAge, 0, 0);
             SetDGColumnAttr(dg_accural, page.rows, erpApi.WbWeighItemAccrualColumns(), false);
         }
         /// <summary>
@@ -225,7 +226,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             // gives the first through the last day of March.
             DateTime startDate = FirstDayOfMonth(dTime_dateAge.Value);
             DateTime endTime = LastDayOfMonth(dTime_dateAge.Value);
-            var page = erpApi.WbWeighItemPayGetList(id, startDate, endTime);
+            var page = erpApi.WbWeighItemPayGetList(id, startDate, endTime, 0, 0);
             SetDGColumnAttr(dg_fee, page.rows, erpApi.WbWeighItemPayColumns(), false);
             // This replaces the stored payment amount with the sum of fee over this month's
             // payments, so no payments gives 0.
@@ -284,7 +285,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             if (Id <= 0)
                 return;
 
-            var page = erpApi.WbWeighItemAccountItemGetList(Id, 1);
+            var page = erpApi.WbWeighItemAccountItemGetList(Id, 1, 0);
             SetDGColumnAttr(dg_list, page.rows, erpApi.WbWeighItemAccountItemColumns(), false);
             // IsAccount must already be loaded here. Completed statements then hide the delete
             // column.
@@ -414,7 +415,7 @@ namespace velnovan.bus.erp.WeighBridge.item
         /// <returns></returns>
         private object PrintContentConvert(WbWeighItemAccount content)
         { 
-            var item = ToDynamic(content);
+            var item = API.ToDynamic(content);
             try
             {
                 // dateAge is month text in the picker's yyyy-MM form. A March value gives the last
@@ -427,7 +428,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             }
 
             // The printed total owed is also given as an amount written in Chinese words.
-            item.sumOweFeeChinese = MoneyHelper.amountToChinese(item.sumOweFee);
+            item.sumOweFeeChinese = API.GetRMB(item.sumOweFee);
             return item;
         }
 
@@ -498,7 +499,7 @@ namespace velnovan.bus.erp.WeighBridge.item
                 if (dgRow == null)
                     return;
                 var model = dgRow.DataBoundItem as WbWeighItemList;
-                ShowWindow(this, new Frm_fee(model, AccrualTypeFlag.PayType));
+                ShowWindow(this, new Frm_fee(model, AccrualTypeFlag.PayFee));
              });
         }
         
@@ -510,7 +511,7 @@ namespace velnovan.bus.erp.WeighBridge.item
                 if (dgRow == null)
                     return;
                 var model = dgRow.DataBoundItem as WbWeighItemList;
-                ShowWindow(this, new Frm_fee(model, AccrualTypeFlag.ERPIniType));
+                ShowWindow(this, new Frm_fee(model, AccrualTypeFlag.DateBegin));
             });
         }
 

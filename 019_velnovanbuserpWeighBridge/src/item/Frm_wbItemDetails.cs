@@ -141,13 +141,13 @@ namespace velnovan.bus.erp.WeighBridge.item
                 switch (alagn)
                 {
                     case "left":
-                        list.Add(new ColumnAttr(field, lable, width, index, DataGridViewContentAlignment.MiddleLeft, true, true));
+                        list.Add(new ColumnAttr(field, lable, width, DataGridViewContentAlignment.MiddleLeft, true, true) { index = index });
                         break;
                     case "right":
-                        list.Add(new ColumnAttr(field, lable, width, index, DataGridViewContentAlignment.MiddleRight, true, true));
+                        list.Add(new ColumnAttr(field, lable, width, DataGridViewContentAlignment.MiddleRight, true, true) { index = index });
                         break;
                     case "conter":
-                        list.Add(new ColumnAttr(field, lable, width, index, DataGridViewContentAlignment.MiddleCenter, true, true));
+                        list.Add(new ColumnAttr(field, lable, width, DataGridViewContentAlignment.MiddleCenter, true, true) { index = index });
                         break;
                     default:
                         break;
@@ -179,7 +179,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             IDictionary<string, object> param = new ExpandoObject();
             param.Add("date", date);
             param.Add("lastDate", lastDate);
-            dynamic date_ = ToDynamic(param);
+            dynamic date_ = velnovan.Common.Common.API.ToDynamic(param);
 
             PreviewByPrintOrder("105.003", date_, obj);
         }
@@ -200,7 +200,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             IDictionary<string, object> param = new ExpandoObject();
             param.Add("date", date);
             param.Add("lastDate", lastDate);
-            dynamic date_ = ToDynamic(param);
+            dynamic date_ = velnovan.Common.Common.API.ToDynamic(param);
 
             if (!preview)
             {
