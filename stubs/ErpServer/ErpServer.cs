@@ -2,13 +2,16 @@
 // /<router>/<resource>/<verb> calls, answering in the shapes that 014's DbContext parses (Info and
 // PageInfo, code "200"). Sign-in hands out tokens; a call without a valid token answers "1001"
 // unless its first data lists it as open. Licence calls are always refused. A GET path that names
-// a file under the "files" folder beside the data file is served as that file.
+// a file under the "files" folder beside the data file is served as that file. The lists of calls
+// ("...Calls" in data.json, made from the client's interface in 015) say which reads answer a list,
+// a tree or a grant, and which other verbs change a record.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -19,27 +22,46 @@ namespace ErpServer
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, List<JObject>> store = new Dictionary<string, List<JObject>>(StringComparer.OrdinalIgnoreCase);
-        private readonly HashSet<string> openCalls = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, HashSet<string>> calls = new Dictionary<string, HashSet<string>>();
+        private readonly Dictionary<string, JArray> linkCalls = new Dictionary<string, JArray>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> tokens = new Dictionary<string, JObject>();
         private readonly string filesDir;
 
         public string BaseUrl { get; }
 
         /// <summary>
-        /// Loads the first data: every top-level array is a resource's records, "openCalls" names
-        /// the calls ("resource/verb") answered without a token.
+        /// Loads the first data: every top-level array is a resource's records, a "...Calls" entry
+        /// names calls ("resource/verb"): openCalls are answered without a token, listCalls read a
+        /// list, treeCalls a list nested by parentId, editCalls change the record of the posted id,
+        /// linkCalls read a grant (see Link). The lists of the data.json beside this program hold
+        /// for any other data file too.
         /// </summary>
         public ErpServer(int port, string dataFile)
         {
+            string own = Path.Combine(Path.GetDirectoryName(typeof(ErpServer).Assembly.Location), "data.json");
+            if (File.Exists(own)) LoadCalls(JObject.Parse(File.ReadAllText(own)));
             JObject first = JObject.Parse(File.ReadAllText(dataFile));
-            foreach (JProperty p in first.Properties())
-            {
-                if (p.Name == "openCalls") openCalls.UnionWith(p.Value.Values<string>());
-                else store[p.Name] = p.Value.Children<JObject>().ToList();
-            }
+            LoadCalls(first);
+            foreach (JProperty p in first.Properties().Where(p => !p.Name.EndsWith("Calls")))
+                store[p.Name] = p.Value.Children<JObject>().ToList();
             filesDir = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(dataFile)), "files");
             BaseUrl = "http://127.0.0.1:" + port;
             listener.Prefixes.Add(BaseUrl + "/");
+        }
+
+        private void LoadCalls(JObject data)
+        {
+            foreach (JProperty p in data.Properties().Where(p => p.Name.EndsWith("Calls")))
+            {
+                if (p.Value is JObject links) foreach (JProperty l in links.Properties()) linkCalls[l.Name] = (JArray)l.Value;
+                else Named(p.Name).UnionWith(p.Value.Values<string>());
+            }
+        }
+
+        private HashSet<string> Named(string list)
+        {
+            if (!calls.TryGetValue(list, out HashSet<string> names)) calls[list] = names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            return names;
         }
 
         public static void Main(string[] args)
@@ -128,7 +150,7 @@ namespace ErpServer
             string auth = request.Headers["Authorization"] ?? "";
             JObject user = null;
             if (auth.StartsWith("Bearer ")) tokens.TryGetValue(auth.Substring(7), out user);
-            if (user == null && !openCalls.Contains(call)) return Fail("1001", "未登录或登录已过期，请重新登录");
+            if (user == null && !Named("openCalls").Contains(call)) return Fail("1001", "未登录或登录已过期，请重新登录");
 
             switch (call)
             {
@@ -143,7 +165,9 @@ namespace ErpServer
                     tokens.Remove(auth.Substring(7));
                     return Ok(null);
             }
-            return Store(path, Records(resource), verb.ToLowerInvariant(), args, items);
+            // A verb that names the type (addType, getTypeTree...) works on the resource's types.
+            if (Regex.IsMatch(verb, "Type([A-Z]|$)")) resource += "Type";
+            return Store(path, call, resource, verb.ToLowerInvariant(), args, items);
         }
 
         private JObject SignIn(JObject args)
@@ -163,46 +187,61 @@ namespace ErpServer
 
         /// <summary>
         /// The generic rules, by the verb: add/save/insert store (or change, when the id is
-        /// stored), edit/update/set_/switch_ change the record of the id, del removes the matching
-        /// records, get_all/list/select read many (paged by pageNum/pageSize), any other get reads
-        /// one (null when none matches).
+        /// stored), edit/update/set_/switch_ (and the editCalls) change the record of the id, del
+        /// removes the matching records; a read answers a list (paged by pageNum/pageSize) when
+        /// listCalls or treeCalls name it, a grant when linkCalls do, else one record (null when
+        /// none matches). The id is posted as id in any case, or as the resource's own id (userId
+        /// for user). A filter value -1, "-1", "" or null filters nothing.
         /// </summary>
-        private JObject Store(string path, List<JObject> records, string verb, JObject args, JArray items)
+        private JObject Store(string path, string call, string resource, string verb, JObject args, JArray items)
         {
+            List<JObject> records = Records(resource);
+            string own = resource.Split('/').Last() + "Id";
             IEnumerable<JObject> posted = items != null ? items.Children<JObject>() : new[] { args };
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             if (verb.StartsWith("add") || verb.StartsWith("save") || verb.StartsWith("insert") || verb == "no_login_add")
             {
                 var saved = new JArray();
-                foreach (JObject item in posted)
+                foreach (JObject item in posted.Select(Dates))
                 {
-                    JObject old = Same(item["id"], 0) ? null : records.FirstOrDefault(r => Same(r["id"], item["id"]));
-                    if (old != null) { old.Merge(item); saved.Add(old); continue; }
+                    JObject old = Find(records, IdOf(item, own));
+                    if (old != null) { old.Merge(item); old["updateTime"] = now; saved.Add(old); continue; }
                     JObject record = (JObject)item.DeepClone();
-                    record["id"] = records.Select(r => (long?)r["id"] ?? 0).DefaultIfEmpty(0).Max() + 1;
+                    long id = records.Select(r => (long?)Field(r, "id") ?? 0).DefaultIfEmpty(0).Max() + 1;
+                    foreach (JProperty key in record.Properties().Where(k => k.Name.Equals("id", StringComparison.OrdinalIgnoreCase) || k.Name.Equals(own, StringComparison.OrdinalIgnoreCase)).ToList())
+                        if (Same(key.Value, 0) || key.Value.Type == JTokenType.Null) key.Value = id;
+                    record["id"] = id;
+                    record["createTime"] = record["updateTime"] = now;
                     records.Add(record);
                     saved.Add(record);
                 }
                 return Ok(items != null ? (JToken)saved : saved[0]);
             }
-            if (verb.StartsWith("edit") || verb.StartsWith("update") || verb.StartsWith("set_") || verb.StartsWith("switch_"))
+            if (verb.StartsWith("edit") || verb.StartsWith("update") || verb.StartsWith("set_") || verb.StartsWith("switch_") || Named("editCalls").Contains(call))
             {
                 JObject record = null;
-                foreach (JObject item in posted)
+                foreach (JObject item in posted.Select(Dates))
                 {
-                    record = records.FirstOrDefault(r => Same(r["id"], item["id"]));
-                    if (record == null) return Fail("500", "不存在此记录：" + item["id"]);
+                    JProperty id = IdOf(item, own);
+                    record = Find(records, id);
+                    if (record == null) return Fail("500", "不存在此记录：" + id?.Value);
                     record.Merge(item);
+                    record["updateTime"] = now;
                 }
                 return Ok(record);
             }
-            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != ""));
+            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1"));
             if (verb.StartsWith("del"))
             {
-                records.RemoveAll(r => filter.Properties().Any(p => r[p.Name] != null) && Matches(r, filter));
+                records.RemoveAll(r => filter.Properties().Any(p => Field(r, p.Name) != null) && Matches(r, filter));
                 return Ok(null);
             }
+            if (linkCalls.TryGetValue(call, out JArray names)) return Link(resource, records, args, names);
+            bool tree = Named("treeCalls").Contains(call);
+            if (tree) filter.Remove("parentId");
             List<JObject> found = records.Where(r => Matches(r, filter)).ToList();
-            if (verb.Contains("all") || verb.StartsWith("list") || verb.StartsWith("select") || verb == "get_list")
+            if (tree) found = Nest(found);
+            if (tree || Named("listCalls").Contains(call))
             {
                 int pageNum = (int?)args["pageNum"] ?? 0, pageSize = (int?)args["pageSize"] ?? 0;
                 var rows = pageNum > 0 && pageSize > 0 ? found.Skip((pageNum - 1) * pageSize).Take(pageSize) : found;
@@ -213,8 +252,77 @@ namespace ErpServer
                 reply["pageSize"] = pageSize;
                 return reply;
             }
-            if (verb.StartsWith("get")) return Ok(found.FirstOrDefault());
+            if (verb.StartsWith("get") || verb.StartsWith("list") || verb.StartsWith("select") || verb.Contains("all")) return Ok(found.FirstOrDefault());
             return Fail("500", "此服务不办理此调用：/" + path);
+        }
+
+        /// <summary>
+        /// A grant (e.g. menu/listByRole with roleId): the owner is the record that the call's
+        /// ...Id argument names (roleId: the role of that roleId); the answer holds, under the two
+        /// names that linkCalls gives, the ids the owner was granted ("menuIds", as the accredit
+        /// call posted them) and the resource's records as a tree.
+        /// </summary>
+        private JObject Link(string resource, List<JObject> records, JObject args, JArray names)
+        {
+            JProperty arg = args.Properties().FirstOrDefault(p => p.Name.EndsWith("Id"));
+            JObject owner = arg == null ? null : Find(Records(arg.Name.Substring(0, arg.Name.Length - 2)), arg);
+            return Ok(new JObject
+            {
+                [(string)names[0]] = Field(owner ?? new JObject(), resource + "Ids") ?? new JArray(),
+                [(string)names[1]] = new JArray(Nest(records))
+            });
+        }
+
+        /// <summary>
+        /// The records nested under "children" by parentId (a parent's id); one whose parent is not
+        /// among them is a root.
+        /// </summary>
+        private static List<JObject> Nest(List<JObject> found)
+        {
+            bool Under(JObject child, JObject parent) => child != parent && Same(Field(child, "parentId"), Field(parent, "id"));
+            JObject Node(JObject r)
+            {
+                JObject node = (JObject)r.DeepClone();
+                node["children"] = new JArray(found.Where(c => Under(c, r)).Select(Node));
+                return node;
+            }
+            return found.Where(r => !found.Any(p => Under(r, p))).Select(Node).ToList();
+        }
+
+        /// <summary>
+        /// Times and dates posted as numbers (epoch milliseconds; a form's unset 0) are kept as the
+        /// date text the client's models read back.
+        /// </summary>
+        private static JObject Dates(JObject item)
+        {
+            item = (JObject)item.DeepClone();
+            foreach (JProperty p in item.Descendants().OfType<JProperty>().ToList())
+            {
+                string name = p.Name.ToLowerInvariant();
+                if ((name.EndsWith("time") || name.EndsWith("date")) && (p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float))
+                    p.Value = DateTimeOffset.FromUnixTimeMilliseconds((long)p.Value).LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss");
+            }
+            return item;
+        }
+
+        /// <summary>
+        /// The posted id: "id" in any case, else the resource's own id ("userId"); none when 0.
+        /// </summary>
+        private static JProperty IdOf(JObject item, string own)
+        {
+            return item.Properties().Where(p => !Same(p.Value, 0) && p.Value.Type != JTokenType.Null)
+                .OrderBy(p => p.Name.Equals("id", StringComparison.OrdinalIgnoreCase) ? 0 : 1)
+                .FirstOrDefault(p => p.Name.Equals("id", StringComparison.OrdinalIgnoreCase) || p.Name.Equals(own, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static JObject Find(List<JObject> records, JProperty id)
+        {
+            return id == null ? null : records.FirstOrDefault(r => Same(Field(r, id.Name), id.Value));
+        }
+
+        private static JToken Field(JObject record, string name)
+        {
+            return record.GetValue(name, StringComparison.OrdinalIgnoreCase);
         }
 
         private List<JObject> Records(string resource)
@@ -224,11 +332,12 @@ namespace ErpServer
         }
 
         /// <summary>
-        /// A record matches when every argument that names one of its fields has the same value.
+        /// A record matches when every argument that names one of its fields (in any case) has the
+        /// same value.
         /// </summary>
         private static bool Matches(JObject record, JObject filter)
         {
-            return filter.Properties().All(p => record[p.Name] == null || Same(record[p.Name], p.Value));
+            return filter.Properties().All(p => Field(record, p.Name) == null || Same(Field(record, p.Name), p.Value));
         }
 
         private static bool Same(JToken a, JToken b)

@@ -141,8 +141,8 @@ namespace velnovan.Tests
                     form.Close();
                 });
 
-                Assert.Equal(new[] { "系统管理", "生产管理" }, roots);
-                Assert.Equal(new[] { "计算机管理", "业务流程" }, children);
+                Assert.Equal(new[] { "系统管理", "销售", "生产", "运输", "实验室", "地磅", "仓库", "监管" }, roots);
+                Assert.Equal(new[] { "业务流程", "子系统", "数据库管理", "RFID读写器", "RFID国产", "打印点", "过磅设备", "所属分组" }, children);
                 Assert.Equal("系统管理员", BaseForm.UserInfo.realName);
                 Assert.Contains("NoSuchScreen", Assert.Single(messages));
             }
