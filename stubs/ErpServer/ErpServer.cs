@@ -27,6 +27,9 @@ namespace ErpServer
         private readonly Dictionary<string, JObject> tokens = new Dictionary<string, JObject>();
         private readonly string filesDir;
 
+        // A posted list (menuIds, roleIds) takes the place of the stored one.
+        private static readonly JsonMergeSettings Replace = new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace };
+
         public string BaseUrl { get; }
 
         /// <summary>
@@ -205,7 +208,7 @@ namespace ErpServer
                 foreach (JObject item in posted.Select(Dates))
                 {
                     JObject old = Find(records, IdOf(item, own));
-                    if (old != null) { old.Merge(item); old["updateTime"] = now; saved.Add(old); continue; }
+                    if (old != null) { old.Merge(item, Replace); old["updateTime"] = now; saved.Add(old); continue; }
                     JObject record = (JObject)item.DeepClone();
                     long id = records.Select(r => (long?)Field(r, "id") ?? 0).DefaultIfEmpty(0).Max() + 1;
                     foreach (JProperty key in record.Properties().Where(k => k.Name.Equals("id", StringComparison.OrdinalIgnoreCase) || k.Name.Equals(own, StringComparison.OrdinalIgnoreCase)).ToList())
@@ -225,7 +228,7 @@ namespace ErpServer
                     JProperty id = IdOf(item, own);
                     record = Find(records, id);
                     if (record == null) return Fail("500", "不存在此记录：" + id?.Value);
-                    record.Merge(item);
+                    record.Merge(item, Replace);
                     record["updateTime"] = now;
                 }
                 return Ok(record);
