@@ -51,9 +51,9 @@ namespace velnovan.Tests
         {
             string dir = Path.GetDirectoryName(typeof(ErpStandIn).Assembly.Location);
             var data = JObject.Parse(File.ReadAllText(Path.Combine(dir, "data.json")));
+            foreach (var resource in records.Select(r => r.resource).Distinct()) data[resource] = new JArray();
             foreach (var r in records)
             {
-                if (data[r.resource] == null) data[r.resource] = new JArray();
                 ((JArray)data[r.resource]).Add(JObject.Parse(r.json));
             }
             string file = Path.Combine(Path.GetTempPath(), "erp-017019-" + Guid.NewGuid().ToString("N") + ".json");
