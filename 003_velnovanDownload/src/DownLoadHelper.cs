@@ -149,6 +149,8 @@ namespace velnovan.Download
                         }
                         result = DownloadFile(urlPath + fileRelativePath, fileName);
                         Log(fileRelativePath + " 下载成功！");
+                        // The synchronous download raises no DownloadFileCompleted, so the queue goes on here.
+                        if (FileQueue.Count > 0) result = DownloadFile() && result;
                     }
                     else
                     {
@@ -157,6 +159,7 @@ namespace velnovan.Download
                         {
                             result = DownloadFile(urlPath + fileRelativePath, fileName);
                             Log(fileRelativePath + " 下载成功！");
+                            if (FileQueue.Count > 0) result = DownloadFile() && result;
                         }
                         else
                         {

@@ -30,7 +30,7 @@ namespace velnovan.updateApp
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_Main));
             this.panel2 = new System.Windows.Forms.Panel();
-            this.rBox_log = new System.Windows.Forms.RichTextBox();
+            this.rBox_log = new Sunny.UI.UIRichTextBox();
             this.panel2.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -71,6 +71,6 @@ namespace velnovan.updateApp
 
         #endregion
         private System.Windows.Forms.Panel panel2;
-        private System.Windows.Forms.RichTextBox rBox_log;
+        private Sunny.UI.UIRichTextBox rBox_log;
     }
 }

@@ -106,6 +106,11 @@ namespace velnovan.updateApp
         public string StartApp { get; set; }
 
         /// <summary>
+        /// 程序文件下载地址
+        /// </summary>
+        public string Url { get; set; }
+
+        /// <summary>
         /// 应用程序更新api接口url
         /// </summary>
         public string UpgradeUrl { get; set; }
@@ -129,8 +134,8 @@ namespace velnovan.updateApp
                     string end = this.StartApp;
                     if (down.FileQueue.Count <= 0)
                     {
-                        this.SendUIMsg("没有可以更新的程序！");
-                        this.SendUIMsg("正在启动程序！");
+                        this.SendUIMsg((int)TypeFlagEvent.LogDefault, "没有可以更新的程序！");
+                        this.SendUIMsg((int)TypeFlagEvent.LogDefault, "正在启动程序！");
                         this.SendUIMsg((int)TypeFlagEvent.StartExe, end);
                     }
                     else
@@ -143,7 +148,7 @@ namespace velnovan.updateApp
                         {
                             // The window stays open here, with the close button shown, so the user
                             // can close the program and retry.
-                            this.SendUIMsg("有运行的应用程序，请先关闭程序，再进行重试！");
+                            this.SendUIMsg((int)TypeFlagEvent.LogDefault, "有运行的应用程序，请先关闭程序，再进行重试！");
                         }
                         else
                         {
@@ -163,7 +168,7 @@ namespace velnovan.updateApp
                 }
                 catch (Exception ex)
                 {
-                    this.SendUIMsg(ex.Message);
+                    this.SendUIMsg((int)TypeFlagEvent.LogError, ex.Message);
                     this.SendUIMsg((int)TypeFlagEvent.CloseBtnShow, "显示关闭按钮");
                 }
             });
@@ -239,12 +244,12 @@ namespace velnovan.updateApp
         {
             try
             {
-                this.SendUIMsg("正在初始化，请稍候...");
+                this.SendUIMsg((int)TypeFlagEvent.LogDefault, "正在初始化，请稍候...");
                 string url = Url;
                 string appId = AppId;
                 string apppath = Common.Common.API.GetBasePath();
-                this.SendUIMsg("下载地址:" + url);
-                this.SendUIMsg("应用程序编号:" + appId);
+                this.SendUIMsg((int)TypeFlagEvent.LogDefault, "下载地址:" + url);
+                this.SendUIMsg((int)TypeFlagEvent.LogDefault, "应用程序编号:" + appId);
                 // Downloaded files go into a subfolder named after the appId under the base path.
                 // StartExe later launches the program from there.
                 apppath = Path.Combine(apppath, appId);
@@ -261,7 +266,7 @@ namespace velnovan.updateApp
             }
             catch (Exception ex)
             {
-                this.SendUIMsg("初始化下载error：" + ex.Message);
+                this.SendUIMsg((int)TypeFlagEvent.LogError, "初始化下载error：" + ex.Message);
             }
         }
 

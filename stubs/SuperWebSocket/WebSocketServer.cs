@@ -1,4 +1,4 @@
-// Stand-in for SuperWebSocket's WebSocketServer (not served by NuGet here): a small RFC 6455
+// Stand-in for SuperWebSocket's WebSocketServer (not served by NuGet here): a WebSocket
 // server over TcpListener with the members 012_velnovanbuscommonwebSocket calls.
 using System;
 using System.Collections.Generic;

@@ -1,12 +1,15 @@
 // Stand-in for SuperWebSocket's WebSocketSession (not served by NuGet here): one client
-// connection, speaking RFC 6455 (handshake, text/binary/close/ping frames), with the members
+// connection: this file answers the RFC 6455 opening handshake, and the served package
+// System.Net.WebSockets.WebSocketProtocol reads and writes the frames; with the members
 // 012_velnovanbuscommonwebSocket calls.
 using System;
 using System.IO;
 using System.Net;
+using System.Net.WebSockets;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
+using System.Threading;
 using SuperSocket.SocketBase;
 
 namespace SuperWebSocket
@@ -19,6 +22,7 @@ namespace SuperWebSocket
         private readonly NetworkStream stream;
         private readonly object sendLock = new object();
         private int closed;
+        private WebSocket socket;
 
         public IPEndPoint RemoteEndPoint { get; }
 
@@ -33,7 +37,7 @@ namespace SuperWebSocket
         /// <summary>Sends a text message to the client.</summary>
         public void Send(string message)
         {
-            SendFrame(0x1, Encoding.UTF8.GetBytes(message ?? string.Empty));
+            SendText(Encoding.UTF8.GetBytes(message ?? string.Empty));
         }
 
         internal void Close(CloseReason reason)
@@ -42,8 +46,9 @@ namespace SuperWebSocket
                 return;
             try
             {
-                if (reason != CloseReason.SocketError)
-                    SendFrame(0x8, new byte[0]);
+                if (reason != CloseReason.SocketError && socket != null)
+                    lock (sendLock)
+                        socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, string.Empty, CancellationToken.None).Wait(1000);
             }
             catch (Exception) { }
             client.Close();
@@ -65,67 +70,27 @@ namespace SuperWebSocket
                 client.Close();
                 return;
             }
+            // The framing (masking, fragments, ping/pong, close) is the WebSocketProtocol package's.
+            socket = WebSocketProtocol.CreateFromStream(stream, true, null, TimeSpan.FromSeconds(30));
             server.OnConnected(this);
+            var buffer = new byte[Math.Max(client.ReceiveBufferSize, 1024)];
             var message = new MemoryStream();
-            int messageOpcode = 0;
             try
             {
                 while (true)
                 {
-                    byte[] head = ReadExact(2);
-                    bool fin = (head[0] & 0x80) != 0;
-                    int opcode = head[0] & 0x0F;
-                    bool masked = (head[1] & 0x80) != 0;
-                    long length = head[1] & 0x7F;
-                    if (length == 126)
+                    WebSocketReceiveResult result = socket.ReceiveAsync(new ArraySegment<byte>(buffer), CancellationToken.None).GetAwaiter().GetResult();
+                    if (result.MessageType == WebSocketMessageType.Close)
                     {
-                        byte[] b = ReadExact(2);
-                        length = (b[0] << 8) | b[1];
-                    }
-                    else if (length == 127)
-                    {
-                        byte[] b = ReadExact(8);
-                        length = 0;
-                        for (int i = 0; i < 8; i++)
-                            length = (length << 8) | b[i];
-                    }
-                    if (!masked || length < 0 || length > int.MaxValue)
-                    {
-                        Close(CloseReason.ProtocolError); // clients must mask their frames
+                        Close(CloseReason.ClientClosing);
                         return;
                     }
-                    byte[] mask = ReadExact(4);
-                    byte[] payload = ReadExact((int)length);
-                    for (int i = 0; i < payload.Length; i++)
-                        payload[i] ^= mask[i % 4];
-
-                    switch (opcode)
-                    {
-                        case 0x8:
-                            Close(CloseReason.ClientClosing);
-                            return;
-                        case 0x9:
-                            SendFrame(0xA, payload);
-                            continue;
-                        case 0xA:
-                            continue;
-                        case 0x0:
-                            break;
-                        case 0x1:
-                        case 0x2:
-                            messageOpcode = opcode;
-                            message.SetLength(0);
-                            break;
-                        default:
-                            Close(CloseReason.ProtocolError);
-                            return;
-                    }
-                    message.Write(payload, 0, payload.Length);
-                    if (!fin)
+                    message.Write(buffer, 0, result.Count);
+                    if (!result.EndOfMessage)
                         continue;
                     byte[] whole = message.ToArray();
                     message.SetLength(0);
-                    if (messageOpcode == 0x1)
+                    if (result.MessageType == WebSocketMessageType.Text)
                         server.OnText(this, Encoding.UTF8.GetString(whole));
                     else
                         server.OnData(this, whole);
@@ -169,41 +134,10 @@ namespace SuperWebSocket
             return true;
         }
 
-        private byte[] ReadExact(int count)
+        private void SendText(byte[] payload)
         {
-            byte[] buffer = new byte[count];
-            int read = 0;
-            while (read < count)
-            {
-                int n = stream.Read(buffer, read, count - read);
-                if (n <= 0)
-                    throw new IOException("connection closed");
-                read += n;
-            }
-            return buffer;
-        }
-
-        private void SendFrame(int opcode, byte[] payload)
-        {
-            byte[] head;
-            if (payload.Length < 126)
-                head = new byte[] { (byte)(0x80 | opcode), (byte)payload.Length };
-            else if (payload.Length <= 0xFFFF)
-                head = new byte[] { (byte)(0x80 | opcode), 126, (byte)(payload.Length >> 8), (byte)payload.Length };
-            else
-            {
-                head = new byte[10];
-                head[0] = (byte)(0x80 | opcode);
-                head[1] = 127;
-                long len = payload.Length;
-                for (int i = 9; i >= 2; i--, len >>= 8)
-                    head[i] = (byte)len;
-            }
             lock (sendLock)
-            {
-                stream.Write(head, 0, head.Length);
-                stream.Write(payload, 0, payload.Length);
-            }
+                socket.SendAsync(new ArraySegment<byte>(payload), WebSocketMessageType.Text, true, CancellationToken.None).GetAwaiter().GetResult();
         }
     }
 }

@@ -268,6 +268,14 @@ namespace velnovan.CustomControl.WinForm
         #endregion
 
         /// <summary>
+        /// Configures log4net from the program's log4net.config.
+        /// </summary>
+        public void InitLog4netConfig()
+        {
+            Log4Helper.GetInstance(this.GetType(), "log4net.config");
+        }
+
+        /// <summary>
         /// Writes the message to the program's log (log4net).
         /// </summary>
         public void LogInfo(string msg)
