@@ -18,10 +18,6 @@ using velnovan.CustomControl;
 using velnovan.excel;
 using Xunit;
 
-// Every form takes Quartz's default scheduler in its constructor, and its first creation fails when
-// two threads make it at once: the test classes run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace velnovan.Tests
 {
     public class LibraryJobTests
