@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.WebSockets;
 using System.Text;
 using System.Threading;
-using System.Windows.Forms;
 using MiniExcelLibs;
 using Newtonsoft.Json.Linq;
 using velnovan.api.platform.dingding;
@@ -26,29 +24,6 @@ namespace velnovan.Tests
 {
     public class LibraryJobTests
     {
-        private static readonly BlockingCollection<Action> uiWork = new BlockingCollection<Action>();
-        private static readonly Lazy<Thread> uiThread = new Lazy<Thread>(() =>
-        {
-            var thread = new Thread(() => { foreach (var work in uiWork.GetConsumingEnumerable()) work(); }) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            return thread;
-        });
-
-        /// <summary>
-        /// Runs a window's work on the tests' one UI thread (Mono's Windows Forms keeps to the first
-        /// thread that makes a window) and hands on what it threw.
-        /// </summary>
-        internal static void OnUiThread(Action work)
-        {
-            Exception error = null;
-            var done = new ManualResetEventSlim();
-            _ = uiThread.Value;
-            uiWork.Add(() => { try { work(); } catch (Exception ex) { error = ex; } finally { done.Set(); } });
-            Assert.True(done.Wait(60000));
-            if (error != null) throw new Exception("UI thread", error);
-        }
-
         private static void Until(Func<bool> done, int seconds)
         {
             for (int i = 0; i < seconds * 10 && !done(); i++) Thread.Sleep(100);
@@ -156,17 +131,14 @@ namespace velnovan.Tests
         {
             string pdf = Path.Combine(TestLog.Folder, "two.pdf");
             File.WriteAllText(pdf, "%PDF-1.4\n1 0 obj <</Type /Pages /Kids [2 0 R 3 0 R]>> endobj\n2 0 obj <</Type /Page>> endobj\n3 0 obj <</Type /Page>> endobj\n%%EOF\n");
-            int pages = -1;
-            OnUiThread(() =>
+            using (var form = new Frm_pdf(pdf))
             {
-                using (var form = new Frm_pdf(pdf))
-                {
-                    form.Show();
-                    pages = ((UCPdf)form.Controls.Find("ucPdf1", true).Single()).PdfPageView.Document.PageCount;
-                    form.Close();
-                }
-            });
-            Assert.Equal(2, pages);
+                // What the window's Load runs after InitForm; no window is shown, so the tests make no
+                // X11 windows (Mono's Windows Forms then keeps the test process from ending).
+                form.Frm_QueryData();
+
+                Assert.Equal(2, ((UCPdf)form.Controls.Find("ucPdf1", true).Single()).PdfPageView.Document.PageCount);
+            }
         }
     }
 }
