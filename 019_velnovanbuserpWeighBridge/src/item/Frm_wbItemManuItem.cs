@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using velnovan.bus.common.common.Quotation;
+using velnovan.bus.common.common.Item;
 using velnovan.CustomControl.WinForm;
 
 namespace velnovan.bus.erp.WeighBridge.item
@@ -47,14 +48,14 @@ namespace velnovan.bus.erp.WeighBridge.item
             ucdg_manuList.CellClick += Ucdg_manuList_CellClick;
             ucdg_manuList.DataBindingComplete += Ucdg_list_DataBindingComplete;
             ucdg_manuList.QueryAction = ManuDetails;
-            ucdg_manuList.BindEvents();
+            ucdg_manuList.BindEvents(ManuDetails);
             ucdg_list.CellFormatting += DG_Common_CellFormatting;
             ucdg_list.CellContentClick += Ucdg_list_CellContentClick;
             ucdg_list.CellDoubleClick += Ucdg_list_CellDoubleClick;
             ucdg_list.DataBindingComplete += Ucdg_list_DataBindingComplete;
             ucdg_list.QueryAction = WbDetails;
 
-            ucdg_list.BindEvents();
+            ucdg_list.BindEvents(WbDetails);
             // This is set after both grids have their QueryAction. Changing Checked raises
             // CheckedChanged, which runs Frm_QueryData.
             chBox_selectDate.Checked = true;
@@ -191,7 +192,7 @@ namespace velnovan.bus.erp.WeighBridge.item
             PageInfo<WbWeighItemList> info = erpApi.WbWeighItemListGetList(select, startTime, endTime, weighNo, carSerial, carNo, manuId, manu, itemName, consignee, check, type, pageIndex, pageSize);
 
             ucdg.Total = info.total;
-            ucdg.ColumnType = ComputerColumnType.PriceShow;
+            ucdg.ColumnType = ComputerColumnType.WbItemList;
             var data = info.rows;
             // The totals are sums over the current page only, not over info.total records. With 30
             // rows per page and 95 records, they cover the 30 rows shown.
@@ -203,7 +204,7 @@ namespace velnovan.bus.erp.WeighBridge.item
                 { "结算金额", data.Sum(s => s.settleTotalFee) }
             };
             ucdg.DisplayTotal(totalInfo);
-            SetDGColumnAttr(UID, ComputerColumnType.PriceShow, ucdg.DG, info.rows, erpApi.WbWeighItemListColumns());
+            SetDGColumnAttr(UID, ComputerColumnType.WbItemList, ucdg.DG, info.rows, erpApi.WbWeighItemListColumns());
             return info;
         }
 
@@ -443,7 +444,7 @@ namespace velnovan.bus.erp.WeighBridge.item
 
             if (row == null) return;
             var item = row.DataBoundItem as WbWeighItemList;
-            ShowWindowNoRefresh(this, new Frm_fee(item, AccrualTypeFlag.WeighBridgeMaterial));
+            ShowWindowNoRefresh(this, new Frm_fee(item, AccrualTypeFlag.PayFee));
         }
         private void tItem_detail_Click(object sender, EventArgs e)
         {

@@ -8,6 +8,10 @@ namespace velnovan.Common.MQ.RabbitMQ
         /// <summary>
         /// 生产签收日报（图片）
         /// </summary>
-        ProductSignReport
+        ProductSignReport,
+        /// <summary>
+        /// 正在生产（排单列表刷新）
+        /// </summary>
+        plan_ing_queue,
     }
 }
