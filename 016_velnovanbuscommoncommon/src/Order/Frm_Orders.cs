@@ -25,11 +25,17 @@ namespace velnovan.bus.common.common.Order
         private readonly ToolStripStatusLabel tlbl_query = new ToolStripStatusLabel { Text = "查询(F5)", IsLink = true };
         private readonly ToolStripStatusLabel tlbl_exec = new ToolStripStatusLabel { Text = "执行出入库", IsLink = true };
         private readonly ToolStripStatusLabel tlbl_del = new ToolStripStatusLabel { Text = "删除", IsLink = true };
+        private readonly bool isSelect;
 
-        public Frm_Orders(OrderType type, Permission menuInfo = null) : base(menuInfo)
+        /// <param name="isSelect">the list only shows the orders: a double click opens no details</param>
+        /// <param name="isEdit">the execute and delete links are shown</param>
+        public Frm_Orders(OrderType type, Permission menuInfo = null, bool isSelect = false, bool isEdit = true) : base(menuInfo)
         {
             Type = type;
-            Text = type == OrderType.InLib ? "入库单" : "出库单";
+            this.isSelect = isSelect;
+            Text = type == OrderType.InLib ? "入库单" : type == OrderType.OutLib ? "出库单" : "出入库单";
+            tlbl_exec.Visible = isEdit;
+            tlbl_del.Visible = isEdit;
             Width = 1100;
             Height = 600;
             panel1.Controls.AddRange(new Control[] { chBox_time, dTime_startTime, dTime_endTime,
@@ -56,7 +62,7 @@ namespace velnovan.bus.common.common.Order
             dTime_endTime.Value = DateTime.Today;
             ucdg.CellDoubleClick += (s, e) =>
             {
-                var item = e.RowIndex < 0 ? null : ucdg.CurrentRow?.DataBoundItem as JxcOrderHead;
+                var item = e.RowIndex < 0 || isSelect ? null : ucdg.CurrentRow?.DataBoundItem as JxcOrderHead;
                 if (item != null) ShowWindow(this, new Frm_OrderDetails(item.id));
             };
             ucdg.BindEvents((dg, pageNum, pageSize) =>

@@ -6,6 +6,10 @@ namespace velnovan.bus.common.common.Order
     public enum OrderType
     {
         /// <summary>
+        /// 全部（出入库单一览：the list asks for every type）
+        /// </summary>
+        Any = -1,
+        /// <summary>
         /// 入库（采购入库）
         /// </summary>
         InLib = 1,
