@@ -9,6 +9,7 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.system.pojo.vo.userRole;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
+using velnovan.erp.MISAction.Win;
 
 namespace velnovan.erp
 {
@@ -176,7 +177,7 @@ namespace velnovan.erp
                         throw new Exception("调用的方法非public类型！");
                     }
 
-                    object win = Activator.CreateInstance(type);
+                    erp.MISAction.Win.WinAction win = new erp.MISAction.Win.WinAction();
                     method.Invoke(win, new object[1]);
                 }
             }

@@ -5,34 +5,54 @@ using velnovan.api.orm.erp.modular.product.model;
 using velnovan.api.orm.erp.modular.rfid.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
+using velnovan.bus.common.common.Inventory;
+using velnovan.bus.common.common.Item;
+using velnovan.bus.common.common.Lib;
 using velnovan.bus.common.common.Manu;
+using velnovan.bus.common.common.Order;
 using velnovan.bus.common.common.Price;
 using velnovan.bus.common.common.Quotation;
+using velnovan.bus.common.common.carDriver;
+using velnovan.bus.common.common.card;
 using velnovan.bus.common.common.car;
 using velnovan.bus.common.common.contract.invoice;
+using velnovan.bus.common.common.print;
 using velnovan.bus.common.common.task;
 using velnovan.bus.common.common.tran;
 using velnovan.bus.common.common.tran.account;
 using velnovan.bus.common.common.tran.dateAge;
 using velnovan.bus.common.common.tran.outSource;
+using velnovan.bus.common.common.dict;
 using velnovan.bus.common.common.tran.settings.pumpDic;
 using velnovan.bus.common.common.contract.customer;
 using velnovan.bus.common.common.contract.libInfo;
 using velnovan.bus.common.common.contract.infoPrice;
 using velnovan.bus.common.common.contract.adjustPrice;
+using velnovan.bus.common.common.contract.details;
 using velnovan.bus.common.common.contract.density;
 using velnovan.bus.common.common.contract.statistics;
 using velnovan.bus.common.common.contract.collection;
 using velnovan.bus.erp.common.common.station;
 using velnovan.bus.common.common.pot;
 using velnovan.bus.erp.sys.user;
+using velnovan.bus.erp.sys.org;
+using velnovan.bus.erp.sys.role;
+using velnovan.bus.erp.sys.device;
+using velnovan.bus.erp.sys.goup;
+using velnovan.bus.common.common.Cancel;
 using velnovan.bus.common.common.config;
+using velnovan.bus.common.common.numbering;
 using velnovan.bus.erp.sys.computer;
 using velnovan.api.orm.erp.modular.finance.pojo.vo.GlCollectionRecordVo;
+using velnovan.bus.erp.Device;
+using velnovan.bus.erp.Device.device;
 using velnovan.bus.erp.EnterSellStore.plant;
 using velnovan.bus.erp.WeighBridge.Test;
+using velnovan.bus.erp.WeighBridge.apply;
 using velnovan.bus.erp.WeighBridge.item;
+using velnovan.bus.erp.WeighBridge.product;
 using velnovan.bus.erp.WeighBridge.wbCar;
+using velnovan.bus.erp.WeighBridge.weighingList;
 using velnovan.bus.erp.Product.plan;
 using velnovan.bus.erp.Product.Record;
 using velnovan.bus.erp.lis.briquette;
@@ -45,19 +65,37 @@ using velnovan.bus.erp.lis.reporter;
 using velnovan.bus.erp.lis.itemWeigh;
 using velnovan.bus.erp.lis.appraise;
 using velnovan.bus.erp.lis.certificate;
+using velnovan.bus.erp.lis.notice;
+using velnovan.bus.erp.log;
+using velnovan.bus.erp.sys.app;
+using velnovan.bus.erp.sys.menu;
+using velnovan.bus.erp.sys.dict;
+using velnovan.bus.erp.sys.about;
+using velnovan.bus.erp.sys.test;
 using velnovan.bus.erp.sys.print;
 using velnovan.bus.erp.common.common.Account;
 using velnovan.bus.erp.Product.CombineSend;
+using velnovan.bus.erp.Product.DeliveryOrder;
 using velnovan.bus.erp.common.common.Purchase;
 using velnovan.bus.erp.common.common.Stock;
+using velnovan.bus.erp.supervise.supply;
+using velnovan.bus.erp.supervise.ratio;
+using velnovan.bus.erp.supervise.register;
 using velnovan.bus.erp.sale.contract;
+using velnovan.bus.erp.sale.contract.template;
 using velnovan.bus.erp.sale.contract.other;
+using velnovan.bus.erp.sale.fp;
+using velnovan.bus.erp.sale.pay;
+using velnovan.bus.erp.sale.sign.account;
+using velnovan.bus.erp.sale.sign.contract;
+using velnovan.bus.erp.sale.companyInfo;
 
 
 using velnovan.CustomControl.WinForm;
 using System.Windows.Forms;
 using velnovan.Common.Common;
 using velnovan.bus.common.common.contract.price.baseprice;
+using velnovan.bus.common.db;
 
 namespace velnovan.erp.MISAction.Win
 {
@@ -171,9 +209,9 @@ namespace velnovan.erp.MISAction.Win
         /// one for outbound and one for any type. The two boolean arguments are the same for all
         /// three.
         /// </summary>
-        public void InLibMan(Permission menuInfo) => DisplayForm(new Frm_Orders(velnovan.bus.common.common.Order.OrderType.LLIN, menuInfo, false, true));
-        public void OutLibMan(Permission menuInfo) => DisplayForm(new Frm_Orders(velnovan.bus.common.common.Order.OrderType.LLOUT, menuInfo, false, true));
-        public void OutInOrderMan(Permission menuInfo) => DisplayForm(new Frm_Orders(velnovan.bus.common.common.Order.OrderType.ANY, menuInfo, false, true));
+        public void InLibMan(Permission menuInfo) => DisplayForm(new Frm_Orders(velnovan.bus.common.common.Order.OrderType.InLib, menuInfo, false, true));
+        public void OutLibMan(Permission menuInfo) => DisplayForm(new Frm_Orders(velnovan.bus.common.common.Order.OrderType.OutLib, menuInfo, false, true));
+        public void OutInOrderMan(Permission menuInfo) => DisplayForm(new Frm_Orders(velnovan.bus.common.common.Order.OrderType.Any, menuInfo, false, true));
         #endregion
 
         #region 产品管理
@@ -239,7 +277,7 @@ namespace velnovan.erp.MISAction.Win
         /// <summary>
         /// Both extra arguments are fixed at 0 for the menu entry.
         /// </summary>
-        public void OperLogMan(Permission menuInfo) => DisplayBaseForm(new Frm_OperLog(menuInfo, 0, 0));
+        public void OperLogMan(Permission menuInfo) => DisplayBaseForm(new velnovan.bus.common.common.operLog.Frm_OperLog(menuInfo, 0, 0));
         //称量
         public void ItemWeigh(Permission menuInfo) => DisplayBaseForm(new Frm_itemWeigh(menuInfo));
 
@@ -323,7 +361,7 @@ namespace velnovan.erp.MISAction.Win
         public void CustomerMan(Permission menuInfio) => DisplayForm(new Frm_customer(null));
 
         //标段管理
-        public void LibInfoMan(Permission menuInfo) => DisplayForm(new Frm_libInfo(menuInfo));
+        public void LibInfoMan(Permission menuInfo) => DisplayForm(new Frm_libInfo());
 
         //报价管理
         //报价单管理

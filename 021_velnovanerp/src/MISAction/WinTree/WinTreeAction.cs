@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.system.model;
+using static velnovan.api.orm.erp.Function;
 using velnovan.bus.erp.EnterSellStore.statistics;
 using velnovan.bus.erp.Product.CombineSend;
+using velnovan.bus.erp.Product.DeliveryOrder;
 using velnovan.bus.erp.Product.Record;
 using velnovan.bus.erp.Product.plan;
 using velnovan.bus.erp.common.common.Stock;
@@ -12,13 +14,20 @@ using velnovan.bus.erp.lis.briquette;
 using velnovan.bus.erp.lis.certificate;
 using velnovan.bus.erp.WeighBridge.Test;
 using velnovan.bus.erp.WeighBridge.item;
+using velnovan.bus.erp.WeighBridge.apply;
 using velnovan.bus.erp.WeighBridge.wbCar;
+using velnovan.bus.erp.WeighBridge.weighingList;
+using velnovan.bus.common.common.Cancel;
+using velnovan.bus.common.common.Item;
 using velnovan.bus.common.common.Manu;
+using velnovan.bus.common.common.Order;
 using velnovan.bus.common.common.Price;
+using velnovan.bus.common.common.Inventory;
 using velnovan.bus.common.common.Quotation;
 using velnovan.bus.common.common.VirtualCreateData;
 using velnovan.bus.common.common.car;
 using velnovan.bus.common.common.contract.adjustPrice;
+using velnovan.bus.common.common.contract.details;
 using velnovan.bus.common.common.contract.collection;
 using velnovan.bus.common.common.contract.infoPrice;
 using velnovan.bus.common.common.contract.libInfo;
@@ -29,15 +38,31 @@ using velnovan.bus.common.common.tran.account;
 using velnovan.bus.common.common.tran.outSource;
 using velnovan.bus.common.common.tran.dateAge;
 using velnovan.bus.common.common.tran.settings.pumpDic;
+using velnovan.bus.common.common.dict;
+using velnovan.bus.common.common.print;
 using velnovan.bus.common.common.task;
 using velnovan.bus.common.common.pot;
+using velnovan.bus.common.common.dynamicScheduled;
+using velnovan.bus.common.common.dynamicScheduledControl;
+using velnovan.bus.common.db;
+using velnovan.bus.erp.Device;
 using velnovan.bus.erp.lis.inspectData;
 using velnovan.bus.erp.lis.inspectTemplate;
 using velnovan.bus.erp.lis.itemWeigh;
+using velnovan.bus.erp.lis.notice;
 using velnovan.bus.erp.lis.reporter;
+using velnovan.bus.erp.lis.waterConfig;
+using velnovan.bus.erp.sale.companyInfo;
 using velnovan.bus.erp.sale.contract;
 using velnovan.bus.erp.sale.contract.other;
+using velnovan.bus.erp.sale.contract.template;
+using velnovan.bus.erp.sale.sign.account;
+using velnovan.bus.erp.sale.sign.contract;
+using velnovan.bus.erp.sys.app;
 using velnovan.bus.erp.sys.computer;
+using velnovan.bus.erp.sys.device;
+using velnovan.bus.erp.sys.goup;
+using velnovan.bus.erp.sys.log;
 using velnovan.bus.erp.sys.print;
 
 namespace velnovan.erp.MISAction.WinTree
@@ -85,10 +110,10 @@ namespace velnovan.erp.MISAction.WinTree
         /// <returns></returns>
         public Form OutInOrderMan(Permission menuInfo)
         {
-            // Frm_Orders serves the out-load, in-load and out-lib entries. Only the OrderType
+            // Frm_Orders serves the in-and-out, in-lib and out-lib entries. Only the OrderType
             // differs between them, and the trailing false and true are the same in all three. A
             // change to those flags here should be mirrored in InLibMan and OutLibMan.
-            return new Frm_Orders(OrderType.OutLoad, menuInfo, false, true);
+            return new Frm_Orders(OrderType.Any, menuInfo, false, true);
         }
 #endregion
 
@@ -112,9 +137,9 @@ namespace velnovan.erp.MISAction.WinTree
         /// <returns></returns>
         public Form InLibMan(Permission menuInfo)
         {
-            // This uses the same Frm_Orders constructor as OutInOrderMan, with OrderType.InLoad in
-            // place of OutLoad.
-            return new Frm_Orders(OrderType.InLoad, menuInfo, false, true);
+            // This uses the same Frm_Orders constructor as OutInOrderMan, with OrderType.InLib in
+            // place of Any.
+            return new Frm_Orders(OrderType.InLib, menuInfo, false, true);
         }
 #endregion
 
@@ -127,7 +152,7 @@ namespace velnovan.erp.MISAction.WinTree
         public Form OutLibMan(Permission menuInfo)
         {
             // This uses the same Frm_Orders constructor as OutInOrderMan, with OrderType.OutLib in
-            // place of OutLoad.
+            // place of Any.
             return new Frm_Orders(OrderType.OutLib, menuInfo, false, true);
         }
         #endregion
@@ -442,7 +467,7 @@ namespace velnovan.erp.MISAction.WinTree
         {
             // Here the integer follows menuInfo, which is the reverse of the order used by
             // Frm_CombineSend and Frm_infoPrice.
-            return new Frm_OperLog(menuInfo, 0);
+            return new velnovan.bus.common.common.operLog.Frm_OperLog(menuInfo, 0);
         }
 #endregion
 
@@ -849,7 +874,7 @@ namespace velnovan.erp.MISAction.WinTree
         /// <returns></returns>
         public Form LibInfoMan(Permission menuInfo)
         {
-            return new Frm_libInfo(menuInfo);
+            return new velnovan.bus.erp.lis.design.Frm_libInfo();
         }
         #endregion
 
@@ -1068,9 +1093,9 @@ namespace velnovan.erp.MISAction.WinTree
         public Form DynamicScheduledProduct(Permission menuInfo)
         {
             // The filter list holds a single task-type name produced by calling ToString on the
-            // enum member, so the form receives the text "Produce". Renaming that enum member
+            // enum member, so the form receives the text "生产". Renaming that enum member
             // changes the string handed to the form.
-            return new Frm_dynamicScheduledControl(menuInfo, new List<string>() { DynamicSceduledTaskType.Produce.ToString() });
+            return new Frm_dynamicScheduledControl(menuInfo, new List<string>() { DynamicSceduledTaskType.生产.ToString() });
         }
         #endregion
 
@@ -1083,8 +1108,8 @@ namespace velnovan.erp.MISAction.WinTree
         public Form DynamicScheduledLib(Permission menuInfo)
         {
             // This uses the same form as DynamicScheduledProduct. Only the single list entry
-            // differs: here it is the enum name "Warehouse".
-            return new Frm_dynamicScheduledControl(menuInfo, new List<string>() { DynamicSceduledTaskType.Warehouse.ToString() });
+            // differs: here it is the enum name "其它".
+            return new Frm_dynamicScheduledControl(menuInfo, new List<string>() { DynamicSceduledTaskType.其它.ToString() });
         }
         #endregion
 
