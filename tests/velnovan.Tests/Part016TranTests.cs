@@ -118,6 +118,8 @@ namespace velnovan.Tests
                 IScheduler scheduler = null;
                 try
                 {
+                    // Screens opened by earlier tests may have left their jobs on the shared scheduler.
+                    StdSchedulerFactory.GetDefaultScheduler().Result.Clear().Wait();
                     Frm_tran form = null;
                     List<ITrigger> triggers = null;
                     ErpStandIn.OnUiThread(() =>
