@@ -52,7 +52,7 @@ namespace velnovan.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            if (!thread.Join(300000)) throw new TimeoutException("the UI thread did not finish");
+            if (!thread.Join(60000)) throw new TimeoutException("the UI thread did not finish");
             if (error != null) throw new Exception("UI thread: " + error.Message, error);
             return texts;
         }
