@@ -1,7 +1,3 @@
-using System;
-using System.Windows.Forms;
-using velnovan.CustomControl.WinForm;
-using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.thirdApi.pojo.rf.LibIntfStoneRf;
 
 namespace velnovan.bus.erp.lis.reporter.items
@@ -10,101 +6,11 @@ namespace velnovan.bus.erp.lis.reporter.items
     /// 碎石或卵石检验报告: one LibIntfStone record (report type 10), opened from the report list or a mix design row. Its report is print order 103.0010, as the report editor names them. The record's fields stand in a property grid; F1 saves (id 0 adds a new
     /// record, which then keeps the id the server gives it).
     /// </summary>
-    public class Frm_thick : BaseForm
+    public class Frm_thick : Frm_ItemReport<LibIntfStoneRf>
     {
-        private PropertyGrid pGrid_record;
-        private StatusStrip statusStrip1;
-        private ToolStripStatusLabel tlbl_update;
-        private ToolStripStatusLabel tlbl_preview;
-        private ToolStripStatusLabel tlbl_print;
-
-        public long ID { get; set; }
-
-        private LibIntfStoneRf record = new LibIntfStoneRf();
-
         public Frm_thick(long id = 0)
+            : base(id, "碎石或卵石检验报告", "103.0010", ID => erpApi.LibIntfStoneGetModel(ID), record => erpApi.LibIntfStoneAdd(record).id, record => erpApi.LibIntfStoneUpdate(record))
         {
-            InitializeComponent();
-            this.ID = id;
-        }
-
-        protected override void Form_KeyDown(object sender, KeyEventArgs e)
-        {
-            base.Form_KeyDown(sender, e);
-            switch (e.KeyCode)
-            {
-                case Keys.F1:
-                    DataAddAndUpdate();
-                    break;
-                case Keys.F3:
-                    Preview();
-                    break;
-                case Keys.F4:
-                    Print();
-                    break;
-            }
-        }
-
-        protected override void QueryData()
-        {
-            base.QueryData();
-            if (ID > 0)
-            {
-                Mapper(erpApi.LibIntfStoneGetModel(ID), record);
-            }
-            pGrid_record.SelectedObject = record;
-        }
-
-        public override void DataAddAndUpdateExec()
-        {
-            base.DataAddAndUpdateExec();
-            record.id = ID;
-            if (ID > 0)
-            {
-                erpApi.LibIntfStoneUpdate(record);
-            }
-            else
-            {
-                ID = erpApi.LibIntfStoneAdd(record).id;
-            }
-            Counter += 1;
-            ShowInfo("保存数据成功！", "提示");
-        }
-
-        private void Preview()
-        {
-            if (ID > 0) PreviewByPrintOrder("103.0010", erpApi.LibIntfStoneGetModel(ID));
-        }
-
-        private void Print()
-        {
-            if (ID > 0) PrintByPrintOrder("103.0010", erpApi.LibIntfStoneGetModel(ID));
-        }
-
-        private void InitializeComponent()
-        {
-            this.pGrid_record = new PropertyGrid();
-            this.statusStrip1 = new StatusStrip();
-            this.SuspendLayout();
-            this.pGrid_record.Dock = DockStyle.Fill;
-            this.pGrid_record.Name = "pGrid_record";
-            this.pGrid_record.ToolbarVisible = false;
-            this.tlbl_update = new ToolStripStatusLabel() { Name = "tlbl_update", Text = "保存(F1)", IsLink = true };
-            this.tlbl_update.Click += (sender, e) => DataAddAndUpdate();
-            this.statusStrip1.Items.Add(this.tlbl_update);
-            this.tlbl_preview = new ToolStripStatusLabel() { Name = "tlbl_preview", Text = "打印预览(F3)", IsLink = true };
-            this.tlbl_preview.Click += (sender, e) => Preview();
-            this.statusStrip1.Items.Add(this.tlbl_preview);
-            this.tlbl_print = new ToolStripStatusLabel() { Name = "tlbl_print", Text = "打印(F4)", IsLink = true };
-            this.tlbl_print.Click += (sender, e) => Print();
-            this.statusStrip1.Items.Add(this.tlbl_print);
-            this.Controls.Add(this.pGrid_record);
-            this.Controls.Add(this.statusStrip1);
-            this.ClientSize = new System.Drawing.Size(640, 720);
-            this.Name = "Frm_thick";
-            this.Text = "碎石或卵石检验报告";
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }
