@@ -12,8 +12,8 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.CustomControl.WinForm;
 
 // The screens share static state (BaseForm.erpApi, the Quartz scheduler, the log setup) and one
-// UI thread's message loop, so the tests run one after another.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+// UI thread's message loop, so the tests run one after another on one thread.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]
 
 namespace velnovan.Tests
 {

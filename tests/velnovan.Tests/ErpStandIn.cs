@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace velnovan.Tests
@@ -30,30 +29,26 @@ namespace velnovan.Tests
             return server;
         }
 
+        /// <summary>
+        /// Runs the body on the test thread (every test runs on one thread: Mono's
+        /// WindowsFormsSynchronizationContext sends through a control of the first UI thread).
+        /// </summary>
         public static List<string> OnUiThread(Action body)
         {
             var texts = new List<string>();
-            Exception error = null;
-            var thread = new Thread(() =>
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
-                using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+                timer.Tick += (s, e) =>
                 {
-                    timer.Tick += (s, e) =>
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
-                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                        {
-                            texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                            box.Close();
-                        }
-                    };
-                    timer.Start();
-                    try { body(); } catch (Exception ex) { error = ex; }
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(60000)) throw new TimeoutException("the UI thread did not finish");
-            if (error != null) throw new Exception("UI thread: " + error.Message, error);
+                        texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                body();
+            }
             return texts;
         }
 

@@ -49,7 +49,7 @@ namespace velnovan.Tests
                 .Where(f => !(f is Frm_Main) && !(f is Frm_step) && f.GetType().Name != "MessageBoxForm" && f.GetType().Name != "Frm_DelayCloseForm" && !f.InvokeRequired).ToList();
         }
 
-        [Fact(Skip = "passes on a warm build here (all 102 entries open); on a clean clone the UI run stalls under Mono: to be looked into")]
+        [Fact]
         public void Every_menu_entry_opens_its_screen_through_the_main_window()
         {
             using (var server = ErpStandIn.Start())
@@ -81,7 +81,7 @@ namespace velnovan.Tests
             }
         }
 
-        [Fact(Skip = "passes alone (about 30 s); after another UI-thread test a step's modal screen waits on the finished thread's context under Mono: to be looked into")]
+        [Fact]
         public void The_step_screen_opens_each_step_and_refuses_an_unknown_action()
         {
             using (var server = ErpStandIn.Start())
