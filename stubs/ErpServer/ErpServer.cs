@@ -4,7 +4,7 @@
 // unless its first data lists it as open. Licence calls are always refused. A GET path that names
 // a file under the "files" folder beside the data file is served as that file. The lists of calls
 // ("...Calls" in data.json, made from the client's interface in 015) say which reads answer a list,
-// a tree or a grant, and which other verbs change a record.
+// a tree or a grant, which totals a list carries, and which other verbs change a record.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +24,8 @@ namespace ErpServer
         private readonly Dictionary<string, List<JObject>> store = new Dictionary<string, List<JObject>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, HashSet<string>> calls = new Dictionary<string, HashSet<string>>();
         private readonly Dictionary<string, JArray> linkCalls = new Dictionary<string, JArray>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, JObject> headCalls = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, JObject> reportCalls = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> tokens = new Dictionary<string, JObject>();
         private readonly string filesDir;
 
@@ -36,7 +38,8 @@ namespace ErpServer
         /// Loads the first data: every top-level array is a resource's records, a "...Calls" entry
         /// names calls ("resource/verb"): openCalls are answered without a token, listCalls read a
         /// list, treeCalls a list nested by parentId, editCalls change the record of the posted id,
-        /// linkCalls read a grant (see Link). The lists of the data.json beside this program hold
+        /// linkCalls read a grant (see Link), headCalls name a list's totals (see Head), reportCalls
+        /// give a report's layout, its "records" the matching records. The lists of the data.json beside this program hold
         /// for any other data file too.
         /// </summary>
         public ErpServer(int port, string dataFile)
@@ -56,7 +59,9 @@ namespace ErpServer
         {
             foreach (JProperty p in data.Properties().Where(p => p.Name.EndsWith("Calls")))
             {
-                if (p.Value is JObject links) foreach (JProperty l in links.Properties()) linkCalls[l.Name] = (JArray)l.Value;
+                if (p.Name == "headCalls") foreach (JProperty h in ((JObject)p.Value).Properties()) headCalls[h.Name] = (JObject)h.Value;
+                else if (p.Name == "reportCalls") foreach (JProperty r in ((JObject)p.Value).Properties()) reportCalls[r.Name] = (JObject)r.Value;
+                else if (p.Value is JObject links) foreach (JProperty l in links.Properties()) linkCalls[l.Name] = (JArray)l.Value;
                 else Named(p.Name).UnionWith(p.Value.Values<string>());
             }
         }
@@ -194,7 +199,7 @@ namespace ErpServer
         /// removes the matching records; a read answers a list (paged by pageNum/pageSize) when
         /// listCalls or treeCalls name it, a grant when linkCalls do, else one record (null when
         /// none matches). The id is posted as id in any case, or as the resource's own id (userId
-        /// for user). A filter value -1, "-1", "" or null filters nothing.
+        /// for user). A filter value -1, "-1", "", null or "全部" (a box's all entry sent as its text) filters nothing.
         /// </summary>
         private JObject Store(string path, string call, string resource, string verb, JObject args, JArray items)
         {
@@ -233,7 +238,7 @@ namespace ErpServer
                 }
                 return Ok(record);
             }
-            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1"));
+            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"));
             if (verb.StartsWith("del"))
             {
                 records.RemoveAll(r => filter.Properties().Any(p => Field(r, p.Name) != null) && Matches(r, filter));
@@ -244,6 +249,12 @@ namespace ErpServer
             if (tree) filter.Remove("parentId");
             List<JObject> found = records.Where(r => Matches(r, filter)).ToList();
             if (tree) found = Nest(found);
+            if (reportCalls.TryGetValue(call, out JObject report))
+            {
+                JObject data = (JObject)report.DeepClone();
+                foreach (JProperty part in data.Properties().Where(p => p.Value.Type == JTokenType.String && (string)p.Value == "records")) part.Value = new JArray(found);
+                return Ok(data);
+            }
             if (tree || Named("listCalls").Contains(call))
             {
                 int pageNum = (int?)args["pageNum"] ?? 0, pageSize = (int?)args["pageSize"] ?? 0;
@@ -253,10 +264,33 @@ namespace ErpServer
                 reply["total"] = found.Count;
                 reply["pageNum"] = pageNum;
                 reply["pageSize"] = pageSize;
+                reply["head"] = Head(call, found);
                 return reply;
             }
             if (verb.StartsWith("get") || verb.StartsWith("list") || verb.StartsWith("select") || verb.Contains("all")) return Ok(found.FirstOrDefault());
             return Fail("500", "此服务不办理此调用：/" + path);
+        }
+
+        /// <summary>
+        /// A list's totals over all the matching records: every numeric field summed under its own
+        /// name, and the totals that headCalls name for the call, each the count of the records
+        /// ("count") or the sum of the field it names.
+        /// </summary>
+        private JObject Head(string call, List<JObject> found)
+        {
+            var head = new JObject();
+            // A whole sum is sent as an integer, which an int or a decimal total reads alike.
+            JToken Sum(List<JToken> values)
+            {
+                decimal sum = values.Sum(v => (decimal)v);
+                return sum == decimal.Truncate(sum) ? (JToken)(long)sum : sum;
+            }
+            foreach (var field in found.SelectMany(r => r.Properties()).GroupBy(p => p.Name))
+                if (field.All(p => p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float)) head[field.Key] = Sum(field.Select(p => p.Value).ToList());
+            if (headCalls.TryGetValue(call, out JObject totals))
+                foreach (JProperty total in totals.Properties())
+                    head[total.Name] = (string)total.Value == "count" ? found.Count : Sum(found.Select(r => Field(r, (string)total.Value)).Where(v => v != null && v.Type != JTokenType.Null).ToList());
+            return head;
         }
 
         /// <summary>

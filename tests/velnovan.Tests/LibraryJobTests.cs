@@ -131,7 +131,7 @@ namespace velnovan.Tests
             {
                 // What the window's Load runs after InitForm; no window is shown, so the tests make no
                 // X11 windows (Mono's Windows Forms then keeps the test process from ending).
-                form.Frm_QueryData();
+                ErpSession.Call(form, "QueryData");
 
                 Assert.Equal(2, ((UCPdf)form.Controls.Find("ucPdf1", true).Single()).PdfPageView.Document.PageCount);
             }

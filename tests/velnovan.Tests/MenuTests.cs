@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.api.orm.erp.modular.system.pojo.rf.sysConfigrf;
 using velnovan.CustomControl.WinForm;
 using velnovan.erp;
 using Xunit;
@@ -21,27 +20,14 @@ namespace velnovan.Tests
     public class MenuTests
     {
         /// <summary>
-        /// Signed in as the stand-in's user, with the settings the weighbridge, plan and price
-        /// screens read when they open (serial frame bytes, plan pinning, import link, the default
-        /// price codes as a JSON list), which the first data lacks.
+        /// Signed in as the stand-in's user on this computer.
         /// </summary>
         private static void SignIn(global::ErpServer.ErpServer server)
         {
             var api = BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
             BaseForm.ComputerInfo = api.SysComputerGetModel(ErpStandIn.Uid);
             api.AccessToken = api.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
-            foreach (var setting in new[] { ("100.004.001", "02"), ("100.004.002", "03"), ("100.004.004", "0"), ("100.004.005", "0"),
-                ("100.004.006", "1000"), ("100.004.007", "0"), ("100.003.008", "") })
-                api.SysConfigAdd(new SysConfigRf { code = setting.Item1, value = setting.Item2 });
-            api.SysConfigUpdate(new SysConfigRf { id = api.SysConfigGetByCode("100.001.003.001").id, code = "100.001.003.001", value = "[]" });
         }
-
-        /// <summary>
-        /// Some screens of 001, 016 and 019 query their list while their filter boxes are still
-        /// being filled (a box's SelectedIndexChanged during InitForm) and show this error once
-        /// before their first full query; the screen itself opens and lists.
-        /// </summary>
-        private const string FirstQueryError = "查询数据发生错误";
 
         private static List<Form> Screens()
         {
@@ -77,7 +63,7 @@ namespace velnovan.Tests
                 Assert.Equal("Frm_step", opened["StepNavigation"]);
                 Assert.Equal("Frm_Orders", opened["OutInOrderMan"]);
                 Assert.Equal("Frm_dynamicScheduledControl", opened["DynamicScheduledLib"]);
-                Assert.DoesNotContain(messages, m => !m.StartsWith(FirstQueryError));
+                Assert.Empty(messages);
             }
         }
 
@@ -118,7 +104,7 @@ namespace velnovan.Tests
                 Assert.Contains("Frm_Card", shown);
                 Assert.Equal(4, shown.Count(n => n == "Frm_pay"));
                 Assert.Equal("未找到对应的方法，重新登录软件或者联系管理员！", unknown?.Message);
-                Assert.DoesNotContain(messages, m => !m.StartsWith(FirstQueryError));
+                Assert.Empty(messages);
             }
         }
     }

@@ -12,7 +12,9 @@ using velnovan.api.orm.erp.pojo.bo;
 using velnovan.bus.common.common.fieldUpdateLog;
 using velnovan.bus.common.common.tran;
 using velnovan.bus.common.common.tran.scheduler;
+using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
+using velnovan.api.orm.erp.modular.product.pojo.rf.productTranrf;
 using Xunit;
 
 namespace velnovan.Tests
@@ -143,6 +145,31 @@ namespace velnovan.Tests
                     scheduler?.Clear().Wait();
                     scheduler?.Standby().Wait();
                 }
+            }
+        }
+
+        [Fact]
+        public void The_delivery_note_list_opens_without_an_error_and_shows_the_count_and_summed_volumes_under_the_grid()
+        {
+            using (var server = StandIn())
+            {
+                foreach (var no in new[] { "Y001", "Y002" })
+                    BaseForm.erpApi.ProductTranAdd(new ProductTranRf { no = no, taskNo = "T001", productTime = DateTime.Now, num = 8, actualNum = 7.5m, carNum = 1 });
+                string totals = null; int rows = 0;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new Frm_tran(new Permission { name = "运输单", componentWin = "TranMan" });
+                    form.Show();
+                    Application.DoEvents();
+                    var ucdg = ErpStandIn.Find<UCDG>(form, "ucdg");
+                    rows = ucdg.DG.Rows.Count;
+                    totals = ErpSession.Field<ToolStripStatusLabel>(ucdg, "lbl_info").Text;
+                    form.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.Equal(2, rows);
+                Assert.StartsWith("数量：2  已生产车次：2  排车方量：16  生产方量：15", totals);
             }
         }
     }

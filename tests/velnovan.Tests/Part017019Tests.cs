@@ -25,26 +25,6 @@ namespace velnovan.Tests
         private static readonly Permission Menu = new Permission { name = "测试" };
 
         /// <summary>
-        /// SendUIMsg on the form's own thread: Mono's WinForms context invokes on a control of the
-        /// first UI thread of the process, which is another test's finished thread.
-        /// </summary>
-        private class SameThread : System.Threading.SynchronizationContext
-        {
-            private readonly Control form;
-            public SameThread(Control form) { this.form = form; }
-            public override void Send(System.Threading.SendOrPostCallback d, object state)
-            {
-                if (form.InvokeRequired) form.Invoke(d, state); else d(state);
-            }
-        }
-
-        private static T OnThisThread<T>(T form) where T : BaseSUI
-        {
-            form.synchronizationContext = new SameThread(form);
-            return form;
-        }
-
-        /// <summary>
         /// The stand-in with its first data plus records (resource, JSON record), signed in as admin.
         /// </summary>
         private static global::ErpServer.ErpServer Start(bool signIn, params (string resource, string json)[] records)
@@ -71,28 +51,18 @@ namespace velnovan.Tests
             return server;
         }
 
-        /// <summary>The weighbridge's scale settings: frames between STX and ETX, no timer, no receive log.</summary>
-        private static readonly (string, string)[] ScaleConfig =
-        {
-            ("config", "{\"id\":41,\"code\":\"100.004.001\",\"value\":\"02\"}"),
-            ("config", "{\"id\":42,\"code\":\"100.004.002\",\"value\":\"03\"}"),
-            ("config", "{\"id\":44,\"code\":\"100.004.004\",\"value\":\"0\"}"),
-            ("config", "{\"id\":45,\"code\":\"100.004.005\",\"value\":\"0\"}"),
-            ("config", "{\"id\":46,\"code\":\"100.004.006\",\"value\":\"500\"}"),
-        };
-
         /// <summary>A frame of the scale as the serial port hands it over: STX, "+", digits, ETX.</summary>
         private static byte[] Frame(string digits) => Encoding.ASCII.GetBytes("\u0002+" + digits + "\u0003");
 
         [Fact]
         public void The_weighbridge_takes_gross_and_tare_from_the_scale_and_saves_the_net_weight()
         {
-            using (var server = Start(true, ScaleConfig))
+            using (var server = Start(true))
             {
                 decimal net = 0, real = 0; string id = null;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
-                    var form = OnThisThread(new Frm_WeighBridgeTest(Menu));
+                    var form = new Frm_WeighBridgeTest(Menu);
                     form.Show();
                     Application.DoEvents();
                     ErpStandIn.Call(form, "SerialPortDataReceived", Frame("3550000"));
@@ -119,12 +89,12 @@ namespace velnovan.Tests
         [Fact]
         public void A_garbled_scale_frame_reads_as_no_weight()
         {
-            using (var server = Start(true, ScaleConfig))
+            using (var server = Start(true))
             {
                 string reading = null; decimal gross = -1;
                 ErpStandIn.OnUiThread(() =>
                 {
-                    var form = OnThisThread(new Frm_WeighBridgeTest(Menu));
+                    var form = new Frm_WeighBridgeTest(Menu);
                     form.Show();
                     Application.DoEvents();
                     ErpStandIn.Call(form, "SerialPortDataReceived", Frame("35A0000"));
@@ -149,7 +119,7 @@ namespace velnovan.Tests
                 int all = 0, filtered = 0; object project = null;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
-                    var form = OnThisThread(new Frm_plan(Menu));
+                    var form = new Frm_plan(Menu);
                     form.Show();
                     Application.DoEvents();
                     var dg = form.Controls.OfType<velnovan.CustomControl.UCDG>().Single().DG;
@@ -175,7 +145,7 @@ namespace velnovan.Tests
         {
             var messages = ErpStandIn.OnUiThread(() =>
             {
-                var form = OnThisThread(new Frm_planAdjust(1));
+                var form = new Frm_planAdjust(1);
                 form.Show();
                 Application.DoEvents();
                 ErpStandIn.Find<TextBox>(form, "tBox_planNum").Text = planNum;
@@ -227,7 +197,7 @@ namespace velnovan.Tests
                 string[] lines = null; int[] counts = null;
                 ErpStandIn.OnUiThread(() =>
                 {
-                    var form = OnThisThread(new Frm_planIng(Menu));
+                    var form = new Frm_planIng(Menu);
                     form.Show();
                     Application.DoEvents();
                     lines = form.PlantDGs.Keys.Select(p => p.name).ToArray();
@@ -248,7 +218,7 @@ namespace velnovan.Tests
                 int rows = -1;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
-                    var form = OnThisThread(new velnovan.bus.erp.WeighBridge.item.Frm_wbItemAccount(Menu));
+                    var form = new velnovan.bus.erp.WeighBridge.item.Frm_wbItemAccount(Menu);
                     form.Show();
                     Application.DoEvents();
                     rows = form.Controls.OfType<velnovan.CustomControl.UCDG>().Single().DG.Rows.Count;
@@ -257,6 +227,30 @@ namespace velnovan.Tests
 
                 Assert.Equal(0, rows);
                 Assert.Contains(messages, m => m.Contains("未登录"));
+            }
+        }
+
+        [Fact]
+        public void The_age_list_shows_the_server_lines_under_the_columns_its_header_names()
+        {
+            using (var server = Start(true,
+                ("weighitemlist", "{\"id\":1,\"gysmc\":\"华新水泥\",\"mx\":\"P.O42.5\",\"sywfdk\":1000,\"cj\":0,\"byfse\":5000,\"byfk\":3000,\"bymwfdk\":3000}")))
+            {
+                string[] columns = null; object supplier = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new velnovan.bus.erp.WeighBridge.item.Frm_wbItemDetails(Menu);
+                    form.Show();
+                    Application.DoEvents();
+                    var dg = ErpStandIn.Find<DataGridView>(form, "dg_list");
+                    columns = dg.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
+                    supplier = dg.Rows[0].Cells["gysmc"].FormattedValue;
+                    form.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.Equal(new[] { "供应商名称", "明细", "上月未付款", "超计", "本月合计金额", "本月已付款", "本月未付款" }, columns);
+                Assert.Equal("华新水泥", supplier);
             }
         }
     }

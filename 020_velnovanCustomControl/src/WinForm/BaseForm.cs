@@ -135,7 +135,7 @@ namespace velnovan.CustomControl.WinForm
             // Registered after BaseSUI's Load handler, so the first query follows InitForm.
             this.Load += (s, e) =>
             {
-                Frm_QueryData();
+                Exec("查询数据", QueryData);
                 InitFormSuccess = true;
             };
         }
@@ -316,11 +316,13 @@ namespace velnovan.CustomControl.WinForm
         }
 
         /// <summary>
-        /// Runs QueryData and shows what it throws.
+        /// Runs QueryData and shows what it throws. Does nothing until InitForm has finished: filling
+        /// the filter boxes raises their change events, which call this; the first query follows.
         /// </summary>
         public void Frm_QueryData()
         {
-            Exec("查询数据", QueryData);
+            if (InitFormSuccess)
+                Exec("查询数据", QueryData);
         }
 
         /// <summary>

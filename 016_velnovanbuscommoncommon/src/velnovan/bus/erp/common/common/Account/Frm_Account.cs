@@ -49,7 +49,7 @@ namespace velnovan.bus.erp.common.common.Account
         {
             base.InitForm();
             InitCombobox(cBox_Type, erpApi.OrderTypeCombobox());
-            InitCombobox(cBox_lib, erpApi.LibCombobox());
+            InitCombobox(cBox_lib, erpApi.LibCombobox(true));
 
             ucdg.CellFormatting += DG_Common_CellFormatting;
             ucdg.DataBindingComplete += Dg_List_DataBindingComplete;
