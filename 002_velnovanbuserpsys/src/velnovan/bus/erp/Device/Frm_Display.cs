@@ -10,6 +10,7 @@ namespace velnovan.bus.erp.Device
 {
     /// <summary>
     /// 刷卡记录: the card swipes at the machines (deviceCardLogGetList) by time and machine name; a list only.
+    /// The device card log and the RFID service log show the same list under their own titles.
     /// </summary>
     public class Frm_Display : Frm_SysMan<DeviceCardLogInfoVo>
     {
@@ -17,7 +18,11 @@ namespace velnovan.bus.erp.Device
         private readonly DateTimePicker dTime_endTime;
         private readonly TextBox tBox_queryName;
 
-        public Frm_Display(Permission menuInfo) : base("刷卡记录", menuInfo, "")
+        public Frm_Display(Permission menuInfo) : this("刷卡记录", menuInfo)
+        {
+        }
+
+        protected Frm_Display(string title, Permission menuInfo) : base(title, menuInfo, "")
         {
             dTime_startTime = AddControl(filterPanel, "时间", new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 });
             dTime_endTime = AddControl(filterPanel, "至", new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 });

@@ -1,109 +1,41 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using Newtonsoft.Json;
+using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsSignContractrf;
 using velnovan.Common.reporter;
-using velnovan.CustomControl;
-using velnovan.CustomControl.WinForm;
 
 namespace velnovan.bus.erp.sale.sign.contract
 {
     /// <summary>
-    /// 合同签收: the contract hand-over sheets (XsSignContractGetList) by date, number and maker, edited in place on the right (新增, 保存, 删除).
+    /// 合同签收: the contract hand-over sheets (XsSignContractGetList) by date, number and maker.
     /// </summary>
-    public class Frm_signContract : BaseForm
+    public class Frm_signContract : Frm_sign<XsSignContract, XsSignContractRf>
     {
-        private readonly CheckBox chBox_date = new CheckBox { Text = "日期", AutoSize = true, Checked = true };
-        private readonly DateTimePicker dTime_startTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 };
-        private readonly DateTimePicker dTime_endTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 };
-        private readonly TextBox tBox_code = new TextBox { Width = 100 };
-        private readonly TextBox tBox_name = new TextBox { Width = 90 };
-        private readonly UCDG ucdg = new UCDG { Dock = DockStyle.Fill };
-        private readonly FlowLayoutPanel panel1 = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34, Padding = new Padding(3) };
-        private readonly PropertyGrid pGrid_edit = new PropertyGrid { Dock = DockStyle.Right, Width = 300, ToolbarVisible = false };
-        private readonly StatusStrip statusStrip1 = new StatusStrip();
-
-        public Frm_signContract(Permission menuInfo) : base(menuInfo)
+        public Frm_signContract(Permission menuInfo) : base("合同签收", "编号", 100, menuInfo)
         {
-            Text = "合同签收";
-            Width = 1100;
-            Height = 640;
-            panel1.Controls.AddRange(new Control[] { chBox_date, dTime_startTime, Caption("至"), dTime_endTime, Caption("编号"), tBox_code, Caption("制表人"), tBox_name });
-            AddLink("查询(F5)", Frm_QueryData);
-            AddLink("新增", () => pGrid_edit.SelectedObject = new XsSignContractRf());
-            AddLink("保存", Save);
-            AddLink("删除", Del);
-            Controls.Add(ucdg);
-            Controls.Add(pGrid_edit);
-            Controls.Add(panel1);
-            Controls.Add(statusStrip1);
         }
 
-        private static Label Caption(string text) => new Label { Text = text, AutoSize = true, Margin = new Padding(3, 7, 0, 0) };
-
-        private void AddLink(string text, Action action)
+        protected override PageInfo<XsSignContract> GetList(bool selectDate, DateTime startTime, DateTime endTime, string code, string name, int pageNum, int pageSize)
         {
-            var link = new ToolStripStatusLabel { Text = text, IsLink = true };
-            link.Click += (s, e) => action();
-            statusStrip1.Items.Add(link);
+            return erpApi.XsSignContractGetList(selectDate, startTime, endTime, code, name, pageNum, pageSize);
         }
 
-        protected override void Form_KeyDown(object sender, KeyEventArgs e)
+        protected override List<ColumnAttr> Columns()
         {
-            base.Form_KeyDown(sender, e);
-            if (e.KeyCode == Keys.F5) Frm_QueryData();
+            return new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("serial", "序号", 50), new ColumnAttr("code", "编号", 100), new ColumnAttr("name", "制表人", 80), new ColumnAttr("projectName", "项目名称", 180), new ColumnAttr("content", "签收内容", 180), new ColumnAttr("num", "份数", 60), new ColumnAttr("getNum", "领取份数", 70), new ColumnAttr("agentUser", "代理人", 80), new ColumnAttr("signTime", "签收时间", 140), new ColumnAttr("details", "备注", 150) };
         }
 
-        public override void InitForm()
+        protected override void SaveRecord(XsSignContractRf rf)
         {
-            base.InitForm();
-            ucdg.CurrentCellChanged += (s, e) =>
-            {
-                if (ucdg.CurrentRow?.DataBoundItem is XsSignContract item)
-                    pGrid_edit.SelectedObject = JsonConvert.DeserializeObject<XsSignContractRf>(JsonConvert.SerializeObject(item));
-            };
-            dTime_startTime.Value = DateTime.Today.AddDays(1 - DateTime.Today.Day);
-            dTime_endTime.Value = DateTime.Today.AddDays(1).AddSeconds(-1);
-            ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
-            {
-                var page = erpApi.XsSignContractGetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, tBox_code.Text.Trim(), tBox_name.Text.Trim(), pageNum, pageSize);
-                ucdg.Total = page.total;
-                SetDGColumnAttr(dg, page.rows, new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("serial", "序号", 50), new ColumnAttr("code", "编号", 100), new ColumnAttr("name", "制表人", 80), new ColumnAttr("projectName", "项目名称", 180), new ColumnAttr("content", "签收内容", 180), new ColumnAttr("num", "份数", 60), new ColumnAttr("getNum", "领取份数", 70), new ColumnAttr("agentUser", "代理人", 80), new ColumnAttr("signTime", "签收时间", 140), new ColumnAttr("details", "备注", 150) });
-            }));
+            if (rf.id > 0) erpApi.XsSignContractUpdate(rf);
+            else erpApi.XsSignContractAdd(rf);
         }
 
-        protected override void QueryData()
+        protected override void DelRecord(XsSignContract item)
         {
-            ucdg.QueryData();
-        }
-
-        /// <summary>
-        /// Adds the record on the right when it is new (id 0), else changes it.
-        /// </summary>
-        private void Save()
-        {
-            Exec("保存", () =>
-            {
-                var rf = pGrid_edit.SelectedObject as XsSignContractRf;
-                if (rf == null) return;
-                if (rf.id > 0) erpApi.XsSignContractUpdate(rf);
-                else erpApi.XsSignContractAdd(rf);
-                Frm_QueryData();
-            });
-        }
-
-        private void Del()
-        {
-            Exec("删除", () =>
-            {
-                var item = ucdg.CurrentRow?.DataBoundItem as XsSignContract;
-                if (item == null || !MessageBoxAsk("确定删除选中的记录吗？", "删除")) return;
-                erpApi.XsSignContractDel(item.id);
-                Frm_QueryData();
-            });
+            erpApi.XsSignContractDel(item.id);
         }
     }
 }
