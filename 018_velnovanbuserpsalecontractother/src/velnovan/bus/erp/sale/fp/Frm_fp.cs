@@ -1,108 +1,49 @@
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Newtonsoft.Json;
+using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.pojo.rf.contractFpRf;
 using velnovan.Common.reporter;
-using velnovan.CustomControl;
-using velnovan.CustomControl.WinForm;
 
 namespace velnovan.bus.erp.sale.fp
 {
     /// <summary>
-    /// 发票登记: the contract invoices (ContractFpGetList) by date, contract and salesman, edited in place on the right (新增, 保存, 删除).
+    /// 发票登记: the contract invoices (ContractFpGetList) by date, contract and salesman.
     /// </summary>
-    public class Frm_fp : BaseForm
+    public class Frm_fp : Frm_saleList<ContractFp, ContractFpRf>
     {
-        private readonly CheckBox chBox_date = new CheckBox { Text = "日期", AutoSize = true, Checked = true };
-        private readonly DateTimePicker dTime_startTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 };
-        private readonly DateTimePicker dTime_endTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 };
-        private readonly TextBox tBox_headCode = new TextBox { Width = 110 };
-        private readonly TextBox tBox_salemanName = new TextBox { Width = 90 };
-        private readonly UCDG ucdg = new UCDG { Dock = DockStyle.Fill };
-        private readonly FlowLayoutPanel panel1 = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34, Padding = new Padding(3) };
-        private readonly PropertyGrid pGrid_edit = new PropertyGrid { Dock = DockStyle.Right, Width = 300, ToolbarVisible = false };
-        private readonly StatusStrip statusStrip1 = new StatusStrip();
+        private readonly TextBox tBox_headCode;
+        private readonly TextBox tBox_salemanName;
 
-        public Frm_fp()
+        public Frm_fp() : this(new TextBox { Width = 110 }, new TextBox { Width = 90 })
         {
-            Text = "发票登记";
-            Width = 1100;
-            Height = 640;
-            panel1.Controls.AddRange(new Control[] { chBox_date, dTime_startTime, Caption("至"), dTime_endTime, Caption("合同编号"), tBox_headCode, Caption("业务员"), tBox_salemanName });
-            AddLink("查询(F5)", Frm_QueryData);
-            AddLink("新增", () => pGrid_edit.SelectedObject = new ContractFpRf());
-            AddLink("保存", Save);
-            AddLink("删除", Del);
-            Controls.Add(ucdg);
-            Controls.Add(pGrid_edit);
-            Controls.Add(panel1);
-            Controls.Add(statusStrip1);
         }
 
-        private static Label Caption(string text) => new Label { Text = text, AutoSize = true, Margin = new Padding(3, 7, 0, 0) };
-
-        private void AddLink(string text, Action action)
+        private Frm_fp(TextBox headCode, TextBox salemanName) : base("发票登记", null, true, ("合同编号", headCode), ("业务员", salemanName))
         {
-            var link = new ToolStripStatusLabel { Text = text, IsLink = true };
-            link.Click += (s, e) => action();
-            statusStrip1.Items.Add(link);
+            tBox_headCode = headCode;
+            tBox_salemanName = salemanName;
         }
 
-        protected override void Form_KeyDown(object sender, KeyEventArgs e)
+        protected override PageInfo<ContractFp> GetList(int pageNum, int pageSize)
         {
-            base.Form_KeyDown(sender, e);
-            if (e.KeyCode == Keys.F5) Frm_QueryData();
+            return erpApi.ContractFpGetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, tBox_headCode.Text.Trim(), tBox_salemanName.Text.Trim(), pageNum, pageSize);
         }
 
-        public override void InitForm()
+        protected override List<ColumnAttr> Columns()
         {
-            base.InitForm();
-            ucdg.CurrentCellChanged += (s, e) =>
-            {
-                if (ucdg.CurrentRow?.DataBoundItem is ContractFp item)
-                    pGrid_edit.SelectedObject = JsonConvert.DeserializeObject<ContractFpRf>(JsonConvert.SerializeObject(item));
-            };
-            dTime_startTime.Value = DateTime.Today.AddDays(1 - DateTime.Today.Day);
-            dTime_endTime.Value = DateTime.Today.AddDays(1).AddSeconds(-1);
-            ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
-            {
-                var page = erpApi.ContractFpGetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, tBox_headCode.Text.Trim(), tBox_salemanName.Text.Trim(), pageNum, pageSize);
-                ucdg.Total = page.total;
-                SetDGColumnAttr(dg, page.rows, new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("headCode", "合同编号", 120), new ColumnAttr("fpCode", "发票号", 120), new ColumnAttr("fpTime", "开票时间", 140), new ColumnAttr("fpTotalfee", "金额", 100), new ColumnAttr("salemanName", "业务员", 90), new ColumnAttr("details", "备注", 200) });
-            }));
+            return new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("headCode", "合同编号", 120), new ColumnAttr("fpCode", "发票号", 120), new ColumnAttr("fpTime", "开票时间", 140), new ColumnAttr("fpTotalfee", "金额", 100), new ColumnAttr("salemanName", "业务员", 90), new ColumnAttr("details", "备注", 200) };
         }
 
-        protected override void QueryData()
+        protected override void SaveRecord(ContractFpRf rf)
         {
-            ucdg.QueryData();
+            if (rf.id > 0) erpApi.ContractFpUpdate(rf);
+            else erpApi.ContractFpAdd(rf);
         }
 
-        /// <summary>
-        /// Adds the record on the right when it is new (id 0), else changes it.
-        /// </summary>
-        private void Save()
+        protected override void DelRecord(ContractFp item)
         {
-            Exec("保存", () =>
-            {
-                var rf = pGrid_edit.SelectedObject as ContractFpRf;
-                if (rf == null) return;
-                if (rf.id > 0) erpApi.ContractFpUpdate(rf);
-                else erpApi.ContractFpAdd(rf);
-                Frm_QueryData();
-            });
-        }
-
-        private void Del()
-        {
-            Exec("删除", () =>
-            {
-                var item = ucdg.CurrentRow?.DataBoundItem as ContractFp;
-                if (item == null || !MessageBoxAsk("确定删除选中的记录吗？", "删除")) return;
-                erpApi.ContractFpDel(item.id);
-                Frm_QueryData();
-            });
+            erpApi.ContractFpDel(item.id);
         }
     }
 }

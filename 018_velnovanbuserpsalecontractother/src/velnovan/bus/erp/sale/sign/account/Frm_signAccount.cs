@@ -1,5 +1,5 @@
-using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
@@ -11,15 +11,24 @@ namespace velnovan.bus.erp.sale.sign.account
     /// <summary>
     /// 结算签收: the settlement hand-over sheets (XsSignAccountGetList) by date, project and maker.
     /// </summary>
-    public class Frm_signAccount : Frm_sign<XsSignAccount, XsSignAccountRf>
+    public class Frm_signAccount : Frm_saleList<XsSignAccount, XsSignAccountRf>
     {
-        public Frm_signAccount(Permission menuInfo) : base("结算签收", "项目名称", 150, menuInfo)
+        private readonly TextBox tBox_projectName;
+        private readonly TextBox tBox_name;
+
+        public Frm_signAccount(Permission menuInfo) : this(menuInfo, new TextBox { Width = 150 }, new TextBox { Width = 90 })
         {
         }
 
-        protected override PageInfo<XsSignAccount> GetList(bool selectDate, DateTime startTime, DateTime endTime, string projectName, string name, int pageNum, int pageSize)
+        private Frm_signAccount(Permission menuInfo, TextBox projectName, TextBox name) : base("结算签收", menuInfo, true, ("项目名称", projectName), ("制表人", name))
         {
-            return erpApi.XsSignAccountGetList(selectDate, startTime, endTime, projectName, name, pageNum, pageSize);
+            tBox_projectName = projectName;
+            tBox_name = name;
+        }
+
+        protected override PageInfo<XsSignAccount> GetList(int pageNum, int pageSize)
+        {
+            return erpApi.XsSignAccountGetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, tBox_projectName.Text.Trim(), tBox_name.Text.Trim(), pageNum, pageSize);
         }
 
         protected override List<ColumnAttr> Columns()

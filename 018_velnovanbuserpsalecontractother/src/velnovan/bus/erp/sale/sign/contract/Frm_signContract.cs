@@ -1,5 +1,5 @@
-using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
@@ -11,15 +11,24 @@ namespace velnovan.bus.erp.sale.sign.contract
     /// <summary>
     /// 合同签收: the contract hand-over sheets (XsSignContractGetList) by date, number and maker.
     /// </summary>
-    public class Frm_signContract : Frm_sign<XsSignContract, XsSignContractRf>
+    public class Frm_signContract : Frm_saleList<XsSignContract, XsSignContractRf>
     {
-        public Frm_signContract(Permission menuInfo) : base("合同签收", "编号", 100, menuInfo)
+        private readonly TextBox tBox_code;
+        private readonly TextBox tBox_name;
+
+        public Frm_signContract(Permission menuInfo) : this(menuInfo, new TextBox { Width = 100 }, new TextBox { Width = 90 })
         {
         }
 
-        protected override PageInfo<XsSignContract> GetList(bool selectDate, DateTime startTime, DateTime endTime, string code, string name, int pageNum, int pageSize)
+        private Frm_signContract(Permission menuInfo, TextBox code, TextBox name) : base("合同签收", menuInfo, true, ("编号", code), ("制表人", name))
         {
-            return erpApi.XsSignContractGetList(selectDate, startTime, endTime, code, name, pageNum, pageSize);
+            tBox_code = code;
+            tBox_name = name;
+        }
+
+        protected override PageInfo<XsSignContract> GetList(int pageNum, int pageSize)
+        {
+            return erpApi.XsSignContractGetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, tBox_code.Text.Trim(), tBox_name.Text.Trim(), pageNum, pageSize);
         }
 
         protected override List<ColumnAttr> Columns()

@@ -8,32 +8,32 @@ using velnovan.Common.reporter;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 
-namespace velnovan.bus.erp.sale.sign
+namespace velnovan.bus.erp.sale
 {
     /// <summary>
-    /// The hand-over sheets (结算签收, 合同签收) by date, the screen's own text filter and maker, edited in
-    /// place on the right (新增, 保存, 删除); each screen names its list, record calls and columns.
+    /// The sale records that are listed and edited in place (invoices, payments, hand-over sheets,
+    /// companies): the screen's filters on top, its list (查询 F5) and the current record on the right
+    /// (新增, 保存, 删除 after asking). Each screen names its filters, list, record calls and columns.
     /// </summary>
-    public abstract class Frm_sign<T, TRf> : BaseForm where T : class where TRf : class, new()
+    public abstract class Frm_saleList<T, TRf> : BaseForm where T : class where TRf : class, new()
     {
-        private readonly CheckBox chBox_date = new CheckBox { Text = "日期", AutoSize = true, Checked = true };
-        private readonly DateTimePicker dTime_startTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 };
-        private readonly DateTimePicker dTime_endTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 };
-        private readonly TextBox tBox_filter = new TextBox();
-        private readonly TextBox tBox_name = new TextBox { Width = 90 };
-        private readonly UCDG ucdg = new UCDG { Dock = DockStyle.Fill };
+        protected readonly CheckBox chBox_date = new CheckBox { Text = "日期", AutoSize = true, Checked = true };
+        protected readonly DateTimePicker dTime_startTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 };
+        protected readonly DateTimePicker dTime_endTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 };
+        protected readonly UCDG ucdg = new UCDG { Dock = DockStyle.Fill };
         private readonly FlowLayoutPanel panel1 = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34, Padding = new Padding(3) };
         private readonly PropertyGrid pGrid_edit = new PropertyGrid { Dock = DockStyle.Right, Width = 300, ToolbarVisible = false };
         private readonly StatusStrip statusStrip1 = new StatusStrip();
 
-        /// <param name="filterCaption">the caption of the screen's own text filter, between the dates and the maker</param>
-        protected Frm_sign(string title, string filterCaption, int filterWidth, Permission menuInfo) : base(menuInfo)
+        /// <param name="dated">the list is filtered by a date range (this month at first)</param>
+        /// <param name="filters">caption and text box of each of the screen's own filters</param>
+        protected Frm_saleList(string title, Permission menuInfo, bool dated, params (string caption, TextBox box)[] filters) : base(menuInfo)
         {
             Text = title;
-            tBox_filter.Width = filterWidth;
             Width = 1100;
             Height = 640;
-            panel1.Controls.AddRange(new Control[] { chBox_date, dTime_startTime, Caption("至"), dTime_endTime, Caption(filterCaption), tBox_filter, Caption("制表人"), tBox_name });
+            if (dated) panel1.Controls.AddRange(new Control[] { chBox_date, dTime_startTime, Caption("至"), dTime_endTime });
+            foreach (var filter in filters) panel1.Controls.AddRange(new Control[] { Caption(filter.caption), filter.box });
             AddLink("查询(F5)", Frm_QueryData);
             AddLink("新增", () => pGrid_edit.SelectedObject = new TRf());
             AddLink("保存", Save);
@@ -59,8 +59,8 @@ namespace velnovan.bus.erp.sale.sign
             if (e.KeyCode == Keys.F5) Frm_QueryData();
         }
 
-        /// <summary>One page of the sheets by the dates, the screen's own filter and the maker.</summary>
-        protected abstract PageInfo<T> GetList(bool selectDate, DateTime startTime, DateTime endTime, string filter, string name, int pageNum, int pageSize);
+        /// <summary>One page of the records by the screen's filters.</summary>
+        protected abstract PageInfo<T> GetList(int pageNum, int pageSize);
 
         protected abstract List<ColumnAttr> Columns();
 
@@ -81,7 +81,7 @@ namespace velnovan.bus.erp.sale.sign
             dTime_endTime.Value = DateTime.Today.AddDays(1).AddSeconds(-1);
             ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
             {
-                var page = GetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, tBox_filter.Text.Trim(), tBox_name.Text.Trim(), pageNum, pageSize);
+                var page = GetList(pageNum, pageSize);
                 ucdg.Total = page.total;
                 SetDGColumnAttr(dg, page.rows, Columns());
             }));
