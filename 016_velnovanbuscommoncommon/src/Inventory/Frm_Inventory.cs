@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.api.orm.erp.modular.system.model;
+using velnovan.Common.reporter;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 
@@ -63,7 +65,18 @@ namespace velnovan.bus.common.common.Inventory
                     var page = erpApi.JxcInventoryGetList(chBox_time.Checked, dTime_startTime.Value.Date,
                         dTime_endTime.Value.Date.AddDays(1).AddSeconds(-1), tBox_code.Text.Trim(), pageNum, pageSize);
                     ucdg.Total = page.total;
-                    SetDGColumnAttr(dg, page.rows, erpApi.JxcInventoryColumns());
+                    // JxcInventoryColumns are the columns of a stocktake's lines; the list shows the heads.
+                    SetDGColumnAttr(dg, page.rows, new List<ColumnAttr>
+                    {
+                        new ColumnAttr("code", "单据编号", 120, DataGridViewContentAlignment.MiddleCenter),
+                        new ColumnAttr("statusName", "状态", 70, DataGridViewContentAlignment.MiddleCenter),
+                        new ColumnAttr("orderTime", "盘点日期", 130, DataGridViewContentAlignment.MiddleCenter),
+                        new ColumnAttr("libName", "仓库", 110, DataGridViewContentAlignment.MiddleLeft),
+                        new ColumnAttr("managerUser", "经手人", 80, DataGridViewContentAlignment.MiddleCenter),
+                        new ColumnAttr("totalfee", "差异金额", 90, DataGridViewContentAlignment.MiddleRight),
+                        new ColumnAttr("checkUser", "审核人", 80, DataGridViewContentAlignment.MiddleCenter),
+                        new ColumnAttr("details", "备注", 200, DataGridViewContentAlignment.MiddleLeft),
+                    });
                 });
             });
         }

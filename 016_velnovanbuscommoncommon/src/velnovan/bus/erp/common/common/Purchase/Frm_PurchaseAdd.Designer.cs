@@ -306,6 +306,7 @@ namespace velnovan.bus.erp.common.common.Purchase
             // 
             // nDown_totalFee
             // 
+            this.nDown_totalFee.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_totalFee.DecimalPlaces = 2;
             this.nDown_totalFee.Location = new System.Drawing.Point(510, 17);
             this.nDown_totalFee.Name = "nDown_totalFee";
@@ -315,6 +316,7 @@ namespace velnovan.bus.erp.common.common.Purchase
             // 
             // nDown_freight
             // 
+            this.nDown_freight.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_freight.DecimalPlaces = 2;
             this.nDown_freight.Location = new System.Drawing.Point(283, 71);
             this.nDown_freight.Name = "nDown_freight";
@@ -387,6 +389,7 @@ namespace velnovan.bus.erp.common.common.Purchase
             // 
             // nDown_weightDedution
             // 
+            this.nDown_weightDedution.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_weightDedution.DecimalPlaces = 2;
             this.nDown_weightDedution.Location = new System.Drawing.Point(16, 44);
             this.nDown_weightDedution.Name = "nDown_weightDedution";
@@ -704,6 +707,7 @@ namespace velnovan.bus.erp.common.common.Purchase
             // 
             // nDown_slewRateNum
             // 
+            this.nDown_slewRateNum.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_slewRateNum.DecimalPlaces = 4;
             this.nDown_slewRateNum.Location = new System.Drawing.Point(75, 147);
             this.nDown_slewRateNum.Name = "nDown_slewRateNum";
@@ -881,6 +885,7 @@ namespace velnovan.bus.erp.common.common.Purchase
             // 
             // nDown_cgNum
             // 
+            this.nDown_cgNum.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_cgNum.DecimalPlaces = 2;
             this.nDown_cgNum.Location = new System.Drawing.Point(285, 146);
             this.nDown_cgNum.Name = "nDown_cgNum";
@@ -890,6 +895,7 @@ namespace velnovan.bus.erp.common.common.Purchase
             // 
             // nDown_cgTotalFee
             // 
+            this.nDown_cgTotalFee.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_cgTotalFee.DecimalPlaces = 2;
             this.nDown_cgTotalFee.Location = new System.Drawing.Point(532, 92);
             this.nDown_cgTotalFee.Name = "nDown_cgTotalFee";
@@ -899,6 +905,7 @@ namespace velnovan.bus.erp.common.common.Purchase
             // 
             // nDown_price
             // 
+            this.nDown_price.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_price.DecimalPlaces = 2;
             this.nDown_price.Location = new System.Drawing.Point(532, 119);
             this.nDown_price.Name = "nDown_price";
@@ -1024,6 +1031,7 @@ namespace velnovan.bus.erp.common.common.Purchase
             // 
             // nDown_lineFreight
             // 
+            this.nDown_lineFreight.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_lineFreight.DecimalPlaces = 2;
             this.nDown_lineFreight.Location = new System.Drawing.Point(532, 146);
             this.nDown_lineFreight.Name = "nDown_lineFreight";
