@@ -26,6 +26,7 @@ namespace ErpServer
         private readonly Dictionary<string, JArray> linkCalls = new Dictionary<string, JArray>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> headCalls = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> reportCalls = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, HashSet<string>> zeroCalls = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> tokens = new Dictionary<string, JObject>();
         private readonly string filesDir;
 
@@ -38,7 +39,8 @@ namespace ErpServer
         /// Loads the first data: every top-level array is a resource's records, a "...Calls" entry
         /// names calls ("resource/verb"): openCalls are answered without a token, listCalls read a
         /// list, treeCalls a list nested by parentId, editCalls change the record of the posted id,
-        /// linkCalls read a grant (see Link), headCalls name a list's totals (see Head), reportCalls
+        /// linkCalls read a grant (see Link), headCalls name a list's totals (see Head), zeroCalls the
+        /// arguments of a call whose 0 filters nothing, reportCalls
         /// give a report's layout, its "records" the matching records. The lists of the data.json beside this program hold
         /// for any other data file too.
         /// </summary>
@@ -61,6 +63,7 @@ namespace ErpServer
             {
                 if (p.Name == "headCalls") foreach (JProperty h in ((JObject)p.Value).Properties()) headCalls[h.Name] = (JObject)h.Value;
                 else if (p.Name == "reportCalls") foreach (JProperty r in ((JObject)p.Value).Properties()) reportCalls[r.Name] = (JObject)r.Value;
+                else if (p.Name == "zeroCalls") foreach (JProperty z in ((JObject)p.Value).Properties()) zeroCalls[z.Name] = new HashSet<string>(z.Value.Values<string>(), StringComparer.OrdinalIgnoreCase);
                 else if (p.Value is JObject links) foreach (JProperty l in links.Properties()) linkCalls[l.Name] = (JArray)l.Value;
                 else Named(p.Name).UnionWith(p.Value.Values<string>());
             }
@@ -239,6 +242,8 @@ namespace ErpServer
                 return Ok(record);
             }
             JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"));
+            // zeroCalls name a call's arguments whose 0 means all (an unset id, the all entry of a status).
+            if (zeroCalls.TryGetValue(call, out HashSet<string> zero)) foreach (JProperty p in filter.Properties().Where(p => zero.Contains(p.Name) && p.Value.ToString() == "0").ToList()) p.Remove();
             if (verb.StartsWith("del"))
             {
                 records.RemoveAll(r => filter.Properties().Any(p => Field(r, p.Name) != null) && Matches(r, filter));
