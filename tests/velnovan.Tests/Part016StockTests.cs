@@ -1,0 +1,92 @@
+using System.Linq;
+using System.Windows.Forms;
+using velnovan.api.orm.dataContext;
+using velnovan.api.orm.erp;
+using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.common.common.Inventory;
+using velnovan.bus.common.common.Item;
+using velnovan.bus.erp.common.common.Account;
+using velnovan.bus.erp.common.common.Purchase;
+using velnovan.CustomControl;
+using velnovan.CustomControl.WinForm;
+using Xunit;
+
+namespace velnovan.Tests
+{
+    /// <summary>
+    /// Part 016, stock, purchase and material screens: the screens run under Xvfb against the ERP
+    /// stand-in and its first data, signed in as its user.
+    /// </summary>
+    [Collection("BaseForm")]
+    public class Part016StockTests
+    {
+        private static ErpServer.ErpServer StandIn()
+        {
+            var server = ErpStandIn.Start();
+            BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+            BaseForm.erpApi.AccessToken = BaseForm.erpApi.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
+            BaseForm.ComputerInfo = BaseForm.erpApi.SysComputerGetModel(ErpStandIn.Uid);
+            return server;
+        }
+
+        private static DataGridView Grid(Form form)
+        {
+            return ErpSession.Field<UCDG>(form, "ucdg").DG;
+        }
+
+        [Fact]
+        public void A_purchase_order_of_more_than_100_opens_with_its_total()
+        {
+            using (StandIn())
+            {
+                Frm_PurchaseAdd form = null;
+                var messages = ErpStandIn.OnUiThread(() => form = ErpSession.Open(new Frm_PurchaseAdd(1)));
+
+                Assert.Empty(messages);
+                Assert.Equal(42000m, ErpStandIn.Find<NumericUpDown>(form, "nDown_totalFee").Value);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void The_stocktake_list_shows_each_stocktakes_code()
+        {
+            using (StandIn())
+            {
+                DataGridView dg = null;
+                ErpStandIn.OnUiThread(() => dg = Grid(ErpSession.Open(new Frm_Inventory(new Permission()))));
+
+                Assert.Equal("PD20261205001", dg.Rows[0].Cells["code"].Value);
+                dg.FindForm().Close();
+            }
+        }
+
+        [Fact]
+        public void The_stock_account_lists_every_entry_when_opened_from_the_menu()
+        {
+            using (StandIn())
+            {
+                DataGridView dg = null;
+                var messages = ErpStandIn.OnUiThread(() => dg = Grid(ErpSession.Open(new Frm_Account(new Permission()))));
+
+                Assert.Empty(messages);
+                Assert.Equal(new[] { "RK20261201001", "CK20261202001" }, dg.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orderCode"].Value));
+                dg.FindForm().Close();
+            }
+        }
+
+        [Fact]
+        public void Deleting_a_material_answered_yes_removes_it()
+        {
+            using (var session = new ErpSession(",\"item\":[{\"id\":1,\"code\":\"SN01\",\"name\":\"水泥\"},{\"id\":2,\"code\":\"SZ01\",\"name\":\"中砂\"}]"))
+            {
+                var form = ErpSession.Open(new Frm_BaseItemMan(new Permission()));
+                ErpSession.Call(form, "Del");
+                Application.DoEvents();
+                form.Close();
+
+                Assert.Equal(new[] { "SZ01" }, session.Api.JxcItemGetList(null, "", "").rows.Select(i => i.code));
+            }
+        }
+    }
+}
