@@ -37,7 +37,7 @@ namespace ErpServer
         /// <summary>
         /// Loads the first data: every top-level array is a resource's records, a "...Calls" entry
         /// names calls ("resource/verb"): openCalls are answered without a token, listCalls read a
-        /// list, treeCalls a list nested by parentId, editCalls change the record of the posted id,
+        /// list, treeCalls a list nested by parentId, addCalls store the posted record, editCalls change the record of the posted id,
         /// linkCalls read a grant (see Link), headCalls name a list's totals (see Head), reportCalls
         /// give a report's layout, its "records" the matching records. The lists of the data.json beside this program hold
         /// for any other data file too.
@@ -194,9 +194,9 @@ namespace ErpServer
         }
 
         /// <summary>
-        /// The generic rules, by the verb: add/save/insert store (or change, when the id is
+        /// The generic rules, by the verb: add/save/insert (and the addCalls) store (or change, when the id is
         /// stored), edit/update/set_/switch_ (and the editCalls) change the record of the id, del
-        /// removes the matching records; a read answers a list (paged by pageNum/pageSize) when
+        /// removes the matching records (or those of a posted array of ids); a read answers a list (paged by pageNum/pageSize) when
         /// listCalls or treeCalls name it, a grant when linkCalls do, else one record (null when
         /// none matches). The id is posted as id in any case, or as the resource's own id (userId
         /// for user). A filter value -1, "-1", "", null or "全部" (a box's all entry sent as its text) filters nothing.
@@ -207,7 +207,7 @@ namespace ErpServer
             string own = resource.Split('/').Last() + "Id";
             IEnumerable<JObject> posted = items != null ? items.Children<JObject>() : new[] { args };
             string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            if (verb.StartsWith("add") || verb.StartsWith("save") || verb.StartsWith("insert") || verb == "no_login_add")
+            if (verb.StartsWith("add") || verb.StartsWith("save") || verb.StartsWith("insert") || verb == "no_login_add" || Named("addCalls").Contains(call))
             {
                 var saved = new JArray();
                 foreach (JObject item in posted.Select(Dates))
@@ -241,6 +241,8 @@ namespace ErpServer
             JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"));
             if (verb.StartsWith("del"))
             {
+                // A bare JSON array of ids removes the records of those ids.
+                if (items != null) { records.RemoveAll(r => items.Any(id => Same(Field(r, "id"), id))); return Ok(null); }
                 records.RemoveAll(r => filter.Properties().Any(p => Field(r, p.Name) != null) && Matches(r, filter));
                 return Ok(null);
             }
