@@ -9,8 +9,9 @@ using velnovan.CustomControl.WinForm;
 namespace velnovan.bus.erp.WeighBridge.item
 {
     /// <summary>
-    /// 收费台: the supplier statements (WbWeighItemAccountGetList) by date and supplier; new opens
-    /// Frm_wbItemAccountAdd, edit Frm_wbItemAccountUpdate; settle and delete.
+    /// 收费台: the supplier statements (WbWeighItemAccountGetList) by date and supplier; new and edit
+    /// open Frm_wbItemAccountUpdate (the head, with its supplier picker), a double click the
+    /// statement's items, fees and print (Frm_wbItemAccountAdd); settle and delete.
     /// </summary>
     public class Frm_wbItemAccount : BaseForm
     {
@@ -35,11 +36,11 @@ namespace velnovan.bus.erp.WeighBridge.item
             panel1.Controls.AddRange(new Control[] { chBox_selectDate, dTime_startTime, Caption("至"), dTime_endTime, Caption("供应商"), tBox_manu });
             statusStrip1.Items.AddRange(new ToolStripItem[] { tlbl_query, tlbl_add, tlbl_update, tlbl_complete, tlbl_del });
             tlbl_query.Click += (s, e) => Frm_QueryData();
-            tlbl_add.Click += (s, e) => ShowWindow(this, new Frm_wbItemAccountAdd());
+            tlbl_add.Click += (s, e) => ShowWindow(this, new Frm_wbItemAccountUpdate());
             tlbl_update.Click += (s, e) => AccountUpdate();
             tlbl_complete.Click += (s, e) => AccountComplete();
             tlbl_del.Click += (s, e) => AccountDel();
-            ucdg.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) AccountUpdate(); };
+            ucdg.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && Current != null) ShowWindow(this, new Frm_wbItemAccountAdd(Current.id)); };
             Controls.Add(ucdg);
             Controls.Add(panel1);
             Controls.Add(statusStrip1);

@@ -92,6 +92,8 @@ namespace velnovan.bus.erp.WeighBridge.item
             this.chBox_isAccount.Enabled = false;
 
 
+            // The designer leaves the amounts at NumericUpDown's range of 0 to 100.
+            foreach (var n in new[] { nDown_upMonthOweFee, nDown_currentMonthFee, nDown_currentPayFee, nDown_sumOweFee }) { n.Minimum = -100000000; n.Maximum = 100000000; }
             this.nDown_upMonthOweFee.Enabled = false;
             this.nDown_currentMonthFee.Enabled = false;
             this.nDown_currentPayFee.Enabled = false;

@@ -54,6 +54,8 @@ namespace velnovan.bus.erp.WeighBridge.item
             chBox_isAccount.Enabled = false;
             // The balance figures can't be edited here, but their values are still sent on save,
             // so loaded figures are written back unchanged.
+            // The designer leaves the amounts at NumericUpDown's range of 0 to 100.
+            foreach (var n in new[] { nDown_upMonthOweFee, nDown_currentMonthFee, nDown_currentPayFee, nDown_sumOweFee }) { n.Minimum = -100000000; n.Maximum = 100000000; }
             nDown_currentMonthFee.Enabled = false;
             nDown_currentPayFee.Enabled = false;
             nDown_sumOweFee.Enabled = false;
