@@ -199,7 +199,8 @@ namespace ErpServer
         /// removes the matching records (or those of a posted array of ids); a read answers a list (paged by pageNum/pageSize) when
         /// listCalls or treeCalls name it, a grant when linkCalls do, else one record (null when
         /// none matches). The id is posted as id in any case, or as the resource's own id (userId
-        /// for user). A filter value -1, "-1", "", null or "全部" (a box's all entry sent as its text) filters nothing.
+        /// for user). A filter value -1, "-1", "", null or "全部" (a box's all entry sent as its text), or an id
+        /// filter (...Id but parentId) of 0 (none chosen), filters nothing.
         /// </summary>
         private JObject Store(string path, string call, string resource, string verb, JObject args, JArray items)
         {
@@ -238,7 +239,8 @@ namespace ErpServer
                 }
                 return Ok(record);
             }
-            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"));
+            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"
+                && !(p.Name.EndsWith("Id") && p.Name != "parentId" && p.Value.ToString() == "0")));
             if (verb.StartsWith("del"))
             {
                 // A bare JSON array of ids removes the records of those ids.
