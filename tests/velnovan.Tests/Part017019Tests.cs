@@ -253,5 +253,159 @@ namespace velnovan.Tests
                 Assert.Equal("华新水泥", supplier);
             }
         }
+
+        /// <summary>Runs the body with every message box answered Yes; the boxes' texts.</summary>
+        private static System.Collections.Generic.List<string> AnsweringYes(Action body)
+        {
+            var texts = new System.Collections.Generic.List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        texts.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
+                        box.DialogResult = DialogResult.Yes;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                body();
+            }
+            return texts;
+        }
+
+        [Fact]
+        public void An_empty_car_weighing_deleted_with_the_confirmation_answered_yes_leaves_the_list()
+        {
+            using (var server = Start(true,
+                ("wbcar", "{\"id\":1,\"carSerial\":\"01\",\"carNo\":\"鄂A1\",\"tareWeight\":12.5}"),
+                ("wbcar", "{\"id\":2,\"carSerial\":\"02\",\"carNo\":\"鄂A2\",\"tareWeight\":11}")))
+            {
+                object left = null; int rows = 0;
+                var messages = AnsweringYes(() =>
+                {
+                    var form = new velnovan.bus.erp.WeighBridge.wbCar.Frm_wbCar(Menu);
+                    form.Show();
+                    Application.DoEvents();
+                    var dg = form.Controls.Find("ucdg", true).OfType<velnovan.CustomControl.UCDG>().Single().DG;
+                    dg.CurrentCell = dg.Rows[0].Cells["carNo"];
+                    ErpStandIn.Call(form, "CarInfoDel");
+                    rows = dg.Rows.Count;
+                    left = dg.Rows[0].Cells["carNo"].Value;
+                    form.Close();
+                });
+
+                Assert.Equal(new[] { "您真的要对此空车称重记录\r\n【编号：1 车辆编号：01 车牌号：鄂A1 皮重：12.5】\r\n进行删除操作吗？", "删除成功！" }, messages);
+                Assert.Equal(1, rows);
+                Assert.Equal("鄂A2", left);
+            }
+        }
+
+        private const string Tran = "{{\"id\":{0},\"no\":\"S00{0}\",\"taskNo\":\"T001\",\"flag\":{1},\"isAck\":{2},\"productTime\":\"2026-12-01 1{0}:00:00\",\"plantName\":\"一号站\",\"actualNum\":{3},\"num\":{3}}}";
+
+        [Fact]
+        public void Two_picked_transport_notes_are_merged_into_one_combined_delivery()
+        {
+            using (var server = Start(true, ("tran", string.Format(Tran, 1, 1, 0, 8)), ("tran", string.Format(Tran, 2, 2, 0, 6)), ("tran", string.Format(Tran, 3, 2, 1, 5))))
+            {
+                int picked = 0; string sum = null;
+                var messages = AnsweringYes(() =>
+                {
+                    var send = new velnovan.bus.erp.Product.CombineSend.Frm_CombineSend(0, Menu);
+                    send.Show();
+                    Application.DoEvents();
+                    var dg = send.Controls.Find("ucdg", true).OfType<velnovan.CustomControl.UCDG>().Single().DG;
+                    for (int i = 0; i < dg.Rows.Count; i++)
+                    {
+                        dg.CurrentCell = dg.Rows[i].Cells["no"];
+                        ErpStandIn.Call(send, "Ucdg_CellDoubleClick", dg, new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, i));
+                    }
+                    picked = send.SelectTrans.Count;
+                    sum = ErpSession.Field<ToolStripStatusLabel>(send, "tlbl_sum").Text;
+                    var combine = new velnovan.bus.erp.Product.CombineSend.Frm_CombineUpdate(send.SelectTrans);
+                    combine.Show();
+                    Application.DoEvents();
+                    ErpStandIn.Find<ComboBox>(combine, "cBox_taskNo").SelectedIndex = 1;
+                    ErpStandIn.Find<TextBox>(combine, "tBox_newNo").Text = "HB001";
+                    ErpStandIn.Call(combine, "updateRecord");
+                    send.Close();
+                });
+
+                Assert.Equal(new[] { "您真的要进行合并发货吗？", "添加数据成功！" }, messages);
+                Assert.Equal(2, picked);
+                Assert.StartsWith("合计数量：2 排车方量：14 生产方量：14", sum);
+                var saved = Assert.Single(BaseForm.erpApi.ProductGoodsCombineGetList(false, DateTime.Now, DateTime.Now, "", 0, 0).rows);
+                Assert.Equal("HB001", saved.newNo);
+                Assert.Equal(14m, saved.num);
+            }
+        }
+
+        private const string Statement = "{\"id\":1,\"no\":\"DZ001\",\"manuId\":5,\"manuName\":\"华新水泥\",\"dateAge\":\"2026-11\",\"currentMonthFee\":1000,\"upMonthOweFee\":250.5}";
+
+        /// <summary>Clicks the statement list's link (or double-clicks its first row) and hands the window it opens to the job.</summary>
+        private static (string window, System.Collections.Generic.List<string> messages) OnStatementWindow(string link, Action<BaseForm> job)
+        {
+            string window = null;
+            var messages = AnsweringYes(() =>
+            {
+                var form = new velnovan.bus.erp.WeighBridge.item.Frm_wbItemAccount(Menu);
+                form.Show();
+                Application.DoEvents();
+                using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var opened = Application.OpenForms.OfType<BaseForm>().FirstOrDefault(f => f != form);
+                        if (opened == null) return;
+                        timer.Stop();
+                        window = opened.GetType().Name;
+                        try { job(opened); } catch (Exception ex) { window += ": " + ex.Message; }
+                        opened.Close();
+                    };
+                    timer.Start();
+                    var ucdg = form.Controls.OfType<velnovan.CustomControl.UCDG>().Single();
+                    ucdg.DG.CurrentCell = ucdg.DG.Rows.Count > 0 ? ucdg.DG.Rows[0].Cells["no"] : null;
+                    if (link == null) ErpStandIn.Call(ucdg.DG, "OnCellDoubleClick", new DataGridViewCellEventArgs(ucdg.DG.CurrentCell.ColumnIndex, 0));
+                    else form.Controls.OfType<StatusStrip>().SelectMany(b => b.Items.Cast<ToolStripItem>()).Single(i => i.Text == link).PerformClick();
+                }
+                form.Close();
+            });
+            return (window, messages);
+        }
+
+        [Fact]
+        public void A_new_statement_takes_its_supplier_in_the_head_window_and_is_saved()
+        {
+            using (var server = Start(true))
+            {
+                var (window, messages) = OnStatementWindow("新增", head =>
+                {
+                    ErpStandIn.Find<LinkLabel>(head, "llbl_manu").Tag = 6L;
+                    ErpStandIn.Find<TextBox>(head, "tBox_manu").Text = "海螺水泥";
+                    head.DataAddAndUpdateExec();
+                });
+
+                Assert.Equal("Frm_wbItemAccountUpdate", window);
+                Assert.Equal("添加数据成功！", Assert.Single(messages));
+                var saved = Assert.Single(BaseForm.erpApi.WbWeighItemAccountGetList(false, DateTime.Now, DateTime.Now, "", 0, 0).rows);
+                Assert.Equal(6, saved.manuId);
+                Assert.Equal("海螺水泥", saved.manuName);
+            }
+        }
+
+        [Fact]
+        public void A_statement_opens_with_its_amounts_beyond_a_hundred()
+        {
+            using (var server = Start(true, ("weighitemaccount", Statement)))
+            {
+                decimal owed = 0;
+                var (window, messages) = OnStatementWindow(null, statement => owed = ErpStandIn.Find<NumericUpDown>(statement, "nDown_upMonthOweFee").Value);
+
+                Assert.Equal("Frm_wbItemAccountAdd", window);
+                Assert.Empty(messages);
+                Assert.Equal(250.5m, owed);
+            }
+        }
     }
 }
