@@ -38,11 +38,11 @@ namespace ErpServer
         /// <summary>
         /// Loads the first data: every top-level array is a resource's records, a "...Calls" entry
         /// names calls ("resource/verb"): openCalls are answered without a token, listCalls read a
-        /// list, treeCalls a list nested by parentId, editCalls change the record of the posted id,
-        /// linkCalls read a grant (see Link), headCalls name a list's totals (see Head), zeroCalls the
-        /// arguments of a call whose 0 filters nothing, reportCalls give a report's layout, its
-        /// "records" the matching records. The lists of the data.json beside this program hold for
-        /// any other data file too.
+        /// list, treeCalls a list nested by parentId, addCalls store the posted record, editCalls
+        /// change the record of the posted id, linkCalls read a grant (see Link), headCalls name a
+        /// list's totals (see Head), zeroCalls the arguments of a call whose 0 filters nothing,
+        /// reportCalls give a report's layout, its "records" the matching records. The lists of the
+        /// data.json beside this program hold for any other data file too.
         /// </summary>
         public ErpServer(int port, string dataFile)
         {
@@ -197,12 +197,13 @@ namespace ErpServer
         }
 
         /// <summary>
-        /// The generic rules, by the verb: add/save/insert store (or change, when the id is
+        /// The generic rules, by the verb: add/save/insert (and the addCalls) store (or change, when the id is
         /// stored), edit/update/set_/switch_ (and the editCalls) change the record of the id, del
-        /// removes the matching records; a read answers a list (paged by pageNum/pageSize) when
+        /// removes the matching records (or those of a posted array of ids); a read answers a list (paged by pageNum/pageSize) when
         /// listCalls or treeCalls name it, a grant when linkCalls do, else one record (null when
         /// none matches). The id is posted as id in any case, or as the resource's own id (userId
-        /// for user). A filter value -1, "-1", "", null or "全部" (a box's all entry sent as its text) filters nothing.
+        /// for user). A filter value -1, "-1", "", null or "全部" (a box's all entry sent as its text), or an id
+        /// filter (...Id but parentId) of 0 (none chosen), filters nothing.
         /// </summary>
         private JObject Store(string path, string call, string resource, string verb, JObject args, JArray items)
         {
@@ -210,7 +211,7 @@ namespace ErpServer
             string own = resource.Split('/').Last() + "Id";
             IEnumerable<JObject> posted = items != null ? items.Children<JObject>() : new[] { args };
             string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            if (verb.StartsWith("add") || verb.StartsWith("save") || verb.StartsWith("insert") || verb == "no_login_add")
+            if (verb.StartsWith("add") || verb.StartsWith("save") || verb.StartsWith("insert") || verb == "no_login_add" || Named("addCalls").Contains(call))
             {
                 var saved = new JArray();
                 foreach (JObject item in posted.Select(Dates))
@@ -241,11 +242,14 @@ namespace ErpServer
                 }
                 return Ok(record);
             }
-            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"));
-            // zeroCalls name a call's arguments whose 0 means all (an unset id, the all entry of a status).
+            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"
+                && !(p.Name.EndsWith("Id") && p.Name != "parentId" && p.Value.ToString() == "0")));
+            // zeroCalls name a call's other arguments whose 0 means all (a cost, the all entry of a status).
             if (zeroCalls.TryGetValue(call, out HashSet<string> zero)) foreach (JProperty p in filter.Properties().Where(p => zero.Contains(p.Name) && p.Value.ToString() == "0").ToList()) p.Remove();
             if (verb.StartsWith("del"))
             {
+                // A bare JSON array of ids removes the records of those ids.
+                if (items != null) { records.RemoveAll(r => items.Any(id => Same(Field(r, "id"), id))); return Ok(null); }
                 records.RemoveAll(r => filter.Properties().Any(p => Field(r, p.Name) != null) && Matches(r, filter));
                 return Ok(null);
             }
