@@ -5,6 +5,7 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.lib.pojo.rf.LibInspectTemplateRf;
 using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.erp.lis.appraise;
 using velnovan.bus.erp.lis.inspectTemplate;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
@@ -73,6 +74,25 @@ namespace velnovan.Tests
 
                 Assert.Contains("请选择一条数据后再进行操作！", messages);
                 Assert.Single(BaseForm.erpApi.LibInspectTemplateGetList("", 1, 30).rows);
+            }
+        }
+
+        [Fact]
+        public void An_appraisal_deleted_with_the_confirmation_answered_yes_leaves_the_list()
+        {
+            using (var session = new ErpSession(",\"appraise\":[{\"id\":1,\"taskNo\":\"RW001\",\"rateNo\":\"B01\"},{\"id\":2,\"taskNo\":\"RW002\",\"rateNo\":\"B02\"}]"))
+            {
+                var list = ErpSession.Open(new Frm_appraise(new Permission()));
+                var dg = ErpStandIn.Find<UCDG>(list, "ucdg").DG;
+                dg.CurrentCell = dg.Rows[1].Cells["taskNo"];
+                ErpSession.Call(list, "tltem_delete_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                string[] listed = dg.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["taskNo"].Value?.ToString()).ToArray();
+                list.Close();
+
+                Assert.Contains("删除成功！", session.Messages);
+                Assert.Equal(new[] { "RW001" }, listed);
+                Assert.Equal(new[] { "RW001" }, session.Api.LibAppraiseGetList(false, null, null, null, "", "", "", "", 1, 30).rows.Select(a => a.taskNo).ToArray());
             }
         }
     }
