@@ -327,8 +327,8 @@ namespace ErpServer
         }
 
         /// <summary>
-        /// Times and dates posted as numbers (epoch milliseconds; a form's unset 0) are kept as the
-        /// date text the client's models read back.
+        /// Times and dates posted as epoch milliseconds are kept as the date text the client's
+        /// models read back; a smaller number (a mixing time in seconds, an unset 0) stays a number.
         /// </summary>
         private static JObject Dates(JObject item)
         {
@@ -336,7 +336,7 @@ namespace ErpServer
             foreach (JProperty p in item.Descendants().OfType<JProperty>().ToList())
             {
                 string name = p.Name.ToLowerInvariant();
-                if ((name.EndsWith("time") || name.EndsWith("date")) && (p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float))
+                if ((name.EndsWith("time") || name.EndsWith("date")) && (p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float) && (decimal)p.Value >= 100000000000m)
                     p.Value = DateTimeOffset.FromUnixTimeMilliseconds((long)p.Value).LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss");
             }
             return item;
