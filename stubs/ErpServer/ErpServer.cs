@@ -379,11 +379,12 @@ namespace ErpServer
 
         /// <summary>
         /// A record matches when every argument that names one of its fields (in any case) has the
-        /// same value.
+        /// same value, or one of its values when it is a list ("1,2").
         /// </summary>
         private static bool Matches(JObject record, JObject filter)
         {
-            return filter.Properties().All(p => Field(record, p.Name) == null || Same(Field(record, p.Name), p.Value));
+            return filter.Properties().All(p => Field(record, p.Name) == null || Same(Field(record, p.Name), p.Value)
+                || p.Value.ToString().Split(',').Any(v => Same(Field(record, p.Name), v)));
         }
 
         private static bool Same(JToken a, JToken b)
