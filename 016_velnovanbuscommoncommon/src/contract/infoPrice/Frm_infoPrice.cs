@@ -480,8 +480,8 @@ namespace velnovan.bus.common.common.contract.infoPrice
                     {
                         // Any other type treats the adjusted result as tax-exclusive and grosses
                         // it up for the inclusive column.
-                        item.priceExcludingTaxCalc = formatting(item.priceIncludingTax, result);
-                        item.priceIncludingTaxCalc = formatting(item.priceExcludingTax, CalcTaxRate(false, taxRate, result));
+                        item.priceExcludingTaxCalc = formatting(item.priceExcludingTax, result);
+                        item.priceIncludingTaxCalc = formatting(item.priceIncludingTax, CalcTaxRate(false, taxRate, result));
                     }
 
 
