@@ -251,5 +251,56 @@ namespace velnovan.Tests
                 }
             }
         }
+    
+
+        [Fact]
+        public void A_price_confirmed_as_tax_exclusive_is_marked_against_the_tax_exclusive_price()
+        {
+            using (StandIn())
+            {
+                try
+                {
+                    BaseForm.erpApi.XsInfoPriceAdd(new velnovan.api.orm.erp.modular.xsht.pojo.rf.xsInfoPricerf.XsInfoPriceRf { code = "T-408", name = "预拌混凝土", year = 2026, month = 11, priceExcludingTax = "400.00", priceIncludingTax = "412.00" });
+                    using (var form = new velnovan.bus.common.common.contract.infoPrice.Frm_infoPrice(0, null) { ShowInTaskbar = false })
+                    using (var closer = new DialogCloser(form))
+                    {
+                        form.Show();
+                        Pump();
+                        ErpStandIn.Find<ComboBox>(form, "cBox_priceInfo").SelectedValue = "0";
+                        ErpStandIn.Find<ComboBox>(form, "cBox_float").SelectedValue = "1";
+                        ErpStandIn.Find<ComboBox>(form, "cBox_affirmPrice").SelectedValue = "0";
+                        ErpStandIn.Find<NumericUpDown>(form, "nDown_rate").Value = 2;
+                        Click(form, "but_affirm_Click");
+                        var row = form.XsInfoPrices.Single(p => p.code == "T-408");
+                        Assert.Equal("↑408.00", row.priceExcludingTaxCalc);
+                        Assert.Empty(closer.Messages);
+                        form.Close();
+                    }
+                }
+                finally
+                {
+                    BaseForm.erpApi = null;
+                }
+            }
+        }
+
+        [Fact]
+        public void A_tank_deleted_with_the_confirmation_answered_yes_leaves_the_list()
+        {
+            using (var session = new ErpSession(",\"lib\":[{\"id\":1,\"name\":\"原材料仓库\",\"stationId\":1}],\"pot\":[{\"id\":1,\"libId\":1,\"code\":\"P01\",\"name\":\"1号水泥罐\"},{\"id\":2,\"libId\":1,\"code\":\"P02\",\"name\":\"2号水泥罐\"}]"))
+            using (var form = ErpSession.Open(new velnovan.bus.common.common.pot.Frm_pot(null)))
+            {
+                Pump();
+                var dg = Find<velnovan.CustomControl.UCDG>(form).Single().DG;
+                Assert.Equal(2, dg.Rows.Count);
+                dg.CurrentCell = dg.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Find<Button>(form).Single(b => b.Text == "删除").PerformClick();
+                Pump();
+                Assert.Equal(new[] { "您是否要真的删除？" }, session.Messages);
+                Assert.Equal(new[] { "P01" }, session.Api.JxcPotGetList(null, "", "", 0, 0).rows.Select(p => p.code));
+                Assert.Equal(1, dg.Rows.Count);
+                form.Close();
+            }
+        }
     }
 }
