@@ -119,6 +119,7 @@ namespace velnovan.bus.common.common.contract.collection {
       // nDown_paySum
       // 
       this.nDown_paySum.DecimalPlaces = 2;
+      this.nDown_paySum.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
       this.nDown_paySum.Location = new System.Drawing.Point(76, 265);
       this.nDown_paySum.Name = "nDown_paySum";
       this.nDown_paySum.Size = new System.Drawing.Size(135, 21);
@@ -252,6 +253,7 @@ namespace velnovan.bus.common.common.contract.collection {
       // nDown_serviceSum
       // 
       this.nDown_serviceSum.DecimalPlaces = 2;
+      this.nDown_serviceSum.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
       this.nDown_serviceSum.Location = new System.Drawing.Point(283, 265);
       this.nDown_serviceSum.Name = "nDown_serviceSum";
       this.nDown_serviceSum.Size = new System.Drawing.Size(135, 21);

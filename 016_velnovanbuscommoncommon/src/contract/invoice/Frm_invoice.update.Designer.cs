@@ -614,6 +614,7 @@ partial class Frm_invoiceUpdate
         // nDown_paymentAmount
         // 
         this.nDown_paymentAmount.DecimalPlaces = 2;
+        this.nDown_paymentAmount.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
         this.nDown_paymentAmount.Location = new System.Drawing.Point(501, 72);
         this.nDown_paymentAmount.Name = "nDown_paymentAmount";
         this.nDown_paymentAmount.Size = new System.Drawing.Size(328, 21);
