@@ -302,5 +302,23 @@ namespace velnovan.Tests
                 form.Close();
             }
         }
+    
+
+        [Fact]
+        public void An_invoice_of_forty_thousand_opens_and_saves_its_amount()
+        {
+            using (var session = new ErpSession(",\"contractinvoice\":[{\"id\":1,\"contractId\":1,\"customContractNo\":\"HT-1\",\"state\":0,\"paymentAmount\":41200,\"outInvoiceMonth\":\"2026-12-01 00:00:00\",\"useInvoiceDate\":\"2026-12-10 00:00:00\"}]"))
+            using (var form = ErpSession.Open(new velnovan.bus.common.common.contract.invoice.Frm_invoiceUpdate(1)))
+            {
+                Pump();
+                var amount = ErpStandIn.Find<NumericUpDown>(form, "nDown_paymentAmount");
+                Assert.Equal(41200m, amount.Value);
+                amount.Value = 41500m;
+                Click(form, "tlbl_update_Click");
+                Assert.Equal(new[] { "修改数据成功！" }, session.Messages);
+                Assert.Equal(41500m, session.Api.XsContractInvoiceGetList(new Dictionary<string, object>(), 0, 0).rows.Single().paymentAmount);
+                form.Close();
+            }
+        }
     }
 }
