@@ -187,8 +187,8 @@ namespace velnovan.bus.common.common.Manu
                     ShowErrorInfo("请选择一条记录后进行操作！", "错误");
                     return;
                 }
-                JxcManu manu = DgRowToEntity<JxcManu>(dg.CurrentRow as DataGridViewRow);
-                if (MessageBoxAsk("您确定删除供货商含水【" + manu.name + "】吗？", "删除"))
+                JxcManuItemWaterRate manu = DgRowToEntity<JxcManuItemWaterRate>(dg.CurrentRow as DataGridViewRow);
+                if (MessageBoxAsk("您确定删除供货商含水【" + manu.manuName + "】吗？", "删除"))
                 {
                     erpApi.JxcManuItemWaterRateDel(manu.id);
                     ShowInfo("删除成功！", "提示");
