@@ -320,5 +320,22 @@ namespace velnovan.Tests
                 form.Close();
             }
         }
+    
+
+        [Fact]
+        public void Deleting_a_water_rate_names_its_supplier_in_the_question()
+        {
+            using (var session = new ErpSession(",\"manu_item_water_rate\":[{\"id\":4,\"manuId\":1,\"manuName\":\"某砂石有限公司\",\"itemId\":1,\"itemName\":\"中砂\",\"waterRate\":4.5,\"effectiveTime\":\"2026-12-01 00:00:00\"}]"))
+            using (var form = ErpSession.Open(new velnovan.bus.common.common.Manu.Frm_ManuItemWaterRate(null)))
+            {
+                Pump();
+                var dg = Find<velnovan.CustomControl.UCDG>(form).Single().DG;
+                dg.CurrentCell = dg.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Click(form, "tItem_del_Click");
+                Assert.Equal(new[] { "您确定删除供货商含水【某砂石有限公司】吗？", "删除成功！" }, session.Messages);
+                Assert.Empty(session.Api.JxcManuItemWaterRateGetList(false, DateTime.Now, DateTime.Now, "", "", 0, 0).rows);
+                form.Close();
+            }
+        }
     }
 }
