@@ -241,6 +241,8 @@ namespace ErpServer
             JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"));
             if (verb.StartsWith("del"))
             {
+                // A posted list of ids ([3, 4]) removes the records of those ids.
+                if (items != null) records.RemoveAll(r => items.Any(i => i.Type != JTokenType.Object && Same(Field(r, "id"), i)));
                 records.RemoveAll(r => filter.Properties().Any(p => Field(r, p.Name) != null) && Matches(r, filter));
                 return Ok(null);
             }
