@@ -248,7 +248,7 @@ namespace ErpServer
             if (zeroCalls.TryGetValue(call, out HashSet<string> zero)) foreach (JProperty p in filter.Properties().Where(p => zero.Contains(p.Name) && p.Value.ToString() == "0").ToList()) p.Remove();
             if (verb.StartsWith("del"))
             {
-                // A bare JSON array of ids removes the records of those ids.
+                // A posted list of ids ([3, 4]) removes the records of those ids.
                 if (items != null) { records.RemoveAll(r => items.Any(id => Same(Field(r, "id"), id))); return Ok(null); }
                 records.RemoveAll(r => filter.Properties().Any(p => Field(r, p.Name) != null) && Matches(r, filter));
                 return Ok(null);

@@ -251,5 +251,91 @@ namespace velnovan.Tests
                 }
             }
         }
+    
+
+        [Fact]
+        public void A_price_confirmed_as_tax_exclusive_is_marked_against_the_tax_exclusive_price()
+        {
+            using (StandIn())
+            {
+                try
+                {
+                    BaseForm.erpApi.XsInfoPriceAdd(new velnovan.api.orm.erp.modular.xsht.pojo.rf.xsInfoPricerf.XsInfoPriceRf { code = "T-408", name = "预拌混凝土", year = 2026, month = 11, priceExcludingTax = "400.00", priceIncludingTax = "412.00" });
+                    using (var form = new velnovan.bus.common.common.contract.infoPrice.Frm_infoPrice(0, null) { ShowInTaskbar = false })
+                    using (var closer = new DialogCloser(form))
+                    {
+                        form.Show();
+                        Pump();
+                        ErpStandIn.Find<ComboBox>(form, "cBox_priceInfo").SelectedValue = "0";
+                        ErpStandIn.Find<ComboBox>(form, "cBox_float").SelectedValue = "1";
+                        ErpStandIn.Find<ComboBox>(form, "cBox_affirmPrice").SelectedValue = "0";
+                        ErpStandIn.Find<NumericUpDown>(form, "nDown_rate").Value = 2;
+                        Click(form, "but_affirm_Click");
+                        var row = form.XsInfoPrices.Single(p => p.code == "T-408");
+                        Assert.Equal("↑408.00", row.priceExcludingTaxCalc);
+                        Assert.Empty(closer.Messages);
+                        form.Close();
+                    }
+                }
+                finally
+                {
+                    BaseForm.erpApi = null;
+                }
+            }
+        }
+
+        [Fact]
+        public void A_tank_deleted_with_the_confirmation_answered_yes_leaves_the_list()
+        {
+            using (var session = new ErpSession(",\"lib\":[{\"id\":1,\"name\":\"原材料仓库\",\"stationId\":1}],\"pot\":[{\"id\":1,\"libId\":1,\"code\":\"P01\",\"name\":\"1号水泥罐\"},{\"id\":2,\"libId\":1,\"code\":\"P02\",\"name\":\"2号水泥罐\"}]"))
+            using (var form = ErpSession.Open(new velnovan.bus.common.common.pot.Frm_pot(null)))
+            {
+                Pump();
+                var dg = Find<velnovan.CustomControl.UCDG>(form).Single().DG;
+                Assert.Equal(2, dg.Rows.Count);
+                dg.CurrentCell = dg.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Find<Button>(form).Single(b => b.Text == "删除").PerformClick();
+                Pump();
+                Assert.Equal(new[] { "您是否要真的删除？" }, session.Messages);
+                Assert.Equal(new[] { "P01" }, session.Api.JxcPotGetList(null, "", "", 0, 0).rows.Select(p => p.code));
+                Assert.Equal(1, dg.Rows.Count);
+                form.Close();
+            }
+        }
+    
+
+        [Fact]
+        public void An_invoice_of_forty_thousand_opens_and_saves_its_amount()
+        {
+            using (var session = new ErpSession(",\"contractinvoice\":[{\"id\":1,\"contractId\":1,\"customContractNo\":\"HT-1\",\"state\":0,\"paymentAmount\":41200,\"outInvoiceMonth\":\"2026-12-01 00:00:00\",\"useInvoiceDate\":\"2026-12-10 00:00:00\"}]"))
+            using (var form = ErpSession.Open(new velnovan.bus.common.common.contract.invoice.Frm_invoiceUpdate(1)))
+            {
+                Pump();
+                var amount = ErpStandIn.Find<NumericUpDown>(form, "nDown_paymentAmount");
+                Assert.Equal(41200m, amount.Value);
+                amount.Value = 41500m;
+                Click(form, "tlbl_update_Click");
+                Assert.Equal(new[] { "修改数据成功！" }, session.Messages);
+                Assert.Equal(41500m, session.Api.XsContractInvoiceGetList(new Dictionary<string, object>(), 0, 0).rows.Single().paymentAmount);
+                form.Close();
+            }
+        }
+    
+
+        [Fact]
+        public void Deleting_a_water_rate_names_its_supplier_in_the_question()
+        {
+            using (var session = new ErpSession(",\"manu_item_water_rate\":[{\"id\":4,\"manuId\":1,\"manuName\":\"某砂石有限公司\",\"itemId\":1,\"itemName\":\"中砂\",\"waterRate\":4.5,\"effectiveTime\":\"2026-12-01 00:00:00\"}]"))
+            using (var form = ErpSession.Open(new velnovan.bus.common.common.Manu.Frm_ManuItemWaterRate(null)))
+            {
+                Pump();
+                var dg = Find<velnovan.CustomControl.UCDG>(form).Single().DG;
+                dg.CurrentCell = dg.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Click(form, "tItem_del_Click");
+                Assert.Equal(new[] { "您确定删除供货商含水【某砂石有限公司】吗？", "删除成功！" }, session.Messages);
+                Assert.Empty(session.Api.JxcManuItemWaterRateGetList(false, DateTime.Now, DateTime.Now, "", "", 0, 0).rows);
+                form.Close();
+            }
+        }
     }
 }
