@@ -196,10 +196,10 @@ namespace ErpServer
         /// <summary>
         /// The generic rules, by the verb: add/save/insert store (or change, when the id is
         /// stored), edit/update/set_/switch_ (and the editCalls) change the record of the id, del
-        /// removes the matching records; a read answers a list (paged by pageNum/pageSize) when
+        /// removes the matching records (or those of a posted list of ids); a read answers a list (paged by pageNum/pageSize) when
         /// listCalls or treeCalls name it, a grant when linkCalls do, else one record (null when
         /// none matches). The id is posted as id in any case, or as the resource's own id (userId
-        /// for user). A filter value -1, "-1", "", null or "全部" (a box's all entry sent as its text) filters nothing.
+        /// for user). A filter value -1, "-1", "", null or "全部" (a box's all entry sent as its text) filters nothing, nor does an ...Id of 0 (none chosen).
         /// </summary>
         private JObject Store(string path, string call, string resource, string verb, JObject args, JArray items)
         {
@@ -238,10 +238,12 @@ namespace ErpServer
                 }
                 return Ok(record);
             }
-            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"));
+            JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部" && !(p.Name.EndsWith("Id") && p.Value.ToString() == "0")));
             if (verb.StartsWith("del"))
             {
                 records.RemoveAll(r => filter.Properties().Any(p => Field(r, p.Name) != null) && Matches(r, filter));
+                // A posted list of ids removes the records of those ids.
+                if (items != null) records.RemoveAll(r => items.Any(i => i.Type != JTokenType.Object && Same(Field(r, "id"), i)));
                 return Ok(null);
             }
             if (linkCalls.TryGetValue(call, out JArray names)) return Link(resource, records, args, names);
@@ -370,11 +372,13 @@ namespace ErpServer
 
         /// <summary>
         /// A record matches when every argument that names one of its fields (in any case) has the
-        /// same value.
+        /// same value, or, for a comma-joined list (status "0,1,2"), one of its values. A time range
+        /// (startTime, endTime) filters nothing: a record's own startTime is not the range's.
         /// </summary>
         private static bool Matches(JObject record, JObject filter)
         {
-            return filter.Properties().All(p => Field(record, p.Name) == null || Same(Field(record, p.Name), p.Value));
+            return filter.Properties().All(p => Field(record, p.Name) == null || p.Name == "startTime" || p.Name == "endTime" || Same(Field(record, p.Name), p.Value)
+                || (p.Value.Type == JTokenType.String && ((string)p.Value).Split(',').Any(v => Same(Field(record, p.Name), v))));
         }
 
         private static bool Same(JToken a, JToken b)
