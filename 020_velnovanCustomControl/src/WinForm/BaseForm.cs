@@ -1061,17 +1061,17 @@ namespace velnovan.CustomControl.WinForm
 
         public void PrintByPrintOrder<THead, TLine>(string printOrder, THead head, IEnumerable<TLine> lines, int printNum = 1)
         {
-            PrintByPrintOrder(printOrder, (object)head, lines, printNum);
+            PrintByPrintOrder(printOrder, (object)head, (object)lines, printNum);
         }
 
         public void PrintByPrintOrderNoAsk<THead, TLine>(string printOrder, THead head, IEnumerable<TLine> lines, int printNum = 1)
         {
-            PrintByPrintOrderNoAsk(printOrder, (object)head, lines, printNum);
+            PrintByPrintOrderNoAsk(printOrder, (object)head, (object)lines, printNum);
         }
 
         public void PreviewByPrintOrder<THead, TLine>(string printOrder, THead head, IEnumerable<TLine> lines)
         {
-            PreviewByPrintOrder(printOrder, (object)head, lines);
+            PreviewByPrintOrder(printOrder, (object)head, (object)lines);
         }
 
         /// <summary>
