@@ -15,6 +15,9 @@ using velnovan.bus.common.common.tran.scheduler;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productTranrf;
+using velnovan.api.orm.erp.pojo.rf.sysPrintOrderrf;
+using velnovan.bus.common.common.tran.settings.pumpDic;
+using velnovan.CustomControl.Print;
 using Xunit;
 
 namespace velnovan.Tests
@@ -158,7 +161,8 @@ namespace velnovan.Tests
                 string totals = null; int rows = 0;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
-                    var form = new Frm_tran(new Permission { name = "运输单", componentWin = "TranMan" });
+                    // The stand-in's first data holds sample notes of other tasks.
+                    var form = new Frm_tran(new Permission { name = "运输单", componentWin = "TranMan" }, "T001");
                     form.Show();
                     Application.DoEvents();
                     var ucdg = ErpStandIn.Find<UCDG>(form, "ucdg");
@@ -170,6 +174,60 @@ namespace velnovan.Tests
                 Assert.Empty(messages);
                 Assert.Equal(2, rows);
                 Assert.StartsWith("数量：2  已生产车次：2  排车方量：16  生产方量：15", totals);
+            }
+        }
+
+        [Fact]
+        public void The_delivery_summary_preview_shows_the_summed_volumes_of_the_listed_notes()
+        {
+            using (var server = StandIn())
+            {
+                foreach (var no in new[] { "Y001", "Y002" })
+                    BaseForm.erpApi.ProductTranAdd(new ProductTranRf { no = no, taskNo = "T001", productTime = DateTime.Now, num = 8, actualNum = 7.5m, carNum = 1 });
+                BaseForm.erpApi.SysPrintOrderAdd(new SysPrintOrderRf { code = "102.011", name = "运输汇总", reporter = "<report/>" });
+                string shown = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new Frm_tran(new Permission { name = "运输单", componentWin = "TranMan" }, "T001");
+                    form.Show();
+                    Application.DoEvents();
+                    using (var timer = new Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (var preview in Application.OpenForms.OfType<Frm_Preview>().ToList())
+                            {
+                                shown = ErpSession.Field<RichTextBox>(preview, "rBox_data").Text;
+                                preview.Close();
+                            }
+                        };
+                        timer.Start();
+                        ErpStandIn.Call(form, "tlbl_print_Click", null, EventArgs.Empty);
+                    }
+                    form.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.Contains("\"TotalNum\":\"16\"", shown);
+                Assert.Contains("\"TotalCarNum\":\"2\"", shown);
+            }
+        }
+
+        [Fact]
+        public void Deleting_a_pump_method_answered_yes_removes_it_from_the_list()
+        {
+            using (var session = new ErpSession(",\"contract_pump_dic\":[{\"id\":1,\"name\":\"汽车泵\",\"isCalcPrice\":1},{\"id\":2,\"name\":\"地泵\",\"isCalcPrice\":1}]"))
+            {
+                var form = ErpSession.Open(new Frm_pumpDicMan(new Permission { name = "泵送方式", componentWin = "PumpDicMan" }));
+                var dg = ErpStandIn.Find<UCDG>(form, "ucdg").DG;
+                dg.CurrentCell = dg.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                ErpSession.Call(form, "tItem_del_Click", null, EventArgs.Empty);
+                int rows = dg.Rows.Count;
+                form.Close();
+
+                Assert.Equal(new[] { "您确定删除泵送方式为【地泵】的记录吗？", "删除成功！" }, session.Messages);
+                Assert.Equal("汽车泵", session.Api.XsContractPumpDicGetList("", null, "", 0, 0).rows.Single().name);
+                Assert.Equal(1, rows);
             }
         }
     }
