@@ -723,6 +723,7 @@ namespace velnovan.bus.common.common.tran.account
             // nDown_sumPrice
             // 
             this.nDown_sumPrice.DecimalPlaces = 2;
+            this.nDown_sumPrice.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_sumPrice.Enabled = false;
             this.nDown_sumPrice.Location = new System.Drawing.Point(631, 14);
             this.nDown_sumPrice.Name = "nDown_sumPrice";
@@ -741,6 +742,7 @@ namespace velnovan.bus.common.common.tran.account
             // nDown_thisPrice
             // 
             this.nDown_thisPrice.DecimalPlaces = 2;
+            this.nDown_thisPrice.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_thisPrice.Enabled = false;
             this.nDown_thisPrice.Location = new System.Drawing.Point(452, 14);
             this.nDown_thisPrice.Name = "nDown_thisPrice";
@@ -751,6 +753,7 @@ namespace velnovan.bus.common.common.tran.account
             // nDown_thisDebtPrice
             // 
             this.nDown_thisDebtPrice.DecimalPlaces = 2;
+            this.nDown_thisDebtPrice.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_thisDebtPrice.Enabled = false;
             this.nDown_thisDebtPrice.Location = new System.Drawing.Point(271, 14);
             this.nDown_thisDebtPrice.Name = "nDown_thisDebtPrice";
@@ -770,6 +773,7 @@ namespace velnovan.bus.common.common.tran.account
             // nDown_lastDebtPrice
             // 
             this.nDown_lastDebtPrice.DecimalPlaces = 2;
+            this.nDown_lastDebtPrice.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_lastDebtPrice.Location = new System.Drawing.Point(90, 14);
             this.nDown_lastDebtPrice.Name = "nDown_lastDebtPrice";
             this.nDown_lastDebtPrice.Size = new System.Drawing.Size(114, 21);
