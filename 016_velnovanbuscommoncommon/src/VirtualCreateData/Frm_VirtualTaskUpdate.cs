@@ -94,8 +94,8 @@ namespace velnovan.bus.common.common.VirtualCreateData
                 tBox_stoneDism.Text = model.stoneDism;
                 tBox_productNo.Text = model.productNo;
 
-                dTime_productTime.Text = model.productTime?.ToString();
-                dTime_needTime.Text = model.needTime?.ToString();
+                if (model.productTime.HasValue) dTime_productTime.Value = model.productTime.Value;
+                if (model.needTime.HasValue) dTime_needTime.Value = model.needTime.Value;
                 // Value must lie within the control's Minimum and Maximum, which the designer
                 // leaves at 0 and 100; a stored value outside that range throws here.
                 nDown_planNum.Value = model.planNum;
