@@ -199,11 +199,11 @@ namespace ErpServer
         /// <summary>
         /// The generic rules, by the verb: add/save/insert (and the addCalls) store (or change, when the id is
         /// stored), edit/update/set_/switch_ (and the editCalls) change the record of the id, del
-        /// removes the matching records (or those of a posted array of ids); a read answers a list (paged by pageNum/pageSize) when
-        /// listCalls or treeCalls name it, a grant when linkCalls do, else one record (null when
-        /// none matches). The id is posted as id in any case, or as the resource's own id (userId
-        /// for user). A filter value -1, "-1", "", null or "全部" (a box's all entry sent as its text), or an id
-        /// filter (...Id but parentId) of 0 (none chosen), filters nothing.
+        /// removes the matching records (or those of a posted list of ids); a read answers a list
+        /// (paged by pageNum/pageSize) when listCalls or treeCalls name it, a grant when linkCalls do,
+        /// else one record (null when none matches). The id is posted as id in any case, or as the
+        /// resource's own id (userId for user). A filter value -1, "-1", "", null or "全部" (a box's
+        /// all entry sent as its text) filters nothing, nor does an ...Id of 0 (none chosen).
         /// </summary>
         private JObject Store(string path, string call, string resource, string verb, JObject args, JArray items)
         {
@@ -379,11 +379,12 @@ namespace ErpServer
 
         /// <summary>
         /// A record matches when every argument that names one of its fields (in any case) has the
-        /// same value, or one of its values when it is a list ("1,2").
+        /// same value, or, for a comma-joined list (status "0,1,2"), one of its values. A time range
+        /// (startTime, endTime) filters nothing: a record's own startTime is not the range's.
         /// </summary>
         private static bool Matches(JObject record, JObject filter)
         {
-            return filter.Properties().All(p => Field(record, p.Name) == null || Same(Field(record, p.Name), p.Value)
+            return filter.Properties().All(p => Field(record, p.Name) == null || p.Name == "startTime" || p.Name == "endTime" || Same(Field(record, p.Name), p.Value)
                 || p.Value.ToString().Split(',').Any(v => Same(Field(record, p.Name), v)));
         }
 

@@ -15,6 +15,11 @@ using velnovan.bus.common.common.tran.scheduler;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productTranrf;
+using velnovan.api.orm.erp.pojo.rf.sysPrintOrderrf;
+using velnovan.bus.common.common.tran.account;
+using velnovan.bus.common.common.tran.settings.pumpDic;
+using velnovan.bus.common.common.VirtualCreateData;
+using velnovan.CustomControl.Print;
 using Xunit;
 
 namespace velnovan.Tests
@@ -158,7 +163,8 @@ namespace velnovan.Tests
                 string totals = null; int rows = 0;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
-                    var form = new Frm_tran(new Permission { name = "运输单", componentWin = "TranMan" });
+                    // The stand-in's first data holds sample notes of other tasks.
+                    var form = new Frm_tran(new Permission { name = "运输单", componentWin = "TranMan" }, "T001");
                     form.Show();
                     Application.DoEvents();
                     var ucdg = ErpStandIn.Find<UCDG>(form, "ucdg");
@@ -170,6 +176,93 @@ namespace velnovan.Tests
                 Assert.Empty(messages);
                 Assert.Equal(2, rows);
                 Assert.StartsWith("数量：2  已生产车次：2  排车方量：16  生产方量：15", totals);
+            }
+        }
+
+        [Fact]
+        public void The_delivery_summary_preview_shows_the_summed_volumes_of_the_listed_notes()
+        {
+            using (var server = StandIn())
+            {
+                foreach (var no in new[] { "Y001", "Y002" })
+                    BaseForm.erpApi.ProductTranAdd(new ProductTranRf { no = no, taskNo = "T001", productTime = DateTime.Now, num = 8, actualNum = 7.5m, carNum = 1 });
+                BaseForm.erpApi.SysPrintOrderAdd(new SysPrintOrderRf { code = "102.011", name = "运输汇总", reporter = "<report/>" });
+                string shown = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new Frm_tran(new Permission { name = "运输单", componentWin = "TranMan" }, "T001");
+                    form.Show();
+                    Application.DoEvents();
+                    using (var timer = new Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (var preview in Application.OpenForms.OfType<Frm_Preview>().ToList())
+                            {
+                                shown = ErpSession.Field<RichTextBox>(preview, "rBox_data").Text;
+                                preview.Close();
+                            }
+                        };
+                        timer.Start();
+                        ErpStandIn.Call(form, "tlbl_print_Click", null, EventArgs.Empty);
+                    }
+                    form.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.Contains("\"TotalNum\":\"16\"", shown);
+                Assert.Contains("\"TotalCarNum\":\"2\"", shown);
+            }
+        }
+
+        [Fact]
+        public void Deleting_a_pump_method_answered_yes_removes_it_from_the_list()
+        {
+            using (var session = new ErpSession(",\"contract_pump_dic\":[{\"id\":1,\"name\":\"汽车泵\",\"isCalcPrice\":1},{\"id\":2,\"name\":\"地泵\",\"isCalcPrice\":1}]"))
+            {
+                var form = ErpSession.Open(new Frm_pumpDicMan(new Permission { name = "泵送方式", componentWin = "PumpDicMan" }));
+                var dg = ErpStandIn.Find<UCDG>(form, "ucdg").DG;
+                dg.CurrentCell = dg.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                ErpSession.Call(form, "tItem_del_Click", null, EventArgs.Empty);
+                int rows = dg.Rows.Count;
+                form.Close();
+
+                Assert.Equal(new[] { "您确定删除泵送方式为【地泵】的记录吗？", "删除成功！" }, session.Messages);
+                Assert.Equal("汽车泵", session.Api.XsContractPumpDicGetList("", null, "", 0, 0).rows.Single().name);
+                Assert.Equal(1, rows);
+            }
+        }
+
+        [Fact]
+        public void A_statement_of_more_than_a_hundred_opens_with_its_amounts()
+        {
+            using (var session = new ErpSession(",\"tran_account\":[{\"id\":1,\"contractNo\":\"HT001\",\"commercialName\":\"示例建设集团\",\"accountTime\":\"2026-12-01 00:00:00\","
+                + "\"startTime\":\"2026-11-01 00:00:00\",\"endTime\":\"2026-11-30 00:00:00\",\"lastDebtPrice\":1200,\"thisDebtPrice\":3360,\"thisPrice\":3360,\"sumPrice\":4560}]"))
+            {
+                var form = ErpSession.Open(new Frm_AccountOrder(1));
+                decimal last = ErpStandIn.Find<NumericUpDown>(form, "nDown_lastDebtPrice").Value;
+                decimal sum = ErpStandIn.Find<NumericUpDown>(form, "nDown_sumPrice").Value;
+                form.Close();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal(1200m, last);
+                Assert.Equal(4560m, sum);
+            }
+        }
+
+        [Fact]
+        public void Editing_a_virtual_task_shows_its_need_and_production_times()
+        {
+            using (var session = new ErpSession(",\"createtask\":[{\"id\":1,\"no\":\"XN001\",\"needTime\":\"2026-12-13 08:00:00\",\"productTime\":\"2026-12-13 08:30:00\",\"planNum\":20}]"))
+            {
+                var form = ErpSession.Open(new Frm_VirtualTaskUpdate(1));
+                DateTime need = ErpSession.Field<DateTimePicker>(form, "dTime_needTime").Value;
+                DateTime product = ErpSession.Field<DateTimePicker>(form, "dTime_productTime").Value;
+                form.Close();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal(new DateTime(2026, 12, 13, 8, 0, 0), need);
+                Assert.Equal(new DateTime(2026, 12, 13, 8, 30, 0), product);
             }
         }
     }
