@@ -307,7 +307,7 @@ namespace velnovan.Tests
         [Fact]
         public void Two_picked_transport_notes_are_merged_into_one_combined_delivery()
         {
-            using (var server = Start(true, ("tran", string.Format(Tran, 1, 1, 0, 8)), ("tran", string.Format(Tran, 2, 2, 0, 6)), ("tran", string.Format(Tran, 3, 2, 1, 5))))
+            using (var server = Start(true, ("tran", string.Format(Tran, 1, 1, 0, 8)), ("tran", string.Format(Tran, 2, 6, 0, 6)), ("tran", string.Format(Tran, 3, 6, 1, 5))))
             {
                 int picked = 0; string sum = null;
                 var messages = AnsweringYes(() =>
