@@ -26,6 +26,7 @@ namespace ErpServer
         private readonly Dictionary<string, JArray> linkCalls = new Dictionary<string, JArray>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> headCalls = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> reportCalls = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, JObject> defaultCalls = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, HashSet<string>> zeroCalls = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> tokens = new Dictionary<string, JObject>();
         private readonly string filesDir;
@@ -40,7 +41,8 @@ namespace ErpServer
         /// names calls ("resource/verb"): openCalls are answered without a token, listCalls read a
         /// list, treeCalls a list nested by parentId, addCalls store the posted record, editCalls
         /// change the record of the posted id, linkCalls read a grant (see Link), headCalls name a
-        /// list's totals (see Head), zeroCalls the arguments of a call whose 0 filters nothing,
+        /// list's totals (see Head), defaultCalls the values a new record of an add call starts with
+        /// (a new task's status), zeroCalls the arguments of a call whose 0 filters nothing,
         /// reportCalls give a report's layout, its "records" the matching records. The lists of the
         /// data.json beside this program hold for any other data file too.
         /// </summary>
@@ -63,6 +65,7 @@ namespace ErpServer
             {
                 if (p.Name == "headCalls") foreach (JProperty h in ((JObject)p.Value).Properties()) headCalls[h.Name] = (JObject)h.Value;
                 else if (p.Name == "reportCalls") foreach (JProperty r in ((JObject)p.Value).Properties()) reportCalls[r.Name] = (JObject)r.Value;
+                else if (p.Name == "defaultCalls") foreach (JProperty d in ((JObject)p.Value).Properties()) defaultCalls[d.Name] = (JObject)d.Value;
                 else if (p.Name == "zeroCalls") foreach (JProperty z in ((JObject)p.Value).Properties()) zeroCalls[z.Name] = new HashSet<string>(z.Value.Values<string>(), StringComparer.OrdinalIgnoreCase);
                 else if (p.Value is JObject links) foreach (JProperty l in links.Properties()) linkCalls[l.Name] = (JArray)l.Value;
                 else Named(p.Name).UnionWith(p.Value.Values<string>());
@@ -224,6 +227,9 @@ namespace ErpServer
                         if (Same(key.Value, 0) || key.Value.Type == JTokenType.Null) key.Value = id;
                     record["id"] = id;
                     record["createTime"] = record["updateTime"] = now;
+                    if (defaultCalls.TryGetValue(call, out JObject start))
+                        foreach (JProperty value in start.Properties().Where(v => record[v.Name] == null || Same(record[v.Name], 0) || record[v.Name].Type == JTokenType.Null))
+                            record[value.Name] = value.Value;
                     records.Add(record);
                     saved.Add(record);
                 }
