@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
@@ -7,6 +9,7 @@ using velnovan.bus.common.common.Inventory;
 using velnovan.bus.common.common.Item;
 using velnovan.bus.erp.common.common.Account;
 using velnovan.bus.erp.common.common.Purchase;
+using velnovan.bus.erp.common.common.Stock;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 using Xunit;
@@ -32,6 +35,27 @@ namespace velnovan.Tests
         private static DataGridView Grid(Form form)
         {
             return ErpSession.Field<UCDG>(form, "ucdg").DG;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        [Fact]
+        public void The_stock_chart_shows_the_charted_tanks_stock()
+        {
+            using (StandIn())
+            {
+                Frm_stockChart form = null;
+                var messages = ErpStandIn.OnUiThread(() => form = ErpSession.Open(new Frm_stockChart(new Permission())));
+
+                Assert.Empty(messages);
+                var chart = Assert.Single(All(form).OfType<Chart>());
+                Assert.Equal("1号水泥罐", chart.Series[0].Name);
+                Assert.Equal(320.5, chart.Series[0].Points.Single().YValues[0]);
+                form.Close();
+            }
         }
 
         [Fact]
