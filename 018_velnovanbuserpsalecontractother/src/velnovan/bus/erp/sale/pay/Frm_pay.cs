@@ -1,16 +1,16 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.pojo.rf.contractFeeRf;
 using velnovan.Common.reporter;
+using velnovan.bus.common.common;
 
 namespace velnovan.bus.erp.sale.pay
 {
     /// <summary>
     /// 回款记录: the contract payments of one pay type (ContractPayGetList; the menu opens 1 出账, 2 撤账, 3 减免, 4 收款计划) by date, contract and salesman.
     /// </summary>
-    public class Frm_pay : Frm_saleList<ContractPay, ContractPayRf>
+    public class Frm_pay : Frm_EditList<ContractPay, ContractPayRf>
     {
         private readonly int payType;
         private readonly TextBox tBox_headCode;
@@ -27,14 +27,11 @@ namespace velnovan.bus.erp.sale.pay
             tBox_salemanName = salemanName;
         }
 
-        protected override PageInfo<ContractPay> GetList(int pageNum, int pageSize)
+        protected override void QueryList(DataGridView dg, int pageNum, int pageSize)
         {
-            return erpApi.ContractPayGetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, payType.ToString(), tBox_headCode.Text.Trim(), tBox_salemanName.Text.Trim(), pageNum, pageSize);
-        }
-
-        protected override List<ColumnAttr> Columns()
-        {
-            return new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("headCode", "合同编号", 120), new ColumnAttr("payType", "类型", 60), new ColumnAttr("payTime", "时间", 140), new ColumnAttr("salemanName", "业务员", 90), new ColumnAttr("totalPrice", "金额", 100), new ColumnAttr("details", "备注", 200) };
+            var page = erpApi.ContractPayGetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, payType.ToString(), tBox_headCode.Text.Trim(), tBox_salemanName.Text.Trim(), pageNum, pageSize);
+            ucdg.Total = page.total;
+            SetDGColumnAttr(dg, page.rows, new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("headCode", "合同编号", 120), new ColumnAttr("payType", "类型", 60), new ColumnAttr("payTime", "时间", 140), new ColumnAttr("salemanName", "业务员", 90), new ColumnAttr("totalPrice", "金额", 100), new ColumnAttr("details", "备注", 200) });
         }
 
         protected override void SaveRecord(ContractPayRf rf)

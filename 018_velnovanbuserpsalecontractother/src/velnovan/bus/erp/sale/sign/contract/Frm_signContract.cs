@@ -1,17 +1,17 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsSignContractrf;
 using velnovan.Common.reporter;
+using velnovan.bus.common.common;
 
 namespace velnovan.bus.erp.sale.sign.contract
 {
     /// <summary>
     /// 合同签收: the contract hand-over sheets (XsSignContractGetList) by date, number and maker.
     /// </summary>
-    public class Frm_signContract : Frm_saleList<XsSignContract, XsSignContractRf>
+    public class Frm_signContract : Frm_EditList<XsSignContract, XsSignContractRf>
     {
         private readonly TextBox tBox_code;
         private readonly TextBox tBox_name;
@@ -26,14 +26,11 @@ namespace velnovan.bus.erp.sale.sign.contract
             tBox_name = name;
         }
 
-        protected override PageInfo<XsSignContract> GetList(int pageNum, int pageSize)
+        protected override void QueryList(DataGridView dg, int pageNum, int pageSize)
         {
-            return erpApi.XsSignContractGetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, tBox_code.Text.Trim(), tBox_name.Text.Trim(), pageNum, pageSize);
-        }
-
-        protected override List<ColumnAttr> Columns()
-        {
-            return new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("serial", "序号", 50), new ColumnAttr("code", "编号", 100), new ColumnAttr("name", "制表人", 80), new ColumnAttr("projectName", "项目名称", 180), new ColumnAttr("content", "签收内容", 180), new ColumnAttr("num", "份数", 60), new ColumnAttr("getNum", "领取份数", 70), new ColumnAttr("agentUser", "代理人", 80), new ColumnAttr("signTime", "签收时间", 140), new ColumnAttr("details", "备注", 150) };
+            var page = erpApi.XsSignContractGetList(chBox_date.Checked, dTime_startTime.Value, dTime_endTime.Value, tBox_code.Text.Trim(), tBox_name.Text.Trim(), pageNum, pageSize);
+            ucdg.Total = page.total;
+            SetDGColumnAttr(dg, page.rows, new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("serial", "序号", 50), new ColumnAttr("code", "编号", 100), new ColumnAttr("name", "制表人", 80), new ColumnAttr("projectName", "项目名称", 180), new ColumnAttr("content", "签收内容", 180), new ColumnAttr("num", "份数", 60), new ColumnAttr("getNum", "领取份数", 70), new ColumnAttr("agentUser", "代理人", 80), new ColumnAttr("signTime", "签收时间", 140), new ColumnAttr("details", "备注", 150) });
         }
 
         protected override void SaveRecord(XsSignContractRf rf)

@@ -1,21 +1,18 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.system.model;
-using velnovan.Common.reporter;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 
-namespace velnovan.bus.erp.sale
+namespace velnovan.bus.common.common
 {
     /// <summary>
-    /// The sale records that are listed and edited in place (invoices, payments, hand-over sheets,
-    /// companies): the screen's filters on top, its list (查询 F5) and the current record on the right
-    /// (新增, 保存, 删除 after asking). Each screen names its filters, list, record calls and columns.
+    /// The records that are listed and edited in place (cards, stores, numbering rules, invoices,
+    /// payments, companies...): the screen's filters on top, its list (查询 F5) and the current record
+    /// on the right (新增, 保存, 删除 after asking). Each screen names its filters, list and record calls.
     /// </summary>
-    public abstract class Frm_saleList<T, TRf> : BaseForm where T : class where TRf : class, new()
+    public abstract class Frm_EditList<T, TRf> : BaseForm where T : class where TRf : class, new()
     {
         protected readonly CheckBox chBox_date = new CheckBox { Text = "日期", AutoSize = true, Checked = true };
         protected readonly DateTimePicker dTime_startTime = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm:ss", Width = 150 };
@@ -26,8 +23,8 @@ namespace velnovan.bus.erp.sale
         private readonly StatusStrip statusStrip1 = new StatusStrip();
 
         /// <param name="dated">the list is filtered by a date range (this month at first)</param>
-        /// <param name="filters">caption and text box of each of the screen's own filters</param>
-        protected Frm_saleList(string title, Permission menuInfo, bool dated, params (string caption, TextBox box)[] filters) : base(menuInfo)
+        /// <param name="filters">caption and box of each of the screen's own filters</param>
+        protected Frm_EditList(string title, Permission menuInfo, bool dated, params (string caption, Control box)[] filters) : base(menuInfo)
         {
             Text = title;
             Width = 1100;
@@ -46,7 +43,7 @@ namespace velnovan.bus.erp.sale
 
         private static Label Caption(string text) => new Label { Text = text, AutoSize = true, Margin = new Padding(3, 7, 0, 0) };
 
-        private void AddLink(string text, Action action)
+        protected void AddLink(string text, Action action)
         {
             var link = new ToolStripStatusLabel { Text = text, IsLink = true };
             link.Click += (s, e) => action();
@@ -59,10 +56,8 @@ namespace velnovan.bus.erp.sale
             if (e.KeyCode == Keys.F5) Frm_QueryData();
         }
 
-        /// <summary>One page of the records by the screen's filters.</summary>
-        protected abstract PageInfo<T> GetList(int pageNum, int pageSize);
-
-        protected abstract List<ColumnAttr> Columns();
+        /// <summary>One page of the records by the screen's filters into dg, with its columns.</summary>
+        protected abstract void QueryList(DataGridView dg, int pageNum, int pageSize);
 
         /// <summary>Adds the record when it is new (id 0), else changes it.</summary>
         protected abstract void SaveRecord(TRf rf);
@@ -79,12 +74,7 @@ namespace velnovan.bus.erp.sale
             };
             dTime_startTime.Value = DateTime.Today.AddDays(1 - DateTime.Today.Day);
             dTime_endTime.Value = DateTime.Today.AddDays(1).AddSeconds(-1);
-            ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
-            {
-                var page = GetList(pageNum, pageSize);
-                ucdg.Total = page.total;
-                SetDGColumnAttr(dg, page.rows, Columns());
-            }));
+            ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () => QueryList(dg, pageNum, pageSize)));
         }
 
         protected override void QueryData()
