@@ -229,8 +229,8 @@ namespace velnovan.bus.erp.lis.reporter.items
                 this.tBox_codeName.Text = result.codeName;
                 this.tBox_packageForm.Text = result.packageForm;
                 this.tBox_trademark.Text = result.trademark;
-                // prodDate goes through ToDateString and shows the date only, while the picker
-                // fields below use ToDateTimeString.
+                // prodDate goes through ToDateString and shows the date only, as do the pickers
+                // below (their custom format: Mono reads a picker's text only in it).
                 this.tBox_prodDate.Text = ToDateString(result.prodDate);
                 this.tBox_factoryNumber.Text = result.factoryNumber;
                 this.tBox_supplier.Text = result.supplier;
@@ -280,14 +280,14 @@ namespace velnovan.bus.erp.lis.reporter.items
                 this.cBox_conclusion.Text = result.conclusion;
                 this.tBox_remarks.Text = result.remarks;
 
-                this.dTime_entrustDate.Text = ToDateTimeString(result.entrustDate);
-                this.dTime_getSampleTime.Text = ToDateTimeString(result.getSampleTime);
-                this.dTime_testDate.Text = ToDateTimeString(result.testDate);
+                this.dTime_entrustDate.Text = ToDateString(result.entrustDate);
+                this.dTime_getSampleTime.Text = ToDateString(result.getSampleTime);
+                this.dTime_testDate.Text = ToDateString(result.testDate);
                 this.cBox_proofreadUser.Text = result.proofreadUser;
-                this.dTime_proofreadTime.Text = ToDateTimeString(result.proofreadTime);
-                this.dTime_checkTime.Text = ToDateTimeString(result.checkTime);
+                this.dTime_proofreadTime.Text = ToDateString(result.proofreadTime);
+                this.dTime_checkTime.Text = ToDateString(result.checkTime);
                 this.cBox_approvalUser.Text = result.approvalUser;
-                this.dTime_approvalTime.Text = ToDateTimeString(result.approvalTime);
+                this.dTime_approvalTime.Text = ToDateString(result.approvalTime);
                 this.cBox_checkStatus.Text = result.checkStatus;
                 this.tBox_createUserName.Text = result.createUserName;
                 this.tBox_createTime.Text = ToDateTimeString(result.createTime);

@@ -29,7 +29,8 @@ namespace velnovan.bus.erp.lis.design.standard.update
         }
 
         /// <summary>
-        /// Copies every stored field of the record into its control. Dates are formatted with
+        /// Copies every stored field of the record into its control. The two date pickers take
+        /// ToDateString (their custom format: Mono reads a picker's text only in it), the times
         /// ToDateTimeString.
         /// </summary>
         private void StandardGetModel(LibStandardRate item)
@@ -37,9 +38,9 @@ namespace velnovan.bus.erp.lis.design.standard.update
             tBox_checkId.Text = item.checkId;
             cBox_testId.Text = item.testId;
             cBox_testAge.Text = item.testAge;
-            dTime_cementOutDate.Text = ToDateTimeString(item.cementOutDate);
+            dTime_cementOutDate.Text = ToDateString(item.cementOutDate);
             tBox_serial.Text = item.serial;
-            dTime_checkDate.Text = ToDateTimeString(item.checkDate);
+            dTime_checkDate.Text = ToDateString(item.checkDate);
             tBox_cementOutCode.Text = item.cementOutCode;
             // reporterDays is converted with ToString here but saved back as the raw text of the
             // box.
