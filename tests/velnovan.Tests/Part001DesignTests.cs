@@ -126,5 +126,21 @@ namespace velnovan.Tests
                 Assert.Equal("39", sandRate);
             }
         }
-    }
+    
+        [Fact]
+        public void A_saved_standard_opens_with_its_cement_out_and_check_dates()
+        {
+            using (var session = new ErpSession(",\"standardrate\":[{\"id\":1,\"checkId\":\"BZ-C30-01\",\"testAge\":\"28\",\"reporterDays\":\"28\",\"cementOutDate\":\"2026-12-10 08:00:00\",\"checkDate\":\"2026-12-13 08:00:00\"}]"))
+            {
+                var form = ErpSession.Open(new velnovan.bus.erp.lis.design.standard.update.Frm_StandardUpdate(1));
+                DateTime cementOut = ErpStandIn.Find<DateTimePicker>(form, "dTime_cementOutDate").Value;
+                DateTime check = ErpStandIn.Find<DateTimePicker>(form, "dTime_checkDate").Value;
+                form.Close();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal(new DateTime(2026, 12, 10), cementOut.Date);
+                Assert.Equal(new DateTime(2026, 12, 13), check.Date);
+            }
+        }
+}
 }
