@@ -344,6 +344,8 @@ namespace ErpServer
         /// <summary>
         /// Times and dates posted as epoch milliseconds are kept as the date text the client's
         /// models read back; a smaller number (a mixing time in seconds, an unset 0) stays a number.
+        /// A whole number posted as a decimal (9.0) is kept as 9, as the server's integer columns
+        /// keep it (a dictionary entry's sort).
         /// </summary>
         private static JObject Dates(JObject item)
         {
@@ -353,6 +355,8 @@ namespace ErpServer
                 string name = p.Name.ToLowerInvariant();
                 if ((name.EndsWith("time") || name.EndsWith("date")) && (p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float) && (decimal)p.Value >= 100000000000m)
                     p.Value = DateTimeOffset.FromUnixTimeMilliseconds((long)p.Value).LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss");
+                else if (p.Value.Type == JTokenType.Float && (decimal)p.Value == decimal.Truncate((decimal)p.Value))
+                    p.Value = (long)p.Value;
             }
             return item;
         }
