@@ -6,6 +6,10 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
+using velnovan.api.orm.dataContext;
+using velnovan.api.orm.erp;
+using velnovan.api.orm.erp.modular.system.model;
+using velnovan.CustomControl.WinForm;
 
 namespace velnovan.Tests
 {
@@ -26,6 +30,19 @@ namespace velnovan.Tests
             string data = Path.Combine(Path.GetDirectoryName(typeof(ErpStandIn).Assembly.Location), "data.json");
             var server = new global::ErpServer.ErpServer(port, data);
             server.Start();
+            return server;
+        }
+
+        /// <summary>
+        /// The stand-in with its first data, signed in as its user on this computer (BaseForm.erpApi,
+        /// ComputerInfo).
+        /// </summary>
+        public static global::ErpServer.ErpServer SignedIn()
+        {
+            var server = Start();
+            var api = BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+            api.AccessToken = api.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
+            BaseForm.ComputerInfo = api.SysComputerGetModel(Uid);
             return server;
         }
 

@@ -19,16 +19,6 @@ namespace velnovan.Tests
     [Collection("BaseForm")]
     public class MenuTests
     {
-        /// <summary>
-        /// Signed in as the stand-in's user on this computer.
-        /// </summary>
-        private static void SignIn(global::ErpServer.ErpServer server)
-        {
-            var api = BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
-            BaseForm.ComputerInfo = api.SysComputerGetModel(ErpStandIn.Uid);
-            api.AccessToken = api.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
-        }
-
         private static List<Form> Screens()
         {
             return Application.OpenForms.Cast<Form>()
@@ -38,9 +28,8 @@ namespace velnovan.Tests
         [Fact]
         public void Every_menu_entry_opens_its_screen_through_the_main_window()
         {
-            using (var server = ErpStandIn.Start())
+            using (var server = ErpStandIn.SignedIn())
             {
-                SignIn(server);
                 var entries = BaseForm.erpApi.GetInfo().permissions.Where(p => !string.IsNullOrEmpty(p.componentWin)).ToList();
                 var opened = new Dictionary<string, string>();
                 var messages = ErpStandIn.OnUiThread(() =>
@@ -70,9 +59,8 @@ namespace velnovan.Tests
         [Fact]
         public void The_step_screen_opens_each_step_and_refuses_an_unknown_action()
         {
-            using (var server = ErpStandIn.Start())
+            using (var server = ErpStandIn.SignedIn())
             {
-                SignIn(server);
                 // The steps of the user's role, as the step screen asks for them.
                 var steps = BaseForm.erpApi.SysStepGetList(1L).FindAll(w => w.flag == 1);
                 var shown = new List<string>();

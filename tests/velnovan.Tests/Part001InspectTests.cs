@@ -19,18 +19,11 @@ namespace velnovan.Tests
     [Collection("BaseForm")]
     public class Part001InspectTests
     {
-        private static void SignIn(global::ErpServer.ErpServer server)
-        {
-            BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
-            BaseForm.erpApi.AccessToken = BaseForm.erpApi.Login(new LoginPara { accountSetId = 1, username = "admin", password = "admin123" }).access_token;
-        }
-
         [Fact]
         public void A_template_saved_in_its_window_is_listed_by_its_name_on_the_template_screen()
         {
-            using (var server = ErpStandIn.Start())
+            using (var server = ErpStandIn.SignedIn())
             {
-                SignIn(server);
                 string[] listed = null;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
@@ -59,9 +52,8 @@ namespace velnovan.Tests
         [Fact]
         public void Delete_with_no_template_selected_asks_for_one_and_removes_nothing()
         {
-            using (var server = ErpStandIn.Start())
+            using (var server = ErpStandIn.SignedIn())
             {
-                SignIn(server);
                 BaseForm.erpApi.LibInspectTemplateAdd(new LibInspectTemplateRf { templateName = "抗渗试块送检表" });
                 var messages = ErpStandIn.OnUiThread(() =>
                 {

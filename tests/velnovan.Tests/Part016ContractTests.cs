@@ -23,14 +23,6 @@ namespace velnovan.Tests
     [Collection("BaseForm")]
     public class Part016ContractTests
     {
-        private static ErpServer.ErpServer StandIn()
-        {
-            var server = ErpStandIn.Start();
-            BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
-            BaseForm.erpApi.AccessToken = BaseForm.erpApi.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
-            return server;
-        }
-
         /// <summary>
         /// Closes the windows the screen under test opens while it runs: message boxes are noted
         /// by their text, the part's windows handed to onWindow first.
@@ -86,7 +78,7 @@ namespace velnovan.Tests
         [Fact]
         public void A_contracts_empty_load_fee_bands_are_saved_and_open_again_as_the_first_band_and_numbered_bands()
         {
-            using (StandIn())
+            using (ErpStandIn.SignedIn())
             {
                 try
                 {
@@ -256,7 +248,7 @@ namespace velnovan.Tests
         [Fact]
         public void A_price_confirmed_as_tax_exclusive_is_marked_against_the_tax_exclusive_price()
         {
-            using (StandIn())
+            using (ErpStandIn.SignedIn())
             {
                 try
                 {

@@ -23,15 +23,6 @@ namespace velnovan.Tests
     [Collection("BaseForm")]
     public class Part016StockTests
     {
-        private static ErpServer.ErpServer StandIn()
-        {
-            var server = ErpStandIn.Start();
-            BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
-            BaseForm.erpApi.AccessToken = BaseForm.erpApi.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
-            BaseForm.ComputerInfo = BaseForm.erpApi.SysComputerGetModel(ErpStandIn.Uid);
-            return server;
-        }
-
         private static DataGridView Grid(Form form)
         {
             return ErpSession.Field<UCDG>(form, "ucdg").DG;
@@ -45,7 +36,7 @@ namespace velnovan.Tests
         [Fact]
         public void The_stock_chart_shows_the_charted_tanks_stock()
         {
-            using (StandIn())
+            using (ErpStandIn.SignedIn())
             {
                 Frm_stockChart form = null;
                 var messages = ErpStandIn.OnUiThread(() => form = ErpSession.Open(new Frm_stockChart(new Permission())));
@@ -61,7 +52,7 @@ namespace velnovan.Tests
         [Fact]
         public void A_purchase_order_of_more_than_100_opens_with_its_total()
         {
-            using (StandIn())
+            using (ErpStandIn.SignedIn())
             {
                 Frm_PurchaseAdd form = null;
                 var messages = ErpStandIn.OnUiThread(() => form = ErpSession.Open(new Frm_PurchaseAdd(1)));
@@ -75,7 +66,7 @@ namespace velnovan.Tests
         [Fact]
         public void The_stocktake_list_shows_each_stocktakes_code()
         {
-            using (StandIn())
+            using (ErpStandIn.SignedIn())
             {
                 DataGridView dg = null;
                 ErpStandIn.OnUiThread(() => dg = Grid(ErpSession.Open(new Frm_Inventory(new Permission()))));
@@ -88,7 +79,7 @@ namespace velnovan.Tests
         [Fact]
         public void The_stock_account_lists_every_entry_when_opened_from_the_menu()
         {
-            using (StandIn())
+            using (ErpStandIn.SignedIn())
             {
                 DataGridView dg = null;
                 var messages = ErpStandIn.OnUiThread(() => dg = Grid(ErpSession.Open(new Frm_Account(new Permission()))));

@@ -31,15 +31,6 @@ namespace velnovan.Tests
     [Collection("BaseForm")]
     public class Part016TranTests
     {
-        private static ErpServer.ErpServer StandIn()
-        {
-            var server = ErpStandIn.Start();
-            BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
-            BaseForm.erpApi.AccessToken = BaseForm.erpApi.Login(new LoginPara { username = "admin", password = "admin123" }).access_token;
-            BaseForm.ComputerInfo = BaseForm.erpApi.SysComputerGetModel(ErpStandIn.Uid);
-            return server;
-        }
-
         private static Frm_fieldUpdate SettleNumForm()
         {
             return new Frm_fieldUpdate(FieldUpdateLogType.PRODUCT_TRAN_INFO, "7", new List<FieldUpdateItemBo>
@@ -51,7 +42,7 @@ namespace velnovan.Tests
         [Fact]
         public void Adjusting_a_delivery_notes_settled_volume_saves_one_log_with_the_added_volume_and_the_typed_reason()
         {
-            using (var server = StandIn())
+            using (var server = ErpStandIn.SignedIn())
             {
                 Frm_fieldUpdate form = null;
                 var messages = ErpStandIn.OnUiThread(() =>
@@ -75,7 +66,7 @@ namespace velnovan.Tests
         [Fact]
         public void Ticked_reasons_are_numbered_and_the_other_reason_comes_last_with_its_prefix()
         {
-            using (var server = StandIn())
+            using (var server = ErpStandIn.SignedIn())
             {
                 Frm_fieldUpdate form = null;
                 ErpStandIn.OnUiThread(() =>
@@ -99,7 +90,7 @@ namespace velnovan.Tests
         [Fact]
         public void A_reason_typed_without_ticking_the_other_reason_box_is_not_saved()
         {
-            using (var server = StandIn())
+            using (var server = ErpStandIn.SignedIn())
             {
                 ErpStandIn.OnUiThread(() =>
                 {
@@ -156,7 +147,7 @@ namespace velnovan.Tests
         [Fact]
         public void The_delivery_note_list_opens_without_an_error_and_shows_the_count_and_summed_volumes_under_the_grid()
         {
-            using (var server = StandIn())
+            using (var server = ErpStandIn.SignedIn())
             {
                 foreach (var no in new[] { "Y001", "Y002" })
                     BaseForm.erpApi.ProductTranAdd(new ProductTranRf { no = no, taskNo = "T001", productTime = DateTime.Now, num = 8, actualNum = 7.5m, carNum = 1 });
@@ -182,7 +173,7 @@ namespace velnovan.Tests
         [Fact]
         public void The_delivery_summary_preview_shows_the_summed_volumes_of_the_listed_notes()
         {
-            using (var server = StandIn())
+            using (var server = ErpStandIn.SignedIn())
             {
                 foreach (var no in new[] { "Y001", "Y002" })
                     BaseForm.erpApi.ProductTranAdd(new ProductTranRf { no = no, taskNo = "T001", productTime = DateTime.Now, num = 8, actualNum = 7.5m, carNum = 1 });
