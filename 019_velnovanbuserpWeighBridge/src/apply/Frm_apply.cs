@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.lib.model;
 using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.common.common;
 
 namespace velnovan.bus.erp.WeighBridge.apply
 {
@@ -9,7 +10,7 @@ namespace velnovan.bus.erp.WeighBridge.apply
     /// 业务申请管理: the applications on weigh tickets (LibApplyGetList) by date, ticket number and
     /// material; delete removes an application.
     /// </summary>
-    public class Frm_apply : Frm_wbList<LibApply>
+    public class Frm_apply : Frm_QueryList<LibApply>
     {
         private readonly TextBox tBox_wbItemCode;
         private readonly TextBox tBox_itemName;
@@ -18,7 +19,7 @@ namespace velnovan.bus.erp.WeighBridge.apply
         {
         }
 
-        private Frm_apply(Permission menuInfo, TextBox wbItemCode, TextBox itemName) : base("业务申请管理", "删除申请", menuInfo, ("磅单号", wbItemCode), ("物料", itemName))
+        private Frm_apply(Permission menuInfo, TextBox wbItemCode, TextBox itemName) : base("业务申请管理", "删除申请", menuInfo, true, ("磅单号", wbItemCode), ("物料", itemName))
         {
             tBox_wbItemCode = wbItemCode;
             tBox_itemName = itemName;

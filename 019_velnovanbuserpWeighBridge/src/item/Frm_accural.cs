@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.common.common;
 using velnovan.api.orm.erp.modular.wb.model;
 
 namespace velnovan.bus.erp.WeighBridge.item
@@ -9,7 +10,7 @@ namespace velnovan.bus.erp.WeighBridge.item
     /// 计提查询: the accruals (WbWeighItemAccrualGetList) by date, supplier, material and month
     /// (yyyy-MM); delete removes an accrual.
     /// </summary>
-    public class Frm_accural : Frm_wbList<WbWeighItemAccrual>
+    public class Frm_accural : Frm_QueryList<WbWeighItemAccrual>
     {
         private readonly TextBox tBox_manuName;
         private readonly TextBox tBox_itemName;
@@ -20,7 +21,7 @@ namespace velnovan.bus.erp.WeighBridge.item
         }
 
         private Frm_accural(Permission menuInfo, TextBox manuName, TextBox itemName, TextBox dateAge)
-            : base("计提查询", "删除计提", menuInfo, ("供应商", manuName), ("物料", itemName), ("月份", dateAge))
+            : base("计提查询", "删除计提", menuInfo, true, ("供应商", manuName), ("物料", itemName), ("月份", dateAge))
         {
             tBox_manuName = manuName;
             tBox_itemName = itemName;

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.common.common;
 using velnovan.api.orm.erp.modular.wb.model;
 
 namespace velnovan.bus.erp.WeighBridge.product
@@ -9,7 +10,7 @@ namespace velnovan.bus.erp.WeighBridge.product
     /// 物料控制: the concrete weigh tickets (WbWeighProductLogList) by date, ticket number and car;
     /// delete removes a ticket.
     /// </summary>
-    public class Frm_wbProduct : Frm_wbList<WbWeighProductLog>
+    public class Frm_wbProduct : Frm_QueryList<WbWeighProductLog>
     {
         private readonly TextBox tBox_weighNo;
         private readonly TextBox tBox_carNo;
@@ -18,7 +19,7 @@ namespace velnovan.bus.erp.WeighBridge.product
         {
         }
 
-        private Frm_wbProduct(Permission menuInfo, TextBox weighNo, TextBox carNo) : base("物料控制", "删除磅单", menuInfo, ("磅单号", weighNo), ("车号", carNo))
+        private Frm_wbProduct(Permission menuInfo, TextBox weighNo, TextBox carNo) : base("物料控制", "删除磅单", menuInfo, true, ("磅单号", weighNo), ("车号", carNo))
         {
             tBox_weighNo = weighNo;
             tBox_carNo = carNo;

@@ -1,9 +1,7 @@
-using System;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.wb.model;
-using velnovan.CustomControl;
-using velnovan.CustomControl.WinForm;
+using velnovan.bus.common.common;
 
 namespace velnovan.bus.erp.WeighBridge.wbCar
 {
@@ -11,64 +9,31 @@ namespace velnovan.bus.erp.WeighBridge.wbCar
     /// 运输车停车场: the suppliers' cars of the weighing list with their tare weight
     /// (WbWeighWeighingListCarGetList, every state) by supplier and car; delete removes a car.
     /// </summary>
-    public class Frm_wbCarNow : BaseForm
+    public class Frm_wbCarNow : Frm_QueryList<WbWeighWeighingListCar>
     {
-        private readonly UCDG ucdg = new UCDG { Dock = DockStyle.Fill };
-        private readonly FlowLayoutPanel panel1 = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34, Padding = new Padding(3) };
-        private readonly TextBox tBox_company = new TextBox { Width = 150 };
-        private readonly TextBox tBox_carNo = new TextBox { Width = 90 };
-        private readonly StatusStrip statusStrip1 = new StatusStrip();
-        private readonly ToolStripStatusLabel tlbl_query = new ToolStripStatusLabel { Text = "查询(F5)", IsLink = true };
-        private readonly ToolStripStatusLabel tlbl_del = new ToolStripStatusLabel { Text = "删除", IsLink = true };
+        private readonly TextBox tBox_company;
+        private readonly TextBox tBox_carNo;
 
-        public Frm_wbCarNow(Permission menuInfo) : base(menuInfo)
+        public Frm_wbCarNow(Permission menuInfo) : this(menuInfo, new TextBox { Width = 150 }, new TextBox { Width = 90 })
         {
-            Text = "运输车停车场";
-            Width = 1000;
-            Height = 600;
-            panel1.Controls.AddRange(new Control[] { Caption("供应商"), tBox_company, Caption("车号"), tBox_carNo });
-            statusStrip1.Items.AddRange(new ToolStripItem[] { tlbl_query, tlbl_del });
-            tlbl_query.Click += (s, e) => Frm_QueryData();
-            tlbl_del.Click += (s, e) => CarDel();
-            Controls.Add(ucdg);
-            Controls.Add(panel1);
-            Controls.Add(statusStrip1);
         }
 
-        private static Label Caption(string text) => new Label { Text = text, AutoSize = true, Margin = new Padding(3, 7, 0, 0) };
-
-        protected override void Form_KeyDown(object sender, KeyEventArgs e)
+        private Frm_wbCarNow(Permission menuInfo, TextBox company, TextBox carNo) : base("运输车停车场", "删除车辆", menuInfo, false, ("供应商", company), ("车号", carNo))
         {
-            base.Form_KeyDown(sender, e);
-            if (e.KeyCode == Keys.F5) Frm_QueryData();
+            tBox_company = company;
+            tBox_carNo = carNo;
         }
 
-        public override void InitForm()
+        protected override void QueryList(DataGridView dg, int pageNum, int pageSize)
         {
-            base.InitForm();
-            ucdg.BindEvents((dg, pageNum, pageSize) =>
-            {
-                // Supplier by name only (id 0); status -1: cars of every state.
-                var page = erpApi.WbWeighWeighingListCarGetList(0, tBox_company.Text.Trim(), tBox_carNo.Text.Trim(), -1, pageNum, pageSize);
-                ucdg.Total = page.total;
-                SetDGColumnAttr(dg, page.rows, erpApi.WeinghingListCarColumnAttrs());
-            });
+            // Supplier by name only (id 0); status -1: cars of every state.
+            var page = erpApi.WbWeighWeighingListCarGetList(0, tBox_company.Text.Trim(), tBox_carNo.Text.Trim(), -1, pageNum, pageSize);
+            ucdg.Total = page.total;
+            SetDGColumnAttr(dg, page.rows, erpApi.WeinghingListCarColumnAttrs());
         }
 
-        protected override void QueryData()
-        {
-            ucdg.QueryData();
-        }
+        protected override string DelQuestion(WbWeighWeighingListCar car) => $"确定删除车辆【{car.carNo}】吗？";
 
-        private void CarDel()
-        {
-            Exec("删除车辆", () =>
-            {
-                var car = ucdg.CurrentRow?.DataBoundItem as WbWeighWeighingListCar;
-                if (car == null || !MessageBoxAsk($"确定删除车辆【{car.carNo}】吗？", "删除车辆")) return;
-                erpApi.WbWeighWeighingListCarDel(car.id);
-                Frm_QueryData();
-            });
-        }
+        protected override void DelRecord(WbWeighWeighingListCar car) => erpApi.WbWeighWeighingListCarDel(car.id);
     }
 }

@@ -3,13 +3,14 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.CustomControl;
 using velnovan.CustomControl.WinForm;
 
-namespace velnovan.bus.erp.WeighBridge
+namespace velnovan.bus.common.common
 {
     /// <summary>
-    /// The weighbridge lists by date and the screen's own text filters (查询 F5), whose current row
-    /// is deleted after asking (删除). Each screen names its filters, list and delete.
+    /// The lists by date (where dated) and the screen's own text filters (查询 F5), whose current row
+    /// is deleted after asking (删除): weigh tickets, applications, accruals, production records,
+    /// delivery notices, parked cars. Each screen names its filters, list and delete.
     /// </summary>
-    public abstract class Frm_wbList<T> : BaseForm where T : class
+    public abstract class Frm_QueryList<T> : BaseForm where T : class
     {
         protected readonly UCDG ucdg = new UCDG { Dock = DockStyle.Fill };
         private readonly FlowLayoutPanel panel1 = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34, Padding = new Padding(3) };
@@ -22,14 +23,15 @@ namespace velnovan.bus.erp.WeighBridge
         private readonly string delName;
 
         /// <param name="delName">what the delete is called in its question and error (删除申请)</param>
+        /// <param name="dated">the list is filtered by a date range</param>
         /// <param name="filters">caption and text box of each of the screen's own filters</param>
-        protected Frm_wbList(string title, string delName, Permission menuInfo, params (string caption, TextBox box)[] filters) : base(menuInfo)
+        protected Frm_QueryList(string title, string delName, Permission menuInfo, bool dated, params (string caption, TextBox box)[] filters) : base(menuInfo)
         {
             this.delName = delName;
             Text = title;
             Width = 1100;
             Height = 640;
-            panel1.Controls.AddRange(new Control[] { chBox_selectDate, dTime_startTime, Caption("至"), dTime_endTime });
+            if (dated) panel1.Controls.AddRange(new Control[] { chBox_selectDate, dTime_startTime, Caption("至"), dTime_endTime });
             foreach (var filter in filters) panel1.Controls.AddRange(new Control[] { Caption(filter.caption), filter.box });
             statusStrip1.Items.AddRange(new ToolStripItem[] { tlbl_query, tlbl_del });
             tlbl_query.Click += (s, e) => Frm_QueryData();
