@@ -48,9 +48,10 @@ namespace velnovan.Tests
 
         /// <summary>
         /// Runs the body on the test thread (every test runs on one thread: Mono's
-        /// WindowsFormsSynchronizationContext sends through a control of the first UI thread).
+        /// WindowsFormsSynchronizationContext sends through a control of the first UI thread);
+        /// message boxes are closed, answered with answer when one is given, and their texts kept.
         /// </summary>
-        public static List<string> OnUiThread(Action body)
+        public static List<string> OnUiThread(Action body, DialogResult answer = DialogResult.None)
         {
             var texts = new List<string>();
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
@@ -60,6 +61,7 @@ namespace velnovan.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        if (answer != DialogResult.None) box.DialogResult = answer;
                         box.Close();
                     }
                 };

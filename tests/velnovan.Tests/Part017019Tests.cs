@@ -254,26 +254,6 @@ namespace velnovan.Tests
             }
         }
 
-        /// <summary>Runs the body with every message box answered Yes; the boxes' texts.</summary>
-        private static System.Collections.Generic.List<string> AnsweringYes(Action body)
-        {
-            var texts = new System.Collections.Generic.List<string>();
-            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        texts.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
-                        box.DialogResult = DialogResult.Yes;
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                body();
-            }
-            return texts;
-        }
 
         [Fact]
         public void An_empty_car_weighing_deleted_with_the_confirmation_answered_yes_leaves_the_list()
@@ -283,7 +263,7 @@ namespace velnovan.Tests
                 ("wbcar", "{\"id\":2,\"carSerial\":\"02\",\"carNo\":\"鄂A2\",\"tareWeight\":11}")))
             {
                 object left = null; int rows = 0;
-                var messages = AnsweringYes(() =>
+                var messages = ErpStandIn.OnUiThread(() =>
                 {
                     var form = new velnovan.bus.erp.WeighBridge.wbCar.Frm_wbCar(Menu);
                     form.Show();
@@ -294,7 +274,7 @@ namespace velnovan.Tests
                     rows = dg.Rows.Count;
                     left = dg.Rows[0].Cells["carNo"].Value;
                     form.Close();
-                });
+                }, DialogResult.Yes);
 
                 Assert.Equal(new[] { "您真的要对此空车称重记录\r\n【编号：1 车辆编号：01 车牌号：鄂A1 皮重：12.5】\r\n进行删除操作吗？", "删除成功！" }, messages);
                 Assert.Equal(1, rows);
@@ -310,7 +290,7 @@ namespace velnovan.Tests
             using (var server = Start(true, ("tran", string.Format(Tran, 1, 1, 0, 8)), ("tran", string.Format(Tran, 2, 6, 0, 6)), ("tran", string.Format(Tran, 3, 6, 1, 5))))
             {
                 int picked = 0; string sum = null;
-                var messages = AnsweringYes(() =>
+                var messages = ErpStandIn.OnUiThread(() =>
                 {
                     var send = new velnovan.bus.erp.Product.CombineSend.Frm_CombineSend(0, Menu);
                     send.Show();
@@ -330,7 +310,7 @@ namespace velnovan.Tests
                     ErpStandIn.Find<TextBox>(combine, "tBox_newNo").Text = "HB001";
                     ErpStandIn.Call(combine, "updateRecord");
                     send.Close();
-                });
+                }, DialogResult.Yes);
 
                 Assert.Equal(new[] { "您真的要进行合并发货吗？", "添加数据成功！" }, messages);
                 Assert.Equal(2, picked);
@@ -347,7 +327,7 @@ namespace velnovan.Tests
         private static (string window, System.Collections.Generic.List<string> messages) OnStatementWindow(string link, Action<BaseForm> job)
         {
             string window = null;
-            var messages = AnsweringYes(() =>
+            var messages = ErpStandIn.OnUiThread(() =>
             {
                 var form = new velnovan.bus.erp.WeighBridge.item.Frm_wbItemAccount(Menu);
                 form.Show();
@@ -370,7 +350,7 @@ namespace velnovan.Tests
                     else form.Controls.OfType<StatusStrip>().SelectMany(b => b.Items.Cast<ToolStripItem>()).Single(i => i.Text == link).PerformClick();
                 }
                 form.Close();
-            });
+            }, DialogResult.Yes);
             return (window, messages);
         }
 
@@ -416,7 +396,7 @@ namespace velnovan.Tests
                 ("goodsrecord", "{\"id\":2,\"no\":\"R002\",\"taskNo\":\"T001\",\"carNo\":\"鄂A2\"}")))
             {
                 object left = null; int rows = 0;
-                var messages = AnsweringYes(() =>
+                var messages = ErpStandIn.OnUiThread(() =>
                 {
                     var form = new velnovan.bus.erp.Product.Record.Frm_Record(Menu);
                     form.Show();
@@ -427,7 +407,7 @@ namespace velnovan.Tests
                     rows = dg.Rows.Count;
                     left = dg.Rows[0].Cells["no"].Value;
                     form.Close();
-                });
+                }, DialogResult.Yes);
 
                 Assert.Equal(new[] { "确定删除生产单【R001】吗？" }, messages);
                 Assert.Equal(1, rows);
