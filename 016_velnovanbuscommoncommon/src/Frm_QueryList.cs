@@ -8,7 +8,8 @@ namespace velnovan.bus.common.common
     /// <summary>
     /// The lists by date (where dated) and the screen's own text filters (查询 F5), whose current row
     /// is deleted after asking (删除): weigh tickets, applications, accruals, production records,
-    /// delivery notices, parked cars. Each screen names its filters, list and delete.
+    /// delivery notices, parked cars, materials, contract line templates. Each screen names its
+    /// filters, list and delete.
     /// </summary>
     public abstract class Frm_QueryList<T> : BaseForm where T : class
     {
@@ -39,6 +40,14 @@ namespace velnovan.bus.common.common
             Controls.Add(ucdg);
             Controls.Add(panel1);
             Controls.Add(statusStrip1);
+        }
+
+        /// <summary>A link of the screen's own after 查询 and 删除 (新增...).</summary>
+        protected void AddLink(string text, System.Action action)
+        {
+            var link = new ToolStripStatusLabel { Text = text, IsLink = true };
+            link.Click += (s, e) => action();
+            statusStrip1.Items.Add(link);
         }
 
         private static Label Caption(string text) => new Label { Text = text, AutoSize = true, Margin = new Padding(3, 7, 0, 0) };

@@ -96,7 +96,7 @@ namespace velnovan.Tests
             using (var session = new ErpSession(",\"item\":[{\"id\":1,\"code\":\"SN01\",\"name\":\"水泥\"},{\"id\":2,\"code\":\"SZ01\",\"name\":\"中砂\"}]"))
             {
                 var form = ErpSession.Open(new Frm_BaseItemMan(new Permission()));
-                ErpSession.Call(form, "Del");
+                form.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "删除").PerformClick();
                 Application.DoEvents();
                 form.Close();
 
