@@ -28,6 +28,7 @@ namespace ErpServer
         private readonly Dictionary<string, JObject> reportCalls = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> defaultCalls = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, HashSet<string>> zeroCalls = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, Dictionary<string, JToken>> rules = new Dictionary<string, Dictionary<string, JToken>>();
         private readonly Dictionary<string, JObject> tokens = new Dictionary<string, JObject>();
         private readonly string filesDir;
 
@@ -43,7 +44,12 @@ namespace ErpServer
         /// change the record of the posted id, linkCalls read a grant (see Link), headCalls name a
         /// list's totals (see Head), defaultCalls the values a new record of an add call starts with
         /// (a new task's status), zeroCalls the arguments of a call whose 0 filters nothing,
-        /// reportCalls give a report's layout, its "records" the matching records. The lists of the
+        /// reportCalls give a report's layout, its "records" the matching records; stateCalls the
+        /// values a call sets on the records it names (see Store), copyCalls the fields a stored
+        /// record takes from another of its fields ("id") or from the record that its ...Id names
+        /// ("dictType.dictKey": the dictType of its dictTypeId), textCalls the posted lists kept as
+        /// JSON text, unsetCalls the ...Time fields whose posted 0 is no time (kept as null),
+        /// idZeroCalls the ...Id arguments whose 0 is a value (lines of head 0). The lists of the
         /// data.json beside this program hold for any other data file too.
         /// </summary>
         public ErpServer(int port, string dataFile)
@@ -67,9 +73,22 @@ namespace ErpServer
                 else if (p.Name == "reportCalls") foreach (JProperty r in ((JObject)p.Value).Properties()) reportCalls[r.Name] = (JObject)r.Value;
                 else if (p.Name == "defaultCalls") foreach (JProperty d in ((JObject)p.Value).Properties()) defaultCalls[d.Name] = (JObject)d.Value;
                 else if (p.Name == "zeroCalls") foreach (JProperty z in ((JObject)p.Value).Properties()) zeroCalls[z.Name] = new HashSet<string>(z.Value.Values<string>(), StringComparer.OrdinalIgnoreCase);
+                else if (p.Value is JObject rule && p.Name != "linkCalls")
+                {
+                    if (!rules.ContainsKey(p.Name)) rules[p.Name] = new Dictionary<string, JToken>(StringComparer.OrdinalIgnoreCase);
+                    foreach (JProperty r in rule.Properties()) rules[p.Name][r.Name] = r.Value;
+                }
                 else if (p.Value is JObject links) foreach (JProperty l in links.Properties()) linkCalls[l.Name] = (JArray)l.Value;
                 else Named(p.Name).UnionWith(p.Value.Values<string>());
             }
+        }
+
+        /// <summary>
+        /// What the data's list of rules (stateCalls, copyCalls...) gives for a call, or null.
+        /// </summary>
+        private JToken Rule(string list, string call)
+        {
+            return rules.TryGetValue(list, out Dictionary<string, JToken> byCall) && byCall.TryGetValue(call, out JToken rule) ? rule : null;
         }
 
         private HashSet<string> Named(string list)
@@ -179,8 +198,10 @@ namespace ErpServer
                     tokens.Remove(auth.Substring(7));
                     return Ok(null);
             }
-            // A verb that names the type (addType, getTypeTree...) works on the resource's types.
+            // A verb that names the type (addType, getTypeTree...) works on the resource's types,
+            // one that names the folder (add_template_dir, not list_template_by_dir) on its folders.
             if (Regex.IsMatch(verb, "Type([A-Z]|$)")) resource += "Type";
+            if (verb.EndsWith("_dir") && !verb.Contains("_by_")) resource += "Dir";
             return Store(path, call, resource, verb.ToLowerInvariant(), args, items);
         }
 
@@ -201,12 +222,15 @@ namespace ErpServer
 
         /// <summary>
         /// The generic rules, by the verb: add/save/insert (and the addCalls) store (or change, when the id is
-        /// stored), edit/update/set_/switch_ (and the editCalls) change the record of the id, del
+        /// stored), edit/update/set_/switch_ (and the editCalls and stateCalls) change the record of
+        /// the id (a stateCalls call sets its values on the records of the posted id, list of ids
+        /// or, with no id, of the posted fields; a list of values switches to its next one), del
         /// removes the matching records (or those of a posted list of ids); a read answers a list
         /// (paged by pageNum/pageSize) when listCalls or treeCalls name it, a grant when linkCalls do,
         /// else one record (null when none matches). The id is posted as id in any case, or as the
         /// resource's own id (userId for user). A filter value -1, "-1", "", null or "全部" (a box's
-        /// all entry sent as its text) filters nothing, nor does an ...Id of 0 (none chosen).
+        /// all entry sent as its text) filters nothing, nor does an ...Id of 0 (none chosen) but
+        /// where idZeroCalls name it.
         /// </summary>
         private JObject Store(string path, string call, string resource, string verb, JObject args, JArray items)
         {
@@ -217,10 +241,10 @@ namespace ErpServer
             if (verb.StartsWith("add") || verb.StartsWith("save") || verb.StartsWith("insert") || verb == "no_login_add" || Named("addCalls").Contains(call))
             {
                 var saved = new JArray();
-                foreach (JObject item in posted.Select(Dates))
+                foreach (JObject item in posted.Select(p => Posted(call, p)))
                 {
                     JObject old = Find(records, IdOf(item, own));
-                    if (old != null) { old.Merge(item, Replace); old["updateTime"] = now; saved.Add(old); continue; }
+                    if (old != null) { old.Merge(item, Replace); old["updateTime"] = now; Copy(call, old); saved.Add(old); continue; }
                     JObject record = (JObject)item.DeepClone();
                     long id = records.Select(r => (long?)Field(r, "id") ?? 0).DefaultIfEmpty(0).Max() + 1;
                     foreach (JProperty key in record.Properties().Where(k => k.Name.Equals("id", StringComparison.OrdinalIgnoreCase) || k.Name.Equals(own, StringComparison.OrdinalIgnoreCase)).ToList())
@@ -230,26 +254,41 @@ namespace ErpServer
                     if (defaultCalls.TryGetValue(call, out JObject start))
                         foreach (JProperty value in start.Properties().Where(v => record[v.Name] == null || Same(record[v.Name], 0) || record[v.Name].Type == JTokenType.Null))
                             record[value.Name] = value.Value;
+                    Copy(call, record);
                     records.Add(record);
                     saved.Add(record);
                 }
                 return Ok(items != null ? (JToken)saved : saved[0]);
             }
-            if (verb.StartsWith("edit") || verb.StartsWith("update") || verb.StartsWith("set_") || verb.StartsWith("switch_") || Named("editCalls").Contains(call))
+            JObject state = Rule("stateCalls", call) as JObject;
+            if (state != null || verb.StartsWith("edit") || verb.StartsWith("update") || verb.StartsWith("set_") || verb.StartsWith("switch_") || Named("editCalls").Contains(call))
             {
                 JObject record = null;
-                foreach (JObject item in posted.Select(Dates))
+                foreach (JToken sent in items ?? new JArray(args))
                 {
-                    JProperty id = IdOf(item, own);
-                    record = Find(records, id);
-                    if (record == null) return Fail("500", "不存在此记录：" + id?.Value);
-                    record.Merge(item, Replace);
-                    record["updateTime"] = now;
+                    JObject item = sent is JObject o ? Posted(call, o) : null;
+                    JProperty id = item != null ? IdOf(item, own) : new JProperty("id", sent);
+                    List<JObject> named = id != null ? records.Where(r => Same(Field(r, id.Name), id.Value)).ToList()
+                        : state != null && item.HasValues ? records.Where(r => Matches(r, item)).ToList() : new List<JObject>();
+                    if (named.Count == 0) return Fail("500", "不存在此记录：" + (id?.Value ?? sent));
+                    foreach (JObject r in named)
+                    {
+                        if (item != null) r.Merge(item, Replace);
+                        foreach (JProperty value in state?.Properties() ?? Enumerable.Empty<JProperty>())
+                        {
+                            // A list of values switches the field to the value after its own (a task on or off).
+                            List<JToken> cycle = value.Value is JArray list ? list.ToList() : null;
+                            r[value.Name] = cycle == null ? value.Value : cycle[(cycle.FindIndex(v => Same(v, Field(r, value.Name))) + 1) % cycle.Count];
+                        }
+                        r["updateTime"] = now;
+                        Copy(call, r);
+                        record = r;
+                    }
                 }
                 return Ok(record);
             }
             JObject filter = new JObject(args.Properties().Where(p => p.Name != "pageNum" && p.Name != "pageSize" && p.Value.Type != JTokenType.Null && p.Value.ToString() != "" && p.Value.ToString() != "-1" && p.Value.ToString() != "全部"
-                && !(p.Name.EndsWith("Id") && p.Name != "parentId" && p.Value.ToString() == "0")));
+                && !(p.Name.EndsWith("Id") && p.Name != "parentId" && p.Value.ToString() == "0" && !(Rule("idZeroCalls", call)?.Values<string>().Contains(p.Name) ?? false))));
             // zeroCalls name a call's other arguments whose 0 means all (a cost, the all entry of a status).
             if (zeroCalls.TryGetValue(call, out HashSet<string> zero)) foreach (JProperty p in filter.Properties().Where(p => zero.Contains(p.Name) && p.Value.ToString() == "0").ToList()) p.Remove();
             if (verb.StartsWith("del"))
@@ -342,6 +381,39 @@ namespace ErpServer
         }
 
         /// <summary>
+        /// A posted record as it is kept: dates as text (Dates), without the createTime and
+        /// updateTime that the server sets, the lists that textCalls name as JSON text (a base
+        /// price's pump lines, which the client reads back as text), the 0 of a time that
+        /// unsetCalls name as null (a contract's unset check time).
+        /// </summary>
+        private JObject Posted(string call, JObject item)
+        {
+            item = Dates(item);
+            item.Remove("createTime");
+            item.Remove("updateTime");
+            foreach (string name in Rule("textCalls", call)?.Values<string>() ?? Enumerable.Empty<string>())
+                if (item[name] is JArray list) item[name] = list.ToString(Formatting.None);
+            foreach (string name in Rule("unsetCalls", call)?.Values<string>() ?? Enumerable.Empty<string>())
+                if (Same(item[name], 0)) item[name] = null;
+            return item;
+        }
+
+        /// <summary>
+        /// The fields that copyCalls give a stored record: "id" copies its own field, and
+        /// "dictType.dictKey" the field of the dictType record whose id its dictTypeId holds (a new
+        /// dictionary entry takes its type's key, a new menu entry the permission's key and name).
+        /// </summary>
+        private void Copy(string call, JObject record)
+        {
+            foreach (JProperty copy in (Rule("copyCalls", call) as JObject)?.Properties() ?? Enumerable.Empty<JProperty>())
+            {
+                string[] from = ((string)copy.Value).Split('.');
+                JObject source = from.Length == 1 ? record : Records(from[0]).FirstOrDefault(r => Same(Field(r, "id"), Field(record, from[0] + "Id")));
+                if (source != null) record[copy.Name] = Field(source, from.Last());
+            }
+        }
+
+        /// <summary>
         /// Times and dates posted as epoch milliseconds are kept as the date text the client's
         /// models read back; a smaller number (a mixing time in seconds, an unset 0) stays a number.
         /// A whole number posted as a decimal (9.0) is kept as 9, as the server's integer columns
@@ -389,13 +461,18 @@ namespace ErpServer
 
         /// <summary>
         /// A record matches when every argument that names one of its fields (in any case) has the
-        /// same value, or, for a comma-joined list (status "0,1,2"), one of its values. A time range
+        /// same value, or, for a comma-joined list (status "0,1,2") or a posted list, one of its
+        /// values; a list named in the plural (taskTypes) filters its field (taskType). A time range
         /// (startTime, endTime) filters nothing: a record's own startTime is not the range's.
         /// </summary>
         private static bool Matches(JObject record, JObject filter)
         {
-            return filter.Properties().All(p => Field(record, p.Name) == null || p.Name == "startTime" || p.Name == "endTime" || Same(Field(record, p.Name), p.Value)
-                || p.Value.ToString().Split(',').Any(v => Same(Field(record, p.Name), v)));
+            return filter.Properties().All(p =>
+            {
+                JToken field = Field(record, p.Name) ?? (p.Value is JArray ? Field(record, p.Name.TrimEnd('s')) : null);
+                IEnumerable<string> values = p.Value is JArray list ? list.Values<string>() : p.Value.ToString().Split(',');
+                return field == null || p.Name == "startTime" || p.Name == "endTime" || Same(field, p.Value) || values.Any(v => Same(field, v));
+            });
         }
 
         private static bool Same(JToken a, JToken b)
