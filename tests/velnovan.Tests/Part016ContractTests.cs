@@ -8,6 +8,7 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.bus.common.common.contract.adjustPrice;
+using velnovan.bus.common.common.contract.details;
 using velnovan.bus.common.common.contract.price;
 using velnovan.bus.common.common.contract.price.special;
 using velnovan.bus.common.common.contract.price.tranFee;
@@ -327,6 +328,25 @@ namespace velnovan.Tests
                 Assert.Equal(new[] { "您确定删除供货商含水【某砂石有限公司】吗？", "删除成功！" }, session.Messages);
                 Assert.Empty(session.Api.JxcManuItemWaterRateGetList(false, DateTime.Now, DateTime.Now, "", "", 0, 0).rows);
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void A_template_line_added_is_listed_and_counted()
+        {
+            using (var session = new ErpSession(""))
+            {
+                var line = ErpSession.Open(new Frm_contractDetail(0, false));
+                ErpSession.Field<TextBox>(line, "tBox_productionLevel").Text = "C35";
+                ErpSession.Call(line, "Save");
+                using (var list = ErpSession.Open(new Frm_contractDetailsMB(0, new Permission { name = "商混合同明细设置(买方)", componentWin = "ConctractDetailsMBMan" })))
+                {
+                    var ucdg = Find<velnovan.CustomControl.UCDG>(list).Single();
+                    Assert.Empty(session.Messages);
+                    Assert.Equal("C35", ((velnovan.api.orm.erp.modular.xsht.model.ContractLine)ucdg.DG.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).productionLevel);
+                    Assert.Equal(1, ucdg.Total);
+                    list.Close();
+                }
             }
         }
     }

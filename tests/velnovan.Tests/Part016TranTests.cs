@@ -9,7 +9,10 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.pojo.bo;
+using velnovan.bus.common.common.dynamicScheduled;
+using velnovan.bus.common.common.dynamicScheduledControl;
 using velnovan.bus.common.common.fieldUpdateLog;
+using velnovan.bus.common.common.task;
 using velnovan.bus.common.common.tran;
 using velnovan.bus.common.common.tran.scheduler;
 using velnovan.CustomControl;
@@ -254,6 +257,63 @@ namespace velnovan.Tests
                 Assert.Empty(session.Messages);
                 Assert.Equal(new DateTime(2026, 12, 13, 8, 0, 0), need);
                 Assert.Equal(new DateTime(2026, 12, 13, 8, 30, 0), product);
+            }
+        }
+
+        [Fact]
+        public void A_task_of_more_than_a_hundred_opens_with_its_plan_quantity()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Frm_TaskAdd form = null;
+                var messages = ErpStandIn.OnUiThread(() => form = ErpSession.Open(new Frm_TaskAdd(1, 1)));
+
+                Assert.Empty(messages);
+                Assert.Equal(120m, ErpStandIn.Find<NumericUpDown>(form, "nDown_planNum").Value);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Generating_the_current_page_that_the_server_refuses_shows_the_refusal()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Frm_VirtualTask form = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    form = ErpSession.Open(new Frm_VirtualTask(new Permission { name = "流程模拟", componentWin = "VirtualTask" }));
+                    ErpStandIn.Find<RichTextBox>(form, "rtBox_num").Text = "8,10";
+                    ErpStandIn.Find<RichTextBox>(form, "rtBox_user").Text = "admin";
+                    ErpStandIn.Find<NumericUpDown>(form, "nDown_minProductGap").Value = 5;
+                    ErpStandIn.Find<NumericUpDown>(form, "nDown_minTransportGap").Value = 10;
+                    form.GetType().GetProperty("cars", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, new List<long> { 1 });
+                    ErpStandIn.Call(form, "btn_createPag_Click", null, EventArgs.Empty);
+                });
+
+                Assert.StartsWith("生成当前页发生错误", Assert.Single(messages));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void The_scheduled_task_lists_count_their_rows_under_the_grid()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                var menu = new Permission { name = "计划任务", componentWin = "DynamicScheduled" };
+                Form tasks = null, running = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    tasks = ErpSession.Open(new Frm_dynamicScheduled(menu));
+                    running = ErpSession.Open(new Frm_dynamicScheduledControl(menu, new List<string> { "生产" }));
+                });
+
+                Assert.Empty(messages);
+                Assert.Equal(2, ErpSession.Field<UCDG>(tasks, "ucdg").Total);
+                Assert.Equal(2, ErpSession.Field<UCDG>(running, "ucdg").Total);
+                tasks.Close();
+                running.Close();
             }
         }
     }

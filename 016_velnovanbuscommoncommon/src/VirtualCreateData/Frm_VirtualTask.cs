@@ -159,8 +159,10 @@ namespace velnovan.bus.common.common.VirtualCreateData {
                 return;
             }
             rf.listTaskId = line;
-            erpApi.VirtualCreate(rf);
-            this.ShowInfoNotifier("生成成功");
+            this.Exec("生成当前页", () => {
+                erpApi.VirtualCreate(rf);
+                this.ShowInfoNotifier("生成成功");
+            });
         }
        
 
@@ -198,8 +200,10 @@ namespace velnovan.bus.common.common.VirtualCreateData {
             }
             rf.listTaskId = pitchOn;
             
-            erpApi.VirtualCreate(rf);
-            this.ShowInfoNotifier("生成成功");
+            this.Exec("生成选中", () => {
+                erpApi.VirtualCreate(rf);
+                this.ShowInfoNotifier("生成成功");
+            });
         }
 
         /// <summary>

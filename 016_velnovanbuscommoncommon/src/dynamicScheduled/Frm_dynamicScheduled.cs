@@ -37,6 +37,7 @@ namespace velnovan.bus.common.common.dynamicScheduled
         protected override void QueryList(DataGridView dg, int pageNum, int pageSize)
         {
             var page = erpApi.SysDynamicScheduledGetList(cBox_taskType.SelectedValue as string, tBox_taskName.Text.Trim());
+            ucdg.Total = page.total;
             SetDGColumnAttr(dg, page.rows, new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("taskType", "任务类型", 80), new ColumnAttr("taskName", "任务名称", 180), new ColumnAttr("cron", "cron表达式", 130), new ColumnAttr("hasRunTask", "已运行次数", 90), new ColumnAttr("taskClassName", "任务类名", 150), new ColumnAttr("taskMethod", "方法名", 120), new ColumnAttr("sort", "排序", 60) });
         }
 

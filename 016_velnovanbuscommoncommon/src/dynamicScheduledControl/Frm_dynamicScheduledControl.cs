@@ -56,6 +56,7 @@ namespace velnovan.bus.common.common.dynamicScheduledControl
             ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
             {
                 var log = erpApi.SysDynamicScheduledGetTaskLog(taskTypes);
+                ucdg.Total = log?.taskList?.Count ?? 0;
                 SetDGColumnAttr(dg, log?.taskList, new List<ColumnAttr> { new ColumnAttr("taskType", "任务类型", 100), new ColumnAttr("taskName", "任务名称", 200), new ColumnAttr("hasRunTask", "已运行次数", 100) });
                 tBox_msg.Lines = (log?.msgList ?? new List<string>()).ToArray();
             }));

@@ -1102,6 +1102,7 @@ namespace velnovan.bus.common.common.task
             // nDown_distance
             // 
             this.nDown_distance.DecimalPlaces = 2;
+            this.nDown_distance.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_distance.Location = new System.Drawing.Point(275, 287);
             this.nDown_distance.Name = "nDown_distance";
             this.nDown_distance.Size = new System.Drawing.Size(100, 21);
@@ -1119,6 +1120,7 @@ namespace velnovan.bus.common.common.task
             // 
             // nDown_maxNum
             // 
+            this.nDown_maxNum.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_maxNum.Location = new System.Drawing.Point(276, 233);
             this.nDown_maxNum.Name = "nDown_maxNum";
             this.nDown_maxNum.Size = new System.Drawing.Size(100, 21);
@@ -1136,6 +1138,7 @@ namespace velnovan.bus.common.common.task
             // 
             // nDown_planNum
             // 
+            this.nDown_planNum.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_planNum.Location = new System.Drawing.Point(90, 233);
             this.nDown_planNum.Name = "nDown_planNum";
             this.nDown_planNum.Size = new System.Drawing.Size(109, 21);

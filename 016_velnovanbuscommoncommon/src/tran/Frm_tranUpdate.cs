@@ -144,7 +144,7 @@ namespace velnovan.bus.common.common.tran
                 tBox_concreteFlag.Text = info.concreteFlag;
                 // A NumericUpDown only accepts values within its Minimum and Maximum, and
                 // assigning outside that range throws. The designer leaves most of these boxes at
-                // the default 0 to 100, and only some are raised to 10000.
+                // the default 0 to 100, and only some are raised.
                 nDown_distance.Value = info.distance;
                 tBox_ratioNo.Text = info.ratioNo;
 
@@ -969,6 +969,7 @@ namespace velnovan.bus.common.common.tran
             // nDown_planNum
             // 
             this.nDown_planNum.DecimalPlaces = 2;
+            this.nDown_planNum.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_planNum.Location = new System.Drawing.Point(303, 18);
             this.nDown_planNum.Name = "nDown_planNum";
             this.nDown_planNum.Size = new System.Drawing.Size(179, 21);
@@ -977,6 +978,7 @@ namespace velnovan.bus.common.common.tran
             // nDown_distance
             // 
             this.nDown_distance.DecimalPlaces = 2;
+            this.nDown_distance.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_distance.Location = new System.Drawing.Point(66, 180);
             this.nDown_distance.Name = "nDown_distance";
             this.nDown_distance.Size = new System.Drawing.Size(151, 21);

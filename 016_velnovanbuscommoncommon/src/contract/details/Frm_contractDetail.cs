@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.pojo.rf.contractLineRf;
@@ -23,6 +24,7 @@ namespace velnovan.bus.common.common.contract.details
         private readonly NumericUpDown nDown_priceIncludingTax = new NumericUpDown { DecimalPlaces = 2, Maximum = 100000000 };
         private readonly TextBox tBox_details = new TextBox { Width = 250 };
         private int serial;
+        private string planProductTime = DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss"), infoPriceTime = DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss");
 
         /// <param name="isView">为 true 时只读</param>
         public Frm_contractDetail(long headId, bool isView, long id = 0)
@@ -62,6 +64,8 @@ namespace velnovan.bus.common.common.contract.details
                 var line = erpApi.ContractLineGetModel(id);
                 if (line == null) return;
                 serial = line.serial;
+                planProductTime = line.planProductTime.ToString("yyyy-MM-dd HH:mm:ss");
+                infoPriceTime = line.infoPriceTime.ToString("yyyy-MM-dd HH:mm:ss");
                 tBox_productionLevel.Text = line.productionLevel;
                 tBox_slumps.Text = line.slumps;
                 tBox_pourPosition.Text = line.pourPosition;
@@ -91,6 +95,8 @@ namespace velnovan.bus.common.common.contract.details
                     slumps = tBox_slumps.Text.Trim(),
                     pourPosition = tBox_pourPosition.Text.Trim(),
                     pumpMethod = tBox_pumpMethod.Text.Trim(),
+                    planProductTime = planProductTime,
+                    infoPriceTime = infoPriceTime,
                     planNum = nDown_planNum.Value,
                     priceExcludingTax = nDown_priceExcludingTax.Value,
                     priceIncludingTax = nDown_priceIncludingTax.Value,

@@ -38,6 +38,7 @@ namespace velnovan.bus.common.common.contract.details
         protected override void QueryList(DataGridView dg, int pageNum, int pageSize)
         {
             var list = erpApi.ContractLineGetList(headId, tBox_name.Text.Trim());
+            ucdg.Total = list.Count;
             SetDGColumnAttr(dg, list, new List<ColumnAttr> { new ColumnAttr("id", "编号", 60), new ColumnAttr("serial", "序号", 50), new ColumnAttr("productionName", "产品", 120), new ColumnAttr("productionLevel", "强度等级", 90), new ColumnAttr("slumps", "坍落度", 80), new ColumnAttr("pourPosition", "浇筑部位", 150), new ColumnAttr("pumpMethod", "泵送方式", 90), new ColumnAttr("planNum", "计划方量", 90), new ColumnAttr("priceExcludingTax", "不含税单价", 90), new ColumnAttr("priceIncludingTax", "含税单价", 90), new ColumnAttr("details", "备注", 150) });
         }
 

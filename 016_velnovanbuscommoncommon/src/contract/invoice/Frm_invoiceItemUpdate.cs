@@ -401,6 +401,7 @@ namespace velnovan.bus.common.common.contract.invoice
             // nDown_invoiceAmount
             // 
             this.nDown_invoiceAmount.DecimalPlaces = 2;
+            this.nDown_invoiceAmount.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_invoiceAmount.Location = new System.Drawing.Point(79, 39);
             this.nDown_invoiceAmount.Name = "nDown_invoiceAmount";
             this.nDown_invoiceAmount.Size = new System.Drawing.Size(270, 21);
