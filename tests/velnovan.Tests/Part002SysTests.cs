@@ -2,7 +2,11 @@ using System.Linq;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.bus.erp.sys.computer;
+using velnovan.bus.erp.sys.dict;
+using velnovan.bus.erp.sys.menu;
 using velnovan.bus.erp.sys.print;
+using velnovan.CustomControl;
+using velnovan.erp;
 using Xunit;
 
 namespace velnovan.Tests
@@ -67,6 +71,55 @@ namespace velnovan.Tests
                 Assert.True(called);
                 Assert.Equal("102.003", picked.code);
                 Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void A_menu_entry_added_in_the_menu_screen_shows_under_its_folder_in_the_main_window()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                string[] children = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var man = ErpSession.Open(new Frm_MenuMan());
+                    ErpSession.Field<NumericUpDown>(man, "nDown_parentId").Value = 1;
+                    ErpSession.Field<NumericUpDown>(man, "nDown_sort").Value = 99;
+                    ErpSession.Field<TextBox>(man, "tBox_menuName").Text = "新菜单";
+                    ErpSession.Call(man, "Save");
+                    man.Close();
+                    var main = ErpSession.Open(new Frm_Main());
+                    children = ErpStandIn.Find<TreeView>(main, "tv_Menu").Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                    main.Close();
+                });
+                Assert.DoesNotContain(messages, m => m.Contains("错误"));
+                Assert.Equal("新菜单", children.Last());
+            }
+        }
+
+        [Fact]
+        public void A_dictionary_type_and_its_entry_added_in_the_dictionary_screen_are_listed_only_under_that_type()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Form form = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    form = ErpSession.Open(new Frm_Dict());
+                    ErpSession.Field<TextBox>(form, "tBox_typeName").Text = "外加剂品种";
+                    ErpSession.Field<TextBox>(form, "tBox_dictKey").Text = "lib_admixture_kind";
+                    ErpSession.Call(form, "TypeAdd");
+                    var types = ErpSession.Field<ComboBox>(form, "cBox_type");
+                    types.SelectedIndex = types.Items.Count - 1;
+                    ErpSession.Field<TextBox>(form, "tBox_dictLabel").Text = "减水剂";
+                    ErpSession.Field<TextBox>(form, "tBox_dictValue").Text = "1";
+                    ErpSession.Call(form, "Save");
+                });
+                Assert.DoesNotContain(messages, m => m.Contains("错误"));
+                var rows = ErpSession.Field<UCDG>(form, "ucdg").DG.Rows.Cast<DataGridViewRow>();
+                Assert.Equal(new[] { "减水剂" }, rows.Select(r => ((Dict)r.DataBoundItem).dictLabel));
+                Assert.DoesNotContain(velnovan.CustomControl.WinForm.BaseForm.erpApi.getByDictKey("sys_enabled_status"), d => d.dictLabel == "减水剂");
+                form.Close();
             }
         }
     }

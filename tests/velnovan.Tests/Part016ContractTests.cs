@@ -332,21 +332,57 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void A_template_line_added_is_listed_and_counted()
+        public void A_template_line_added_is_listed_and_counted_without_the_contracts_lines()
         {
-            using (var session = new ErpSession(""))
+            using (ErpStandIn.SignedIn())
             {
-                var line = ErpSession.Open(new Frm_contractDetail(0, false));
-                ErpSession.Field<TextBox>(line, "tBox_productionLevel").Text = "C35";
-                ErpSession.Call(line, "Save");
-                using (var list = ErpSession.Open(new Frm_contractDetailsMB(0, new Permission { name = "商混合同明细设置(买方)", componentWin = "ConctractDetailsMBMan" })))
+                Form list = null;
+                var messages = ErpStandIn.OnUiThread(() =>
                 {
-                    var ucdg = Find<velnovan.CustomControl.UCDG>(list).Single();
-                    Assert.Empty(session.Messages);
-                    Assert.Equal("C35", ((velnovan.api.orm.erp.modular.xsht.model.ContractLine)ucdg.DG.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).productionLevel);
-                    Assert.Equal(1, ucdg.Total);
-                    list.Close();
-                }
+                    var line = ErpSession.Open(new Frm_contractDetail(0, false));
+                    ErpSession.Field<TextBox>(line, "tBox_productionLevel").Text = "C35";
+                    ErpSession.Call(line, "Save");
+                    list = ErpSession.Open(new Frm_contractDetailsMB(0, new Permission { name = "商混合同明细设置(买方)", componentWin = "ConctractDetailsMBMan" }));
+                });
+                var ucdg = Find<velnovan.CustomControl.UCDG>(list).Single();
+                Assert.Empty(messages);
+                // The first data's template line (head 0) and the new one; contract 1's line is not a template.
+                Assert.Equal(new[] { 2L, 3L }, ucdg.DG.Rows.Cast<DataGridViewRow>().Select(r => ((velnovan.api.orm.erp.modular.xsht.model.ContractLine)r.DataBoundItem).id));
+                Assert.Equal(2, ucdg.Total);
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void The_collection_list_shows_the_totals_of_its_payments_and_charges()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Form form = null;
+                var messages = ErpStandIn.OnUiThread(() => form = ErpSession.Open(new velnovan.bus.common.common.contract.collection.Frm_collection()));
+                Assert.Empty(messages);
+                Assert.StartsWith("交/付款金额合计：20000(", ErpSession.Field<ToolStripStatusLabel>(ErpSession.Field<velnovan.CustomControl.UCDG>(form, "ucdg"), "lbl_info").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void A_base_price_saved_with_its_pump_and_special_lists_is_listed()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Form list = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = ErpSession.Open(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePrice(true));
+                    ErpSession.Field<TextBox>(form, "tBox_baseName").Text = "2027年1月基准价";
+                    Click(form, "tlbl_save_Click");
+                    list = ErpSession.Open(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePriceList(new Permission { name = "基础价格管理" }));
+                });
+                var rows = ErpSession.Field<velnovan.CustomControl.UCDG>(list, "ucdg_list").DG.Rows.Cast<DataGridViewRow>();
+                Assert.DoesNotContain(messages, m => m.Contains("错误"));
+                Assert.Contains("2027年1月基准价", rows.Select(r => ((velnovan.api.orm.erp.modular.xsht.model.XsBasePrice)r.DataBoundItem).baseName));
+                list.Close();
             }
         }
     }

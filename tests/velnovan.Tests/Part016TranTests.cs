@@ -297,7 +297,7 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void The_scheduled_task_lists_count_their_rows_under_the_grid()
+        public void The_scheduled_task_lists_count_their_rows_and_a_task_switched_off_shows_it()
         {
             using (ErpStandIn.SignedIn())
             {
@@ -307,11 +307,13 @@ namespace velnovan.Tests
                 {
                     tasks = ErpSession.Open(new Frm_dynamicScheduled(menu));
                     running = ErpSession.Open(new Frm_dynamicScheduledControl(menu, new List<string> { "生产" }));
-                });
+                    ErpStandIn.Call(tasks, "SwitchTaskStatus");
+                }, DialogResult.Yes);
 
-                Assert.Empty(messages);
+                Assert.Equal("确定切换任务【productTranSum】的运行状态吗？", Assert.Single(messages));
                 Assert.Equal(2, ErpSession.Field<UCDG>(tasks, "ucdg").Total);
-                Assert.Equal(2, ErpSession.Field<UCDG>(running, "ucdg").Total);
+                Assert.Equal(0, ErpSession.Field<UCDG>(tasks, "ucdg").DG.Rows[0].Cells["useflag"].Value);
+                Assert.Equal(1, ErpSession.Field<UCDG>(running, "ucdg").Total);
                 tasks.Close();
                 running.Close();
             }
