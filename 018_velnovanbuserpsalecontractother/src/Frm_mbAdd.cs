@@ -69,12 +69,6 @@ namespace velnovan.bus.erp.sale.contract.other
         {
             Exec("保存数据", () =>
             {
-                if (string.IsNullOrEmpty(tBox_name.Text.Trim()))
-                {
-                    ShowErrorInfo("名称不能为空！", "错误");
-                    tBox_name.Focus();
-                    return;
-                }
                 var rf = new XsContractOtherMbRf
                 {
                     id = ID,

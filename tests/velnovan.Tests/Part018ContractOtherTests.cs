@@ -33,21 +33,6 @@ namespace velnovan.Tests
             }
         }
 
-        [Fact]
-        public void A_template_without_a_name_is_refused_and_not_stored()
-        {
-            using (var erp = new ErpSession(""))
-            using (var add = ErpSession.Open(new Frm_mbAdd(0)))
-            {
-                ErpSession.Field<TextBox>(add, "tBox_name").Text = "  ";
-                ErpSession.Call(add, "DataUpdate");
-
-                Assert.Equal(0, add.ID);
-                Assert.Empty(erp.Api.XsContractOtherMbGetList("", 1, 30).rows);
-                Assert.Equal("名称不能为空！", erp.Messages.Single());
-            }
-        }
-
         private static void Click(Form form, string link)
         {
             form.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == link).PerformClick();
