@@ -269,6 +269,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_specialWeight
             // 
             this.nDown_specialWeight.DecimalPlaces = 2;
+            this.nDown_specialWeight.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_specialWeight.Location = new System.Drawing.Point(421, 416);
             this.nDown_specialWeight.Name = "nDown_specialWeight";
             this.nDown_specialWeight.Size = new System.Drawing.Size(250, 21);
@@ -302,6 +303,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_stockNum
             // 
             this.nDown_stockNum.DecimalPlaces = 2;
+            this.nDown_stockNum.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_stockNum.Location = new System.Drawing.Point(214, 121);
             this.nDown_stockNum.Name = "nDown_stockNum";
             this.nDown_stockNum.Size = new System.Drawing.Size(104, 21);
@@ -319,6 +321,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_slewRateNum
             // 
             this.nDown_slewRateNum.DecimalPlaces = 2;
+            this.nDown_slewRateNum.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_slewRateNum.Location = new System.Drawing.Point(68, 121);
             this.nDown_slewRateNum.Name = "nDown_slewRateNum";
             this.nDown_slewRateNum.Size = new System.Drawing.Size(81, 21);
@@ -440,6 +443,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_settleNum
             // 
             this.nDown_settleNum.DecimalPlaces = 4;
+            this.nDown_settleNum.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_settleNum.Location = new System.Drawing.Point(421, 336);
             this.nDown_settleNum.Name = "nDown_settleNum";
             this.nDown_settleNum.Size = new System.Drawing.Size(137, 21);
@@ -457,6 +461,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_supplierWeight
             // 
             this.nDown_supplierWeight.DecimalPlaces = 2;
+            this.nDown_supplierWeight.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_supplierWeight.Location = new System.Drawing.Point(421, 309);
             this.nDown_supplierWeight.Name = "nDown_supplierWeight";
             this.nDown_supplierWeight.Size = new System.Drawing.Size(250, 21);
@@ -474,6 +479,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_realWeight
             // 
             this.nDown_realWeight.DecimalPlaces = 2;
+            this.nDown_realWeight.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_realWeight.Location = new System.Drawing.Point(421, 282);
             this.nDown_realWeight.Name = "nDown_realWeight";
             this.nDown_realWeight.Size = new System.Drawing.Size(250, 21);
@@ -491,6 +497,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_otherWeight
             // 
             this.nDown_otherWeight.DecimalPlaces = 2;
+            this.nDown_otherWeight.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_otherWeight.Location = new System.Drawing.Point(421, 255);
             this.nDown_otherWeight.Name = "nDown_otherWeight";
             this.nDown_otherWeight.Size = new System.Drawing.Size(137, 21);
@@ -509,6 +516,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_balanceWeight
             // 
             this.nDown_balanceWeight.DecimalPlaces = 2;
+            this.nDown_balanceWeight.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_balanceWeight.Location = new System.Drawing.Point(421, 228);
             this.nDown_balanceWeight.Name = "nDown_balanceWeight";
             this.nDown_balanceWeight.Size = new System.Drawing.Size(250, 21);
@@ -526,6 +534,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_tareWeight
             // 
             this.nDown_tareWeight.DecimalPlaces = 2;
+            this.nDown_tareWeight.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_tareWeight.Location = new System.Drawing.Point(421, 201);
             this.nDown_tareWeight.Name = "nDown_tareWeight";
             this.nDown_tareWeight.Size = new System.Drawing.Size(250, 21);
@@ -544,6 +553,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
             // nDown_grossWeight
             // 
             this.nDown_grossWeight.DecimalPlaces = 2;
+            this.nDown_grossWeight.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_grossWeight.Location = new System.Drawing.Point(421, 174);
             this.nDown_grossWeight.Name = "nDown_grossWeight";
             this.nDown_grossWeight.Size = new System.Drawing.Size(250, 21);

@@ -1251,6 +1251,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_outPowder
             // 
             this.nDown_outPowder.DecimalPlaces = 2;
+            this.nDown_outPowder.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_outPowder.Location = new System.Drawing.Point(77, 381);
             this.nDown_outPowder.Name = "nDown_outPowder";
             this.nDown_outPowder.Size = new System.Drawing.Size(80, 21);
@@ -1289,6 +1290,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_out2
             // 
             this.nDown_out2.DecimalPlaces = 2;
+            this.nDown_out2.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_out2.Location = new System.Drawing.Point(77, 355);
             this.nDown_out2.Name = "nDown_out2";
             this.nDown_out2.Size = new System.Drawing.Size(80, 21);
@@ -1326,6 +1328,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_out1
             // 
             this.nDown_out1.DecimalPlaces = 2;
+            this.nDown_out1.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_out1.Location = new System.Drawing.Point(77, 330);
             this.nDown_out1.Name = "nDown_out1";
             this.nDown_out1.Size = new System.Drawing.Size(80, 21);
@@ -1343,6 +1346,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_stone3
             // 
             this.nDown_stone3.DecimalPlaces = 2;
+            this.nDown_stone3.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_stone3.Location = new System.Drawing.Point(77, 303);
             this.nDown_stone3.Name = "nDown_stone3";
             this.nDown_stone3.Size = new System.Drawing.Size(80, 21);
@@ -1360,6 +1364,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_stone2
             // 
             this.nDown_stone2.DecimalPlaces = 2;
+            this.nDown_stone2.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_stone2.Location = new System.Drawing.Point(77, 277);
             this.nDown_stone2.Name = "nDown_stone2";
             this.nDown_stone2.Size = new System.Drawing.Size(80, 21);
@@ -1377,6 +1382,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_stone1
             // 
             this.nDown_stone1.DecimalPlaces = 2;
+            this.nDown_stone1.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_stone1.Location = new System.Drawing.Point(77, 250);
             this.nDown_stone1.Name = "nDown_stone1";
             this.nDown_stone1.Size = new System.Drawing.Size(80, 21);
@@ -1394,6 +1400,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_sand3
             // 
             this.nDown_sand3.DecimalPlaces = 2;
+            this.nDown_sand3.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_sand3.Location = new System.Drawing.Point(77, 224);
             this.nDown_sand3.Name = "nDown_sand3";
             this.nDown_sand3.Size = new System.Drawing.Size(80, 21);
@@ -1411,6 +1418,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_sand2
             // 
             this.nDown_sand2.DecimalPlaces = 2;
+            this.nDown_sand2.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_sand2.Location = new System.Drawing.Point(77, 197);
             this.nDown_sand2.Name = "nDown_sand2";
             this.nDown_sand2.Size = new System.Drawing.Size(80, 21);
@@ -1430,6 +1438,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_sand1
             // 
             this.nDown_sand1.DecimalPlaces = 2;
+            this.nDown_sand1.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_sand1.Location = new System.Drawing.Point(77, 170);
             this.nDown_sand1.Name = "nDown_sand1";
             this.nDown_sand1.Size = new System.Drawing.Size(80, 21);
@@ -1447,6 +1456,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_slag
             // 
             this.nDown_slag.DecimalPlaces = 2;
+            this.nDown_slag.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_slag.Location = new System.Drawing.Point(77, 143);
             this.nDown_slag.Name = "nDown_slag";
             this.nDown_slag.Size = new System.Drawing.Size(80, 21);
@@ -1455,6 +1465,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_coal2
             // 
             this.nDown_coal2.DecimalPlaces = 2;
+            this.nDown_coal2.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_coal2.Location = new System.Drawing.Point(77, 118);
             this.nDown_coal2.Name = "nDown_coal2";
             this.nDown_coal2.Size = new System.Drawing.Size(80, 21);
@@ -1463,6 +1474,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_coal1
             // 
             this.nDown_coal1.DecimalPlaces = 2;
+            this.nDown_coal1.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_coal1.Location = new System.Drawing.Point(77, 91);
             this.nDown_coal1.Name = "nDown_coal1";
             this.nDown_coal1.Size = new System.Drawing.Size(80, 21);
@@ -1471,6 +1483,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_cement1
             // 
             this.nDown_cement1.DecimalPlaces = 2;
+            this.nDown_cement1.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_cement1.Location = new System.Drawing.Point(77, 65);
             this.nDown_cement1.Name = "nDown_cement1";
             this.nDown_cement1.Size = new System.Drawing.Size(80, 21);
@@ -1506,6 +1519,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_waterRecycle
             // 
             this.nDown_waterRecycle.DecimalPlaces = 2;
+            this.nDown_waterRecycle.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_waterRecycle.Location = new System.Drawing.Point(77, 39);
             this.nDown_waterRecycle.Name = "nDown_waterRecycle";
             this.nDown_waterRecycle.Size = new System.Drawing.Size(80, 21);
@@ -1541,6 +1555,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_waterAdd
             // 
             this.nDown_waterAdd.DecimalPlaces = 2;
+            this.nDown_waterAdd.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_waterAdd.Location = new System.Drawing.Point(185, 12);
             this.nDown_waterAdd.Name = "nDown_waterAdd";
             this.nDown_waterAdd.Size = new System.Drawing.Size(80, 21);
@@ -1558,6 +1573,7 @@ namespace velnovan.bus.erp.lis.design.product
             // nDown_water
             // 
             this.nDown_water.DecimalPlaces = 2;
+            this.nDown_water.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_water.Location = new System.Drawing.Point(77, 12);
             this.nDown_water.Name = "nDown_water";
             this.nDown_water.Size = new System.Drawing.Size(80, 21);
