@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.erp.modular.lib.model;
@@ -20,7 +21,7 @@ namespace velnovan.bus.erp.lis.appraise
 
         public long ID { get; set; }
 
-        private LibAppraiseRf record = new LibAppraiseRf();
+        private LibAppraiseRf record = new LibAppraiseRf { itemList = new List<LibAppraiseItem>() };
 
         public long PlanId { get; set; }
 
@@ -59,7 +60,11 @@ namespace velnovan.bus.erp.lis.appraise
             base.QueryData();
             if (ID > 0)
             {
-                Mapper(erpApi.LibAppraiseGetModel(ID), record);
+                LibAppraise model = erpApi.LibAppraiseGetModel(ID);
+                Mapper(model, record);
+                // The server keeps these two as numbers, which Mapper does not copy into the texts.
+                record.waterBinderRatio = model.waterBinderRatio.ToString();
+                record.sandNum = model.sandNum.ToString();
             }
             pGrid_record.SelectedObject = record;
         }
@@ -68,6 +73,9 @@ namespace velnovan.bus.erp.lis.appraise
         {
             base.DataAddAndUpdateExec();
             record.id = ID;
+            // The server keeps 水胶比 and 砂率 as numbers: an empty box is 0.
+            if (string.IsNullOrWhiteSpace(record.waterBinderRatio)) record.waterBinderRatio = "0";
+            if (string.IsNullOrWhiteSpace(record.sandNum)) record.sandNum = "0";
             if (ID > 0)
             {
                 erpApi.LibAppraiseUpdate(record);

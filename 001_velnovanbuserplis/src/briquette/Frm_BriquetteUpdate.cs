@@ -218,6 +218,7 @@ namespace velnovan.bus.erp.lis.briquette
         private void AddOrUpdate()
         {
             LibBriquetteRf rf = GetLibBriquetteRf();
+            if (rf == null) return;
 
             // ID above zero updates that record. Otherwise a new record is added and the form is
             // partly cleared for the next entry.
@@ -272,6 +273,7 @@ namespace velnovan.bus.erp.lis.briquette
             if (taskId <= 0)
             {
                 ShowInfo("请先选择任务单", "提示");
+                return null;
             }
 
             LibBriquetteRf rf = new LibBriquetteRf();

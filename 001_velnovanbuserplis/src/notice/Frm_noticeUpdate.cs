@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.erp.modular.lib.model;
@@ -20,7 +21,7 @@ namespace velnovan.bus.erp.lis.notice
 
         public long ID { get; set; }
 
-        private LibNoticeRf record = new LibNoticeRf();
+        private LibNoticeRf record = new LibNoticeRf { itemList = new List<LibNoticeItem>() };
 
         public long PlanId { get; set; }
 
