@@ -361,7 +361,7 @@ namespace velnovan.erp.MISAction.Win
         public void CustomerMan(Permission menuInfio) => DisplayForm(new Frm_customer(null));
 
         //标段管理
-        public void LibInfoMan(Permission menuInfo) => DisplayForm(new Frm_libInfo());
+        public void LibInfoMan(Permission menuInfo) => DisplayForm(new velnovan.bus.common.common.contract.libInfo.Frm_libInfo(menuInfo));
 
         //报价管理
         //报价单管理

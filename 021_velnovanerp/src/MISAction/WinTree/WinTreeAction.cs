@@ -874,7 +874,7 @@ namespace velnovan.erp.MISAction.WinTree
         /// <returns></returns>
         public Form LibInfoMan(Permission menuInfo)
         {
-            return new velnovan.bus.erp.lis.design.Frm_libInfo();
+            return new Frm_libInfo(menuInfo);
         }
         #endregion
 
