@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using velnovan.api.orm.erp.modular.lib.model;
+using velnovan.api.orm.erp.modular.lib.pojo.rf.libAppraiserf;
+using velnovan.api.orm.erp.modular.lib.pojo.rf.libNoticerf;
+using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.common.common.contract.libInfo;
+using velnovan.bus.erp.lis.appraise;
+using velnovan.bus.erp.lis.briquette;
+using velnovan.bus.erp.lis.certificate;
+using velnovan.bus.erp.lis.design;
+using velnovan.bus.erp.lis.notice;
+using velnovan.CustomControl;
+using velnovan.CustomControl.Print;
+using velnovan.CustomControl.WinForm;
+using velnovan.erp.MISAction.WinTree;
+using Xunit;
+
+namespace velnovan.Tests
+{
+    /// <summary>
+    /// The laboratory's screens (001) against the ERP stand-in and its first data, signed in as admin.
+    /// </summary>
+    [Collection("BaseForm")]
+    public class Part001LabTests
+    {
+        private static int Briquettes()
+        {
+            return BaseForm.erpApi.LibBriquetteGetList(false, DateTime.Now, DateTime.Now, "", "", "", "", "", -1, -1).rows.Count;
+        }
+
+        [Fact]
+        public void An_appraisal_saved_with_an_empty_water_binder_ratio_is_listed()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                string[] listed = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var edit = new Frm_appraiseUpdate(0, 0);
+                    edit.Show();
+                    ((LibAppraiseRf)ErpStandIn.Find<PropertyGrid>(edit, "pGrid_record").SelectedObject).taskNo = "RW-T9";
+                    edit.DataAddAndUpdate();
+                    edit.Close();
+
+                    var list = new Frm_appraise(new Permission());
+                    list.Show();
+                    listed = ErpStandIn.Find<UCDG>(list, "ucdg").DG.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["taskNo"].Value?.ToString()).ToArray();
+                    list.Close();
+                });
+
+                Assert.Equal(new[] { "保存数据成功！" }, messages);
+                Assert.Contains("RW-T9", listed);
+            }
+        }
+
+        [Fact]
+        public void A_new_notice_posts_the_lines_entered_in_its_line_editor()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                long id = 0;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var edit = new Frm_noticeUpdate(0, 0, false);
+                    edit.Show();
+                    // The line editor adds its lines to the record's list.
+                    ((LibNoticeRf)ErpStandIn.Find<PropertyGrid>(edit, "pGrid_record").SelectedObject).itemList.Add(new LibNoticeItem { name = "P.O42.5", num = 350 });
+                    edit.DataAddAndUpdate();
+                    id = edit.ID;
+                    edit.Close();
+                });
+
+                Assert.Equal(new[] { "保存数据成功！" }, messages);
+                Assert.Equal("P.O42.5", (string)((JObject)BaseForm.erpApi.LibNoticeGetPrintInfo(id))["itemList"][0]["name"]);
+            }
+        }
+
+        [Fact]
+        public void A_standard_curing_record_saved_without_a_task_asks_for_one_and_adds_nothing()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var edit = new Frm_BriquetteUpdate(() => { });
+                    edit.Show();
+                    ErpStandIn.Call(edit, "tlbl_saveData_Click", edit, EventArgs.Empty);
+                    edit.Close();
+                });
+
+                Assert.Equal(new[] { "请先选择任务单" }, messages);
+                Assert.Equal(1, Briquettes());
+            }
+        }
+
+        [Fact]
+        public void A_standard_curing_record_takes_the_task_picked_from_the_sample_plans_and_is_added()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                string taskNo = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var edit = new Frm_BriquetteUpdate(() => { });
+                    edit.Show();
+                    using (var picker = new Timer { Interval = 50 })
+                    {
+                        picker.Tick += (s, e) =>
+                        {
+                            foreach (var plans in Application.OpenForms.OfType<Frm_BriquettePlan>().ToList())
+                            {
+                                var dg = ErpStandIn.Find<UCDG>(plans, "ucdg_list").DG;
+                                picker.Stop();
+                                if (dg.Rows.Count == 0) { plans.Close(); continue; }
+                                dg.CurrentCell = dg.Rows[0].Cells["taskNo"];
+                                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, 0));
+                            }
+                        };
+                        picker.Start();
+                        ErpStandIn.Call(edit, "lbl_taskNo_LinkClicked", edit, null);
+                    }
+                    taskNo = ErpStandIn.Find<TextBox>(edit, "tBox_taskNo").Text;
+                    ErpStandIn.Call(edit, "tlbl_saveData_Click", edit, EventArgs.Empty);
+                    edit.Close();
+                });
+
+                Assert.Equal(new[] { "新增数据成功！" }, messages);
+                Assert.Equal("RW20261213001", taskNo);
+                Assert.Equal(2, Briquettes());
+            }
+        }
+
+        [Fact]
+        public void The_lab_info_menu_entry_lists_the_lab_infos_and_adds_one_through_its_window()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                string[] listed = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new WinTreeAction().LibInfoMan(new Permission());
+                    form.Show();
+                    using (var window = new Timer { Interval = 50 })
+                    {
+                        window.Tick += (s, e) =>
+                        {
+                            foreach (var edit in Application.OpenForms.OfType<Frm_libInfoUpdate>().Where(f => f.Visible).ToList())
+                            {
+                                window.Stop();
+                                ErpStandIn.Find<TextBox>(edit, "tBox_productProjectName").Text = "城南花园";
+                                edit.DataAddAndUpdate();
+                                edit.Close();
+                            }
+                        };
+                        window.Start();
+                        form.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "新增").PerformClick();
+                    }
+                    listed = form.Controls.OfType<UCDG>().Single().DG.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["productProjectName"].Value?.ToString()).ToArray();
+                    form.Close();
+                });
+
+                Assert.Equal(new[] { "添加数据成功！" }, messages);
+                Assert.Equal(new[] { "滨江花园二期", "城南花园" }, listed);
+            }
+        }
+
+        [Fact]
+        public void The_complete_print_previews_the_sample_ratio_appraisal_and_certificate_with_their_signers()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                var shown = new List<string>();
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new Frm_BookPrint(1, 1, 1, 1, 1);
+                    form.Show();
+                    using (var timer = new Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (var preview in Application.OpenForms.OfType<Frm_Preview>().ToList())
+                            {
+                                shown.Add(ErpSession.Field<RichTextBox>(preview, "rBox_data").Text);
+                                preview.Close();
+                            }
+                        };
+                        timer.Start();
+                        foreach (string link in new[] { "llbl_ratioDesignReporter_LinkClicked", "llbl_appraisal_LinkClicked", "llbl_factoryCertificate_LinkClicked" })
+                            ErpStandIn.Call(form, link, form, null);
+                    }
+                    form.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.Equal(3, shown.Count);
+                Assert.Contains("\"checkUser\":\"系统管理员\"", shown[0]);
+                Assert.Contains("\"supplyInspector\":\"系统管理员\"", shown[2]);
+            }
+        }
+
+        [Fact]
+        public void The_certificate_list_shows_the_sample_certificate_code()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                object code = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var list = new Frm_certificate(new Permission());
+                    list.Show();
+                    code = ErpStandIn.Find<UCDG>(list, "ucdg").DG.Rows[0].Cells["certificateCode"].Value;
+                    list.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.Equal("HGZ2026-001", code);
+            }
+        }
+    }
+}
