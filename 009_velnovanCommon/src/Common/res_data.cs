@@ -1,15 +1,15 @@
 namespace velnovan.Common.Common
 {
     /// <summary>
-    /// 返回数据
+    /// 返回数据: a downloaded file's bytes, under the name the download's reader (FileDownLoadVo) reads.
     /// </summary>
     public class res_data<T>
     {
-        public T data { get; set; }
+        public T fileContent { get; set; }
 
-        public res_data(T data)
+        public res_data(T fileContent)
         {
-            this.data = data;
+            this.fileContent = fileContent;
         }
     }
 }
