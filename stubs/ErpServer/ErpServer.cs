@@ -30,6 +30,7 @@ namespace ErpServer
         private readonly Dictionary<string, HashSet<string>> zeroCalls = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, Dictionary<string, JToken>> rules = new Dictionary<string, Dictionary<string, JToken>>();
         private readonly Dictionary<string, JObject> tokens = new Dictionary<string, JObject>();
+        private readonly Dictionary<string, byte[]> uploads = new Dictionary<string, byte[]>();
         private readonly string filesDir;
 
         // A posted list (menuIds, roleIds) takes the place of the stored one.
@@ -133,10 +134,12 @@ namespace ErpServer
                         Send(ctx, "application/octet-stream", File.ReadAllBytes(file));
                         continue;
                     }
-                    string body = new StreamReader(ctx.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                    JObject reply;
-                    lock (store) reply = Call(path, ctx.Request, body);
-                    Send(ctx, "application/json;charset=UTF-8", Encoding.UTF8.GetBytes(reply.ToString(Formatting.None)));
+                    var body = new MemoryStream();
+                    ctx.Request.InputStream.CopyTo(body);
+                    JToken reply;
+                    lock (store) reply = Call(path, ctx.Request, body.ToArray());
+                    if (reply.Type == JTokenType.Bytes) Send(ctx, "application/octet-stream", (byte[])reply);
+                    else Send(ctx, "application/json;charset=UTF-8", Encoding.UTF8.GetBytes(reply.ToString(Formatting.None)));
                 }
                 catch (Exception ex)
                 {
@@ -156,8 +159,9 @@ namespace ErpServer
         /// <summary>
         /// One call: path is router/resource.../verb.
         /// </summary>
-        private JObject Call(string path, HttpListenerRequest request, string body)
+        private JToken Call(string path, HttpListenerRequest request, byte[] raw)
         {
+            string body = Encoding.UTF8.GetString(raw);
             string[] seg = path.Split('/');
             if (seg.Length < 3) return Fail("500", "不是接口调用：/" + path);
             string verb = seg[seg.Length - 1];
@@ -198,11 +202,58 @@ namespace ErpServer
                     tokens.Remove(auth.Substring(7));
                     return Ok(null);
             }
+            if ((request.ContentType ?? "").StartsWith("multipart/form-data")) return Upload(resource, request.ContentType, raw);
+            if (Named("fileCalls").Contains(call)) return Source(resource, args);
             // A verb that names the type (addType, getTypeTree...) works on the resource's types,
             // one that names the folder (add_template_dir, not list_template_by_dir) on its folders.
             if (Regex.IsMatch(verb, "Type([A-Z]|$)")) resource += "Type";
             if (verb.EndsWith("_dir") && !verb.Contains("_by_")) resource += "Dir";
             return Store(path, call, resource, verb.ToLowerInvariant(), args, items);
+        }
+
+        /// <summary>
+        /// A multipart upload (file/tempUpload): each file is kept in memory under a new sid, and a
+        /// record of the resource holds its sid, name, suffix and size; the reply is that record.
+        /// </summary>
+        private JToken Upload(string resource, string contentType, byte[] raw)
+        {
+            Encoding oneByte = Encoding.GetEncoding(28591);
+            string boundary = "--" + contentType.Split(new[] { "boundary=" }, StringSplitOptions.None).Last().Trim('"');
+            List<JObject> records = Records(resource);
+            JObject record = null;
+            foreach (string part in oneByte.GetString(raw).Split(new[] { boundary }, StringSplitOptions.None))
+            {
+                int head = part.IndexOf("\r\n\r\n");
+                Match name = Regex.Match(head < 0 ? "" : Encoding.UTF8.GetString(oneByte.GetBytes(part.Substring(0, head))), "filename=\"([^\"]*)\"");
+                if (!name.Success) continue;
+                string content = part.Substring(head + 4);
+                byte[] file = oneByte.GetBytes(content.EndsWith("\r\n") ? content.Substring(0, content.Length - 2) : content);
+                string sid = Guid.NewGuid().ToString("N");
+                uploads[sid] = file;
+                record = new JObject
+                {
+                    ["id"] = records.Select(r => (long?)Field(r, "id") ?? 0).DefaultIfEmpty(0).Max() + 1,
+                    ["sid"] = sid,
+                    ["name"] = Path.GetFileNameWithoutExtension(name.Groups[1].Value),
+                    ["suffix"] = Path.GetExtension(name.Groups[1].Value).TrimStart('.'),
+                    ["size"] = file.Length,
+                    ["createTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
+                };
+                records.Add(record);
+            }
+            return record == null ? Fail("500", "没有上传的文件") : Ok(record);
+        }
+
+        /// <summary>
+        /// A fileCalls read (file/getSource): the bytes of the matching record's file, an upload
+        /// kept under its sid or the file its path names under the files folder.
+        /// </summary>
+        private JToken Source(string resource, JObject args)
+        {
+            JObject record = Records(resource).FirstOrDefault(r => args.Properties().Any() && Matches(r, args));
+            string sid = (string)record?["sid"] ?? "", file = Path.Combine(filesDir, (string)record?["path"] ?? "");
+            if (uploads.TryGetValue(sid, out byte[] bytes)) return new JValue(bytes);
+            return record != null && File.Exists(file) ? new JValue(File.ReadAllBytes(file)) : (JToken)Fail("500", "文件不存在：" + args);
         }
 
         private JObject SignIn(JObject args)
