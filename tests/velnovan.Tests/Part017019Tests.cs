@@ -87,6 +87,26 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void The_weighbridge_tries_the_serial_port_of_this_computer()
+        {
+            using (var server = Start(true))
+            {
+                string log = null;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new Frm_WeighBridgeTest(Menu);
+                    form.Show();
+                    Application.DoEvents();
+                    log = ErpStandIn.Find<RichTextBox>(form, "rBox_log").Text;
+                    form.Close();
+                });
+
+                Assert.Contains("正在打开串口", log);
+                Assert.DoesNotContain("没有此参数的串口信息", log);
+            }
+        }
+
+        [Fact]
         public void A_garbled_scale_frame_reads_as_no_weight()
         {
             using (var server = Start(true))
@@ -368,7 +388,7 @@ namespace velnovan.Tests
 
                 Assert.Equal("Frm_wbItemAccountUpdate", window);
                 Assert.Equal("添加数据成功！", Assert.Single(messages));
-                var saved = Assert.Single(BaseForm.erpApi.WbWeighItemAccountGetList(false, DateTime.Now, DateTime.Now, "", 0, 0).rows);
+                var saved = Assert.Single(BaseForm.erpApi.WbWeighItemAccountGetList(false, DateTime.Now, DateTime.Now, "海螺水泥", 0, 0).rows);
                 Assert.Equal(6, saved.manuId);
                 Assert.Equal("海螺水泥", saved.manuName);
             }
