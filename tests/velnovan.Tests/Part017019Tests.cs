@@ -409,6 +409,43 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_settled_statement_opens_as_settled()
+        {
+            using (var server = Start(true, ("weighitemaccount", Statement)))
+            {
+                bool settled = false;
+                var (_, asked) = OnStatementWindow("结算", null);
+                OnStatementWindow(null, statement => settled = ErpStandIn.Find<CheckBox>(statement, "chBox_isAccount").Checked);
+
+                Assert.Equal(new[] { "确定结算对账单【DZ001】吗？" }, asked);
+                Assert.True(settled);
+            }
+        }
+
+        [Fact]
+        public void A_weighing_marked_printed_shows_as_printed()
+        {
+            using (var server = Start(true, ("weighweighinglist", "{\"id\":1,\"weighNo\":\"CZ001\",\"isPrint\":0}")))
+            {
+                object printed = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new velnovan.bus.erp.WeighBridge.weighingList.Frm_weighingList(Menu);
+                    form.Show();
+                    Application.DoEvents();
+                    var dg = form.Controls.OfType<velnovan.CustomControl.UCDG>().Single().DG;
+                    dg.Rows[0].Selected = true;
+                    form.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "标记已打印").PerformClick();
+                    printed = dg.Rows[0].Cells["isPrint"].Value;
+                    form.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.Equal(1, printed);
+            }
+        }
+
+        [Fact]
         public void A_production_record_deleted_with_the_confirmation_answered_yes_leaves_the_list()
         {
             using (var server = Start(true,
