@@ -49,7 +49,8 @@ namespace ErpServer
         /// record takes from another of its fields ("id") or from the record that its ...Id names
         /// ("dictType.dictKey": the dictType of its dictTypeId), textCalls the posted lists kept as
         /// JSON text, unsetCalls the ...Time fields whose posted 0 is no time (kept as null),
-        /// idZeroCalls the ...Id arguments whose 0 is a value (lines of head 0). The lists of the
+        /// idZeroCalls the ...Id arguments whose 0 is a value (lines of head 0), sourceCalls the
+        /// resource whose records a call reads (a report's lines of their own). The lists of the
         /// data.json beside this program hold for any other data file too.
         /// </summary>
         public ErpServer(int port, string dataFile)
@@ -202,6 +203,8 @@ namespace ErpServer
             // one that names the folder (add_template_dir, not list_template_by_dir) on its folders.
             if (Regex.IsMatch(verb, "Type([A-Z]|$)")) resource += "Type";
             if (verb.EndsWith("_dir") && !verb.Contains("_by_")) resource += "Dir";
+            // sourceCalls name the resource whose records a call reads (the weigh items' age lines).
+            resource = (string)Rule("sourceCalls", call) ?? resource;
             return Store(path, call, resource, verb.ToLowerInvariant(), args, items);
         }
 

@@ -254,9 +254,9 @@ namespace velnovan.Tests
         public void The_age_list_shows_the_server_lines_under_the_columns_its_header_names()
         {
             using (var server = Start(true,
-                ("weighitemlist", "{\"id\":1,\"gysmc\":\"华新水泥\",\"mx\":\"P.O42.5\",\"sywfdk\":1000,\"cj\":0,\"byfse\":5000,\"byfk\":3000,\"bymwfdk\":3000}")))
+                ("weighitemlist_age", "{\"id\":1,\"gysmc\":\"华新水泥\",\"mx\":\"P.O42.5\",\"sywfdk\":1000,\"cj\":0,\"byfse\":5000,\"byfk\":3000,\"bymwfdk\":3000}")))
             {
-                string[] columns = null; object supplier = null;
+                string[] columns = null; object supplier = null; int rows = 0;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
                     var form = new velnovan.bus.erp.WeighBridge.item.Frm_wbItemDetails(Menu);
@@ -265,12 +265,14 @@ namespace velnovan.Tests
                     var dg = ErpStandIn.Find<DataGridView>(form, "dg_list");
                     columns = dg.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
                     supplier = dg.Rows[0].Cells["gysmc"].FormattedValue;
+                    rows = dg.Rows.Count;
                     form.Close();
                 });
 
                 Assert.Empty(messages);
                 Assert.Equal(new[] { "供应商名称", "明细", "上月未付款", "超计", "本月合计金额", "本月已付款", "本月未付款" }, columns);
                 Assert.Equal("华新水泥", supplier);
+                Assert.Equal(1, rows);
             }
         }
 
