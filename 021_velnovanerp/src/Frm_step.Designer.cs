@@ -56,7 +56,7 @@ namespace velnovan.erp
             // 
             // gBox_main
             // 
-            this.gBox_main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gBox_main.AutoSize = true;
             this.gBox_main.Location = new System.Drawing.Point(0, 0);
             this.gBox_main.Name = "gBox_main";
             this.gBox_main.Size = new System.Drawing.Size(944, 585);
@@ -68,6 +68,7 @@ namespace velnovan.erp
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(944, 611);
             this.Controls.Add(this.gBox_main);
             this.Controls.Add(this.statusStrip1);
