@@ -266,6 +266,7 @@ namespace velnovan.CustomControl.WinFormSunnyui
                     {
                         case ColumnType.Normal:
                             break;
+                        case ColumnType.LinkButton:
                         case ColumnType.DisableButton:
                             DataGridViewDisableButtonColumn dgbtn = new DataGridViewDisableButtonColumn();
                             dgbtn.Name = item.Name;
