@@ -426,13 +426,14 @@ namespace velnovan.CustomControl.WinForm
 
         #region 下拉框
         /// <summary>
-        /// Binds the list to the box: Name is shown, ID is the value.
+        /// Binds the list to the box: Name is shown, ID is the value. Binding the list the box
+        /// already shows is ignored, so that list, grown since, is bound as a copy.
         /// </summary>
         public void InitCombobox(ComboBox comboBox, List<ComboboxDic> list)
         {
             comboBox.DisplayMember = "Name";
             comboBox.ValueMember = "ID";
-            comboBox.DataSource = list;
+            comboBox.DataSource = comboBox.DataSource == list && list != null && comboBox.Items.Count != list.Count ? list.ToList() : list;
         }
         #endregion
 
