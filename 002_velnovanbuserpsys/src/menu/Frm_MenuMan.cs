@@ -46,8 +46,8 @@ namespace velnovan.bus.erp.sys.menu
         {
             base.InitForm();
             ucdg.NoPage();
-            InitCombobox(cBox_queryStatus, erpApi.MenuStatusCombobox(true));
-            InitCombobox(cBox_status, erpApi.MenuStatusCombobox());
+            InitCombobox(cBox_queryStatus, erpApi.MenuEnableStatusCombobox(true));
+            InitCombobox(cBox_status, erpApi.MenuEnableStatusCombobox());
         }
 
         protected override void QueryList(DataGridView dg, int pageNum, int pageSize)
@@ -99,7 +99,7 @@ namespace velnovan.bus.erp.sys.menu
             tBox_perms.Text = item.perms;
             nDown_sort.Value = item.sort;
             SelectValue(cBox_status, item.status);
-            chBox_show.Checked = item.showStatus == 1;
+            chBox_show.Checked = item.showStatus == 0;
         }
 
         protected override void AddRecord()
@@ -132,8 +132,8 @@ namespace velnovan.bus.erp.sys.menu
                 routerPath = tBox_routerPath.Text.Trim(),
                 perms = tBox_perms.Text.Trim(),
                 sort = (int)nDown_sort.Value,
-                status = string.IsNullOrEmpty(status) ? 1 : int.Parse(status),
-                showStatus = chBox_show.Checked ? 1 : 0
+                status = string.IsNullOrEmpty(status) ? 0 : int.Parse(status),
+                showStatus = chBox_show.Checked ? 0 : 1
             };
             if (Id > 0) erpApi.MenuUpdate(rf);
             else

@@ -68,7 +68,7 @@ namespace velnovan.bus.erp.sys.org
             SelectValue(cBox_parent, item.parentId);
             tBox_description.Text = item.description;
             nDown_sort.Value = item.sort;
-            chBox_status.Checked = item.status == 1;
+            chBox_status.Checked = item.status == 0;
         }
 
         protected override void AddRecord()
@@ -93,7 +93,7 @@ namespace velnovan.bus.erp.sys.org
                 deptName = tBox_deptName.Text.Trim(),
                 description = tBox_description.Text.Trim(),
                 sort = (int)nDown_sort.Value,
-                status = chBox_status.Checked ? 1 : 0
+                status = chBox_status.Checked ? 0 : 1
             };
             if (Id > 0) erpApi.deptUpdate(rf);
             else

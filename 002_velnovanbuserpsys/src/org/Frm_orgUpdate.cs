@@ -46,7 +46,7 @@ namespace velnovan.bus.erp.sys.org
             tBox_deptName.Text = data.deptName;
             tBox_description.Text = data.description;
             nDown_sort.Value = data.sort;
-            chBox_status.Checked = data.status == 1;
+            chBox_status.Checked = data.status == 0;
         }
 
         protected override bool SaveRecord()
@@ -65,7 +65,7 @@ namespace velnovan.bus.erp.sys.org
                 deptName = tBox_deptName.Text.Trim(),
                 description = tBox_description.Text.Trim(),
                 sort = (int)nDown_sort.Value,
-                status = chBox_status.Checked ? 1 : 0
+                status = chBox_status.Checked ? 0 : 1
             };
             if (Id > 0) erpApi.deptUpdate(rf);
             else

@@ -62,7 +62,7 @@ namespace velnovan.bus.erp.sys.role
             tBox_roleName.Text = item.roleName;
             tBox_roleKey.Text = item.roleKey;
             nDown_sort.Value = item.sort;
-            chBox_status.Checked = item.status == 1;
+            chBox_status.Checked = item.status == 0;
             tBox_description.Text = item.description;
             ShowMenus(erpApi.ListByRole(item.roleId));
         }
@@ -135,7 +135,7 @@ namespace velnovan.bus.erp.sys.role
                 roleName = tBox_roleName.Text.Trim(),
                 roleKey = tBox_roleKey.Text.Trim(),
                 sort = (int)nDown_sort.Value,
-                status = chBox_status.Checked ? 1 : 0,
+                status = chBox_status.Checked ? 0 : 1,
                 description = tBox_description.Text.Trim()
             };
             if (Id > 0) erpApi.RoleUpdate(rf);
