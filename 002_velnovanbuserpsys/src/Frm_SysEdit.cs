@@ -22,6 +22,11 @@ namespace velnovan.bus.erp.sys
         /// </summary>
         public long Id { get; set; }
 
+        /// <summary>
+        /// True while the fields hold a new record (Id 0): saving then says it was added.
+        /// </summary>
+        protected virtual bool IsNew => Id == 0;
+
         public Frm_SysEdit(string title, Permission menuInfo = null, bool saveLink = true) : base(menuInfo)
         {
             this.Text = title;
@@ -115,7 +120,7 @@ namespace velnovan.bus.erp.sys
         {
             Exec("保存数据", () =>
             {
-                bool isNew = Id == 0;
+                bool isNew = IsNew;
                 if (!SaveRecord()) return;
                 Counter++;
                 ShowSuccessNotifier(isNew ? "添加数据成功！" : "修改数据成功！");

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace velnovan.bus.erp.sys.user
 {
     /// <summary>
-    /// 重置密码: sets a new password for a user (by userId); the two entries must match.
+    /// 重置密码: sets a new password for a user (by userId).
     /// </summary>
     public class Frm_ResetPasswd : Frm_SysEdit
     {
@@ -11,7 +11,6 @@ namespace velnovan.bus.erp.sys.user
 
         private readonly TextBox tBox_userId;
         private readonly TextBox tBox_password;
-        private readonly TextBox tBox_password2;
 
         public Frm_ResetPasswd(long userId) : base("重置密码")
         {
@@ -19,11 +18,14 @@ namespace velnovan.bus.erp.sys.user
             this.ClientSize = new System.Drawing.Size(420, 160);
             tBox_userId = AddText(fieldPanel, "用户ID", 250);
             tBox_password = AddText(fieldPanel, "新密码", 250);
-            tBox_password2 = AddText(fieldPanel, "确认密码", 250);
             tBox_password.UseSystemPasswordChar = true;
-            tBox_password2.UseSystemPasswordChar = true;
             fieldPanel.FlowDirection = FlowDirection.TopDown;
         }
+
+        /// <summary>
+        /// A reset changes an existing user.
+        /// </summary>
+        protected override bool IsNew => false;
 
         protected override void QueryData()
         {
@@ -42,11 +44,6 @@ namespace velnovan.bus.erp.sys.user
             if (string.IsNullOrEmpty(tBox_password.Text))
             {
                 ShowErrorInfo("新密码不能为空！", "错误");
-                return false;
-            }
-            if (tBox_password.Text != tBox_password2.Text)
-            {
-                ShowErrorInfo("两次输入的密码不一致！", "错误");
                 return false;
             }
             erpApi.restPassword(userId, tBox_password.Text);
