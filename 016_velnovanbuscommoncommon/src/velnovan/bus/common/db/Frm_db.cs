@@ -50,6 +50,7 @@ namespace velnovan.bus.common.db
             ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
             {
                 var list = erpApi.selectAccountSet();
+                ucdg.Total = list.Count;
                 SetDGColumnAttr(dg, list, new List<ColumnAttr> { new ColumnAttr("setId", "账套id", 80), new ColumnAttr("setName", "账套名称", 200), new ColumnAttr("dbService", "数据库实例", 200), new ColumnAttr("dbUsername", "数据库用户名", 120), new ColumnAttr("status", "状态", 60), new ColumnAttr("remark", "备注", 200) });
             }));
         }
