@@ -95,5 +95,27 @@ namespace velnovan.Tests
                 Assert.Empty(messages);
             }
         }
+
+        [Fact]
+        public void The_step_screen_scrolls_to_a_step_below_its_window()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                bool inView = false;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var step = ErpSession.Open(new Frm_step());
+                    var box = ErpSession.Field<GroupBox>(step, "gBox_main");
+                    for (int i = 0; i < 100 && box.Controls.Count < 125; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                    var user = box.Controls.OfType<StepBtn>().Single(b => b.Text == "User");
+                    step.ScrollControlIntoView(user);
+                    inView = step.ClientRectangle.Contains(step.RectangleToClient(user.RectangleToScreen(user.ClientRectangle)));
+                    step.Close();
+                });
+
+                Assert.True(inView);
+                Assert.Empty(messages);
+            }
+        }
     }
 }

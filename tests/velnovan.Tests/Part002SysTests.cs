@@ -1,8 +1,17 @@
 using System.Linq;
 using System.Windows.Forms;
+using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
+using velnovan.bus.common.db;
 using velnovan.bus.erp.sys.computer;
+using velnovan.bus.erp.sys.device;
+using velnovan.bus.erp.sys.menu;
+using velnovan.bus.erp.sys.org;
 using velnovan.bus.erp.sys.print;
+using velnovan.bus.erp.sys.role;
+using velnovan.bus.erp.sys.user;
+using velnovan.CustomControl;
+using velnovan.CustomControl.WinForm;
 using Xunit;
 
 namespace velnovan.Tests
@@ -67,6 +76,156 @@ namespace velnovan.Tests
                 Assert.True(called);
                 Assert.Equal("102.003", picked.code);
                 Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void The_user_lists_details_column_opens_the_users_window()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                string opened = null;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    var form = ErpSession.Open(new Frm_user());
+                    var dg = ErpSession.Field<UCDG>(form, "ucdg").DG;
+                    using (var closer = new Timer { Interval = 50 })
+                    {
+                        closer.Tick += (s, e) => Application.OpenForms.OfType<Frm_userUpdate>().ToList().ForEach(f => { opened = ErpSession.Field<TextBox>(f, "tBox_userName").Text; f.Close(); });
+                        closer.Start();
+                        dg.CurrentCell = dg.Rows[0].Cells["btn_Details"];
+                        ErpSession.Call(dg, "OnCellContentClick", new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, 0));
+                    }
+                    form.Close();
+                });
+
+                Assert.Equal("admin", opened);
+            }
+        }
+
+        [Fact]
+        public void A_print_order_taken_from_the_picker_is_the_print_points_order()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                ComboboxDic order = null;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    var form = ErpSession.Open(new Frm_computerPrint(new Permission()));
+                    using (var picker = new Timer { Interval = 50 })
+                    {
+                        picker.Tick += (s, e) => Application.OpenForms.OfType<Frm_Print>().Where(f => f.Visible).ToList().ForEach(f =>
+                        {
+                            var dg = ErpSession.Field<UCDG>(f, "ucdg").DG;
+                            dg.CurrentCell = dg.Rows[1].Cells["name"];
+                            ErpSession.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, 1));
+                        });
+                        picker.Start();
+                        ErpSession.Call(form, "llbl_printOrder_LinkClicked", null, null);
+                    }
+                    order = ErpStandIn.Find<ComboBox>(form, "cBox_printOrder").SelectedItem as ComboboxDic;
+                    form.Close();
+                });
+
+                Assert.Equal("100.001", order?.ID);
+            }
+        }
+
+        [Fact]
+        public void A_seeded_menu_entry_shows_as_enabled_and_shown()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Frm_MenuMan form = null;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    form = ErpSession.Open(new Frm_MenuMan());
+                    ErpSession.Call(ErpSession.Field<UCDG>(form, "ucdg").DG, "OnCellClick", new DataGridViewCellEventArgs(1, 1));
+                });
+
+                Assert.Equal("启用", ErpSession.Field<ComboBox>(form, "cBox_status").Text);
+                Assert.True(ErpSession.Field<CheckBox>(form, "chBox_show").Checked);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void A_new_valid_role_is_stored_with_the_enabled_status()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = ErpSession.Open(new Frm_role());
+                    ErpSession.Call(form, "AddRecord");
+                    ErpSession.Field<TextBox>(form, "tBox_roleName").Text = "调度员";
+                    ErpSession.Call(form, "Save");
+                    form.Close();
+                });
+
+                Assert.Equal(new[] { "添加数据成功！" }, messages);
+                Assert.Equal(0, BaseForm.erpApi.RoleGetList(1, 30, "调度员", null).rows.Single().status);
+            }
+        }
+
+        [Fact]
+        public void A_seeded_department_shows_as_valid()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Frm_org form = null;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    form = ErpSession.Open(new Frm_org());
+                    ErpSession.Call(ErpSession.Field<UCDG>(form, "ucdg").DG, "OnCellClick", new DataGridViewCellEventArgs(1, 1));
+                });
+
+                Assert.Equal("试验室", ErpSession.Field<TextBox>(form, "tBox_deptName").Text);
+                Assert.True(ErpSession.Field<CheckBox>(form, "chBox_status").Checked);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void The_weigh_devices_database_types_come_from_their_dictionary()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                ComboBox types = null;
+                ErpStandIn.OnUiThread(() => types = ErpSession.Field<ComboBox>(ErpSession.Open(new Frm_device(new Permission())), "cBox_databaseType"));
+
+                Assert.Equal(new[] { "SqlServer", "MySql", "Oracle" }, types.Items.Cast<ComboboxDic>().Select(d => d.Name));
+                types.FindForm().Close();
+            }
+        }
+
+        [Fact]
+        public void A_password_reset_from_the_user_list_says_it_changed_the_user()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = ErpSession.Open(new Frm_ResetPasswd(1));
+                    ErpSession.Field<TextBox>(form, "tBox_password").Text = "Mima2026";
+                    ErpSession.Call(form, "Save");
+                    form.Close();
+                });
+
+                Assert.Equal(new[] { "修改数据成功！" }, messages);
+            }
+        }
+
+        [Fact]
+        public void The_account_set_lists_footer_counts_its_rows()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Frm_db form = null;
+                ErpStandIn.OnUiThread(() => form = ErpSession.Open(new Frm_db()));
+
+                Assert.Equal("共1条", ErpSession.Field<ToolStripStatusLabel>(ErpSession.Field<UCDG>(form, "ucdg"), "lbl_total").Text);
+                form.Close();
             }
         }
     }
