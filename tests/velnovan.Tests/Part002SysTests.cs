@@ -225,7 +225,7 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void A_password_reset_from_the_user_list_says_it_changed_the_user()
+        public void A_password_reset_from_the_user_list_says_it_changed_the_user_and_the_new_password_signs_in()
         {
             using (ErpStandIn.SignedIn())
             {
@@ -238,6 +238,7 @@ namespace velnovan.Tests
                 });
 
                 Assert.Equal(new[] { "修改数据成功！" }, messages);
+                Assert.NotEmpty(BaseForm.erpApi.Login(new LoginPara { username = "admin", password = "Mima2026" }).access_token);
             }
         }
 
