@@ -402,12 +402,12 @@ namespace velnovan.CustomControl.WinForm
         }
 
         /// <summary>
-        /// Shows form inside ctr as a borderless child. isAutoHeight: ctr takes the height the form
-        /// was given; isFill: the form fills ctr.
+        /// Shows form inside ctr as a borderless child. isAutoHeight: the form takes ctr's height
+        /// (ctr keeps the room its screen gave it); isFill: the form fills ctr.
         /// </summary>
         public void FormAddToCtrAutoSize(Form form, Control ctr, bool isAutoHeight = true, bool isFill = true)
         {
-            if (isAutoHeight) ctr.Height = form.Height;
+            if (isAutoHeight) form.Height = ctr.Height;
             form.TopLevel = false;
             form.FormBorderStyle = FormBorderStyle.None;
             if (isFill) form.Dock = DockStyle.Fill;
