@@ -1,7 +1,9 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using velnovan.api.orm.erp.pojo.rf.contractFpRf;
 using velnovan.bus.erp.sale.contract.other;
+using velnovan.bus.erp.sale.contract.template;
 using velnovan.bus.erp.sale.fp;
 using velnovan.CustomControl;
 using Xunit;
@@ -45,6 +47,39 @@ namespace velnovan.Tests
                 Assert.Equal(0, add.ID);
                 Assert.Empty(erp.Api.XsContractOtherMbGetList("", 1, 30).rows);
                 Assert.Equal("名称不能为空！", erp.Messages.Single());
+            }
+        }
+
+        [Fact]
+        public void A_file_chosen_on_the_template_screen_is_uploaded_and_added_as_a_template_of_the_chosen_folder_and_type()
+        {
+            string file = Path.Combine(TestLog.Folder, "购销合同.docx");
+            File.WriteAllText(file, "合同");
+            using (var server = new LocalServer
+            {
+                Reply = (r, b) => r.Url.AbsolutePath.EndsWith("/list_template_dir") ? "{\"code\":\"200\",\"total\":1,\"rows\":[{\"id\":3,\"name\":\"买卖合同\"}]}"
+                    : r.Url.AbsolutePath.Contains("/file/") ? "{\"code\":\"200\",\"data\":{\"sid\":\"f9\",\"name\":\"购销合同\",\"suffix\":\"docx\"}}" : "{\"code\":\"200\"}"
+            })
+            using (var timer = new Timer { Interval = 50 })
+            {
+                velnovan.CustomControl.WinForm.BaseForm.erpApi = new velnovan.api.orm.erp.Function(TestLog.Helper(), velnovan.api.orm.dataContext.ContextType.Http, server.BaseUrl);
+                // The file dialog is answered with the file's path.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+                    {
+                        dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        ((Button)dialog.AcceptButton).PerformClick();
+                    }
+                };
+                timer.Start();
+                using (var form = ErpSession.Open(new Frm_contractTemplate(null)))
+                {
+                    ErpSession.Field<ComboBox>(form, "cBox_type").SelectedIndex = 1;
+                    Click(form, "新增");
+                }
+                Assert.Contains(server.Requests, q => q.Url.EndsWith("/contract_template/add_template")
+                    && q.Body == "{\"dirId\":3,\"templateType\":3,\"name\":\"购销合同\",\"nameJpm\":\"GXHT\",\"fileSid\":\"f9\",\"suffix\":\"docx\"}");
             }
         }
 

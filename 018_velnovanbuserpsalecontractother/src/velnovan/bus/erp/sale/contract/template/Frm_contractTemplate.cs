@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.Common.reporter;
@@ -10,13 +11,14 @@ using velnovan.CustomControl.WinForm;
 namespace velnovan.bus.erp.sale.contract.template
 {
     /// <summary>
-    /// 合同模板: the contract template folders (XsContractTemplateGetListTemplateDir) and the templates of the chosen folder (XsContractTemplateGetListTemplateByDir); 新增目录 adds a folder by the typed name, 删除目录 and 删除 remove the chosen folder or template.
+    /// 合同模板: the contract template folders (XsContractTemplateGetListTemplateDir) and the templates of the chosen folder (XsContractTemplateGetListTemplateByDir); 新增目录 adds a folder by the typed name, 新增 uploads a chosen file as a template of the chosen type in the chosen folder (XsContractTemplateAdd), 删除目录 and 删除 remove the chosen folder or template.
     /// </summary>
     public class Frm_contractTemplate : BaseForm
     {
         private readonly ComboBox cBox_dir = new ComboBox { Width = 150, DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "name" };
         private readonly TextBox tBox_name = new TextBox { Width = 120 };
         private readonly TextBox tBox_dirName = new TextBox { Width = 120 };
+        private readonly ComboBox cBox_type = new ComboBox { Width = 110, DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly UCDG ucdg = new UCDG { Dock = DockStyle.Fill };
         private readonly FlowLayoutPanel panel1 = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34, Padding = new Padding(3) };
         private readonly StatusStrip statusStrip1 = new StatusStrip();
@@ -26,10 +28,11 @@ namespace velnovan.bus.erp.sale.contract.template
             Text = "合同模板";
             Width = 1100;
             Height = 640;
-            panel1.Controls.AddRange(new Control[] { Caption("目录"), cBox_dir, Caption("名称/简拼"), tBox_name, Caption("新目录名"), tBox_dirName });
+            panel1.Controls.AddRange(new Control[] { Caption("目录"), cBox_dir, Caption("名称/简拼"), tBox_name, Caption("新目录名"), tBox_dirName, Caption("模板类型"), cBox_type });
             AddLink("查询(F5)", Frm_QueryData);
             AddLink("新增目录", AddDir);
             AddLink("删除目录", DelDir);
+            AddLink("新增", Add);
             AddLink("删除", Del);
             Controls.Add(ucdg);
             Controls.Add(panel1);
@@ -55,6 +58,8 @@ namespace velnovan.bus.erp.sale.contract.template
         {
             base.InitForm();
             LoadDirs();
+            // 模板类型：1销售合同，3标准特殊条款 (XsContractTemplateAdd)
+            InitCombobox(cBox_type, new List<ComboboxDic> { new ComboboxDic { ID = "1", Name = "销售合同" }, new ComboboxDic { ID = "3", Name = "标准特殊条款" } });
             cBox_dir.SelectedIndexChanged += (s, e) => Frm_QueryData();
             ucdg.BindEvents((dg, pageNum, pageSize) => Exec("查询数据", () =>
             {
@@ -78,6 +83,21 @@ namespace velnovan.bus.erp.sale.contract.template
                 var item = ucdg.CurrentRow?.DataBoundItem as XsContractTemplate;
                 if (item == null || !MessageBoxAsk("确定删除选中的记录吗？", "删除")) return;
                 erpApi.XsContractTemplateDel(item.id);
+                Frm_QueryData();
+            });
+        }
+
+        private void Add()
+        {
+            Exec("新增", () =>
+            {
+                var dir = cBox_dir.SelectedItem as XsContractTemplate;
+                if (dir == null) return;
+                string filePath = velnovan.Common.Common.API.SelectFile("");
+                if (string.IsNullOrEmpty(filePath)) return;
+                var file = erpApi.UploadFile(filePath);
+                if (file == null) return;
+                erpApi.XsContractTemplateAdd(dir.id, int.Parse((cBox_type.SelectedItem as ComboboxDic).ID), file.name, GetJPM(file.name), file.sid, file.suffix);
                 Frm_QueryData();
             });
         }
