@@ -7,6 +7,7 @@ using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.bus.common.common.Inventory;
 using velnovan.bus.common.common.Item;
+using velnovan.bus.common.common.Price;
 using velnovan.bus.erp.common.common.Account;
 using velnovan.bus.erp.common.common.Purchase;
 using velnovan.bus.erp.common.common.Stock;
@@ -77,7 +78,7 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void The_stock_account_lists_every_entry_when_opened_from_the_menu()
+        public void The_stock_account_lists_the_entries_of_the_chosen_type()
         {
             using (ErpStandIn.SignedIn())
             {
@@ -85,8 +86,66 @@ namespace velnovan.Tests
                 var messages = ErpStandIn.OnUiThread(() => dg = Grid(ErpSession.Open(new Frm_Account(new Permission()))));
 
                 Assert.Empty(messages);
-                Assert.Equal(new[] { "RK20261201001", "CK20261202001" }, dg.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orderCode"].Value));
+                Assert.Equal(new[] { "RK20261201001" }, dg.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orderCode"].Value));
+                ErpStandIn.Find<ComboBox>(dg.FindForm(), "cBox_Type").SelectedValue = "50";
+                Assert.Equal(new[] { "CK20261202001" }, dg.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orderCode"].Value));
                 dg.FindForm().Close();
+            }
+        }
+
+        [Fact]
+        public void The_stock_list_shows_the_material_named_in_its_filter()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Frm_Stock form = null;
+                var messages = ErpStandIn.OnUiThread(() => form = ErpSession.Open(new Frm_Stock(new Permission())));
+                ErpSession.Field<TextBox>(form, "tBox_itemName").Text = "中砂";
+                form.Frm_QueryData();
+
+                Assert.Empty(messages);
+                Assert.Equal(new[] { "SZ01" }, Grid(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["code"].Value));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void A_material_picked_on_a_price_order_is_added_as_a_line_at_its_new_price()
+        {
+            using (ErpStandIn.SignedIn())
+            using (var timer = new Timer { Interval = 50 })
+            {
+                // The first picker takes the sand by a double click; the one that opens after the line is added is closed.
+                bool picked = false;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var picker in Application.OpenForms.OfType<Frm_PriceItem>().Where(f => f.Visible).ToList())
+                    {
+                        var items = Grid(picker);
+                        if (picked || items.Rows.Count < 2) picker.Close();
+                        else
+                        {
+                            picked = true;
+                            items.CurrentCell = items.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                            ErpStandIn.Call(items, "OnCellDoubleClick", new DataGridViewCellEventArgs(items.CurrentCell.ColumnIndex, 1));
+                        }
+                    }
+                };
+                timer.Start();
+                Frm_PriceDetails form = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    form = ErpSession.Open(new Frm_PriceDetails(1));
+                    ErpStandIn.Find<Button>(form, "btn_Add").PerformClick();
+                    ErpStandIn.Find<NumericUpDown>(form, "nDown_key_newPrice").Value = 98;
+                    ErpStandIn.Find<Button>(form, "btn_Add").PerformClick();
+                });
+
+                Assert.Empty(messages);
+                var line = Grid(form).Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("中砂", line.Cells["itemName"].Value);
+                Assert.Equal(98m, line.Cells["price"].Value);
+                form.Close();
             }
         }
 
