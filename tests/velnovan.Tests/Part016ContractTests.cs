@@ -339,6 +339,29 @@ namespace velnovan.Tests
     
 
         [Fact]
+        public void A_new_invoice_reopens_waiting_to_be_applied_for_with_adding_its_invoices_open()
+        {
+            using (var session = new ErpSession(""))
+            {
+                long id;
+                using (var form = ErpSession.Open(new velnovan.bus.common.common.contract.invoice.Frm_invoiceUpdate(0)))
+                {
+                    Click(form, "tlbl_update_Click");
+                    id = form.ID;
+                    form.Close();
+                }
+                using (var form = ErpSession.Open(new velnovan.bus.common.common.contract.invoice.Frm_invoiceUpdate(id)))
+                {
+                    Pump();
+                    Assert.Equal("待申请", ErpStandIn.Find<Label>(form, "label_state").Text);
+                    Assert.True(ErpSession.Field<ToolStripStatusLabel>(form, "tlbl_addInvoice").Enabled);
+                    form.Close();
+                }
+                Assert.Equal(new[] { "添加数据成功！" }, session.Messages);
+            }
+        }
+
+        [Fact]
         public void Deleting_a_water_rate_names_its_supplier_in_the_question()
         {
             using (var session = new ErpSession(",\"manu_item_water_rate\":[{\"id\":4,\"manuId\":1,\"manuName\":\"某砂石有限公司\",\"itemId\":1,\"itemName\":\"中砂\",\"waterRate\":4.5,\"effectiveTime\":\"2026-12-01 00:00:00\"}]"))
