@@ -362,6 +362,20 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void An_invoice_applied_for_after_a_yes_waits_to_be_invoiced()
+        {
+            using (var session = new ErpSession(",\"contractinvoice\":[{\"id\":1,\"contractId\":1,\"state\":1,\"paymentAmount\":1200,\"outInvoiceMonth\":\"2026-12-01 00:00:00\",\"useInvoiceDate\":\"2026-12-10 00:00:00\"}]"))
+            using (var form = ErpSession.Open(new velnovan.bus.common.common.contract.invoice.Frm_invoiceUpdate(1)))
+            {
+                Click(form, "tlbl_application_Click");
+                Assert.Equal(new[] { "确认申请吗？" }, session.Messages);
+                Assert.Equal(2, session.Api.XsContractInvoiceGetList(new Dictionary<string, object>(), 0, 0).rows.Single().state);
+                Assert.Equal("待开票", ErpStandIn.Find<Label>(form, "label_state").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void Deleting_a_water_rate_names_its_supplier_in_the_question()
         {
             using (var session = new ErpSession(",\"manu_item_water_rate\":[{\"id\":4,\"manuId\":1,\"manuName\":\"某砂石有限公司\",\"itemId\":1,\"itemName\":\"中砂\",\"waterRate\":4.5,\"effectiveTime\":\"2026-12-01 00:00:00\"}]"))
