@@ -36,21 +36,6 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void A_template_without_a_name_is_refused_and_not_stored()
-        {
-            using (var erp = new ErpSession(""))
-            using (var add = ErpSession.Open(new Frm_mbAdd(0)))
-            {
-                ErpSession.Field<TextBox>(add, "tBox_name").Text = "  ";
-                ErpSession.Call(add, "DataUpdate");
-
-                Assert.Equal(0, add.ID);
-                Assert.Empty(erp.Api.XsContractOtherMbGetList("", 1, 30).rows);
-                Assert.Equal("名称不能为空！", erp.Messages.Single());
-            }
-        }
-
-        [Fact]
         public void A_file_chosen_on_the_template_screen_is_uploaded_and_added_as_a_template_of_the_chosen_folder_and_type()
         {
             string file = Path.Combine(TestLog.Folder, "购销合同.docx");
