@@ -65,6 +65,27 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_purchase_order_approved_after_a_yes_leaves_the_waiting_list_for_the_approved_one()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Frm_purchase form = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    form = ErpSession.Open(new Frm_purchase(new Permission()));
+                    Grid(form).CurrentCell = Grid(form).Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    ErpStandIn.Call(form, "tItem_approve_Click", null, System.EventArgs.Empty);
+                }, DialogResult.Yes);
+
+                Assert.Equal(new[] { "您真的要对采购单CG20261201001，进行审核操作吗？" }, messages);
+                Assert.Equal(0, Grid(form).Rows.Count);
+                ErpStandIn.Find<RadioButton>(form, "rBtn_approve").Checked = true;
+                Assert.Contains("CG20261201001", Grid(form).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["code"].Value));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void The_stocktake_list_shows_each_stocktakes_code()
         {
             using (ErpStandIn.SignedIn())
