@@ -65,6 +65,7 @@ namespace velnovan.Tests
                 }
                 Assert.Contains(server.Requests, q => q.Url.EndsWith("/contract_template/add_template")
                     && q.Body == "{\"dirId\":3,\"templateType\":3,\"name\":\"购销合同\",\"nameJpm\":\"GXHT\",\"fileSid\":\"f9\",\"suffix\":\"docx\"}");
+                velnovan.CustomControl.WinForm.BaseForm.erpApi = null;
             }
         }
 
