@@ -87,6 +87,26 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void The_weighbridge_tries_the_serial_port_of_this_computer()
+        {
+            using (var server = Start(true))
+            {
+                string log = null;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new Frm_WeighBridgeTest(Menu);
+                    form.Show();
+                    Application.DoEvents();
+                    log = ErpStandIn.Find<RichTextBox>(form, "rBox_log").Text;
+                    form.Close();
+                });
+
+                Assert.Contains("正在打开串口", log);
+                Assert.DoesNotContain("没有此参数的串口信息", log);
+            }
+        }
+
+        [Fact]
         public void A_garbled_scale_frame_reads_as_no_weight()
         {
             using (var server = Start(true))
@@ -234,9 +254,9 @@ namespace velnovan.Tests
         public void The_age_list_shows_the_server_lines_under_the_columns_its_header_names()
         {
             using (var server = Start(true,
-                ("weighitemlist", "{\"id\":1,\"gysmc\":\"华新水泥\",\"mx\":\"P.O42.5\",\"sywfdk\":1000,\"cj\":0,\"byfse\":5000,\"byfk\":3000,\"bymwfdk\":3000}")))
+                ("weighitemlist_age", "{\"id\":1,\"gysmc\":\"华新水泥\",\"mx\":\"P.O42.5\",\"sywfdk\":1000,\"cj\":0,\"byfse\":5000,\"byfk\":3000,\"bymwfdk\":3000}")))
             {
-                string[] columns = null; object supplier = null;
+                string[] columns = null; object supplier = null; int rows = 0;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
                     var form = new velnovan.bus.erp.WeighBridge.item.Frm_wbItemDetails(Menu);
@@ -245,12 +265,14 @@ namespace velnovan.Tests
                     var dg = ErpStandIn.Find<DataGridView>(form, "dg_list");
                     columns = dg.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
                     supplier = dg.Rows[0].Cells["gysmc"].FormattedValue;
+                    rows = dg.Rows.Count;
                     form.Close();
                 });
 
                 Assert.Empty(messages);
                 Assert.Equal(new[] { "供应商名称", "明细", "上月未付款", "超计", "本月合计金额", "本月已付款", "本月未付款" }, columns);
                 Assert.Equal("华新水泥", supplier);
+                Assert.Equal(1, rows);
             }
         }
 
@@ -368,7 +390,7 @@ namespace velnovan.Tests
 
                 Assert.Equal("Frm_wbItemAccountUpdate", window);
                 Assert.Equal("添加数据成功！", Assert.Single(messages));
-                var saved = Assert.Single(BaseForm.erpApi.WbWeighItemAccountGetList(false, DateTime.Now, DateTime.Now, "", 0, 0).rows);
+                var saved = Assert.Single(BaseForm.erpApi.WbWeighItemAccountGetList(false, DateTime.Now, DateTime.Now, "海螺水泥", 0, 0).rows);
                 Assert.Equal(6, saved.manuId);
                 Assert.Equal("海螺水泥", saved.manuName);
             }
@@ -385,6 +407,43 @@ namespace velnovan.Tests
                 Assert.Equal("Frm_wbItemAccountAdd", window);
                 Assert.Empty(messages);
                 Assert.Equal(250.5m, owed);
+            }
+        }
+
+        [Fact]
+        public void A_settled_statement_opens_as_settled()
+        {
+            using (var server = Start(true, ("weighitemaccount", Statement)))
+            {
+                bool settled = false;
+                var (_, asked) = OnStatementWindow("结算", null);
+                OnStatementWindow(null, statement => settled = ErpStandIn.Find<CheckBox>(statement, "chBox_isAccount").Checked);
+
+                Assert.Equal(new[] { "确定结算对账单【DZ001】吗？" }, asked);
+                Assert.True(settled);
+            }
+        }
+
+        [Fact]
+        public void A_weighing_marked_printed_shows_as_printed()
+        {
+            using (var server = Start(true, ("weighweighinglist", "{\"id\":1,\"weighNo\":\"CZ001\",\"isPrint\":0}")))
+            {
+                object printed = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new velnovan.bus.erp.WeighBridge.weighingList.Frm_weighingList(Menu);
+                    form.Show();
+                    Application.DoEvents();
+                    var dg = form.Controls.OfType<velnovan.CustomControl.UCDG>().Single().DG;
+                    dg.Rows[0].Selected = true;
+                    form.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "标记已打印").PerformClick();
+                    printed = dg.Rows[0].Cells["isPrint"].Value;
+                    form.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.Equal(1, printed);
             }
         }
 
