@@ -247,6 +247,23 @@ namespace velnovan.Tests
     
 
         [Fact]
+        public void The_contract_lists_toolbar_shows_its_buttons_below_its_filters()
+        {
+            using (ErpStandIn.SignedIn())
+            using (var form = new velnovan.bus.common.common.contract.statistics.Frm_ContractList(null) { ShowInTaskbar = false })
+            {
+                form.Show();
+                Pump();
+                var filters = ErpStandIn.Find<GroupBox>(form, "groupBox1");
+                var quote = ErpStandIn.Find<velnovan.CustomControl.UC.UCBtn>(form, "ucBtn_priceOrder");
+                var shown = filters.RectangleToClient(quote.RectangleToScreen(quote.ClientRectangle));
+                Assert.True(filters.ClientRectangle.Contains(shown));
+                Assert.True(shown.Top >= ErpStandIn.Find<TextBox>(form, "tBox_salemanName").Bottom);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void A_price_confirmed_as_tax_exclusive_is_marked_against_the_tax_exclusive_price()
         {
             using (ErpStandIn.SignedIn())
@@ -314,6 +331,43 @@ namespace velnovan.Tests
             }
         }
     
+
+        [Fact]
+        public void A_new_invoice_reopens_waiting_to_be_applied_for_with_adding_its_invoices_open()
+        {
+            using (var session = new ErpSession(""))
+            {
+                long id;
+                using (var form = ErpSession.Open(new velnovan.bus.common.common.contract.invoice.Frm_invoiceUpdate(0)))
+                {
+                    Click(form, "tlbl_update_Click");
+                    id = form.ID;
+                    form.Close();
+                }
+                using (var form = ErpSession.Open(new velnovan.bus.common.common.contract.invoice.Frm_invoiceUpdate(id)))
+                {
+                    Pump();
+                    Assert.Equal("待申请", ErpStandIn.Find<Label>(form, "label_state").Text);
+                    Assert.True(ErpSession.Field<ToolStripStatusLabel>(form, "tlbl_addInvoice").Enabled);
+                    form.Close();
+                }
+                Assert.Equal(new[] { "添加数据成功！" }, session.Messages);
+            }
+        }
+
+        [Fact]
+        public void An_invoice_applied_for_after_a_yes_waits_to_be_invoiced()
+        {
+            using (var session = new ErpSession(",\"contractinvoice\":[{\"id\":1,\"contractId\":1,\"state\":1,\"paymentAmount\":1200,\"outInvoiceMonth\":\"2026-12-01 00:00:00\",\"useInvoiceDate\":\"2026-12-10 00:00:00\"}]"))
+            using (var form = ErpSession.Open(new velnovan.bus.common.common.contract.invoice.Frm_invoiceUpdate(1)))
+            {
+                Click(form, "tlbl_application_Click");
+                Assert.Equal(new[] { "确认申请吗？" }, session.Messages);
+                Assert.Equal(2, session.Api.XsContractInvoiceGetList(new Dictionary<string, object>(), 0, 0).rows.Single().state);
+                Assert.Equal("待开票", ErpStandIn.Find<Label>(form, "label_state").Text);
+                form.Close();
+            }
+        }
 
         [Fact]
         public void Deleting_a_water_rate_names_its_supplier_in_the_question()
