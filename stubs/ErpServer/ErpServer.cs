@@ -50,7 +50,8 @@ namespace ErpServer
         /// record takes from another of its fields ("id") or from the record that its ...Id names
         /// ("dictType.dictKey": the dictType of its dictTypeId), textCalls the posted lists kept as
         /// JSON text, unsetCalls the ...Time fields whose posted 0 is no time (kept as null),
-        /// idZeroCalls the ...Id arguments whose 0 is a value (lines of head 0), sourceCalls the
+        /// idZeroCalls the ...Id arguments whose 0 is a value (lines of head 0), importCalls the
+        /// records a call copies (see Store), sourceCalls the
         /// resource whose records a call reads (a report's lines of their own). The lists of the
         /// data.json beside this program hold for any other data file too.
         /// </summary>
@@ -313,6 +314,22 @@ namespace ErpServer
                     saved.Add(record);
                 }
                 return Ok(items != null ? (JToken)saved : saved[0]);
+            }
+            // importCalls copy the records that "from" matches, their fields that "set" names taking
+            // the posted arguments (a contract's lines from the template lines, headId from contractId).
+            if (Rule("importCalls", call) is JObject import)
+            {
+                long next = records.Select(r => (long?)Field(r, "id") ?? 0).DefaultIfEmpty(0).Max();
+                var copies = records.Where(r => Matches(r, (JObject)import["from"])).Select(r => (JObject)r.DeepClone()).ToList();
+                foreach (JObject copy in copies)
+                {
+                    copy["id"] = ++next;
+                    foreach (JProperty set in ((JObject)import["set"]).Properties())
+                        copy[set.Name] = long.TryParse((string)args[(string)set.Value], out long number) ? number : args[(string)set.Value];
+                    copy["createTime"] = copy["updateTime"] = now;
+                }
+                records.AddRange(copies);
+                return Ok(new JArray(copies));
             }
             JObject state = Rule("stateCalls", call) as JObject;
             if (state != null || verb.StartsWith("edit") || verb.StartsWith("update") || verb.StartsWith("set_") || verb.StartsWith("switch_") || Named("editCalls").Contains(call))

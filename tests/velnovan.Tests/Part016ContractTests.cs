@@ -400,9 +400,9 @@ namespace velnovan.Tests
                 });
                 var ucdg = Find<velnovan.CustomControl.UCDG>(list).Single();
                 Assert.Empty(messages);
-                // The first data's template line (head 0) and the new one; contract 1's line is not a template.
-                Assert.Equal(new[] { 2L, 3L }, ucdg.DG.Rows.Cast<DataGridViewRow>().Select(r => ((velnovan.api.orm.erp.modular.xsht.model.ContractLine)r.DataBoundItem).id));
-                Assert.Equal(2, ucdg.Total);
+                // The first data's template lines (head 0) and the new one; contract 1's line is not a template.
+                Assert.Equal(new[] { 2L, 3L, 4L }, ucdg.DG.Rows.Cast<DataGridViewRow>().Select(r => ((velnovan.api.orm.erp.modular.xsht.model.ContractLine)r.DataBoundItem).id));
+                Assert.Equal(3, ucdg.Total);
                 list.Close();
             }
         }
@@ -437,6 +437,28 @@ namespace velnovan.Tests
                 Assert.DoesNotContain(messages, m => m.Contains("错误"));
                 Assert.Contains("2027年1月基准价", rows.Select(r => ((velnovan.api.orm.erp.modular.xsht.model.XsBasePrice)r.DataBoundItem).baseName));
                 list.Close();
+            }
+        }
+
+        [Fact]
+        public void A_contract_added_in_its_window_takes_the_template_lines_when_its_base_prices_are_imported()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Form prices = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var add = ErpSession.Open(new velnovan.bus.common.common.contract.add.Frm_contractUpdate(0));
+                    ErpSession.Field<TextBox>(add, "tBox_sellProjectName").Text = "江南花园三期";
+                    ErpSession.Call(add, "Save");
+                    prices = ErpSession.Open(new velnovan.bus.common.common.contract.price.concrete.Frm_concretePrice(2, null));
+                    ErpSession.Call(prices, "ImportPrice");
+                }, DialogResult.Yes);
+                Assert.Equal("您真的要导入基价吗？", Assert.Single(messages));
+                Assert.Equal("江南花园三期", BaseForm.erpApi.XsContractHeadGetModel(2).sellProjectName);
+                var lines = ErpSession.Field<velnovan.CustomControl.UCDG>(prices, "ucdg_price").DG.Rows.Cast<DataGridViewRow>();
+                Assert.Equal(new[] { "C30", "C35" }, lines.Select(r => ((velnovan.api.orm.erp.modular.xsht.model.ContractLine)r.DataBoundItem).productionLevel));
+                prices.Close();
             }
         }
     }
