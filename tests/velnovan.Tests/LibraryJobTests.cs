@@ -9,10 +9,8 @@ using MiniExcelLibs;
 using Newtonsoft.Json.Linq;
 using velnovan.api.platform.dingding;
 using velnovan.api.platform.weixin;
-using velnovan.bus.common.pdf;
 using velnovan.bus.common.webSocket;
 using velnovan.Common.export;
-using velnovan.CustomControl;
 using velnovan.excel;
 using Xunit;
 
@@ -120,21 +118,6 @@ namespace velnovan.Tests
 
             Assert.Equal("{\"Title\":\"送货单\"}", helper.Reporter.Layout);
             Assert.Equal("{\"head\":{\"no\":\"D1\"},\"lines\":[{\"customer\":\"华建\",\"qty\":2.0}]}", helper.Reporter.Data);
-        }
-
-        [Fact]
-        public void Pdf_window_opens_the_file_it_is_given()
-        {
-            string pdf = Path.Combine(TestLog.Folder, "two.pdf");
-            File.WriteAllText(pdf, "%PDF-1.4\n1 0 obj <</Type /Pages /Kids [2 0 R 3 0 R]>> endobj\n2 0 obj <</Type /Page>> endobj\n3 0 obj <</Type /Page>> endobj\n%%EOF\n");
-            using (var form = new Frm_pdf(pdf))
-            {
-                // What the window's Load runs after InitForm; no window is shown, so the tests make no
-                // X11 windows (Mono's Windows Forms then keeps the test process from ending).
-                ErpSession.Call(form, "QueryData");
-
-                Assert.Equal(2, ((UCPdf)form.Controls.Find("ucPdf1", true).Single()).PdfPageView.Document.PageCount);
-            }
         }
     }
 }

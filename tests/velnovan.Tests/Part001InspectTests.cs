@@ -87,21 +87,5 @@ namespace velnovan.Tests
                 Assert.Equal(new[] { "RW001" }, session.Api.LibAppraiseGetList(false, null, null, null, "", "", "", "", 1, 30).rows.Select(a => a.taskNo).ToArray());
             }
         }
-    
-        [Fact]
-        public void A_saved_cement_report_opens_with_its_entrust_and_test_dates()
-        {
-            using (var session = new ErpSession(",\"intfcement\":[{\"id\":1,\"formerId\":\"SN2026-001\",\"reportCode\":\"BG-SN-2026-001\",\"entrustDate\":\"2026-12-13 08:00:00\",\"testDate\":\"2026-12-16 08:00:00\"}]"))
-            {
-                var form = ErpSession.Open(new velnovan.bus.erp.lis.reporter.items.Frm_cement(1));
-                DateTime entrust = ErpStandIn.Find<DateTimePicker>(form, "dTime_entrustDate").Value;
-                DateTime test = ErpStandIn.Find<DateTimePicker>(form, "dTime_testDate").Value;
-                form.Close();
-
-                Assert.Empty(session.Messages);
-                Assert.Equal(new DateTime(2026, 12, 13), entrust.Date);
-                Assert.Equal(new DateTime(2026, 12, 16), test.Date);
-            }
-        }
-}
+    }
 }

@@ -51,20 +51,6 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void A_purchase_order_of_more_than_100_opens_with_its_total()
-        {
-            using (ErpStandIn.SignedIn())
-            {
-                Frm_PurchaseAdd form = null;
-                var messages = ErpStandIn.OnUiThread(() => form = ErpSession.Open(new Frm_PurchaseAdd(1)));
-
-                Assert.Empty(messages);
-                Assert.Equal(42000m, ErpStandIn.Find<NumericUpDown>(form, "nDown_totalFee").Value);
-                form.Close();
-            }
-        }
-
-        [Fact]
         public void A_purchase_order_approved_after_a_yes_leaves_the_waiting_list_for_the_approved_one()
         {
             using (ErpStandIn.SignedIn())

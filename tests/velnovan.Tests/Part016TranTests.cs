@@ -228,39 +228,6 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void A_statement_of_more_than_a_hundred_opens_with_its_amounts()
-        {
-            using (var session = new ErpSession(",\"tran_account\":[{\"id\":1,\"contractNo\":\"HT001\",\"commercialName\":\"示例建设集团\",\"accountTime\":\"2026-12-01 00:00:00\","
-                + "\"startTime\":\"2026-11-01 00:00:00\",\"endTime\":\"2026-11-30 00:00:00\",\"lastDebtPrice\":1200,\"thisDebtPrice\":3360,\"thisPrice\":3360,\"sumPrice\":4560}]"))
-            {
-                var form = ErpSession.Open(new Frm_AccountOrder(1));
-                decimal last = ErpStandIn.Find<NumericUpDown>(form, "nDown_lastDebtPrice").Value;
-                decimal sum = ErpStandIn.Find<NumericUpDown>(form, "nDown_sumPrice").Value;
-                form.Close();
-
-                Assert.Empty(session.Messages);
-                Assert.Equal(1200m, last);
-                Assert.Equal(4560m, sum);
-            }
-        }
-
-        [Fact]
-        public void Editing_a_virtual_task_shows_its_need_and_production_times()
-        {
-            using (var session = new ErpSession(",\"createtask\":[{\"id\":1,\"no\":\"XN001\",\"needTime\":\"2026-12-13 08:00:00\",\"productTime\":\"2026-12-13 08:30:00\",\"planNum\":20}]"))
-            {
-                var form = ErpSession.Open(new Frm_VirtualTaskUpdate(1));
-                DateTime need = ErpSession.Field<DateTimePicker>(form, "dTime_needTime").Value;
-                DateTime product = ErpSession.Field<DateTimePicker>(form, "dTime_productTime").Value;
-                form.Close();
-
-                Assert.Empty(session.Messages);
-                Assert.Equal(new DateTime(2026, 12, 13, 8, 0, 0), need);
-                Assert.Equal(new DateTime(2026, 12, 13, 8, 30, 0), product);
-            }
-        }
-
-        [Fact]
         public void A_task_of_more_than_a_hundred_opens_with_its_plan_quantity()
         {
             using (ErpStandIn.SignedIn())

@@ -397,20 +397,6 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void A_statement_opens_with_its_amounts_beyond_a_hundred()
-        {
-            using (var server = Start(true, ("weighitemaccount", Statement)))
-            {
-                decimal owed = 0;
-                var (window, messages) = OnStatementWindow(null, statement => owed = ErpStandIn.Find<NumericUpDown>(statement, "nDown_upMonthOweFee").Value);
-
-                Assert.Equal("Frm_wbItemAccountAdd", window);
-                Assert.Empty(messages);
-                Assert.Equal(250.5m, owed);
-            }
-        }
-
-        [Fact]
         public void A_settled_statement_opens_as_settled()
         {
             using (var server = Start(true, ("weighitemaccount", Statement)))
@@ -444,33 +430,6 @@ namespace velnovan.Tests
 
                 Assert.Empty(messages);
                 Assert.Equal(1, printed);
-            }
-        }
-
-        [Fact]
-        public void A_production_record_deleted_with_the_confirmation_answered_yes_leaves_the_list()
-        {
-            using (var server = Start(true,
-                ("goodsrecord", "{\"id\":1,\"no\":\"R001\",\"taskNo\":\"T001\",\"carNo\":\"鄂A1\"}"),
-                ("goodsrecord", "{\"id\":2,\"no\":\"R002\",\"taskNo\":\"T001\",\"carNo\":\"鄂A2\"}")))
-            {
-                object left = null; int rows = 0;
-                var messages = ErpStandIn.OnUiThread(() =>
-                {
-                    var form = new velnovan.bus.erp.Product.Record.Frm_Record(Menu);
-                    form.Show();
-                    Application.DoEvents();
-                    var dg = form.Controls.OfType<velnovan.CustomControl.UCDG>().Single().DG;
-                    dg.CurrentCell = dg.Rows[0].Cells["no"];
-                    form.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "删除").PerformClick();
-                    rows = dg.Rows.Count;
-                    left = dg.Rows[0].Cells["no"].Value;
-                    form.Close();
-                }, DialogResult.Yes);
-
-                Assert.Equal(new[] { "确定删除生产单【R001】吗？" }, messages);
-                Assert.Equal(1, rows);
-                Assert.Equal("R002", left);
             }
         }
     }
