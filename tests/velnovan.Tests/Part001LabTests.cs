@@ -169,7 +169,7 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void The_complete_print_previews_the_sample_ratio_appraisal_and_certificate_with_their_signers()
+        public void The_complete_print_previews_the_sample_ratio_appraisal_certificate_and_raw_material_report()
         {
             using (var server = ErpStandIn.SignedIn())
             {
@@ -187,16 +187,24 @@ namespace velnovan.Tests
                                 shown.Add(ErpSession.Field<RichTextBox>(preview, "rBox_data").Text);
                                 preview.Close();
                             }
+                            foreach (var pdf in Application.OpenForms.OfType<velnovan.bus.common.pdf.Frm_pdf>().ToList())
+                            {
+                                shown.Add(System.IO.File.ReadAllText(pdf.Pdf));
+                                pdf.Close();
+                            }
                         };
                         timer.Start();
                         foreach (string link in new[] { "llbl_ratioDesignReporter_LinkClicked", "llbl_appraisal_LinkClicked", "llbl_factoryCertificate_LinkClicked" })
                             ErpStandIn.Call(form, link, form, null);
+                        ErpSession.Call(ErpStandIn.Find<LinkLabel>(form, "llbl_thin"), "OnClick", EventArgs.Empty);
                     }
                     form.Close();
                 });
 
                 Assert.Empty(messages);
-                Assert.Equal(3, shown.Count);
+                Assert.Equal(4, shown.Count);
+                // 原材料: the sample thin report's file, downloaded and opened in the PDF window.
+                Assert.StartsWith("%PDF-1.4", shown[3]);
                 Assert.Contains("\"checkUser\":\"系统管理员\"", shown[0]);
                 Assert.Contains("\"supplyInspector\":\"系统管理员\"", shown[2]);
             }
