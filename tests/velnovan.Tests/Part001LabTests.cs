@@ -228,5 +228,31 @@ namespace velnovan.Tests
                 Assert.Equal("HGZ2026-001", code);
             }
         }
+
+        [Fact]
+        public void An_inspection_record_fills_the_chosen_template_with_the_task_and_is_added_with_the_filled_file()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var edit = new velnovan.bus.erp.lis.inspectData.Frm_inspectDataUpdate();
+                    edit.Show();
+                    edit.Task = BaseForm.erpApi.ProductTaskPlanGetList(false, false, null, null, "RW20261213001", "", "", -1, 1, 30, "", "", "").rows.Single();
+                    edit.Template = BaseForm.erpApi.LibInspectTemplateGetModel(1);
+                    ErpStandIn.Find<TextBox>(edit, "tBox_taskId").Text = edit.Task.taskId.ToString();
+                    ErpStandIn.Find<TextBox>(edit, "tBox_taskNo").Text = edit.Task.taskNo;
+                    ErpStandIn.Find<TextBox>(edit, "tBox_templateId").Text = "1";
+                    ErpStandIn.Find<TextBox>(edit, "tBox_templateName").Text = edit.Template.templateName;
+                    edit.DataAddAndUpdate();
+                });
+
+                Assert.Equal(new[] { "添加数据成功！" }, messages);
+                var added = BaseForm.erpApi.LibInspectDataGetList("", "RW20261213001", "试块送检表", 1, 30).rows.Single(d => d.fileSid != null);
+                var docx = new System.IO.Compression.ZipArchive(new System.IO.MemoryStream(BaseForm.erpApi.getSource(added.fileSid).fileContent));
+                string filled = new System.IO.StreamReader(docx.GetEntry("word/document.xml").Open()).ReadToEnd();
+                Assert.Contains("任务单：RW20261213001", filled);
+            }
+        }
     }
 }
