@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -40,6 +41,8 @@ namespace velnovan.Tests
         {
             string file = Path.Combine(TestLog.Folder, "购销合同.docx");
             File.WriteAllText(file, "合同");
+            // Mono's file dialog opens in the desktop folder and refuses a choice while that folder is missing.
+            Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop));
             using (var server = new LocalServer
             {
                 Reply = (r, b) => r.Url.AbsolutePath.EndsWith("/list_template_dir") ? "{\"code\":\"200\",\"total\":1,\"rows\":[{\"id\":3,\"name\":\"买卖合同\"}]}"
@@ -48,12 +51,14 @@ namespace velnovan.Tests
             using (var timer = new Timer { Interval = 50 })
             {
                 velnovan.CustomControl.WinForm.BaseForm.erpApi = new velnovan.api.orm.erp.Function(TestLog.Helper(), velnovan.api.orm.dataContext.ContextType.Http, server.BaseUrl);
-                // The file dialog is answered with the file's path.
+                // The shown file dialog is answered with the file's path (with no entry of its list
+                // chosen: Mono's dialog then opens the chosen folder instead).
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && f.Visible).ToList())
                     {
-                        dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        foreach (ListView files in All(dialog).OfType<ListView>()) files.SelectedItems.Clear();
+                        All(dialog).OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
                         ((Button)dialog.AcceptButton).PerformClick();
                     }
                 };
@@ -68,6 +73,8 @@ namespace velnovan.Tests
                 velnovan.CustomControl.WinForm.BaseForm.erpApi = null;
             }
         }
+
+        private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         private static void Click(Form form, string link)
         {
