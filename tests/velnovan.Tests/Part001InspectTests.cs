@@ -65,7 +65,7 @@ namespace velnovan.Tests
                 });
 
                 Assert.Contains("请选择一条数据后再进行操作！", messages);
-                Assert.Single(BaseForm.erpApi.LibInspectTemplateGetList("", 1, 30).rows);
+                Assert.Equal(2, BaseForm.erpApi.LibInspectTemplateGetList("", 1, 30).rows.Count);
             }
         }
 
