@@ -236,7 +236,7 @@ namespace ErpServer
                 uploads[sid] = file;
                 record = new JObject
                 {
-                    ["id"] = records.Select(r => (long?)Field(r, "id") ?? 0).DefaultIfEmpty(0).Max() + 1,
+                    ["id"] = NextId(records),
                     ["sid"] = sid,
                     ["name"] = Path.GetFileNameWithoutExtension(name.Groups[1].Value),
                     ["suffix"] = Path.GetExtension(name.Groups[1].Value).TrimStart('.'),
@@ -301,7 +301,7 @@ namespace ErpServer
                     JObject old = Find(records, IdOf(item, own));
                     if (old != null) { old.Merge(item, Replace); old["updateTime"] = now; Copy(call, old); saved.Add(old); continue; }
                     JObject record = (JObject)item.DeepClone();
-                    long id = records.Select(r => (long?)Field(r, "id") ?? 0).DefaultIfEmpty(0).Max() + 1;
+                    long id = NextId(records);
                     foreach (JProperty key in record.Properties().Where(k => k.Name.Equals("id", StringComparison.OrdinalIgnoreCase) || k.Name.Equals(own, StringComparison.OrdinalIgnoreCase)).ToList())
                         if (Same(key.Value, 0) || key.Value.Type == JTokenType.Null) key.Value = id;
                     record["id"] = id;
@@ -319,7 +319,7 @@ namespace ErpServer
             // the posted arguments (a contract's lines from the template lines, headId from contractId).
             if (Rule("importCalls", call) is JObject import)
             {
-                long next = records.Select(r => (long?)Field(r, "id") ?? 0).DefaultIfEmpty(0).Max();
+                long next = NextId(records) - 1;
                 var copies = records.Where(r => Matches(r, (JObject)import["from"])).Select(r => (JObject)r.DeepClone()).ToList();
                 foreach (JObject copy in copies)
                 {
@@ -512,6 +512,14 @@ namespace ErpServer
             return item.Properties().Where(p => !Same(p.Value, 0) && p.Value.Type != JTokenType.Null)
                 .OrderBy(p => p.Name.Equals("id", StringComparison.OrdinalIgnoreCase) ? 0 : 1)
                 .FirstOrDefault(p => p.Name.Equals("id", StringComparison.OrdinalIgnoreCase) || p.Name.Equals(own, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
+        /// The id a new record of these records takes: one above the highest.
+        /// </summary>
+        private static long NextId(List<JObject> records)
+        {
+            return records.Select(r => (long?)Field(r, "id") ?? 0).DefaultIfEmpty(0).Max() + 1;
         }
 
         private static JObject Find(List<JObject> records, JProperty id)
