@@ -51,7 +51,8 @@ namespace ErpServer
         /// ("dictType.dictKey": the dictType of its dictTypeId), textCalls the posted lists kept as
         /// JSON text, unsetCalls the ...Time fields whose posted 0 is no time (kept as null),
         /// idZeroCalls the ...Id arguments whose 0 is a value (lines of head 0), importCalls the
-        /// records a call copies (see Store), sourceCalls the
+        /// records a call copies (see Store), itemCalls the lines kept as records of their own
+        /// (see Items), parseCalls the text lists a read answers as lists (see Parsed), sourceCalls the
         /// resource whose records a call reads (a report's lines of their own). The lists of the
         /// data.json beside this program hold for any other data file too.
         /// </summary>
@@ -299,7 +300,7 @@ namespace ErpServer
                 foreach (JObject item in posted.Select(p => Posted(call, p)))
                 {
                     JObject old = Find(records, IdOf(item, own));
-                    if (old != null) { old.Merge(item, Replace); old["updateTime"] = now; Copy(call, old); saved.Add(old); continue; }
+                    if (old != null) { old.Merge(item, Replace); old["updateTime"] = now; Copy(call, old); Items(call, old, own); saved.Add(old); continue; }
                     JObject record = (JObject)item.DeepClone();
                     long id = NextId(records);
                     foreach (JProperty key in record.Properties().Where(k => k.Name.Equals("id", StringComparison.OrdinalIgnoreCase) || k.Name.Equals(own, StringComparison.OrdinalIgnoreCase)).ToList())
@@ -310,6 +311,7 @@ namespace ErpServer
                         foreach (JProperty value in start.Properties().Where(v => record[v.Name] == null || Same(record[v.Name], 0) || record[v.Name].Type == JTokenType.Null))
                             record[value.Name] = value.Value;
                     Copy(call, record);
+                    Items(call, record, own);
                     records.Add(record);
                     saved.Add(record);
                 }
@@ -344,7 +346,8 @@ namespace ErpServer
                     if (named.Count == 0) return Fail("500", "不存在此记录：" + (id?.Value ?? sent));
                     foreach (JObject r in named)
                     {
-                        if (item != null) r.Merge(item, Replace);
+                        // A posted null changes nothing, and adds no field (a price type's unchanged settings).
+                        if (item != null) r.Merge(new JObject(item.Properties().Where(p => p.Value.Type != JTokenType.Null || r.Property(p.Name) != null)), Replace);
                         foreach (JProperty value in state?.Properties() ?? Enumerable.Empty<JProperty>())
                         {
                             // A list of values switches the field to the value after its own (a task on or off).
@@ -353,6 +356,7 @@ namespace ErpServer
                         }
                         r["updateTime"] = now;
                         Copy(call, r);
+                        Items(call, r, own);
                         record = r;
                     }
                 }
@@ -392,7 +396,7 @@ namespace ErpServer
                 reply["head"] = Head(call, found);
                 return reply;
             }
-            if (verb.StartsWith("get") || verb.StartsWith("list") || verb.StartsWith("select") || verb.Contains("all")) return Ok(found.FirstOrDefault());
+            if (verb.StartsWith("get") || verb.StartsWith("list") || verb.StartsWith("select") || verb.Contains("all")) return Ok(Parsed(call, found.FirstOrDefault()));
             return Fail("500", "此服务不办理此调用：/" + path);
         }
 
@@ -482,6 +486,40 @@ namespace ErpServer
                 JObject source = from.Length == 1 ? record : Records(from[0]).FirstOrDefault(r => Same(Field(r, "id"), Field(record, from[0] + "Id")));
                 if (source != null) record[copy.Name] = Field(source, from.Last());
             }
+        }
+
+        /// <summary>
+        /// The lines that itemCalls name in a stored record (a notice's itemList) are also kept as
+        /// the records of their own resource (noticeitem), with the record's id (noticeId), in
+        /// place of the lines it had.
+        /// </summary>
+        private void Items(string call, JObject record, string own)
+        {
+            foreach (JProperty rule in (Rule("itemCalls", call) as JObject)?.Properties() ?? Enumerable.Empty<JProperty>())
+            {
+                if (!(record[rule.Name] is JArray lines)) continue;
+                List<JObject> items = Records((string)rule.Value);
+                items.RemoveAll(i => Same(Field(i, own), record["id"]));
+                foreach (JObject item in lines.Children<JObject>().Select(l => (JObject)l.DeepClone()))
+                {
+                    item["id"] = NextId(items);
+                    item[own] = record["id"];
+                    items.Add(item);
+                }
+            }
+        }
+
+        /// <summary>
+        /// One record as a parseCalls read answers it: the lists it keeps as JSON text (textCalls)
+        /// also under the names the client reads (a base price's pumpList from its pump).
+        /// </summary>
+        private JObject Parsed(string call, JObject record)
+        {
+            if (record == null || !(Rule("parseCalls", call) is JObject lists)) return record;
+            record = (JObject)record.DeepClone();
+            foreach (JProperty list in lists.Properties())
+                if (Field(record, (string)list.Value) is JValue text && text.Type == JTokenType.String) record[list.Name] = JArray.Parse((string)text);
+            return record;
         }
 
         /// <summary>

@@ -33,17 +33,24 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void An_appraisal_saved_with_an_empty_water_binder_ratio_is_listed()
+        public void An_appraisal_saved_with_an_empty_water_binder_ratio_is_listed_and_reopens_with_its_lines()
         {
             using (var server = ErpStandIn.SignedIn())
             {
-                string[] listed = null;
+                string[] listed = null, reopened = null;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
                     var edit = new Frm_appraiseUpdate(0, 0);
                     edit.Show();
-                    ((LibAppraiseRf)ErpStandIn.Find<PropertyGrid>(edit, "pGrid_record").SelectedObject).taskNo = "RW-T9";
+                    var record = (LibAppraiseRf)ErpStandIn.Find<PropertyGrid>(edit, "pGrid_record").SelectedObject;
+                    record.taskNo = "RW-T9";
+                    record.itemList.Add(new LibAppraiseItem { name = "P.O42.5", num = 350 });
                     edit.DataAddAndUpdate();
+                    edit.Close();
+
+                    edit = new Frm_appraiseUpdate(0, edit.ID);
+                    edit.Show();
+                    reopened = ((LibAppraiseRf)ErpStandIn.Find<PropertyGrid>(edit, "pGrid_record").SelectedObject).itemList.Select(l => l.name).ToArray();
                     edit.Close();
 
                     var list = new Frm_appraise(new Permission());
@@ -54,28 +61,40 @@ namespace velnovan.Tests
 
                 Assert.Equal(new[] { "保存数据成功！" }, messages);
                 Assert.Contains("RW-T9", listed);
+                Assert.Equal(new[] { "P.O42.5" }, reopened);
             }
         }
 
         [Fact]
-        public void A_new_notice_posts_the_lines_entered_in_its_line_editor()
+        public void A_new_notice_posts_the_lines_entered_in_its_line_editor_and_reopens_and_saves_again_with_them()
         {
             using (var server = ErpStandIn.SignedIn())
             {
                 long id = 0;
+                string[] reopened = null;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
                     var edit = new Frm_noticeUpdate(0, 0, false);
                     edit.Show();
                     // The line editor adds its lines to the record's list.
-                    ((LibNoticeRf)ErpStandIn.Find<PropertyGrid>(edit, "pGrid_record").SelectedObject).itemList.Add(new LibNoticeItem { name = "P.O42.5", num = 350 });
+                    var lines = ((LibNoticeRf)ErpStandIn.Find<PropertyGrid>(edit, "pGrid_record").SelectedObject).itemList;
+                    lines.Add(new LibNoticeItem { name = "P.O42.5", num = 350 });
+                    lines.Add(new LibNoticeItem { name = "中砂", num = 760 });
                     edit.DataAddAndUpdate();
                     id = edit.ID;
                     edit.Close();
+
+                    edit = new Frm_noticeUpdate(0, id, false);
+                    edit.Show();
+                    reopened = ((LibNoticeRf)ErpStandIn.Find<PropertyGrid>(edit, "pGrid_record").SelectedObject).itemList.Select(l => l.name).ToArray();
+                    edit.DataAddAndUpdate();
+                    edit.Close();
                 });
 
-                Assert.Equal(new[] { "保存数据成功！" }, messages);
+                Assert.Equal(new[] { "保存数据成功！", "保存数据成功！" }, messages);
+                Assert.Equal(new[] { "P.O42.5", "中砂" }, reopened);
                 Assert.Equal("P.O42.5", (string)((JObject)BaseForm.erpApi.LibNoticeGetPrintInfo(id))["itemList"][0]["name"]);
+                Assert.Equal(2, BaseForm.erpApi.LibNoticeItemGetList(id).rows.Count);
             }
         }
 
@@ -129,7 +148,7 @@ namespace velnovan.Tests
                 });
 
                 Assert.Equal(new[] { "新增数据成功！" }, messages);
-                Assert.Equal("RW20261213001", taskNo);
+                Assert.Equal("T20261201001", taskNo);
                 Assert.Equal(2, Briquettes());
             }
         }

@@ -8,6 +8,7 @@ using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.bus.common.common.contract.adjustPrice;
+using velnovan.bus.common.common.contract.collection;
 using velnovan.bus.common.common.contract.details;
 using velnovan.bus.common.common.contract.price;
 using velnovan.bus.common.common.contract.price.special;
@@ -421,21 +422,47 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void A_base_price_saved_with_its_pump_and_special_lists_is_listed()
+        public void A_base_price_saved_with_a_pump_fee_is_listed_and_reopens_with_it()
         {
             using (ErpStandIn.SignedIn())
             {
-                Form list = null;
+                Form list = null, reopened = null;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
                     var form = ErpSession.Open(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePrice(true));
                     ErpSession.Field<TextBox>(form, "tBox_baseName").Text = "2027年1月基准价";
+                    ErpSession.Field<CheckBox>(form, "cBox_bjbTbWm").Checked = true;
+                    ErpSession.Field<TextBox>(form, "tBox_bjbTbWmDj").Text = "25";
                     Click(form, "tlbl_save_Click");
                     list = ErpSession.Open(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePriceList(new Permission { name = "基础价格管理" }));
+                    var saved = ErpSession.Field<velnovan.CustomControl.UCDG>(list, "ucdg_list").DG.Rows.Cast<DataGridViewRow>()
+                        .Select(r => (velnovan.api.orm.erp.modular.xsht.model.XsBasePrice)r.DataBoundItem).Single(p => p.baseName == "2027年1月基准价");
+                    reopened = ErpSession.Open(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePrice(true, saved.id));
                 });
-                var rows = ErpSession.Field<velnovan.CustomControl.UCDG>(list, "ucdg_list").DG.Rows.Cast<DataGridViewRow>();
                 Assert.DoesNotContain(messages, m => m.Contains("错误"));
-                Assert.Contains("2027年1月基准价", rows.Select(r => ((velnovan.api.orm.erp.modular.xsht.model.XsBasePrice)r.DataBoundItem).baseName));
+                Assert.True(ErpSession.Field<CheckBox>(reopened, "cBox_bjbTbWm").Checked);
+                Assert.Equal("25", ErpSession.Field<TextBox>(reopened, "tBox_bjbTbWmDj").Text);
+                reopened.Close();
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void A_collection_of_twenty_thousand_opens_for_distribution_and_five_thousand_is_distributed_to_a_contract()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Frm_contractCollectionDistributeList list = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    list = ErpSession.Open(new Frm_contractCollectionDistributeList(1));
+                    var form = ErpSession.Open(new Frm_contractCollectionDistribute(list.CollectionRecord) { ContractId = 1 });
+                    ErpSession.Field<NumericUpDown>(form, "nDown_price").Value = 5000;
+                    Click(form, "tlbl_save_Click");
+                });
+                Assert.Equal(new[] { "保存成功！" }, messages);
+                Assert.Equal(20000, ErpSession.Field<NumericUpDown>(list, "nDown_paySum").Value);
+                Assert.Contains(BaseForm.erpApi.XsContractCollectionRecordGetListByCollectionRecordId(1).rows, r => r.price == 5000);
                 list.Close();
             }
         }

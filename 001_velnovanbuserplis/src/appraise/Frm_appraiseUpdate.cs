@@ -65,6 +65,7 @@ namespace velnovan.bus.erp.lis.appraise
                 // The server keeps these two as numbers, which Mapper does not copy into the texts.
                 record.waterBinderRatio = model.waterBinderRatio.ToString();
                 record.sandNum = model.sandNum.ToString();
+                record.itemList = erpApi.LibAppraiseItemGetList(ID).rows;
             }
             pGrid_record.SelectedObject = record;
         }

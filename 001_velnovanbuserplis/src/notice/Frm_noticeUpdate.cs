@@ -58,6 +58,7 @@ namespace velnovan.bus.erp.lis.notice
             if (ID > 0)
             {
                 Mapper(erpApi.LibNoticeGetModel(ID), record);
+                record.itemList = erpApi.LibNoticeItemGetList(ID).rows;
             }
             pGrid_record.SelectedObject = record;
         }

@@ -130,6 +130,7 @@ namespace velnovan.bus.common.common.Manu
             // 
             // nDown_wanterRate
             // 
+            this.nDown_wanterRate.DecimalPlaces = 2;
             this.nDown_wanterRate.Location = new System.Drawing.Point(71, 85);
             this.nDown_wanterRate.Name = "nDown_wanterRate";
             this.nDown_wanterRate.Size = new System.Drawing.Size(140, 21);

@@ -221,6 +221,7 @@ namespace velnovan.bus.common.common.contract.collection
             // nDown_paySumWait
             // 
             this.nDown_paySumWait.DecimalPlaces = 2;
+            this.nDown_paySumWait.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_paySumWait.Enabled = false;
             this.nDown_paySumWait.Location = new System.Drawing.Point(84, 200);
             this.nDown_paySumWait.Name = "nDown_paySumWait";
@@ -239,6 +240,7 @@ namespace velnovan.bus.common.common.contract.collection
             // nDown_paySum
             // 
             this.nDown_paySum.DecimalPlaces = 2;
+            this.nDown_paySum.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_paySum.Enabled = false;
             this.nDown_paySum.Location = new System.Drawing.Point(84, 174);
             this.nDown_paySum.Name = "nDown_paySum";
@@ -274,6 +276,7 @@ namespace velnovan.bus.common.common.contract.collection
             // nDown_price
             // 
             this.nDown_price.DecimalPlaces = 2;
+            this.nDown_price.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_price.Location = new System.Drawing.Point(84, 227);
             this.nDown_price.Name = "nDown_price";
             this.nDown_price.Size = new System.Drawing.Size(132, 21);

@@ -272,6 +272,7 @@ namespace velnovan.bus.common.common.contract.collection
             // 
             this.nDown_paySumWait.DecimalPlaces = 2;
             this.nDown_paySumWait.Enabled = false;
+            this.nDown_paySumWait.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_paySumWait.Location = new System.Drawing.Point(269, 40);
             this.nDown_paySumWait.Name = "nDown_paySumWait";
             this.nDown_paySumWait.Size = new System.Drawing.Size(100, 21);
@@ -290,6 +291,7 @@ namespace velnovan.bus.common.common.contract.collection
             // 
             this.nDown_paySum.DecimalPlaces = 2;
             this.nDown_paySum.Enabled = false;
+            this.nDown_paySum.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_paySum.Location = new System.Drawing.Point(269, 14);
             this.nDown_paySum.Name = "nDown_paySum";
             this.nDown_paySum.Size = new System.Drawing.Size(100, 21);

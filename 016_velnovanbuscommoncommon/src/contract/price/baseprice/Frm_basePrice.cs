@@ -830,6 +830,7 @@ namespace velnovan.bus.common.common.contract.price.baseprice
             var contractLines = this.contractLines?.OrderBy(o => o.serial).OrderByDescending(o => o.status).ToList();
             var items = contractLines;
             SetDGColumnAttr(ucdg_price.DG, items, erpApi.GetContractLineColumnAttrs(), false);
+            ucdg_price.Total = items?.Count ?? 0;
         }
 
         private void btn_ok_Click(object sender, EventArgs e)

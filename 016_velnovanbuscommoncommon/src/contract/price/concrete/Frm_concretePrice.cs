@@ -367,6 +367,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
             // gives a null result.
             List<ContractLine> result = list?.OrderBy(o => o.serial).OrderByDescending(o => o.status).ToList();
             SetDGColumnAttr(ucdg_price.DG, result, erpApi.ContractLineColumnAttrs());
+            ucdg_price.Total = result?.Count ?? 0;
 
             Format();
         }
