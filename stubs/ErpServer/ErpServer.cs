@@ -33,9 +33,6 @@ namespace ErpServer
         private readonly Dictionary<string, byte[]> uploads = new Dictionary<string, byte[]>();
         private readonly string filesDir;
 
-        // A posted list (menuIds, roleIds) takes the place of the stored one.
-        private static readonly JsonMergeSettings Replace = new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace };
-
         public string BaseUrl { get; }
 
         /// <summary>
@@ -300,7 +297,7 @@ namespace ErpServer
                 foreach (JObject item in posted.Select(p => Posted(call, p)))
                 {
                     JObject old = Find(records, IdOf(item, own));
-                    if (old != null) { old.Merge(item, Replace); old["updateTime"] = now; Copy(call, old); Items(call, old, own); saved.Add(old); continue; }
+                    if (old != null) { Merge(old, item); old["updateTime"] = now; Copy(call, old); Items(call, old, own); saved.Add(old); continue; }
                     JObject record = (JObject)item.DeepClone();
                     long id = NextId(records);
                     foreach (JProperty key in record.Properties().Where(k => k.Name.Equals("id", StringComparison.OrdinalIgnoreCase) || k.Name.Equals(own, StringComparison.OrdinalIgnoreCase)).ToList())
@@ -346,8 +343,7 @@ namespace ErpServer
                     if (named.Count == 0) return Fail("500", "不存在此记录：" + (id?.Value ?? sent));
                     foreach (JObject r in named)
                     {
-                        // A posted null changes nothing, and adds no field (a price type's unchanged settings).
-                        if (item != null) r.Merge(new JObject(item.Properties().Where(p => p.Value.Type != JTokenType.Null || r.Property(p.Name) != null)), Replace);
+                        if (item != null) Merge(r, item);
                         foreach (JProperty value in state?.Properties() ?? Enumerable.Empty<JProperty>())
                         {
                             // A list of values switches the field to the value after its own (a task on or off).
@@ -471,6 +467,17 @@ namespace ErpServer
             foreach (string name in Rule("unsetCalls", call)?.Values<string>() ?? Enumerable.Empty<string>())
                 if (Same(item[name], 0)) item[name] = null;
             return item;
+        }
+
+        /// <summary>
+        /// A posted record merged into the stored one: a posted list (menuIds, roleIds) takes the
+        /// place of the stored one, and a posted null changes nothing and adds no field (a price
+        /// type's unchanged settings).
+        /// </summary>
+        private static void Merge(JObject record, JObject item)
+        {
+            record.Merge(new JObject(item.Properties().Where(p => p.Value.Type != JTokenType.Null || record.Property(p.Name) != null)),
+                new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
         }
 
         /// <summary>
