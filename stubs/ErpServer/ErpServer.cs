@@ -50,7 +50,8 @@ namespace ErpServer
         /// idZeroCalls the ...Id arguments whose 0 is a value (lines of head 0), importCalls the
         /// records a call copies (see Store), itemCalls the lines kept as records of their own
         /// (see Items), parseCalls the text lists a read answers as lists (see Parsed), sourceCalls the
-        /// resource whose records a call reads (a report's lines of their own). The lists of the
+        /// resource whose records a call reads (a report's lines of their own), balanceCalls the
+        /// balance of a head resource that its lines take up (see Balance). The lists of the
         /// data.json beside this program hold for any other data file too.
         /// </summary>
         public ErpServer(int port, string dataFile)
@@ -210,7 +211,9 @@ namespace ErpServer
             if (verb.EndsWith("_dir") && !verb.Contains("_by_")) resource += "Dir";
             // sourceCalls name the resource whose records a call reads (the weigh items' age lines).
             resource = (string)Rule("sourceCalls", call) ?? resource;
-            return Store(path, call, resource, verb.ToLowerInvariant(), args, items);
+            JObject reply = Store(path, call, resource, verb.ToLowerInvariant(), args, items);
+            Balance();
+            return reply;
         }
 
         /// <summary>
@@ -394,6 +397,30 @@ namespace ErpServer
             }
             if (verb.StartsWith("get") || verb.StartsWith("list") || verb.StartsWith("select") || verb.Contains("all")) return Ok(Parsed(call, found.FirstOrDefault()));
             return Fail("500", "此服务不办理此调用：/" + path);
+        }
+
+        /// <summary>
+        /// The balances that balanceCalls name by the head resource, kept current after every call:
+        /// a head's balance field (a collection's distributePrice) is its total (paySum) less the
+        /// line field (price) of the lines whose ...Id (collectionRecordId) names it, and its state
+        /// the first of the states with no line, the second while some remains and the third when
+        /// none does (未分配, 部分分配, 已分配). A head in another state (已确认) is left as it is.
+        /// </summary>
+        private void Balance()
+        {
+            if (!rules.TryGetValue("balanceCalls", out Dictionary<string, JToken> heads)) return;
+            foreach (KeyValuePair<string, JToken> rule in heads)
+            {
+                string state = (string)rule.Value["state"];
+                List<JToken> states = rule.Value["states"].ToList();
+                foreach (JObject head in Records(rule.Key).Where(h => states.Any(s => Same(s, Field(h, state)))))
+                {
+                    List<JObject> lines = Records((string)rule.Value["lines"]).Where(l => Same(Field(l, (string)rule.Value["by"]), Field(head, "id"))).ToList();
+                    decimal left = ((decimal?)Field(head, (string)rule.Value["total"]) ?? 0) - lines.Sum(l => (decimal?)Field(l, (string)rule.Value["line"]) ?? 0);
+                    head[(string)rule.Value["balance"]] = left;
+                    head[state] = states[lines.Count == 0 ? 0 : left > 0 ? 1 : 2];
+                }
+            }
         }
 
         /// <summary>

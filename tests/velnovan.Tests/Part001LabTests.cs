@@ -121,7 +121,7 @@ namespace velnovan.Tests
         {
             using (var server = ErpStandIn.SignedIn())
             {
-                string taskNo = null;
+                string taskNo = null, specimenSize = null;
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
                     var edit = new Frm_BriquetteUpdate(() => { });
@@ -143,12 +143,14 @@ namespace velnovan.Tests
                         ErpStandIn.Call(edit, "lbl_taskNo_LinkClicked", edit, null);
                     }
                     taskNo = ErpStandIn.Find<TextBox>(edit, "tBox_taskNo").Text;
+                    specimenSize = ErpStandIn.Find<ComboBox>(edit, "cBox_specimenSize").Text;
                     ErpStandIn.Call(edit, "tlbl_saveData_Click", edit, EventArgs.Empty);
                     edit.Close();
                 });
 
                 Assert.Equal(new[] { "新增数据成功！" }, messages);
                 Assert.Equal("T20261201001", taskNo);
+                Assert.Equal("100×100×100", specimenSize);
                 Assert.Equal(2, Briquettes());
             }
         }

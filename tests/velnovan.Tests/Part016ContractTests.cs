@@ -433,6 +433,7 @@ namespace velnovan.Tests
                     ErpSession.Field<TextBox>(form, "tBox_baseName").Text = "2027年1月基准价";
                     ErpSession.Field<CheckBox>(form, "cBox_bjbTbWm").Checked = true;
                     ErpSession.Field<TextBox>(form, "tBox_bjbTbWmDj").Text = "25";
+                    ErpSession.Field<NumericUpDown>(form, "nDown_c25Price").Value = 405;
                     Click(form, "tlbl_save_Click");
                     list = ErpSession.Open(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePriceList(new Permission { name = "基础价格管理" }));
                     var saved = ErpSession.Field<velnovan.CustomControl.UCDG>(list, "ucdg_list").DG.Rows.Cast<DataGridViewRow>()
@@ -448,21 +449,39 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void A_collection_of_twenty_thousand_opens_for_distribution_and_five_thousand_is_distributed_to_a_contract()
+        public void A_new_collection_of_five_thousand_is_distributed_as_three_and_then_two_thousand_and_confirmed()
         {
             using (ErpStandIn.SignedIn())
             {
                 Frm_contractCollectionDistributeList list = null;
+                Form collections = null;
+                var balances = new List<decimal>();
+                var states = new List<int>();
                 var messages = ErpStandIn.OnUiThread(() =>
                 {
-                    list = ErpSession.Open(new Frm_contractCollectionDistributeList(1));
-                    var form = ErpSession.Open(new Frm_contractCollectionDistribute(list.CollectionRecord) { ContractId = 1 });
-                    ErpSession.Field<NumericUpDown>(form, "nDown_price").Value = 5000;
-                    Click(form, "tlbl_save_Click");
-                });
-                Assert.Equal(new[] { "保存成功！" }, messages);
-                Assert.Equal(20000, ErpSession.Field<NumericUpDown>(list, "nDown_paySum").Value);
-                Assert.Contains(BaseForm.erpApi.XsContractCollectionRecordGetListByCollectionRecordId(1).rows, r => r.price == 5000);
+                    var add = ErpSession.Open(new Frm_collectionUpdate(CollectionOrPayType.COLLECTION));
+                    ErpSession.Field<NumericUpDown>(add, "nDown_paySum").Value = 5000;
+                    Click(add, "tlbl_save_Click");
+                    list = ErpSession.Open(new Frm_contractCollectionDistributeList(add.Id));
+                    foreach (decimal price in new[] { 3000m, 2000m })
+                    {
+                        var form = ErpSession.Open(new Frm_contractCollectionDistribute(list.CollectionRecord) { ContractId = 1 });
+                        ErpSession.Field<NumericUpDown>(form, "nDown_price").Value = price;
+                        Click(form, "tlbl_save_Click");
+                        ErpSession.Call(list, "QueryData");
+                        balances.Add(ErpSession.Field<NumericUpDown>(list, "nDown_paySumWait").Value);
+                        states.Add(list.CollectionRecord.handleFlow);
+                        if (price == 3000m) collections = ErpSession.Open(new Frm_collection());
+                    }
+                    Click(list, "tlbl_confirm_Click");
+                }, DialogResult.Yes);
+                Assert.Equal(new[] { "新增成功！", "保存成功！", "保存成功！", "确认成功！" }, messages.Where(m => !m.StartsWith("您要确认")));
+                Assert.Equal(new[] { 2000m, 0m }, balances);
+                Assert.Equal(new[] { 20, 29 }, states);
+                Assert.Contains(ErpSession.Field<velnovan.CustomControl.UCDG>(collections, "ucdg").DG.Rows.Cast<DataGridViewRow>(),
+                    r => ((velnovan.api.orm.erp.modular.finance.pojo.vo.GlCollectionRecordVo.GlCollectionRecordVo)r.DataBoundItem).handleFlowName == "部分分配");
+                Assert.Equal(99, BaseForm.erpApi.GlCollectionRecordGetModel(list.CollectionRecord.id).handleFlow);
+                collections.Close();
                 list.Close();
             }
         }

@@ -396,6 +396,7 @@ namespace velnovan.bus.common.common.contract.price.baseprice
             // nDown_c25Price
             // 
             this.nDown_c25Price.DecimalPlaces = 2;
+            this.nDown_c25Price.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_c25Price.Location = new System.Drawing.Point(60, 47);
             this.nDown_c25Price.Name = "nDown_c25Price";
             this.nDown_c25Price.Size = new System.Drawing.Size(121, 21);

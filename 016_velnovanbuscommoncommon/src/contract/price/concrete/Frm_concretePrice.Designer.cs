@@ -529,6 +529,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
             // nDown_c25Price
             // 
             this.nDown_c25Price.DecimalPlaces = 2;
+            this.nDown_c25Price.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
             this.nDown_c25Price.Location = new System.Drawing.Point(58, 39);
             this.nDown_c25Price.Name = "nDown_c25Price";
             this.nDown_c25Price.Size = new System.Drawing.Size(121, 21);
