@@ -212,7 +212,7 @@ namespace ErpServer
             // sourceCalls name the resource whose records a call reads (the weigh items' age lines).
             resource = (string)Rule("sourceCalls", call) ?? resource;
             JObject reply = Store(path, call, resource, verb.ToLowerInvariant(), args, items);
-            Balance();
+            Balance(resource);
             return reply;
         }
 
@@ -400,16 +400,17 @@ namespace ErpServer
         }
 
         /// <summary>
-        /// The balances that balanceCalls name by the head resource, kept current after every call:
+        /// The balances that balanceCalls name by the head resource, kept current after every call on
+        /// the head or its lines:
         /// a head's balance field (a collection's distributePrice) is its total (paySum) less the
         /// line field (price) of the lines whose ...Id (collectionRecordId) names it, and its state
         /// the first of the states with no line, the second while some remains and the third when
         /// none does (未分配, 部分分配, 已分配). A head in another state (已确认) is left as it is.
         /// </summary>
-        private void Balance()
+        private void Balance(string resource)
         {
             if (!rules.TryGetValue("balanceCalls", out Dictionary<string, JToken> heads)) return;
-            foreach (KeyValuePair<string, JToken> rule in heads)
+            foreach (KeyValuePair<string, JToken> rule in heads.Where(h => h.Key.Equals(resource, StringComparison.OrdinalIgnoreCase) || resource.Equals((string)h.Value["lines"], StringComparison.OrdinalIgnoreCase)))
             {
                 string state = (string)rule.Value["state"];
                 List<JToken> states = rule.Value["states"].ToList();
