@@ -110,7 +110,7 @@ namespace velnovan.bus.erp.lis.appraise
             Exec("格式化代码", () =>
             {
                 base.DG_Common_CellFormatting(sender, e);
-                if (e.ColumnIndex < -1)//不是表格的格式化事件
+                if (e.ColumnIndex < 0)//不是表格的格式化事件
                 {
                     return;
                 }
