@@ -158,8 +158,8 @@ namespace velnovan.bus.erp.lis.briquette
         {
             Exec("格式化", () =>
             {
-                base.DG_Common_CellFormatting(sender, e);
-                if (e.ColumnIndex < -1)
+                DG_Common_CellFormatting(sender, e);
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
@@ -520,7 +520,7 @@ namespace velnovan.bus.erp.lis.briquette
         {
             Exec("格式化代码", () =>
             {
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
@@ -577,7 +577,7 @@ namespace velnovan.bus.erp.lis.briquette
             ucdg.CellDoubleClick += Ucdg_CellDoubleClick;
             ucdg.DataBindingComplete += Ucdg_DataBindingComplete;
             ucdg.CurrentCellChanged += Ucdg_CurrentCellChanged;
-            ucdg.CellFormatting += DG_Common_CellFormatting;
+            ucdg.CellFormatting += Ucdg_CellFormatting;
             btn_toss.Clicked += Btn_toss_Clicked;
             btn_printLabel.Clicked += Btn_PrintLable_Clicked;
             btn_ksPrint.Clicked += Btn_ksPrint_Clicked;
