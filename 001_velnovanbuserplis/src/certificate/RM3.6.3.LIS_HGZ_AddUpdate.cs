@@ -263,7 +263,8 @@ namespace velnovan.bus.erp.lis.certificate
             switch (e.KeyCode)
             {
                 case Keys.F1:
-                    DataUpdate();
+                    if (!isLog)
+                        DataUpdate();
                     break;
 
                 case Keys.F8:
