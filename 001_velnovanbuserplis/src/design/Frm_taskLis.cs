@@ -609,7 +609,7 @@ namespace velnovan.bus.erp.lis.design
             Exec("格式化", () =>
             {
                 // Values that are null or empty are left as they are.
-                if (e.ColumnIndex < -1) return;
+                if (e.ColumnIndex < 0) return;
                 var dg = sender as DataGridView;
                 string columnName = dg.Columns[e.ColumnIndex].Name;
 
