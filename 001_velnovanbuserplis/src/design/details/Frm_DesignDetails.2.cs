@@ -95,15 +95,14 @@ namespace velnovan.bus.erp.lis.design.details
             rf.num = Convert.ToDecimal(tBox_num.Text);
             rf.testPieceStandard = cBox_testPieceStandard.Text;
             rf.testPieceSpec = cBox_testPieceSpec.Text;
-            rf.sayDetails = tBox_sayDetails.Text;
+            rf.sayDetails = rBox_sayDetails.Text;
             rf.noticeNo = tBox_noticeNo.Text;
             rf.stirMethod = "";
-            rf.stoneDism = "";
+            rf.stoneDism = cBox_stoneDism.Text;
             rf.details = "";
             rf.deviceName = cBox_deviceName.Text;
-            // Both sayDetails and taskDetails come from tBox_sayDetails. setRatio loads
-            // taskDetails into that box and sayDetails into rBox_sayDetails, so a save followed by
-            // a reload moves the text between the two boxes.
+            // sayDetails comes from rBox_sayDetails and taskDetails from tBox_sayDetails, the same
+            // boxes setRatio loads them into.
             rf.taskDetails = tBox_sayDetails.Text;
             rf.strengthLevel = cBox_strengthLevel.Text;
             rf.slumps = cBox_slumps.Text;
@@ -184,7 +183,8 @@ namespace velnovan.bus.erp.lis.design.details
             switch (e.KeyCode)
             {
                 case Keys.F1:
-                    DataUpdate();
+                    if (!isLog)
+                        DataUpdate();
                     break;
                 case Keys.F2:
                     ShowWindow(this, new Frm_rtf());
