@@ -144,7 +144,7 @@ namespace velnovan.bus.erp.lis.design.details {
         private void setShuiN() {
             // Empty text counts as zero. Any other text must parse as a decimal before a ratio can
             // be shown.
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
             // Cement against itself gives "1.000" whenever cement is non-zero.
             string val = setWeightRatio(cement, cement);
             tBox_shuiNWeightRatio.Text = val.ToString();
@@ -154,8 +154,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setOther() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal other = string.IsNullOrEmpty(tBox_otherNum.Text) ? 0 : Convert.ToDecimal(tBox_otherNum.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal other = string.IsNullOrEmpty(tBox_otherNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_otherNum.Text);
             string val = setWeightRatio(other, cement);
             tBox_otherWeightRatio.Text = val.ToString();
         }
@@ -168,8 +168,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setWater2() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal water2 = string.IsNullOrEmpty(tBox_water2Num.Text) ? 0 : Convert.ToDecimal(tBox_water2Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal water2 = string.IsNullOrEmpty(tBox_water2Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_water2Num.Text);
             string val = setWeightRatio(water2, cement);
             tBox_water2WeightRatio.Text = val.ToString();
         }
@@ -180,8 +180,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setWater1() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal water1 = string.IsNullOrEmpty(tBox_water1Num.Text) ? 0 : Convert.ToDecimal(tBox_water1Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal water1 = string.IsNullOrEmpty(tBox_water1Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_water1Num.Text);
             string val = setWeightRatio(water1, cement);
             tBox_water1WeightRatio.Text = val.ToString();
         }
@@ -194,8 +194,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setChan2() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal chen2 = string.IsNullOrEmpty(tBox_chan2Num.Text) ? 0 : Convert.ToDecimal(tBox_chan2Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal chen2 = string.IsNullOrEmpty(tBox_chan2Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_chan2Num.Text);
             string val = setWeightRatio(chen2, cement);
             tBox_chan2WeightRatio.Text = val.ToString();
         }
@@ -207,8 +207,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setChan1() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal chan1 = string.IsNullOrEmpty(tBox_chan1Num.Text) ? 0 : Convert.ToDecimal(tBox_chan1Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal chan1 = string.IsNullOrEmpty(tBox_chan1Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_chan1Num.Text);
             string val = setWeightRatio(chan1, cement);
             tBox_chan1WeightRatio.Text = val.ToString();
         }
@@ -220,8 +220,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setWai2() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal wai2 = string.IsNullOrEmpty(tBox_wai2Num.Text) ? 0 : Convert.ToDecimal(tBox_wai2Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal wai2 = string.IsNullOrEmpty(tBox_wai2Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_wai2Num.Text);
             string val = setWeightRatio(wai2, cement);
             tBox_wai2WeightRatio.Text = val.ToString();
         }
@@ -232,8 +232,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setWai1() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal wai1 = string.IsNullOrEmpty(tBox_wai1Num.Text) ? 0 : Convert.ToDecimal(tBox_wai1Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal wai1 = string.IsNullOrEmpty(tBox_wai1Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_wai1Num.Text);
             string val = setWeightRatio(wai1, cement);
             tBox_wai1WeightRatio.Text = val.ToString();
         }
@@ -245,8 +245,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setShi2() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal shi2 = string.IsNullOrEmpty(tBox_shi2Num.Text) ? 0 : Convert.ToDecimal(tBox_shi2Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal shi2 = string.IsNullOrEmpty(tBox_shi2Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shi2Num.Text);
             string val = setWeightRatio(shi2, cement);
             tBox_shi2WeightRatio.Text = val.ToString();
         }
@@ -257,8 +257,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setShi1() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal shi1 = string.IsNullOrEmpty(tBox_shi1Num.Text) ? 0 : Convert.ToDecimal(tBox_shi1Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal shi1 = string.IsNullOrEmpty(tBox_shi1Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shi1Num.Text);
             string val = setWeightRatio(shi1, cement);
             tBox_shi1WeightRatio.Text = val.ToString();
         }
@@ -269,8 +269,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
 
         private void setSha2() {
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal sha2 = string.IsNullOrEmpty(tBox_sha2Num.Text) ? 0 : Convert.ToDecimal(tBox_sha2Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal sha2 = string.IsNullOrEmpty(tBox_sha2Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_sha2Num.Text);
             string val = setWeightRatio(sha2, cement);
             tBox_sha2WeightRatio.Text = val.ToString();
         }
@@ -281,8 +281,8 @@ namespace velnovan.bus.erp.lis.design.details {
         }
         private void setSha1() {
 
-            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : Convert.ToDecimal(tBox_shuiNNum.Text);
-            decimal sha1 = string.IsNullOrEmpty(tBox_sha1Num.Text) ? 0 : Convert.ToDecimal(tBox_sha1Num.Text);
+            decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
+            decimal sha1 = string.IsNullOrEmpty(tBox_sha1Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_sha1Num.Text);
             string val = setWeightRatio(sha1, cement);
             tBox_sha1WeightRatio.Text = val.ToString();
         }
