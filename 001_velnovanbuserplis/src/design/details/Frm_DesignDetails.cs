@@ -29,7 +29,7 @@ namespace velnovan.bus.erp.lis.design.details
                     // When the lookup returns null, the strength step is skipped and the rest of
                     // the row is still filled.
                     List<LibIntfCementStval> libIntfCementStvals = erpApi.LibIntfCementStvalGetList(item.formerId);
-                    if (libIntfCementStvals != null)
+                    if (libIntfCementStvals != null && flag == "11")
                     {
                         // Only entries of type "2" are used. Among them, only the "3d" test age is
                         // copied; other ages are ignored.
@@ -41,9 +41,9 @@ namespace velnovan.bus.erp.lis.design.details
                             switch (itemSval.testAge)
                             {
                                 case "3d":
-                                    // This runs before the flag switch, so the cement row's value2
-                                    // box is overwritten even when flag is "71" and the rest of
-                                    // the report goes to the "other" row.
+                                    // This runs before the flag switch and only for flag "11", so
+                                    // the cement row's value2 box is left alone when the report
+                                    // goes to the "other" row.
                                     tBox_shuiNValue2.Text = itemSval.repreValue;
                                     break;
                             }
