@@ -181,7 +181,10 @@ namespace velnovan.bus.erp.lis.design.product
             switch (e.KeyCode)
             {
                 case Keys.F1:
-                    this.DataAddAndUpdate();
+                    if (!this.isLog)
+                    {
+                        this.DataAddAndUpdate();
+                    }
                     break;
             }
         }
@@ -215,8 +218,10 @@ namespace velnovan.bus.erp.lis.design.product
             // recomputed.
             this.nDown_water.LostFocus += new System.EventHandler(this.TBox_WaterBinderRatio_LostFocus);
 
-            // Recycled water, both admixtures and the added powder count only toward density.
+            // Recycled water, the second fly ash, both admixtures and the added powder count only
+            // toward density.
             this.nDown_waterRecycle.LostFocus += new System.EventHandler(this.TBox_thickness_TextChanged);
+            this.nDown_coal2.LostFocus += new System.EventHandler(this.TBox_thickness_TextChanged);
 
             this.nDown_out1.LostFocus += new System.EventHandler(this.TBox_thickness_TextChanged);
             this.nDown_out2.LostFocus += new System.EventHandler(this.TBox_thickness_TextChanged);
@@ -226,7 +231,7 @@ namespace velnovan.bus.erp.lis.design.product
             // calculations.
             this.tBox_thickness.ReadOnly = true;
             this.tBox_getMaterial.ReadOnly = true;
-            this.tBox_outAdd.ReadOnly = true;
+            this.tBox_outAdd.ReadOnly = false;
             this.tBox_sandNum.ReadOnly = true;
             this.tBox_waterBinderRatio.ReadOnly = true;
         }
