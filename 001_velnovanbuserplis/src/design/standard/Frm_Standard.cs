@@ -241,12 +241,15 @@ namespace velnovan.bus.erp.lis.design.standard
         /// </summary>
         private void StandardImport()
         {
-            if (this.MessageBoxAsk("您真的要导入配合比数据吗？", "导入配合比"))
+            this.Exec("导入配合比", () =>
             {
-                erpApi.LibStandardRateImport();
-                this.ShowInfo("导入成功", "提示");
-                this.Frm_QueryData();
-            }
+                if (this.MessageBoxAsk("您真的要导入配合比数据吗？", "导入配合比"))
+                {
+                    erpApi.LibStandardRateImport();
+                    this.ShowInfo("导入成功", "提示");
+                    this.Frm_QueryData();
+                }
+            });
         }
 
         private void tltem_start_Click(object sender, EventArgs e)
