@@ -338,6 +338,7 @@ namespace velnovan.bus.erp.lis.design.standard
             // nDown_num
             // 
             nDown_num.DecimalPlaces = 2;
+            nDown_num.Maximum = decimal.MaxValue;
             nDown_num.Location = new Point(74, 120);
             nDown_num.Name = "nDown_num";
             nDown_num.Size = new Size(154, 21);
@@ -496,6 +497,7 @@ namespace velnovan.bus.erp.lis.design.standard
             // 
             // nDown_waterNum
             // 
+            nDown_waterNum.Maximum = decimal.MaxValue;
             nDown_waterNum.Location = new Point(74, 282);
             nDown_waterNum.Name = "nDown_waterNum";
             nDown_waterNum.Size = new Size(360, 21);
@@ -513,6 +515,7 @@ namespace velnovan.bus.erp.lis.design.standard
             // 
             // nDown_updateNum
             // 
+            nDown_updateNum.Maximum = decimal.MaxValue;
             nDown_updateNum.Location = new Point(74, 309);
             nDown_updateNum.Name = "nDown_updateNum";
             nDown_updateNum.Size = new Size(360, 21);
