@@ -129,7 +129,7 @@ namespace velnovan.bus.erp.lis.design.standard
             Exec("格式化代码", () => 
             {
                 base.DG_Common_CellFormatting(sender, e);
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
