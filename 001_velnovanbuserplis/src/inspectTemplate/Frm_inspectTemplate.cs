@@ -110,7 +110,7 @@ namespace velnovan.bus.erp.lis.inspectTemplate
             Exec("格式化表格数据", () =>
             {
                 base.DG_Common_CellFormatting(sender, e);
-                if (e.ColumnIndex < -1) return;
+                if (e.ColumnIndex < 0) return;
                 var dg = sender as DataGridView;
                 var dgName = dg.Columns[e.ColumnIndex].Name;
                 // Empty cells are skipped so DateTime.Parse never sees blank text.
