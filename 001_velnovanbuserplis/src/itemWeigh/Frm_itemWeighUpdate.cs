@@ -113,11 +113,11 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 cBox_weighStyle.Text = model.weighStyle;
                 tBox_weighNo.Text = model.weighNo;
                 cBox_weighType.Text = model.weighType;
-                // These calls use .Value on nullable times, so a stored record with no gross, tare
-                // or supplier time throws InvalidOperationException here.
-                dTime_grossWeightTime.Value = model.grossWeightTime.Value;
-                dTime_tareWeightTime.Value = model.tareWeightTime.Value;
-                dTime_supplierTime.Value = model.supplierTime.Value;
+                // The times are nullable, so a stored record with no gross, tare or supplier time
+                // keeps the default current time in that control.
+                if (model.grossWeightTime.HasValue) dTime_grossWeightTime.Value = model.grossWeightTime.Value;
+                if (model.tareWeightTime.HasValue) dTime_tareWeightTime.Value = model.tareWeightTime.Value;
+                if (model.supplierTime.HasValue) dTime_supplierTime.Value = model.supplierTime.Value;
                 nDown_grossWeight.Value = model.grossWeight;
                 nDown_tareWeight.Value = model.tareWeight;
                 nDown_balanceWeight.Value = model.balanceWeight;
