@@ -148,7 +148,7 @@ namespace velnovan.bus.erp.lis.reporter
         {
             Exec("格式化代码", () =>
             {
-                if (e.ColumnIndex < -1) return;
+                if (e.ColumnIndex < 0) return;
 
                 var dg = sender as DataGridView;
                 var columnName = dg.Columns[e.ColumnIndex].Name;
