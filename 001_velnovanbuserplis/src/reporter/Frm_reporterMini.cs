@@ -142,8 +142,8 @@ namespace velnovan.bus.erp.lis.reporter
                 base.DG_Common_CellFormatting(sender, e);
 
                 #region 数据类型判断处理
-                //小于-1，我把它做为为列头的样式处理
-                if (e.ColumnIndex < -1)
+                //小于0，我把它做为为列头的样式处理
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
