@@ -66,12 +66,12 @@ namespace velnovan.bus.erp.lis.reporter.items
         private void ReporterItemGetList()
         {
             List<LibReporterItem> infoes = erpApi.LibReporterItemGetList(this.ID);
+            // reporterId is set for every loaded report, with or without items. Item saves rely
+            // on it.
+            this.reporter.reporterId = ID;
             if (infoes.Count > 0)
             {
                 var reporter = this.reporter;
-                // reporterId is set here only when at least one item exists. Item saves rely on
-                // it.
-                reporter.reporterId = ID;
                 int i = 1;
                 foreach (var info in infoes)
                 {
