@@ -65,8 +65,8 @@ namespace velnovan.bus.erp.sys.computer
                 // the constructor.
                 ComputerUid = data.uid;
                 tBox_id.Text = data.id.ToString();
-                // Setting Value throws if serial is outside the control's range, which is 0 to 100
-                // by default because the designer sets no bounds.
+                // The designer sets the control's range to the full int range, so any stored
+                // serial fits.
                 nDown_serial.Value = data.serial;
                 tBox_code.Text = data.code;
                 tBox_name.Text = data.name;
@@ -257,6 +257,8 @@ namespace velnovan.bus.erp.sys.computer
             // nDown_serial
             // 
             this.nDown_serial.Location = new Point(210, 18);
+            this.nDown_serial.Maximum = int.MaxValue;
+            this.nDown_serial.Minimum = int.MinValue;
             this.nDown_serial.Name = "nDown_serial";
             this.nDown_serial.Size = new Size(120, 21);
             this.nDown_serial.TabIndex = 102;
