@@ -131,13 +131,13 @@ namespace velnovan.bus.erp.sys.print
             if (order == null)
             {
                 // Falls back to the first installed printer.
-                this.cBox_printMachine.SelectedIndex = 0;
+                this.cBox_printMachine.SelectedIndex = this.cBox_printMachine.Items.Count > 0 ? 0 : -1;
                 return;
             }
             SysPrintMachine entity = erpApi.SysPrintMachineByUidAndOrderGetModel(UID, order.ID);
             if (entity == null)
             {
-                this.cBox_printMachine.SelectedIndex = 0;
+                this.cBox_printMachine.SelectedIndex = this.cBox_printMachine.Items.Count > 0 ? 0 : -1;
                 this.nDown_printNum.Value = 1;
                 this.chBox_autoPrint.Checked = false;
             }
