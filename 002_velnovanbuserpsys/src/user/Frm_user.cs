@@ -82,7 +82,7 @@ namespace velnovan.bus.erp.sys.user
 
             DG_Common_CellFormatting(sender, e);
 
-            if (e.ColumnIndex < -1)
+            if (e.ColumnIndex < 0)
                 return;
 
             var currQueryDG = sender as DataGridView;
