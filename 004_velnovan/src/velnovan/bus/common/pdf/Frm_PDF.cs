@@ -60,10 +60,9 @@ namespace velnovan.bus.common.pdf
                 diag.Filter = "PDF Files (*.pdf)|*.pdf|All Files (*.*)|*.*";
                 diag.RestoreDirectory = true;
                 diag.Title = "Open PDF File";
-                // Cancelling disposes this whole window, not only the dialog.
+                // Cancelling only closes the dialog.
                 if (diag.ShowDialog(this) != DialogResult.OK)
                 {
-                    Dispose();
                     return;
                 }
                 OpenPdf(diag.FileName);
@@ -99,7 +98,6 @@ namespace velnovan.bus.common.pdf
                     diag.Title = "Open PDF File";
                     if (diag.ShowDialog(this) != DialogResult.OK)
                     {
-                        Dispose();
                         return;
                     }
                     string fileName = diag.FileName;
@@ -107,7 +105,10 @@ namespace velnovan.bus.common.pdf
                     // The PDF is written beside the chosen Word file under a name from API.GetUID,
                     // not under the source file's name.
                     string outPath = System.IO.Path.Combine(dir, API.GetUID() + ".pdf");
-                    WordToPDF(fileName, outPath);
+                    if (!WordToPDF(fileName, outPath))
+                    {
+                        MessageBox.Show(this, "转换成pdf失败");
+                    }
                 }
             });
         }
@@ -165,6 +166,7 @@ namespace velnovan.bus.common.pdf
                 {
                     doc.Close(ref missing, ref missing, ref missing);
                 }
+                app.Quit(ref missing, ref missing, ref missing);
             }
             return result;
         }
