@@ -157,6 +157,7 @@ namespace velnovan.Common.DownLoad
                     }
                     DownloadFile(appUrl + MD5FileName, path);
                     Log(MD5FileName + " 下载成功！");
+                    DownloadFile();
                     return;
                 }
                 string fileMd5HashV = API.GetMD5HashFromFile(path);
@@ -164,6 +165,7 @@ namespace velnovan.Common.DownLoad
                 {
                     DownloadFile(appUrl + MD5FileName, path);
                     Log(MD5FileName + " 下载成功！");
+                    DownloadFile();
                 }
                 else
                 {
