@@ -114,9 +114,9 @@ namespace velnovan.bus.erp.EnterSellStore.plant
             try
             {
                 var dg = sender as DataGridView;
-                // With no current row, for example in an empty grid, nothing is selected and the
-                // form stays open.
-                if (dg.CurrentRow == null)
+                // On a header double-click, or with no current row, for example in an empty grid,
+                // nothing is selected and the form stays open.
+                if (e.RowIndex < 0 || dg.CurrentRow == null)
                 {
                     return;
                 }
