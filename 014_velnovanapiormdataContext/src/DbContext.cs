@@ -250,11 +250,14 @@ namespace velnovan.api.orm.dataContext
         {
             try
             {
-                // Dictionary.Add throws if args already contains pageNum or pageSize, so calling
-                // this twice with the same MethodPara fails; the caller's MethodPara is changed in
+                // Existing pageNum or pageSize entries in args are overwritten, so the same
+                // MethodPara can be reused for later pages; the caller's MethodPara is changed in
                 // place.
-                method?.args?.Add("pageNum", pageNum);
-                method?.args?.Add("pageSize", pageSize);
+                if (method?.args != null)
+                {
+                    method.args["pageNum"] = pageNum;
+                    method.args["pageSize"] = pageSize;
+                }
                 // Added to argsRepeat as well when that list exists, so the paging values can
                 // appear twice in a GET query string.
                 method?.argsRepeat?.Add(new KeyValuePair<string, object>("pageNum", pageNum));
@@ -290,10 +293,13 @@ namespace velnovan.api.orm.dataContext
         {
             try
             {
-                // Same paging rules as the single-type overload: args must not already hold these
-                // keys, and the caller's object is changed.
-                method?.args?.Add("pageNum", pageNum);
-                method?.args?.Add("pageSize", pageSize);
+                // Same paging rules as the single-type overload: existing keys in args are
+                // overwritten, and the caller's object is changed.
+                if (method?.args != null)
+                {
+                    method.args["pageNum"] = pageNum;
+                    method.args["pageSize"] = pageSize;
+                }
                 method?.argsRepeat?.Add(new KeyValuePair<string, object>("pageNum", pageNum));
                 method?.argsRepeat?.Add(new KeyValuePair<string, object>("pageSize", pageSize));
                 var methodadd = ExecMethod(method);
