@@ -171,7 +171,7 @@ namespace velnovan.api.orm.erp {
                     //转换为ms
                     second = second * 1000;
                     //等待时间
-                    await Task.Delay((Int32)second);
+                    await Task.Delay((Int32)Math.Max(second, 1000));
                     //执行方法
                     DealAccessToken();
                 }
