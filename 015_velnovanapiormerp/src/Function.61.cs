@@ -243,7 +243,7 @@ namespace velnovan.api.orm.erp
                 var m = new MethodPara
                 {
                     type = methodType.GET,
-                    method = "/contractfp/get_sum",
+                    method = "/contractpay/get_sum",
                     args = new Dictionary<string, object>
                     {
                         {"id", id}
