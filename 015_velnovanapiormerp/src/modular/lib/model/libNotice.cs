@@ -148,7 +148,7 @@ namespace velnovan.api.orm.erp.modular.lib.model
 		   /// <summary>
 		   ///通知单供应单位            
 		   ///</summary>
-		   [SugarColumn(ColumnName="sand_num")]
+		   [SugarColumn(ColumnName="from_company")]
 		   public string fromCompany { get;set; }
 
 		   /// <summary>
