@@ -21,7 +21,7 @@ namespace velnovan.api.orm.erp.modular.xsht.model
         public Int32 status { get; set; }
         [SugarColumn(ColumnName = "contract_type")]
         public Int32 contractType { get; set; }
-        [SugarColumn(ColumnName = "contract_type")]
+        [SugarColumn(ColumnName = "supply_status")]
         public Int32 supplyStatus { get; set; }
         /// <summary>
         /// signTime is text rather than DateTime, so loading never parses it, and sorting or
