@@ -46,7 +46,7 @@ namespace velnovan.bus.common.common.Manu
 
             Exec("格式化代码", () =>
             {
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
