@@ -50,7 +50,10 @@ namespace velnovan.bus.common.common.Price
                     LineAdd();
                  break;
                 case Keys.F2:
-                    OrderUpdate();
+                    if (tlbl_orderUpdate.Enabled)
+                    {
+                        OrderUpdate();
+                    }
                     break;
                 default:
                     break;
@@ -73,9 +76,9 @@ namespace velnovan.bus.common.common.Price
                     // model.total. For example, with 45 lines and a page size of 30, page 2 shows
                     // "15条".
                     tlbl_msg.Text = string.Format("合计数量：{0}条，合计金额：{1}元", model.rows.Count, model.rows.Sum(s => s.diffPrice));
-                    // items holds only the current page's rows. Auto-print, preview and print all
+                    // items holds all of the order's rows. Auto-print, preview and print all
                     // pass this list.
-                    items = model.rows;
+                    items = model.total > model.rows.Count ? erpApi.JxcPriceLineGetList(ID, 1, model.total).rows : model.rows;
 
                     ucdg.Total = model.total;
                     SetDGColumnAttr(x, model.rows, erpApi.JxcPriceLineColumnsV1(), false);
