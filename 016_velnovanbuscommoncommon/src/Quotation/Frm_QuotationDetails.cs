@@ -69,7 +69,10 @@ namespace velnovan.bus.common.common.Quotation
                     break;
 
                 case Keys.F2:
-                    UpdateHead();
+                    if (tlbl_orderUpdate.Enabled)
+                    {
+                        UpdateHead();
+                    }
                     break;
             }
         }
@@ -101,9 +104,9 @@ namespace velnovan.bus.common.common.Quotation
 
                     SetDGColumnAttr(dg, pageData.rows, erpApi.JxcQuotationLineColumnsV1(), false);
 
-                    // LineItems holds only the current page (page size 30 in the designer).
-                    // Preview and print pass this list as the quotation's lines.
-                    LineItems = pageData.rows;
+                    // LineItems holds all of the quotation's lines. Preview and print pass this
+                    // list as the quotation's lines.
+                    LineItems = pageData.total > pageData.rows.Count ? erpApi.JxcQuotationLineGetList(ID, 1, pageData.total).rows : pageData.rows;
 
                     // Delete, execute and save are enabled only while status is 0 (not executed).
                     // This runs on every page load, so each refresh reapplies it.
