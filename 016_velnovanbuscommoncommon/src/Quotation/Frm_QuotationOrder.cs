@@ -83,7 +83,7 @@ namespace velnovan.bus.common.common.Quotation
         {
             try
             {
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
