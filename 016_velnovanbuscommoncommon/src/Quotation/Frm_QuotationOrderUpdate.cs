@@ -66,6 +66,7 @@ namespace velnovan.bus.common.common.Quotation
                 tBox_code.Text = model.code;
                 tBox_manuId.Text = model.manuId.ToString();
                 tBox_manuName.Text = model.manuName.ToString();
+                tBox_manuName.Tag = model.manuJpm;
                 cBox_managerUser.Text = model.managerUser;
                 this.dTime_activeTime.Value = model.activeTime;
                 this.dTime_endTime.Value = model.endTime;
@@ -138,7 +139,7 @@ namespace velnovan.bus.common.common.Quotation
                     return;
                 }
 
-                // manuJpm is read from the Tag that SelectManu stores with the supplier name.
+                // manuJpm is read from the Tag that SelectManu or loading stores with the supplier name.
                 // manuId is parsed from a read-only box that only the supplier picker fills.
                 QuotationHeadAddOrEditRf rf = new QuotationHeadAddOrEditRf()
                 {
