@@ -105,15 +105,15 @@ namespace velnovan.bus.common.common.VirtualCreateData
                 this.tBox_id.Text = rf.id.ToString();
                 this.tBox_code.Text = rf.code;
                 this.tBox_no.Text = rf.no;
-                this.cBox_model.SelectedText = rf.model;
+                this.cBox_model.SelectedIndex = this.cBox_model.FindStringExact(rf.model);
                 // NumericUpDown.Value throws ArgumentOutOfRangeException outside Minimum..Maximum.
-                // The designer leaves the defaults of 0 to 100, so a stored value of 120 would
-                // throw here.
+                // The designer raises Maximum to decimal.MaxValue, so stored values load
+                // here.
                 this.nDown_weight.Value = rf.weight;
 
                 this.nDown_restrictWeigh.Value = rf.restrictWeigh;
 
-                this.cBox_type.SelectedText = rf.type;
+                this.cBox_type.SelectedIndex = this.cBox_type.FindStringExact(rf.type);
                 this.nDown_maxNum.Value = rf.maxNum;
 
 
@@ -302,6 +302,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             this.label6.Text = "车载方量";
             // nDown_maxNum
             this.nDown_maxNum.Location = new System.Drawing.Point(67, 124);
+            this.nDown_maxNum.Maximum = decimal.MaxValue;
             this.nDown_maxNum.Name = "nDown_maxNum";
             this.nDown_maxNum.Size = new System.Drawing.Size(100, 21);
             this.nDown_maxNum.TabIndex = 19;
@@ -314,6 +315,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             this.label7.Text = "皮重";
             // nDown_weight
             this.nDown_weight.Location = new System.Drawing.Point(232, 72);
+            this.nDown_weight.Maximum = decimal.MaxValue;
             this.nDown_weight.Name = "nDown_weight";
             this.nDown_weight.Size = new System.Drawing.Size(141, 21);
             this.nDown_weight.TabIndex = 18;
@@ -377,6 +379,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             this.label11.Text = "车载重量";
             // nDown_restrictWeigh
             this.nDown_restrictWeigh.Location = new System.Drawing.Point(232, 97);
+            this.nDown_restrictWeigh.Maximum = decimal.MaxValue;
             this.nDown_restrictWeigh.Name = "nDown_restrictWeigh";
             this.nDown_restrictWeigh.Size = new System.Drawing.Size(141, 21);
             this.nDown_restrictWeigh.TabIndex = 18;
