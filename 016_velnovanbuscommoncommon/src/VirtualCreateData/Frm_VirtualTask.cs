@@ -256,9 +256,13 @@ namespace velnovan.bus.common.common.VirtualCreateData {
                 return null;
             }
             // Splits on both the ASCII comma and the full-width comma and drops empty pieces, so
-            // "8,10，12," yields 8, 10, 12. decimal.Parse throws on any piece that is not a number,
-            // so only an empty result reaches the prompt below.
+            // "8,10，12," yields 8, 10, 12. A piece that is not a number, or an empty result,
+            // shows the prompt.
             var nums = numStr.Split(new char[] { ',', '，' }).Where(s => !string.IsNullOrEmpty(s)).ToArray();
+            if (nums.Any(s => { decimal d; return !decimal.TryParse(s, out d); })) {
+                this.ShowInfo("请填写正确的排车方量", "提示");
+                return null;
+            }
             
             List<decimal> list = Array.ConvertAll<string, decimal>(nums, s => decimal.Parse(s)).ToList();
             if (list.Count == 0) {
