@@ -97,7 +97,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
                 if (model.productTime.HasValue) dTime_productTime.Value = model.productTime.Value;
                 if (model.needTime.HasValue) dTime_needTime.Value = model.needTime.Value;
                 // Value must lie within the control's Minimum and Maximum, which the designer
-                // leaves at 0 and 100; a stored value outside that range throws here.
+                // sets to 0 and decimal.MaxValue; a stored value outside that range throws here.
                 nDown_planNum.Value = model.planNum;
                 nDown_productNum.Value = Convert.ToDecimal(model.productNum);
 
@@ -316,6 +316,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             // nDown_productNum
             // 
             nDown_productNum.Location = new Point(68, 214);
+            nDown_productNum.Maximum = decimal.MaxValue;
             nDown_productNum.Name = "nDown_productNum";
             nDown_productNum.Size = new Size(302, 21);
             nDown_productNum.TabIndex = 122;
@@ -323,6 +324,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             // nDown_planNum
             // 
             nDown_planNum.Location = new Point(68, 185);
+            nDown_planNum.Maximum = decimal.MaxValue;
             nDown_planNum.Name = "nDown_planNum";
             nDown_planNum.Size = new Size(302, 21);
             nDown_planNum.TabIndex = 121;
