@@ -344,6 +344,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             // nDown_realWeight
             // 
             this.nDown_realWeight.DecimalPlaces = 2;
+            this.nDown_realWeight.Maximum = decimal.MaxValue;
             this.nDown_realWeight.Location = new System.Drawing.Point(90, 269);
             this.nDown_realWeight.Name = "nDown_realWeight";
             this.nDown_realWeight.Size = new System.Drawing.Size(250, 21);
@@ -361,6 +362,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             // nDown_balanceWeight
             // 
             this.nDown_balanceWeight.DecimalPlaces = 2;
+            this.nDown_balanceWeight.Maximum = decimal.MaxValue;
             this.nDown_balanceWeight.Location = new System.Drawing.Point(409, 242);
             this.nDown_balanceWeight.Name = "nDown_balanceWeight";
             this.nDown_balanceWeight.Size = new System.Drawing.Size(250, 21);
@@ -378,6 +380,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             // nDown_tareWeight
             // 
             this.nDown_tareWeight.DecimalPlaces = 2;
+            this.nDown_tareWeight.Maximum = decimal.MaxValue;
             this.nDown_tareWeight.Location = new System.Drawing.Point(90, 242);
             this.nDown_tareWeight.Name = "nDown_tareWeight";
             this.nDown_tareWeight.Size = new System.Drawing.Size(250, 21);
@@ -396,6 +399,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
             // nDown_grossWeight
             // 
             this.nDown_grossWeight.DecimalPlaces = 2;
+            this.nDown_grossWeight.Maximum = decimal.MaxValue;
             this.nDown_grossWeight.Location = new System.Drawing.Point(90, 215);
             this.nDown_grossWeight.Name = "nDown_grossWeight";
             this.nDown_grossWeight.Size = new System.Drawing.Size(250, 21);
