@@ -91,6 +91,7 @@ namespace velnovan.bus.common.common.VirtualCreateData
                 rf.tareWeightTime = dTime_tareWeightTime.Value;
                 rf.grossWeight = nDown_grossWeight.Value;
                 rf.tareWeight = nDown_tareWeight.Value;
+                rf.balanceWeight = nDown_balanceWeight.Value;
                 rf.realWeight = nDown_realWeight.Value;
                 rf.slamp = tBox_slamp.Text.Trim();
                 rf.level = tBox_level.Text.Trim();
