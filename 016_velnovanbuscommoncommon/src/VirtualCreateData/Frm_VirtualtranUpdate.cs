@@ -132,10 +132,13 @@ namespace velnovan.bus.common.common.VirtualCreateData
                 tBox_carLicenseNo.Text = model.carLicenseNo;
                 cBox_plantName.Text = model.plantName;
                 // NumericUpDown.Value throws ArgumentOutOfRangeException outside Minimum..Maximum.
-                // planNum, num and actualNum keep the default range 0 to 100; carTimes and carNum
-                // allow up to 10000.
+                // planNum, num and actualNum start with the default range 0 to 100, and their
+                // Maximum is raised here to fit the loaded value; carTimes and carNum allow up to 10000.
+                nDown_planNum.Maximum = Math.Max(nDown_planNum.Maximum, model.planNum);
                 nDown_planNum.Value = model.planNum;
+                nDown_num.Maximum = Math.Max(nDown_num.Maximum, model.num);
                 nDown_num.Value = model.num;
+                nDown_actualNum.Maximum = Math.Max(nDown_actualNum.Maximum, model.actualNum);
                 nDown_actualNum.Value = model.actualNum;
                 nDown_carTimes.Value = model.carTimes;
                 nDown_carNum.Value = model.carNum;
