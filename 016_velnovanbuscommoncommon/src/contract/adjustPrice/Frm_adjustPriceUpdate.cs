@@ -277,7 +277,7 @@ namespace velnovan.bus.common.common.contract.adjustPrice {
                 // prices are then adjusted, the text is refilled with the adjusted prices, and the
                 // refilled text is saved.
                 AdjustPriceUpdate();
-                AdjustPrice(true);
+                AdjustPrice(_isRate == 1);
                 if (ID > 0)
                 {
                     ExecReplace();
