@@ -442,7 +442,9 @@ namespace velnovan.bus.common.common.contract.collection {
         }
         Image img = null;
         using (FileStream fileStream = new FileStream(tempFilePath, FileMode.Open, FileAccess.Read)) {
-          img = Image.FromStream(fileStream);
+          using (Image loaded = Image.FromStream(fileStream)) {
+            img = new Bitmap(loaded);
+          }
         }
         if (img == null) {
           continue;
