@@ -88,16 +88,21 @@ namespace velnovan.bus.common.common.contract.collection
                     return;
                 }
                 PageInfo<ContractDistinctCommercialVo> pageInfo = erpApi.XsContractMerchantGetCommercialDistinct(ContractId);
+                List<ComboboxDic> dics = new List<ComboboxDic>();
                 if (pageInfo != null && pageInfo.rows != null && pageInfo.rows.Count > 0)
                 {
-                    List<ComboboxDic> dics = new List<ComboboxDic>();
                     foreach (ContractDistinctCommercialVo item in pageInfo.rows)
                     {
                         // The name serves as both key and display text, and the name text is what
                         // gets saved.
                         dics.Add(new ComboboxDic() { ID = item.commercialName, Name = item.commercialName });
                     }
-                    this.InitCombobox(cBox_commercialName, dics);
+                }
+                this.InitCombobox(cBox_commercialName, dics);
+                if (dics.Count == 0)
+                {
+                    cBox_commercialName.Text = string.Empty;
+                    this.InitCombobox(cBox_projectName, new List<ComboboxDic>());
                 }
             });
         }
