@@ -110,7 +110,7 @@ namespace velnovan.bus.common.common.contract.customer {
         /// 表格单元格点击事件
         /// </summary>
         private void Dg_bank_CellContentClick(object sender, DataGridViewCellEventArgs e) {
-            dgCellContentAction<XsCustomer>(sender, e, (dg, item, name) => {
+            dgCellContentAction<XsCustomerBank>(sender, e, (dg, item, name) => {
                 switch (name) {
                     case "btn_Details":
                         ShowWindow(this, new Frm_bankUpdate(ID, item.id)); break;
