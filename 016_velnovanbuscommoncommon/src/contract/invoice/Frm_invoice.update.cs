@@ -153,7 +153,9 @@ public partial class Frm_invoiceUpdate : BaseForm
         {
             try
             {
-                image = Image.FromStream(fs);
+                MemoryStream ms = new MemoryStream();
+                fs.CopyTo(ms);
+                image = Image.FromStream(ms);
             }
             catch (Exception)
             {
@@ -241,7 +243,7 @@ public partial class Frm_invoiceUpdate : BaseForm
         Exec("格式化代码", () =>
         {
             DG_Common_CellFormatting(sender, e);
-            if (e.ColumnIndex < -1)
+            if (e.ColumnIndex < 0)
             {
                 return;
             }
@@ -324,7 +326,9 @@ public partial class Frm_invoiceUpdate : BaseForm
 
             using (FileStream fs = new FileStream(fullPath, FileMode.Open, FileAccess.Read))
             {
-                image = Image.FromStream(fs);
+                MemoryStream ms = new MemoryStream();
+                fs.CopyTo(ms);
+                image = Image.FromStream(ms);
             }
 
             if (image == null)
@@ -716,9 +720,12 @@ public partial class Frm_invoiceUpdate : BaseForm
             }
         });
 
-        // The receipt month is the latest item month. At least one item must have a month, or Max
-        // throws on the empty list.
-        dynamicObj.outInvoiceMonth = dataList.Max(date => date).ToString("yyyy-MM-dd");
+        // The receipt month is the latest item month. When no item has a month, the record's own
+        // month is kept.
+        if (dataList.Count > 0)
+        {
+            dynamicObj.outInvoiceMonth = dataList.Max(date => date).ToString("yyyy-MM-dd");
+        }
 
         // Preview and print build the same data and use the same print code, so changes here must
         // be made in both.
@@ -752,7 +759,10 @@ public partial class Frm_invoiceUpdate : BaseForm
             }
         });
 
-        dynamicObj.outInvoiceMonth = dataList.Max(date => date).ToString("yyyy-MM-dd");
+        if (dataList.Count > 0)
+        {
+            dynamicObj.outInvoiceMonth = dataList.Max(date => date).ToString("yyyy-MM-dd");
+        }
 
         PrintByPrintOrder("106.005", dynamicObj, invoiceItems);
     }
