@@ -83,7 +83,7 @@ namespace velnovan.bus.common.common.contract.invoice
                 // The shared formatting runs first, so the rules below override it for their own
                 // columns.
                 DG_Common_CellFormatting(sender, e);
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
