@@ -684,6 +684,7 @@ namespace velnovan.bus.common.common.contract.invoice
             // nDown_paymentAmount
             // 
             this.nDown_paymentAmount.DecimalPlaces = 2;
+            this.nDown_paymentAmount.Maximum = decimal.MaxValue;
             this.nDown_paymentAmount.Location = new System.Drawing.Point(81, 176);
             this.nDown_paymentAmount.Name = "nDown_paymentAmount";
             this.nDown_paymentAmount.Size = new System.Drawing.Size(328, 21);
