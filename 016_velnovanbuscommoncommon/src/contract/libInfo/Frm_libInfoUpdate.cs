@@ -47,11 +47,11 @@ namespace velnovan.bus.common.common.contract.libInfo
                     break;
 
                 case Keys.F3:
-                    Preview();
+                    tlbl_preview_Click(sender, e);
                     break;
 
                 case Keys.F4:
-                    Print();
+                    tlbl_print_Click(sender, e);
                     break;
 
                 default:
@@ -322,7 +322,10 @@ namespace velnovan.bus.common.common.contract.libInfo
                 // Each ticked name becomes a key of the dictionary ID with its prefix, mapped to a
                 // tick mark; for example a category whose dictionary ID is 3 gives "projectType3".
                 // A name listed twice in the stored string makes Add throw on the duplicate key.
-                projectType.Add("projectType" + dic.ID, "√");
+                if (dic != null)
+                {
+                    projectType.Add("projectType" + dic.ID, "√");
+                }
             }
 
             string[] os = xsLibInfo.libAsk.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
@@ -330,7 +333,10 @@ namespace velnovan.bus.common.common.contract.libInfo
             {
                 ComboboxDic dic = erpApi.DicBusContractLibAskCombobox().Where(w => w.Name == type).FirstOrDefault();
 
-                projectType.Add("libAsk" + dic.ID, "√");
+                if (dic != null)
+                {
+                    projectType.Add("libAsk" + dic.ID, "√");
+                }
             }
 
             // The record and the tick-mark keys are combined into one model for the print
