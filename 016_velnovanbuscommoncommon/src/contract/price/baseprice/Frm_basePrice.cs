@@ -770,6 +770,11 @@ namespace velnovan.bus.common.common.contract.price.baseprice
             {
                 List<XsContractPumpRf> pumpList = GetPumpDataInfo();
                 List<XsContractSpecialRf> specialList = GetSaveData();
+                // Null means a name check failed and its message was already shown.
+                if (specialList == null)
+                {
+                    return;
+                }
                 List<XsContractTranFeeRf> tranFeeList = savTranFee();
                 List<ContractLine> list = contractLines;
 
