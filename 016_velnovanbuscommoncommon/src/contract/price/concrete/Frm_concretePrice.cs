@@ -414,7 +414,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
             }
 
             //判断合同是否确认，如果确认，则无法进行操作（删除）
-            if (contractHead.priceCheckFlag == 1)
+            if (contractHead?.priceCheckFlag == 1)
             {
                 string btn_Del = "btn_Del";
                 if (dg_price.Columns.Contains(btn_Del))
@@ -473,7 +473,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
             SetDGColumnAttr(ucdg_adjust.DG, adjust, erpApi.ContractAdjustColumnAttrs());
             var info = contractHead;
             // With a confirmed price, the btn_details column of the price grid is hidden.
-            if (info.priceCheckFlag == 1)
+            if (info?.priceCheckFlag == 1)
             {
                 string btn_details = "btn_details";
                 if (ucdg_price.DG.Columns.Contains(btn_details))
@@ -798,7 +798,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
             XsContractHead head = contractHead;
             // When the price is confirmed, or the contract status is not 1, the menu does not open
             // at all.
-            if (head.priceCheckFlag == 1)
+            if (head?.priceCheckFlag == 1)
             {
                 e.Cancel = true;
                 return;
@@ -907,7 +907,7 @@ namespace velnovan.bus.common.common.contract.price.concrete
         {
             XsContractHead head = contractHead;
             // A confirmed price blocks deleting adjust orders by cancelling the menu.
-            if (head.priceCheckFlag == 1)
+            if (head?.priceCheckFlag == 1)
             {
                 e.Cancel = true;
                 return;
