@@ -71,7 +71,7 @@ public class Frm_special : BaseForm {
 
 	public override void DG_Common_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) {
 		Exec("格式化代码", () => {
-			if (e.ColumnIndex < -1) return;
+			if (e.ColumnIndex < 0) return;
 			var dg = sender as DataGridView;
 			var name = dg.Columns[e.ColumnIndex].Name;
 			if (e.Value == null || string.IsNullOrEmpty(e.Value.ToString())) return;
@@ -207,6 +207,7 @@ public class Frm_special : BaseForm {
 			this.tlbl_Query.Name = "tlbl_Query";
 			this.tlbl_Query.Size = new System.Drawing.Size(81, 21);
 			this.tlbl_Query.Text = "查询数据(F5)";
+			this.tlbl_Query.Click += new System.EventHandler(this.ucdg_list_Click);
 			// 
 			// toolStripStatusLabel1
 			// 
