@@ -247,7 +247,7 @@ namespace velnovan.bus.common.common.contract.statistics
             {
                 DG_Common_CellFormatting(sender, e);
 
-                if (e.ColumnIndex < -1) { return; }
+                if (e.ColumnIndex < 0) { return; }
                 DataGridView dg = sender as DataGridView;
                 string columnName = dg.Columns[e.ColumnIndex].Name;
 
