@@ -50,7 +50,7 @@ namespace velnovan.bus.common.common.contract.statistics
         private void Dg_file_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             Exec("格式化代码", () => {
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
@@ -243,7 +243,8 @@ namespace velnovan.bus.common.common.contract.statistics
                         ReplaceContent(fileName);
 
                         //加载打印
-                        Common.Common.API.RunProcess(fileName, "");
+                        if (isPreview) { Common.Common.API.RunProcess(fileName, ""); }
+                        else { Print(fileName); }
                     });
 
                 });
@@ -342,6 +343,7 @@ namespace velnovan.bus.common.common.contract.statistics
             var customer = erpApi.CustomerCombobox();
             // Combobox IDs are strings, so fpCompany is converted before comparing.
             var company = customer.Where(w => w.ID == head.fpCompany.ToString()).FirstOrDefault();
+            if (company == null) { return; }
 
             foreach (var item in company.GetType().GetProperties())
             {
