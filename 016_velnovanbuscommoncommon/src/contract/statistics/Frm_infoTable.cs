@@ -40,7 +40,7 @@ public class Frm_infoTable : BaseForm {
 
 	public override void DG_Common_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) {
 		Exec("格式化代码", () => {
-			if (e.ColumnIndex < -1) return;
+			if (e.ColumnIndex < 0) return;
 			var dg = sender as DataGridView;
 			var name = dg.Columns[e.ColumnIndex].Name;
 			// Null or empty cells keep their value, so DateTime.Parse only sees non-empty text.
