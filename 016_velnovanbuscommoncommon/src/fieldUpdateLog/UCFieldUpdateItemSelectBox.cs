@@ -38,6 +38,7 @@ namespace velnovan.bus.common.common.fieldUpdateLog {
                 this.tBox_preValue.Text = value.preValue;
                 // This preselects the entry whose Name matches the old value, so an untouched row
                 // keeps it.
+                cBox_newValue.SelectedIndex = -1;
                 cBox_newValue.Text = value.preValue;
             }
         }
