@@ -146,9 +146,14 @@ namespace velnovan.bus.common.common.pot
 
         private void LibInfo()
         {
-            // The silo list comes from the station of the warehouse passed in, not from the tank's
-            // own stored warehouse.
-            JxcLib model = erpApi.LibGetModel(LibId);
+            // The silo list comes from the station of the warehouse passed in; when none is passed
+            // in, the tank's own stored warehouse is used.
+            long libId = LibId;
+            if (libId == 0 && ID > 0)
+            {
+                libId = erpApi.JxcPotGetModel(ID).libId;
+            }
+            JxcLib model = erpApi.LibGetModel(libId);
             base.InitCombobox(cBox_silo, erpApi.ProductPlantSiloCombobox((long)model.stationId));
 
         }
