@@ -50,9 +50,11 @@ namespace velnovan.bus.common.common.record
             switch (e.KeyCode)
             {
                 case Keys.F3:
-                    Print(true); break;
+                    if (tlbl_preview.Enabled) Print(true);
+                    break;
                 case Keys.F4:
-                    Print(); break;
+                    if (tlbl_print.Enabled) Print();
+                    break;
                 default:
                     break;
             }
@@ -138,7 +140,7 @@ namespace velnovan.bus.common.common.record
         {
             this.Exec("格式化代码", () =>
             {
-                if (e.ColumnIndex < -1) return;
+                if (e.ColumnIndex < 0) return;
                 DataGridView dg = sender as DataGridView;
                 string colName = dg.Columns[e.ColumnIndex].Name;
                 // Empty cells are left as they are; other values in the listed columns must parse
