@@ -291,7 +291,7 @@ namespace velnovan.bus.common.common.task
         {
             Exec("格式化", () =>
             {
-                if (e.ColumnIndex < -1) { return; }
+                if (e.ColumnIndex < 0) { return; }
                 DataGridView dg = sender as DataGridView;
                 var dbColumnName = dg.Columns[e.ColumnIndex].Name;
                 // Null or empty values are left as they are.
@@ -324,7 +324,7 @@ namespace velnovan.bus.common.common.task
                 // The base formatting runs first. The cases below then override the value for
                 // their own columns.
                 base.DG_Common_CellFormatting(sender, e);
-                if (e.ColumnIndex < -1) { return; }
+                if (e.ColumnIndex < 0) { return; }
                 DataGridView dg = sender as DataGridView;
                 var dbColumnName = dg.Columns[e.ColumnIndex].Name;
                 if (e.Value == null || string.IsNullOrEmpty(e.Value.ToString())) { return; }
@@ -589,7 +589,7 @@ namespace velnovan.bus.common.common.task
                 case 3:
                     tItem_check.Text = "审核";
                     tItem_close.Text = "反结案";
-                    tItem_check.Enabled = false; tItem_del.Enabled = true;
+                    tItem_check.Enabled = false; tItem_close.Enabled = true; tItem_del.Enabled = true;
                     break;
                 case 4:
                     tItem_check.Enabled = false; tItem_close.Enabled = false; tItem_del.Enabled = false;
