@@ -334,7 +334,7 @@ namespace velnovan.bus.common.common.task
             Exec("格式化", () =>
             {
                 //sender是DataGridView对象
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
@@ -532,6 +532,7 @@ namespace velnovan.bus.common.common.task
                     this.tItem_check.Text = "审核";
                     this.tItem_close.Text = "反结案";
                     tItem_check.Enabled = false;
+                    tItem_close.Enabled = true;
                     tItem_del.Enabled = true;
                     break;
                 case 4: //已作废
