@@ -95,7 +95,7 @@ namespace velnovan.bus.common.common.task {
         /// </summary>
         public override void DG_Common_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) {
             base.Exec("格式化", () => {
-                if (e.ColumnIndex < -1) {
+                if (e.ColumnIndex < 0) {
                     return;
                 }
                 DataGridView dg = sender as DataGridView;
