@@ -83,6 +83,8 @@ namespace velnovan.bus.common.common.tran.Calc.adjustPrice
             // nDown_result
             // 
             nDown_result.DecimalPlaces = 2;
+            nDown_result.Maximum = decimal.MaxValue;
+            nDown_result.Minimum = decimal.MinValue;
             nDown_result.Location = new System.Drawing.Point(74, 48);
             nDown_result.Name = "nDown_result";
             nDown_result.Size = new System.Drawing.Size(273, 21);

@@ -50,8 +50,7 @@ namespace velnovan.bus.common.common.tran.Calc.adjustPrice
 
         /// <summary>
         /// Evaluates the typed formula as a DataTable expression, e.g. "12.5*2" gives 25. Empty or
-        /// malformed text, or a value the result box rejects, throws and is swallowed, so the
-        /// previous result stays.
+        /// malformed text throws and is swallowed, so the previous result stays.
         /// </summary>
         private void tBox_value_TextChanged(object sender, EventArgs e)
         {
