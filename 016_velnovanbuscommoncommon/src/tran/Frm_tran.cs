@@ -1116,10 +1116,14 @@ namespace velnovan.bus.common.common.tran
                 if (ok)
                 {
                     // One call per row. An exception stops the loop, leaving earlier rows sent and
-                    // skipping the refresh. Rows already confirmed are not filtered out.
+                    // skipping the refresh. Rows already confirmed are skipped.
                     foreach (DataGridViewRow row in dgSelectedRows)
                     {
                         var item = row.DataBoundItem as ProductTranVo;
+                        if (item.isAck == 1)
+                        {
+                            continue;
+                        }
                         erpApi.ProductTranAck(item.id);
                     }
                     Frm_QueryData();
