@@ -218,7 +218,7 @@ namespace velnovan.bus.common.common.tran
 
                     //显示列
                     ucdg.ColumnType = ComputerColumnType.ProductTranSaleList;
-                    // Multi-select is needed for BatchApprove, which reads SelectedRows.
+                    // Multi-select is needed for BatchApprove, which reads the selected cells' rows.
                     ucdg.MultiSelect = true;
                     SetDGColumnAttr(UID, ComputerColumnType.ProductTranSaleList,
                         dg, result.rows, erpApi.ProductTranSaleColumns());
@@ -277,7 +277,7 @@ namespace velnovan.bus.common.common.tran
                     tranFee = result.Sum(s => s.tranFee),
                     specialFee = result.Sum(s => s.specialFee),
                     testFee = result.Sum(s => s.testFee),
-                    totalFee2 = result.Sum(s => s.totalFee),
+                    totalFee2 = result.Sum(s => s.sumFee),
 
                 };
                 Dictionary<string, object> dic = new Dictionary<string, object>();
@@ -360,7 +360,7 @@ namespace velnovan.bus.common.common.tran
             Exec("格式化代码", () =>
             {
                 //隐藏层判断
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
@@ -832,10 +832,10 @@ namespace velnovan.bus.common.common.tran
                     return;
                 }
 
-                // SelectedRows lists only whole selected rows. The list grid starts in CellSelect
-                // mode, so selecting cells alone gives an empty collection and reaches the message
+                // The list grid is in CellSelect mode, so the rows are taken from the selected
+                // cells. With no selected cells the collection is empty and reaches the message
                 // below.
-                var rows = dg.SelectedRows;
+                var rows = dg.SelectedCells.Cast<DataGridViewCell>().Select(c => c.OwningRow).Distinct().ToList();
                 if (rows.Count <= 0)
                 {
                     ShowInfo("请选择至少一条记录之后再进行操作！", "提示");
