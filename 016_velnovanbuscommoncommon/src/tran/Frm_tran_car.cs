@@ -438,7 +438,7 @@ namespace velnovan.bus.common.common.tran
             Exec("格式化代码", () =>
             {
                 //e.ColumnIndex=-1 双击表头首列
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return; 
                 }
