@@ -228,7 +228,7 @@ namespace velnovan.bus.common.common.tran.account
         {
             Exec("格式化代码", () =>
             {
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                 }
                 else
@@ -512,7 +512,7 @@ namespace velnovan.bus.common.common.tran.account
                     var commercialName = this.CommercialName;
 
                     // 格式化日期
-                    var dateFormat = dTime_accountTime.Value.ToString("yyyy-MM");
+                    var dateFormat = dTime_endTime.Value.ToString("yyyy-MM");
 
                     if (!string.IsNullOrEmpty(dateFormat) && !string.IsNullOrEmpty(commercialName))
                     {
