@@ -63,6 +63,8 @@ namespace velnovan.bus.common.common.tran.dateAge
         public override void InitForm()
         {
             base.InitForm();
+            nDown_price.Minimum = decimal.MinValue;
+            nDown_price.Maximum = decimal.MaxValue;
             // 初始化年
             InitYear();
             if (this.Item != null)
@@ -75,7 +77,7 @@ namespace velnovan.bus.common.common.tran.dateAge
                 // For example, month 7 is "7月份", not "07月份".
                 cBox_month.Text = string.Format("{0}月份", this.Item.month);
                 // Value must lie within nDown_price's Minimum..Maximum or the assignment throws.
-                // The designer leaves the defaults, 0 to 100.
+                // The range is set to the full decimal range at the start of InitForm.
                 nDown_price.Value = this.Item.price;
                 rBox_details.Text = this.Item.details;
                 SetCtrReadonly(gBox_info, true);
