@@ -381,6 +381,8 @@ namespace velnovan.bus.common.common.tran.dateAge
             // nDown_price
             // 
             this.nDown_price.DecimalPlaces = 2;
+            this.nDown_price.Maximum = decimal.MaxValue;
+            this.nDown_price.Minimum = decimal.MinValue;
             this.nDown_price.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.nDown_price.Location = new System.Drawing.Point(308, 68);
             this.nDown_price.Name = "nDown_price";
