@@ -43,6 +43,7 @@ namespace velnovan.bus.common.common.tran.outSource {
 
         public override void InitForm() {
             base.InitForm();
+            nDown_planNum.Maximum = decimal.MaxValue;
             ucdg_list.CellDoubleClick += Ucdg_list_CellDoubleClick;
             ucdg_list.CellFormatting += DG_Common_CellFormatting;
             
@@ -70,7 +71,7 @@ namespace velnovan.bus.common.common.tran.outSource {
 
         public override void DG_Common_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) {
             Exec("格式化代码", () => {
-                if (e.ColumnIndex < -1) {
+                if (e.ColumnIndex < 0) {
                     return;
                 }
                 var dg = sender as DataGridView;
@@ -116,8 +117,6 @@ namespace velnovan.bus.common.common.tran.outSource {
                 var t = erpApi.ProductOutSourceGetModel(Id);
                 if(t != null) {
                     tBox_taskNo.Text = t.taskNo;
-                    // NumericUpDown keeps its default range of 0 to 100 here, and assigning a
-                    // planNum outside that range throws.
                     nDown_planNum.Value = t.planNum;
                     tBox_productProjectName.Text = t.productProjectName;
                     tBox_productConstructionName.Text = t.productConstructionName;
