@@ -81,8 +81,8 @@ namespace velnovan.bus.common.common.tran.settings.pumpDic
                         this.cBox_calcType.Text = xsContractPumpDic.calcType;
                         // Only a stored 1 checks the box; every other value leaves it unchecked.
                         this.chBox_isCalcPrice.Checked = xsContractPumpDic.isCalcPrice == 1;
-                        // The value must lie between the control's Minimum and Maximum, which are
-                        // left at 0 and 100; a meter outside that range throws.
+                        // The value must lie between the control's Minimum and Maximum; a meter
+                        // outside that range throws.
                         this.nDown_meter.Value = xsContractPumpDic.meter;
                         this.rBox_details.Text = xsContractPumpDic.details;
                     }
@@ -188,6 +188,7 @@ namespace velnovan.bus.common.common.tran.settings.pumpDic
             this.label5.Size = new System.Drawing.Size(0x11, 12);
             this.label5.TabIndex = 8;
             this.label5.Text = "米";
+            this.nDown_meter.Maximum = decimal.MaxValue;
             this.nDown_meter.Location = new System.Drawing.Point(0x44, 0x92);
             this.nDown_meter.Name = "nDown_meter";
             this.nDown_meter.Size = new System.Drawing.Size(0x122, 0x15);
