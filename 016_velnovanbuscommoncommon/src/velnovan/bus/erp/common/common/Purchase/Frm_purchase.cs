@@ -164,7 +164,7 @@ namespace velnovan.bus.erp.common.common.Purchase
         {
             try
             {
-                if (e.ColumnIndex < -1) return;
+                if (e.ColumnIndex < 0) return;
                 DataGridView dg = sender as DataGridView;
                 string columnName = dg.Columns[e.ColumnIndex].Name;
                 // Null or empty cells are skipped so DateTime.Parse is never given an empty
