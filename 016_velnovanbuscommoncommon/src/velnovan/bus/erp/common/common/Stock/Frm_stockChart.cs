@@ -46,7 +46,9 @@ namespace velnovan.bus.erp.common.common.Stock {
             Exec("生成库存图表", () => {
                 // Old charts are removed first. Without this, each refresh would add a second set
                 // after the first.
+                var oldControls = fpan_main.Controls.Cast<Control>().ToArray();
                 fpan_main.Controls.Clear();
+                foreach (var oldControl in oldControls) oldControl.Dispose();
                 var libs = erpApi.LibGetAll("");
                 foreach (var lib in libs) {
                     var pots = erpApi.JxcPotGetList(lib.id, "", "");
