@@ -530,13 +530,18 @@ namespace velnovan.bus.erp.Product.CombineSend
         {
             //获取所有选中行
             var rows = ucdg.DG.SelectedRows;
-            // Earlier picks are dropped. Only the rows selected now, minus acknowledged ones, go
-            // to CombineOrder, and its two-order minimum applies after that filtering.
+            // Earlier picks are dropped. Only the rows selected now, minus acknowledged ones and
+            // those checkStatus refuses, go to CombineOrder, and its two-order minimum applies
+            // after that filtering.
             ListClear();
             foreach (DataGridViewRow row in rows)
             {
                 ProductTranVo tranVo = row.DataBoundItem as ProductTranVo;
                 if (tranVo.isAck == 1)
+                {
+                    continue;
+                }
+                if (!checkStatus(tranVo.flag))
                 {
                     continue;
                 }
