@@ -162,7 +162,7 @@ namespace velnovan.bus.erp.WeighBridge.item
         {
             base.DG_Common_CellFormatting(sender, e);
             Exec("格式化代码", () => {
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                     return;
 
                 DataGridView dg = sender as DataGridView;
@@ -394,6 +394,11 @@ namespace velnovan.bus.erp.WeighBridge.item
         {
             // This prints CurrentAccount and itemList as they were last loaded or added, not the
             // values currently shown in the fields.
+            if (this.CurrentAccount == null)
+            {
+                ShowErrorInfo("请先生成一个对账单！", "错误");
+                return;
+            }
             dynamic itemc = PrintContentConvert(this.CurrentAccount);
             PreviewByPrintOrder("105.002", itemc, itemList);
         }
@@ -405,6 +410,11 @@ namespace velnovan.bus.erp.WeighBridge.item
         /// <param name="e"></param>
         private void tlbl_print_Click(object sender, EventArgs e)
         {
+            if (this.CurrentAccount == null)
+            {
+                ShowErrorInfo("请先生成一个对账单！", "错误");
+                return;
+            }
             dynamic itemc = PrintContentConvert(this.CurrentAccount);
             PrintByPrintOrder("105.002", itemc, itemList);
         }
