@@ -170,6 +170,10 @@ namespace velnovan.bus.erp.WeighBridge.item
             string manu = tBox_manu.Text;
             string itemName = tBox_itemName.Text;
             string company=cBox_consignee.Text;
+            if (company=="全部")
+            {
+                company = "";
+            }
 
             List<WeighItemAccrualPrintVo> obj = BaseForm.erpApi.WbWeighItemListGetPrint(nowTime, manu, itemName, company);
             string date= nowTime.ToString("yyyy-MM");
@@ -194,6 +198,10 @@ namespace velnovan.bus.erp.WeighBridge.item
             string manu = tBox_manu.Text;
             string itemName = tBox_itemName.Text;
             string company = cBox_consignee.Text;
+            if (company == "全部")
+            {
+                company = "";
+            }
             List<WeighItemAccrualPrintVo> obj = BaseForm.erpApi.WbWeighItemListGetPrint(nowTime, manu, itemName, company);
             string date = nowTime.ToString("yyyy-MM");
             string lastDate= nowTime.AddMonths(-1).ToString("yyyy-MM");
