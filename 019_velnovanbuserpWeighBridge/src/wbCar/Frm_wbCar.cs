@@ -116,7 +116,7 @@ namespace velnovan.bus.erp.WeighBridge.wbCar
         {
             this.Exec("格式化代码", () =>
             {
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
