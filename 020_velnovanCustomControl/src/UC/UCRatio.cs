@@ -124,7 +124,7 @@ namespace velnovan.CustomControl.UC
         {
             //水泥1的计算结果等于0时，水泥2启用
             //水泥1的计算结果大于0时，水泥2禁用并赋值为0
-            var value = CalcValue(nDown_cement1.Text?.Trim());
+            decimal.TryParse(nDown_cement1.Text?.Trim(), out var value);
             // Setting cement2 to 0 may raise its own TextChanged. Since cement2 is then 0, that
             // handler enables cement1, so the pair never ends up both disabled.
             if (value > 0)
@@ -148,7 +148,7 @@ namespace velnovan.CustomControl.UC
         {
             //水泥2的计算结果等于0时，水泥1启用
             //水泥2的计算结果大于0时，水泥1禁用並赋值为0
-            var value = CalcValue(nDown_cement2.Text?.Trim());
+            decimal.TryParse(nDown_cement2.Text?.Trim(), out var value);
             if (value > 0)
             {
                 nDown_cement1.Value = 0;
@@ -172,7 +172,7 @@ namespace velnovan.CustomControl.UC
         {
             //外加剂1的计算结果等于0时，外加剂2启用
             //外加剂1的计算结果大于0时，外加剂2禁用并赋值为0
-            var value = CalcValue(nDown_out1.Text?.Trim());
+            decimal.TryParse(nDown_out1.Text?.Trim(), out var value);
             if (value > 0)
             {
                 nDown_out2.Value = 0;
@@ -191,7 +191,7 @@ namespace velnovan.CustomControl.UC
         {
             //外加剂2的计算结果等于0时，外加剂1启用
             //外加剂2的计算结果大于0时，外加剂1禁用并赋值为0
-            var value = CalcValue(nDown_out2.Text?.Trim());
+            decimal.TryParse(nDown_out2.Text?.Trim(), out var value);
             if (value > 0)
             {
                 nDown_out1.Value = 0;
@@ -619,7 +619,7 @@ namespace velnovan.CustomControl.UC
         {
             // Null or empty text gives 0. Other text goes through decimal.Parse with the current
             // culture and throws if it is not a number. CalcValue() turns that into a message box;
-            // the cement and admixture TextChanged handlers do not catch it.
+            // the cement and admixture TextChanged handlers read their own box with TryParse.
             if (string.IsNullOrEmpty(value))
             {
                 return 0;
