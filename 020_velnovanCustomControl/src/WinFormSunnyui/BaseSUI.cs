@@ -88,7 +88,7 @@ namespace velnovan.CustomControl.WinFormSunnyui
         public virtual void DG_Common_CellFormatting(Object sender, DataGridViewCellFormattingEventArgs e)
         {
             //ID 列不处理
-            if (e.ColumnIndex < -1) return;
+            if (e.ColumnIndex < 0) return;
 
             // Throws NullReferenceException if the sender is not a DataGridView.
             DataGridView dg = sender as DataGridView;
