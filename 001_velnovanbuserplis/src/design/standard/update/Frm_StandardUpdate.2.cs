@@ -67,7 +67,8 @@ namespace velnovan.bus.erp.lis.design.standard.update
             switch (e.KeyCode)
             {
                 case System.Windows.Forms.Keys.F1:
-                    DataUpdate();
+                    if (!isLog)
+                        DataUpdate();
                     break;
                 case System.Windows.Forms.Keys.F2:
                     SetConcreteFlag();
