@@ -126,6 +126,76 @@ namespace velnovan.Tests
                 Assert.Equal("39", sandRate);
             }
         }
+
+        [Fact]
+        public void A_loaded_design_is_saved_with_its_say_details_and_stone_size()
+        {
+            using (var server = new LocalServer { Reply = (request, body) =>
+                request.Url.AbsolutePath.EndsWith("/ratio/get_info") ? "{\"code\":\"200\",\"data\":{\"id\":9,\"rateId\":5,\"taskNo\":\"T001\",\"num\":3,\"sayDetails\":\"标准养护28天\",\"taskDetails\":\"T001 说明\",\"stoneDism\":\"5-25\"}}"
+                : request.Url.AbsolutePath.EndsWith("/ratio/edit") ? "{\"code\":\"200\",\"data\":{\"id\":9}}"
+                : Reply(request, body) })
+            {
+                BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = new Frm_DesignDetails(3, 9);
+                    form.Show();
+                    Application.DoEvents();
+                    Save(form);
+                    form.Close();
+                });
+
+                Assert.Contains("保存数据成功！", messages);
+                JObject sent = JObject.Parse(server.Requests.Single(r => r.Url.EndsWith("/ratio/edit")).Body);
+                Assert.Equal("标准养护28天", (string)sent["sayDetails"]);
+                Assert.Equal("T001 说明", (string)sent["taskDetails"]);
+                Assert.Equal("5-25", (string)sent["stoneDism"]);
+            }
+        }
+
+        [Fact]
+        public void F1_in_a_logged_design_or_production_ratio_view_saves_nothing()
+        {
+            using (var server = new LocalServer { Reply = (request, body) =>
+                request.Url.AbsolutePath.EndsWith("/operlog/get_info_ratio") ? "{\"code\":\"200\",\"data\":{\"id\":9,\"rateId\":5,\"taskNo\":\"T001\",\"num\":3}}"
+                : request.Url.AbsolutePath.EndsWith("/operlog/get_info_product_ratio") ? "{\"code\":\"200\",\"data\":{\"id\":1,\"no\":\"SC-C30-01\",\"toTime\":\"2026-12-13 08:00:00\",\"stirTime\":30}}"
+                : Reply(request, body) })
+            {
+                BaseForm.erpApi = new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl);
+                ErpStandIn.OnUiThread(() =>
+                {
+                    foreach (Form form in new Form[] { new Frm_DesignDetails(4, true), new velnovan.bus.erp.lis.design.product.Frm_productRatioUpdate(4, true) })
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        ErpStandIn.Call(form, "Form_KeyDown", form, new KeyEventArgs(Keys.F1));
+                        form.Close();
+                    }
+                });
+
+                Assert.DoesNotContain(server.Requests, r => r.Url.EndsWith("/add") || r.Url.EndsWith("/edit"));
+            }
+        }
+
+        [Fact]
+        public void A_standard_material_line_above_100_opens_and_takes_its_moisture()
+        {
+            using (var session = new ErpSession(",\"standardrateitem\":[{\"id\":1,\"code\":\"SZ1\",\"name\":\"碎石\",\"num\":1050,\"weightRatio\":3.5,\"waterRate\":1,\"waterNum\":10.5,\"updateNum\":1061}]"))
+            {
+                var form = ErpSession.Open(new velnovan.bus.erp.lis.design.standard.Frm_StandardItemUpdate(1, 300));
+                decimal loaded = ErpStandIn.Find<NumericUpDown>(form, "nDown_num").Value;
+                ErpStandIn.Find<NumericUpDown>(form, "nDown_waterRate").Value = 10;
+                decimal water = ErpStandIn.Find<NumericUpDown>(form, "nDown_waterNum").Value;
+                decimal corrected = ErpStandIn.Find<NumericUpDown>(form, "nDown_updateNum").Value;
+                form.Close();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal(1050m, loaded);
+                // 1050 at 10% moisture.
+                Assert.Equal(105m, water);
+                Assert.Equal(1155m, corrected);
+            }
+        }
     
         [Fact]
         public void A_saved_standard_opens_with_its_cement_out_and_check_dates()
