@@ -251,6 +251,22 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_material_weighing_stored_without_its_times_opens_with_its_weights()
+        {
+            using (var session = new ErpSession(",\"itemweigh\":[{\"id\":1,\"weighNo\":\"CZ2026-002\",\"carNo\":\"闽A12345\",\"itemName\":\"水泥\",\"libId\":1,\"grossWeight\":49.2,\"tareWeight\":15.4,\"realWeight\":33.8}]"))
+            {
+                var edit = ErpSession.Open(new velnovan.bus.erp.lis.itemWeigh.Frm_itemWeighUpdate(1));
+                string weighNo = ErpStandIn.Find<TextBox>(edit, "tBox_weighNo").Text;
+                decimal gross = ErpStandIn.Find<NumericUpDown>(edit, "nDown_grossWeight").Value;
+                edit.Close();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal("CZ2026-002", weighNo);
+                Assert.Equal(49.2m, gross);
+            }
+        }
+
+        [Fact]
         public void An_inspection_record_fills_the_chosen_template_with_the_task_and_is_added_with_the_filled_file()
         {
             using (var server = ErpStandIn.SignedIn())
