@@ -139,8 +139,6 @@ namespace velnovan.bus.erp.sys.computer
             {
                 SysComputer comp = erpApi.SysComputerGetModel(this.ID);
                 this.tBox_id.Text = comp.id.ToString();
-                // NumericUpDown has no Minimum or Maximum set here, so its range is 0 to 100, and
-                // assigning a stored serial outside that range throws.
                 this.nDown_serial.Value = comp.serial;
                 this.tBox_uid.Text = comp.uid;
                 this.tBox_name.Text = comp.name;
