@@ -114,6 +114,8 @@ namespace velnovan.bus.erp.sys.computer
             // nDown_serial
             // 
             this.nDown_serial.Location = new System.Drawing.Point(227, 15);
+            this.nDown_serial.Maximum = int.MaxValue;
+            this.nDown_serial.Minimum = int.MinValue;
             this.nDown_serial.Name = "nDown_serial";
             this.nDown_serial.Size = new System.Drawing.Size(111, 21);
             this.nDown_serial.TabIndex = 101;
