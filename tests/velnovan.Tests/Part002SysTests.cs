@@ -60,6 +60,21 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_computer_and_its_print_order_with_serials_above_100_open_for_editing()
+        {
+            string records = ",\"computer\":[{\"id\":1,\"serial\":150,\"uid\":\"uid-1\",\"name\":\"搅拌站电脑\"}]"
+                + ",\"computerorder\":[{\"id\":1,\"serial\":150,\"uid\":\"uid-1\",\"code\":\"102.001\",\"name\":\"送货单\"}]";
+            using (var erp = new ErpSession(records))
+            {
+                using (var form = ErpSession.Open(new Frm_ComputerUpdate(1)))
+                    Assert.Equal(150, ErpSession.Field<NumericUpDown>(form, "nDown_serial").Value);
+                using (var form = ErpSession.Open(new Frm_ComputerPrintOrderUpdate("uid-1", 1)))
+                    Assert.Equal(150, ErpSession.Field<NumericUpDown>(form, "nDown_serial").Value);
+                Assert.Empty(erp.Messages);
+            }
+        }
+
+        [Fact]
         public void A_print_order_double_clicked_in_the_choice_window_goes_to_the_caller_when_it_closes()
         {
             string orders = ",\"printorder\":[{\"id\":1,\"code\":\"102.001\",\"name\":\"送货单\"},{\"id\":2,\"code\":\"102.003\",\"name\":\"交货单\"}]";
