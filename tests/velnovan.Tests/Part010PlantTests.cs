@@ -32,6 +32,26 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_double_click_on_the_plant_lists_column_header_picks_nothing_and_leaves_the_list_open()
+        {
+            using (var erp = new ErpSession(",\"plant\":[{\"id\":1,\"name\":\"一号楼\",\"isEnable\":1}]"))
+            {
+                ProductPlant picked = null;
+                var form = ErpSession.Open(new Frm_Plant(item => picked = item));
+                DataGridView dg = ErpSession.Field<UCDG>(form, "ucdg").DG;
+                dg.CurrentCell = dg.Rows[0].Cells["name"];
+                // Mono's grid cannot raise it for a header cell, so the handler gets the header
+                // double-click as Windows's grid raises it.
+                ErpSession.Call(form, "Dg_list_CellDoubleClick", dg, new DataGridViewCellEventArgs(dg.Columns["name"].Index, -1));
+                Application.DoEvents();
+
+                Assert.Null(picked);
+                Assert.False(form.IsDisposed);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void Closing_the_plant_list_without_a_pick_hands_the_caller_null()
         {
             using (var erp = new ErpSession(",\"plant\":[{\"id\":1,\"name\":\"一号楼\",\"isEnable\":1}]"))
