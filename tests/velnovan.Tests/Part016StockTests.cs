@@ -8,6 +8,7 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.bus.common.common.Inventory;
 using velnovan.bus.common.common.Item;
 using velnovan.bus.common.common.Price;
+using velnovan.bus.common.common.Quotation;
 using velnovan.bus.erp.common.common.Account;
 using velnovan.bus.erp.common.common.Purchase;
 using velnovan.bus.erp.common.common.Stock;
@@ -152,6 +153,26 @@ namespace velnovan.Tests
                 var line = Grid(form).Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal("中砂", line.Cells["itemName"].Value);
                 Assert.Equal(98m, line.Cells["price"].Value);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void A_quotation_saved_again_without_picking_its_supplier_keeps_the_supplier()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                Frm_QuotationOrderUpdate form = null;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    form = ErpSession.Open(new Frm_QuotationOrderUpdate(1));
+                    ErpStandIn.Find<TextBox>(form, "tBox_details").Text = "改期";
+                    ErpStandIn.Call(form, "DataUpdate");
+                });
+
+                Assert.Equal("修改数据成功！", Assert.Single(messages));
+                var head = BaseForm.erpApi.JxcQuotationHeadGetModel(1);
+                Assert.Equal(new[] { "改期", "MSSYXGS" }, new[] { head.details, head.manuJpm });
                 form.Close();
             }
         }

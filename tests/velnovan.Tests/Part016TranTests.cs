@@ -242,6 +242,41 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_vehicle_of_fifteen_tonnes_opens_and_saves_with_its_weight_model_and_type()
+        {
+            using (var session = new ErpSession(",\"dict\":[{\"id\":1,\"dictKey\":\"bus_ess_car_model\",\"dictLabel\":\"9方\",\"dictValue\":\"1\"},{\"id\":2,\"dictKey\":\"bus_ess_car_model\",\"dictLabel\":\"12方\",\"dictValue\":\"2\"},"
+                + "{\"id\":3,\"dictKey\":\"bus_ess_car_type\",\"dictLabel\":\"泵车\",\"dictValue\":\"1\"},{\"id\":4,\"dictKey\":\"bus_ess_car_type\",\"dictLabel\":\"搅拌车\",\"dictValue\":\"2\"}],"
+                + "\"createcar\":[{\"id\":1,\"code\":\"01\",\"no\":\"浙A12345\",\"model\":\"12方\",\"type\":\"搅拌车\",\"weight\":15000,\"restrictWeigh\":31000,\"maxNum\":12}]"))
+            {
+                var form = ErpSession.Open(new Frm_VirtualCarUpdate(1));
+                form.CarUpdate();
+                Application.DoEvents();
+                form.Close();
+
+                Assert.Equal(new[] { "修改数据成功！" }, session.Messages);
+                var car = session.Api.VirtualCreateCarGetModel(1);
+                Assert.Equal(new object[] { 15000m, 31000m, "12方", "搅拌车" }, new object[] { car.weight, car.restrictWeigh, car.model, car.type });
+            }
+        }
+
+        [Fact]
+        public void A_weighing_of_a_loaded_truck_opens_and_saves_the_net_weight_of_its_new_tare()
+        {
+            using (var session = new ErpSession(",\"createweighlog\":[{\"id\":1,\"carNo\":\"浙A12345\",\"grossWeight\":32000,\"tareWeight\":12000,\"balanceWeight\":20000,\"realWeight\":20000,"
+                + "\"grossWeightTime\":\"2026-12-10 09:00:00\",\"tareWeightTime\":\"2026-12-10 08:00:00\"}]"))
+            {
+                var form = ErpSession.Open(new Frm_VirtualWeighUpdate(1));
+                ErpStandIn.Find<NumericUpDown>(form, "nDown_tareWeight").Value = 13000;
+                form.DataUpdate();
+                Application.DoEvents();
+                form.Close();
+
+                Assert.Equal(new[] { "修改数据成功！" }, session.Messages);
+                Assert.Equal(19000m, session.Api.VirtualCreateWeighLogGetModel(1).balanceWeight);
+            }
+        }
+
+        [Fact]
         public void Generating_the_current_page_that_the_server_refuses_shows_the_refusal()
         {
             using (ErpStandIn.SignedIn())
