@@ -319,7 +319,7 @@ namespace velnovan.bus.common.common.contract.infoPrice
             {
                 base.DG_Common_CellFormatting(sender, e);
 
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                 {
                     return;
                 }
