@@ -268,7 +268,9 @@ namespace velnovan.bus.common.common.contract.invoice
                 Image img = null;
                 using (FileStream fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read))
                 {
-                    img = Image.FromStream(fileStream);
+                    MemoryStream ms = new MemoryStream();
+                    fileStream.CopyTo(ms);
+                    img = Image.FromStream(ms);
                 }
                 if (img == null)
                 {
