@@ -317,6 +317,7 @@ namespace velnovan.bus.common.common.record
             // nDown_arrangeNum
             // 
             this.nDown_arrangeNum.DecimalPlaces = 2;
+            this.nDown_arrangeNum.Maximum = decimal.MaxValue;
             this.nDown_arrangeNum.Location = new System.Drawing.Point(646, 112);
             this.nDown_arrangeNum.Name = "nDown_arrangeNum";
             this.nDown_arrangeNum.Size = new System.Drawing.Size(64, 21);
@@ -325,6 +326,7 @@ namespace velnovan.bus.common.common.record
             // nDown_productNum
             // 
             this.nDown_productNum.DecimalPlaces = 2;
+            this.nDown_productNum.Maximum = decimal.MaxValue;
             this.nDown_productNum.Location = new System.Drawing.Point(1034, 139);
             this.nDown_productNum.Name = "nDown_productNum";
             this.nDown_productNum.Size = new System.Drawing.Size(65, 21);
