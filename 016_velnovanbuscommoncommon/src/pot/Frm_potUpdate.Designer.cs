@@ -216,6 +216,7 @@ namespace velnovan.bus.common.common.pot
             // nDown_maxSecurityStock
             // 
             this.nDown_maxSecurityStock.Location = new System.Drawing.Point(239, 156);
+            this.nDown_maxSecurityStock.Maximum = decimal.MaxValue;
             this.nDown_maxSecurityStock.Name = "nDown_maxSecurityStock";
             this.nDown_maxSecurityStock.Size = new System.Drawing.Size(121, 21);
             this.nDown_maxSecurityStock.TabIndex = 109;
@@ -232,6 +233,7 @@ namespace velnovan.bus.common.common.pot
             // nDown_minSecurityStock
             // 
             this.nDown_minSecurityStock.Location = new System.Drawing.Point(66, 155);
+            this.nDown_minSecurityStock.Maximum = decimal.MaxValue;
             this.nDown_minSecurityStock.Name = "nDown_minSecurityStock";
             this.nDown_minSecurityStock.Size = new System.Drawing.Size(121, 21);
             this.nDown_minSecurityStock.TabIndex = 108;
