@@ -449,6 +449,24 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_base_price_with_a_special_concrete_item_without_a_name_is_not_saved()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = ErpSession.Open(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePrice(true));
+                    ErpSession.Field<TextBox>(form, "tBox_baseName").Text = "2027年2月基准价";
+                    Click(form, "tlbl_add_Click");
+                    Click(form, "tlbl_save_Click");
+                    form.Close();
+                });
+                Assert.Equal(new[] { "名称不能为空！" }, messages);
+                Assert.DoesNotContain(BaseForm.erpApi.XsBasePriceGetList(false, null, null, "", 0, 0, 0).rows, p => p.baseName == "2027年2月基准价");
+            }
+        }
+
+        [Fact]
         public void A_new_collection_of_five_thousand_is_distributed_as_three_and_then_two_thousand_and_confirmed()
         {
             using (ErpStandIn.SignedIn())
