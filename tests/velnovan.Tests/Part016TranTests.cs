@@ -109,6 +109,32 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_list_field_left_untouched_is_saved_with_its_old_value()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                Frm_fieldUpdate form = null;
+                ErpStandIn.OnUiThread(() =>
+                {
+                    var types = new List<velnovan.api.orm.dataContext.model.ComboboxDic>
+                    {
+                        new velnovan.api.orm.dataContext.model.ComboboxDic { ID = "1", Name = "泵送" },
+                        new velnovan.api.orm.dataContext.model.ComboboxDic { ID = "2", Name = "自卸" }
+                    };
+                    form = new Frm_fieldUpdate(FieldUpdateLogType.PRODUCT_TRAN_INFO, "7", new List<FieldUpdateItemBo>
+                    {
+                        new FieldUpdateItemBo { field = "pumpMethod", fieldName = "浇筑方式", boxType = BoxType.SELECT, preValue = "", dics = types },
+                        new FieldUpdateItemBo { field = "unloadMethod", fieldName = "卸料方式", boxType = BoxType.SELECT, preValue = "自卸", dics = types }
+                    }, "", "运输单调整");
+                    form.Show();
+                    ErpStandIn.Call(form, "tlbl_save_Click", null, EventArgs.Empty);
+                });
+
+                Assert.Equal(new[] { "", "自卸" }, form.Items.Select(i => i.newValue));
+            }
+        }
+
+        [Fact]
         public void The_transport_screen_opened_for_task_handling_schedules_the_sum_job_daily_at_half_past_five()
         {
             // Empty lists for every call: the screen's combo boxes fill from dictionary lists.
