@@ -181,7 +181,7 @@ namespace velnovan.bus.common.common.tran
         {
             Exec("格式化代码", () =>
             {
-                if (e.ColumnIndex < -1)
+                if (e.ColumnIndex < 0)
                     return;
 
                 var dg = sender as DataGridView;
