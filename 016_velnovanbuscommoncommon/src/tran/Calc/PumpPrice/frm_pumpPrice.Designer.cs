@@ -151,6 +151,7 @@ namespace velnovan.bus.common.common.tran.Calc.PumpPrice
             // nDown_totalFee
             // 
             nDown_totalFee.DecimalPlaces = 2;
+            nDown_totalFee.Maximum = decimal.MaxValue;
             nDown_totalFee.Location = new System.Drawing.Point(345, 68);
             nDown_totalFee.Name = "nDown_totalFee";
             nDown_totalFee.Size = new System.Drawing.Size(120, 21);
@@ -168,6 +169,7 @@ namespace velnovan.bus.common.common.tran.Calc.PumpPrice
             // nDown_price
             // 
             nDown_price.DecimalPlaces = 2;
+            nDown_price.Maximum = decimal.MaxValue;
             nDown_price.Location = new System.Drawing.Point(67, 68);
             nDown_price.Name = "nDown_price";
             nDown_price.Size = new System.Drawing.Size(120, 21);
@@ -185,6 +187,7 @@ namespace velnovan.bus.common.common.tran.Calc.PumpPrice
             // nDown_num
             // 
             nDown_num.DecimalPlaces = 2;
+            nDown_num.Maximum = decimal.MaxValue;
             nDown_num.Location = new System.Drawing.Point(67, 41);
             nDown_num.Name = "nDown_num";
             nDown_num.Size = new System.Drawing.Size(120, 21);
