@@ -76,6 +76,7 @@ namespace velnovan.bus.common.common.tran.Calc.TranFee
             // nDown_price
             // 
             nDown_price.DecimalPlaces = 2;
+            nDown_price.Maximum = decimal.MaxValue;
             nDown_price.Location = new System.Drawing.Point(60, 9);
             nDown_price.Name = "nDown_price";
             nDown_price.Size = new System.Drawing.Size(120, 21);
