@@ -51,6 +51,8 @@ namespace velnovan.bus.common.common.tran.Calc.Price
         public override void InitForm()
         {
             base.InitForm();
+            foreach (var n in new[] { nDown_num, nDown_adjustNum, nDown_settleNum, nDown_spcialPrice, nDown_priceIncludingTax, nDown_priceExcludingTax, nDown_sumPriceIncludingTax, nDown_sumPriceExcludingTax, nDown_price, nDown_sumPrice }) n.Maximum = decimal.MaxValue;
+            nDown_adjustNum.Minimum = decimal.MinValue;
             ucdg1.NoPage();
             //级联菜单
             InitCombobox(cBox_priceInfo, erpApi.DicPriceInfoType());
