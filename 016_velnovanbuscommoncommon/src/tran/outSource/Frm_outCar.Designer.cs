@@ -162,6 +162,7 @@ namespace velnovan.bus.common.common.tran.outSource
             // 
             // nDown_carSerial
             // 
+            this.nDown_carSerial.Maximum = int.MaxValue;
             this.nDown_carSerial.Location = new System.Drawing.Point(65, 149);
             this.nDown_carSerial.Name = "nDown_carSerial";
             this.nDown_carSerial.Size = new System.Drawing.Size(171, 21);
@@ -179,6 +180,7 @@ namespace velnovan.bus.common.common.tran.outSource
             // nDown_sumNum
             // 
             this.nDown_sumNum.DecimalPlaces = 2;
+            this.nDown_sumNum.Maximum = decimal.MaxValue;
             this.nDown_sumNum.Location = new System.Drawing.Point(65, 176);
             this.nDown_sumNum.Name = "nDown_sumNum";
             this.nDown_sumNum.Size = new System.Drawing.Size(171, 21);
