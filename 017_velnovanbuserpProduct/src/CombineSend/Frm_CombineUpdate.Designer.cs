@@ -282,6 +282,7 @@ namespace velnovan.bus.erp.Product.CombineSend
             // 
             // nDown_carTimes
             // 
+            this.nDown_carTimes.Maximum = int.MaxValue;
             this.nDown_carTimes.Location = new System.Drawing.Point(79, 288);
             this.nDown_carTimes.Name = "nDown_carTimes";
             this.nDown_carTimes.ReadOnly = true;
@@ -313,6 +314,7 @@ namespace velnovan.bus.erp.Product.CombineSend
             // nDown_productNum
             // 
             this.nDown_productNum.DecimalPlaces = 2;
+            this.nDown_productNum.Maximum = decimal.MaxValue;
             this.nDown_productNum.Location = new System.Drawing.Point(79, 315);
             this.nDown_productNum.Name = "nDown_productNum";
             this.nDown_productNum.ReadOnly = true;
