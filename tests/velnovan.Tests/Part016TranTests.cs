@@ -20,6 +20,9 @@ using velnovan.CustomControl.WinForm;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productTranrf;
 using velnovan.api.orm.erp.pojo.rf.sysPrintOrderrf;
 using velnovan.bus.common.common.tran.account;
+using velnovan.bus.common.common.tran.Calc.Price;
+using velnovan.bus.common.common.tran.dateAge;
+using velnovan.api.orm.erp.modular.product.model;
 using velnovan.bus.common.common.tran.settings.pumpDic;
 using velnovan.bus.common.common.VirtualCreateData;
 using velnovan.CustomControl.Print;
@@ -286,6 +289,25 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void An_opening_balance_above_a_hundred_opens_and_a_new_one_takes_an_amount_above_a_hundred()
+        {
+            using (var session = new ErpSession(",\"tran_sale_age\":[{\"id\":1,\"commercialName\":\"示例建设集团\",\"year\":2026,\"month\":3,\"price\":5000}]"))
+            {
+                var stored = ErpSession.Open(new Frm_tranSaleDateAgeFirst("示例建设集团", "", "2026-12"));
+                decimal shown = ErpStandIn.Find<NumericUpDown>(stored, "nDown_price").Value;
+                stored.Close();
+                var added = ErpSession.Open(new Frm_tranSaleDateAgeFirst("城南建设", "", "2026-12"));
+                var price = ErpStandIn.Find<NumericUpDown>(added, "nDown_price");
+                price.Value = 3000;
+                added.Close();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal(5000m, shown);
+                Assert.Equal(3000m, price.Value);
+            }
+        }
+
+        [Fact]
         public void A_weighing_of_a_loaded_truck_opens_and_saves_the_net_weight_of_its_new_tare()
         {
             using (var session = new ErpSession(",\"createweighlog\":[{\"id\":1,\"carNo\":\"浙A12345\",\"grossWeight\":32000,\"tareWeight\":12000,\"balanceWeight\":20000,\"realWeight\":20000,"
@@ -299,6 +321,40 @@ namespace velnovan.Tests
 
                 Assert.Equal(new[] { "修改数据成功！" }, session.Messages);
                 Assert.Equal(19000m, session.Api.VirtualCreateWeighLogGetModel(1).balanceWeight);
+            }
+        }
+
+        [Fact]
+        public void The_info_price_window_opens_on_a_sale_priced_above_a_hundred_with_a_negative_adjustment()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                var sale = new ProductTranSale { id = 1, strengthLevel = "C30", num = 8, adjustNum = -0.5m, price = 420, priceIncludingTax = 420, priceExcludingTax = 380 };
+                Frm_FixInfoPrice form = null;
+                ErpStandIn.OnUiThread(() => form = ErpSession.Open(new Frm_FixInfoPrice(sale)));
+
+                Assert.Equal(420m, ErpStandIn.Find<NumericUpDown>(form, "nDown_price").Value);
+                Assert.Equal(-0.5m, ErpStandIn.Find<NumericUpDown>(form, "nDown_adjustNum").Value);
+                Assert.Equal(7.5m, ErpStandIn.Find<NumericUpDown>(form, "nDown_settleNum").Value);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void Batch_approval_takes_the_rows_of_the_selected_cells()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = ErpSession.Open(new Frm_tranSale(new Permission { name = "销售", componentWin = "TranSale" }));
+                    var dg = ErpStandIn.Find<UCDG>(form, "ucdg").DG;
+                    dg.CurrentCell = dg.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    ErpStandIn.Call(form, "BatchApprove");
+                    form.Close();
+                }, DialogResult.No);
+
+                Assert.Equal("您确认审核选中的1条数据吗？", messages.Last());
             }
         }
 
