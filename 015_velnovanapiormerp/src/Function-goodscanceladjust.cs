@@ -59,7 +59,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductGoodsCancelAdjustVo ProductGoodsCancelAdjustGetLatestByCarCode(string taskNo, string carCode)
         {
-            var res = LazyExec<ProductGoodsCancelAdjustVo>(new MethodPara
+            return LazyExec<ProductGoodsCancelAdjustVo>(new MethodPara
             {
                 type = methodType.GET,
                 method = "/goodscanceladjust/get_latest_by_car_code", //执行的方法名
@@ -69,7 +69,6 @@ namespace velnovan.api.orm.erp
                     { "carCode", carCode }
                 }
             });
-            return res;
         }
 
         /// <summary>
@@ -78,7 +77,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductGoodsCancelNumVo ProductGoodsCancelAdjustGetLatestByCarCodeEasy(string carCode)
         {
-            var res = LazyExec<ProductGoodsCancelNumVo>(new MethodPara
+            return LazyExec<ProductGoodsCancelNumVo>(new MethodPara
             {
                 type = methodType.GET,
                 method = "/goodscanceladjust/get_latest_by_car_code_easy", //执行的方法名
@@ -87,7 +86,6 @@ namespace velnovan.api.orm.erp
                     { "carCode", carCode },
                 }
             });
-            return res;
         }
 
         /// <summary>

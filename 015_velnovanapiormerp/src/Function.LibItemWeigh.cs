@@ -99,20 +99,17 @@ namespace velnovan.api.orm.erp
         public PageInfo<LibCertificateItem> LibCertificateItemGetList(int pageNum, int pageSize)
         {
             // No filter arguments are sent. Only paging narrows the result.
-            var reModel = this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.GET, method = "/certificateitem/get_all", args = new Dictionary<string, object> { } }, pageNum, pageSize);
-            return reModel;
+            return this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.GET, method = "/certificateitem/get_all", args = new Dictionary<string, object> { } }, pageNum, pageSize);
         }
         public LibCertificateItem LibCertificateItemGetModel(long id)
         {
-            var reModel = this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.GET, method = "/certificateitem/get_one", args = new Dictionary<string, object> { { "id", id } } });
-            return reModel;
+            return this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.GET, method = "/certificateitem/get_one", args = new Dictionary<string, object> { { "id", id } } });
         }
         public LibCertificateItem LibCertificateItemAdd(LibCertificateItemRf rf)
         {
             string json = JsonSerialize<LibCertificateItemRf>(rf);
             // This returns the record as the server sends it back after the add.
-            var reModel = this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.POSTJSON, method = "/certificateitem/add", json = json });
-            return reModel;
+            return this.LazyExec<LibCertificateItem>(new MethodPara { type = methodType.POSTJSON, method = "/certificateitem/add", json = json });
         }
         public void LibCertificateItemUpdate(LibCertificateItemRf rf)
         {
@@ -154,19 +151,16 @@ namespace velnovan.api.orm.erp
             // itemTypeId is always sent as a number even when no type is chosen. How 0 is treated
             // depends on the endpoint.
             method.args.Add("itemTypeId", itemTypeId);
-            var reModel = this.LazyExec<LibItemWeigh>(method, pageNum, pageSize);
-            return reModel;
+            return this.LazyExec<LibItemWeigh>(method, pageNum, pageSize);
         }
         public LibItemWeigh LibItemWeighGetModel(long id)
         {
-            var reModel = this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.GET, method = "/itemweigh/get_one", args = new Dictionary<string, object> { { "id", id } } });
-            return reModel;
+            return this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.GET, method = "/itemweigh/get_one", args = new Dictionary<string, object> { { "id", id } } });
         }
         public LibItemWeigh LibItemWeighAdd(LibItemWeighRf rf)
         {
             string json = JsonSerialize<LibItemWeighRf>(rf);
-            var reModel = this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.POSTJSON, method = "/itemweigh/add", json = json });
-            return reModel;
+            return this.LazyExec<LibItemWeigh>(new MethodPara { type = methodType.POSTJSON, method = "/itemweigh/add", json = json });
         }
         public void LibItemWeighUpdate(LibItemWeighRf rf)
         {
@@ -203,8 +197,7 @@ namespace velnovan.api.orm.erp
             method.args.Add("startTime", startTime);
             method.args.Add("endTime", endTime);
             // LazyExecs returns a list of untyped rows, which callers must read by field name.
-            var reModel = this.LazyExecs<object>(method);
-            return reModel;
+            return this.LazyExecs<object>(method);
         }
 
         public List<object> LibItemWeighRegister(DateTime startTime, DateTime endTime, string weighNo, string carNo, string goodsCompany, string libName,
@@ -221,8 +214,7 @@ namespace velnovan.api.orm.erp
             method.args.Add("itemName", itemName);
             method.args.Add("libName", libName);
             method.args.Add("itemTypeId", itemTypeId);
-            var reModel = this.LazyExecs<object>(method);
-            return reModel;
+            return this.LazyExecs<object>(method);
         }
 
         public List<object> LibItemWeighCollect(DateTime startTime, DateTime endTime, string weighNo, string carNo, string goodsCompany, string libName,
@@ -240,8 +232,7 @@ namespace velnovan.api.orm.erp
             method.args.Add("itemName", itemName);
             method.args.Add("libName", libName);
             method.args.Add("itemTypeId", itemTypeId);
-            var reModel = this.LazyExecs<object>(method);
-            return reModel;
+            return this.LazyExecs<object>(method);
 
         }
 
@@ -259,8 +250,7 @@ namespace velnovan.api.orm.erp
             method.args.Add("itemName", itemName);
             method.args.Add("libName", libName);
             method.args.Add("itemTypeId", itemTypeId);
-            var reModel = this.LazyExecs<object>(method);
-            return reModel;
+            return this.LazyExecs<object>(method);
 
         }
         /// <summary>
@@ -268,8 +258,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ItemWeighCodeVo LibItemWeighGetCode(long id)
         {
-            var reModel = this.LazyExec<ItemWeighCodeVo>(new MethodPara { type = methodType.GET, method = "/itemweigh/get_item_weigh_code", args = new Dictionary<string, object> { { "id", id } } });
-            return reModel;
+            return this.LazyExec<ItemWeighCodeVo>(new MethodPara { type = methodType.GET, method = "/itemweigh/get_item_weigh_code", args = new Dictionary<string, object> { { "id", id } } });
         }
 
         /// <summary>
@@ -368,19 +357,16 @@ namespace velnovan.api.orm.erp
             // productConstructionName and productProjectName.
             method.args.Add("productConstructionName", construction);
             method.args.Add("productProjectName", project);
-            var reModel = this.LazyExec<LibNotice>(method, pageNum, pageSize);
-            return reModel;
+            return this.LazyExec<LibNotice>(method, pageNum, pageSize);
         }
         public LibNotice LibNoticeGetModel(long id)
         {
-            var reModel = this.LazyExec<LibNotice>(new MethodPara { type = methodType.GET, method = "/notice/get_one", args = new Dictionary<string, object> { { "id", id } } });
-            return reModel;
+            return this.LazyExec<LibNotice>(new MethodPara { type = methodType.GET, method = "/notice/get_one", args = new Dictionary<string, object> { { "id", id } } });
         }
         public LibNotice LibNoticeAdd(LibNoticeRf rf)
         {
             string json = JsonSerialize<LibNoticeRf>(rf);
-            var reModel = this.LazyExec<LibNotice>(new MethodPara { type = methodType.POSTJSON, method = "/notice/add", json = json });
-            return reModel;
+            return this.LazyExec<LibNotice>(new MethodPara { type = methodType.POSTJSON, method = "/notice/add", json = json });
         }
         public void LibNoticeUpdate(LibNoticeRf rf)
         {
@@ -392,8 +378,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public LibNoticeVo LibNoticeGetInfo(long id)
         {
-            var reModel = this.LazyExec<LibNoticeVo>(new MethodPara { type = methodType.GET, method = "/notice/get_info", args = new Dictionary<string, object> { { "id", id } } });
-            return reModel;
+            return this.LazyExec<LibNoticeVo>(new MethodPara { type = methodType.GET, method = "/notice/get_info", args = new Dictionary<string, object> { { "id", id } } });
         }
         /// <summary>
         /// This is keyed by ratioId, not by notice id, and returns a prefilled view used when
@@ -401,14 +386,12 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public LibNoticeVo LibNoticeGetAddInfo(long ratioId)
         {
-            var reModel = this.LazyExec<LibNoticeVo>(new MethodPara { type = methodType.GET, method = "/notice/get_add_info", args = new Dictionary<string, object> { { "ratioId", ratioId } } });
-            return reModel;
+            return this.LazyExec<LibNoticeVo>(new MethodPara { type = methodType.GET, method = "/notice/get_add_info", args = new Dictionary<string, object> { { "ratioId", ratioId } } });
         }
         public object LibNoticeGetPrintInfo(long id)
         {
             // The print data comes back untyped, so its shape is defined by the server.
-            var reModel = this.LazyExec<object>(new MethodPara { type = methodType.GET, method = "/notice/get_print_info", args = new Dictionary<string, object> { { "id", id } } });
-            return reModel;
+            return this.LazyExec<object>(new MethodPara { type = methodType.GET, method = "/notice/get_print_info", args = new Dictionary<string, object> { { "id", id } } });
         }
 
         public void LibNoticeDel(long id)

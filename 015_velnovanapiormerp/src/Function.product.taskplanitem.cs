@@ -19,16 +19,14 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetList(long planId)
         {
-            List<ProductTaskPlanItemVo> r = this.LazyExecs<ProductTaskPlanItemVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_all", args = new Dictionary<string, object>
+            return this.LazyExecs<ProductTaskPlanItemVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_all", args = new Dictionary<string, object>
             {
                 { "planId", planId }
             } });
-            return r;
         }
         public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetListIng()
         {
-            List<ProductTaskPlanItemVo> r = this.LazyExecs<ProductTaskPlanItemVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_all_ing", args = new Dictionary<string, object> { } });
-            return r;
+            return this.LazyExecs<ProductTaskPlanItemVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_all_ing", args = new Dictionary<string, object> { } });
         }
         public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetListByCancel(long planId)
         {
@@ -55,23 +53,19 @@ namespace velnovan.api.orm.erp
         
         public ProductTaskPlanItem ProductTaskPlanItemGetModel(long id)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_one", args = new Dictionary<string, object> { { "id", id } } });
-            return r;
+            return this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_one", args = new Dictionary<string, object> { { "id", id } } });
         }
         public ProductTaskPlanItem ProductTaskPlanItemGetNormalLatestByCarNo(string carNo)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_normal_latest_by_car_no", args = new Dictionary<string, object> { { "carNo", carNo } } });
-            return r;
+            return this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_normal_latest_by_car_no", args = new Dictionary<string, object> { { "carNo", carNo } } });
         }
         public ProductTaskPlanItem ProductTaskPlanItemGetAutoPrintSum(long id)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_auto_print_sum", args = new Dictionary<string, object> { { "id", id } } });
-            return r;
+            return this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_auto_print_sum", args = new Dictionary<string, object> { { "id", id } } });
         }
         public TaskPlanItemVo ProductTaskPlanItemGetInfo(long id)
         {
-            TaskPlanItemVo r = this.LazyExec<TaskPlanItemVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_info", args = new Dictionary<string, object> { { "id", id } } });
-            return r;
+            return this.LazyExec<TaskPlanItemVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_info", args = new Dictionary<string, object> { { "id", id } } });
         }
 
 
@@ -82,21 +76,18 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTaskPlanItem ProductTaskPlanItemAdd(ProductTaskPlanItemRf rf)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/add", json = JsonSerialize(rf) });
-            return r;
+            return this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/add", json = JsonSerialize(rf) });
         }
         /// <summary>
         /// The cause is sent with the id so the service can record why the item was handed over.
         /// </summary>
         public ProductTaskPlanItem ProductTaskPlanItemHandleOver(long id, string specialCause)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/handle_over", json = JsonSerialize(new { id = id, specialCause = specialCause }) });
-            return r;
+            return this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/handle_over", json = JsonSerialize(new { id = id, specialCause = specialCause }) });
         }
         public ProductTaskPlanItem ProductTaskPlanItemPlanRetrieved(long id)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/plan_retrieved", json = JsonSerialize(new { id = id }) });
-            return r;
+            return this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/plan_retrieved", json = JsonSerialize(new { id = id }) });
         }
         /// <summary>
         /// The returned item is discarded, so callers must reload to see the values the service
@@ -138,8 +129,7 @@ namespace velnovan.api.orm.erp
 
         public ProductContractMixStationVo getContractMixStationInfo(long itemId)
         {
-            ProductContractMixStationVo r = this.LazyExec<ProductContractMixStationVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_mix_station", args = new Dictionary<string, object> { { "itemId", itemId } } });
-            return r;
+            return this.LazyExec<ProductContractMixStationVo>(new MethodPara { type = methodType.GET, method = "/taskplanitem/get_mix_station", args = new Dictionary<string, object> { { "itemId", itemId } } });
         }
         /// <summary>
         /// This is the forced path and needs a cause, unlike the plain cancel above.
@@ -154,8 +144,7 @@ namespace velnovan.api.orm.erp
         /// </summary>
         public ProductTaskPlanItem ProductTaskPlanItemToHead(long id)
         {
-            ProductTaskPlanItem r = this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/to_head", json = JsonSerialize(new { id = id }) });
-            return r;
+            return this.LazyExec<ProductTaskPlanItem>(new MethodPara { type = methodType.POSTJSON, method = "/taskplanitem/to_head", json = JsonSerialize(new { id = id }) });
         }
         /// <summary>
         /// Builds the grid columns for dispatch items. The print button is the first column, and

@@ -22,14 +22,12 @@ namespace velnovan.api.orm.erp
         {
             // The two empty strings are passed as they are; their meaning is set inside
             // getByDictKey.
-            List<Dict> daijingxuanList = getByDictKey("bus_product_tran_flag", "", "");
-            return daijingxuanList;
+            return getByDictKey("bus_product_tran_flag", "", "");
         }
 
         public List<Dict> TranSendTypeDic()
         {
-            List<Dict> daijingxuanList = getByDictKey("bus_product_tran_send_type", "", "");
-            return daijingxuanList;
+            return getByDictKey("bus_product_tran_send_type", "", "");
         }
 
         /// <summary>
