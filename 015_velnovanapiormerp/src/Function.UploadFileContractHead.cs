@@ -74,7 +74,7 @@ namespace velnovan.api.orm.erp
             {
                 // Passing 0 for pageNum and pageSize is the default, and ExecsPage decides how
                 // that is handled. A null name or uid is sent as it is.
-                var rs = ExecsPage<SysComputer>(new MethodPara()
+                return ExecsPage<SysComputer>(new MethodPara()
                 {
                     type = methodType.GET,
                     method = "/computer/get_all",
@@ -84,7 +84,6 @@ namespace velnovan.api.orm.erp
                     {"uid",uid}
                     }
                 }, pageNum, pageSize);
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -97,7 +96,7 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                var rs = Exec<SysComputer>(new MethodPara()
+                return Exec<SysComputer>(new MethodPara()
                 {
                     type = methodType.GET,
                     method = "/computer/get_one",
@@ -106,7 +105,6 @@ namespace velnovan.api.orm.erp
                     {"id",id}
                     }
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -118,7 +116,7 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                var rs = Exec<SysComputer>(new MethodPara()
+                return Exec<SysComputer>(new MethodPara()
                 {
                     type = methodType.GET,
                     method = "/computer/get_model",
@@ -127,7 +125,6 @@ namespace velnovan.api.orm.erp
                     {"uid",uid}
                     }
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -139,13 +136,12 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                var rs = Exec<SysComputer>(new MethodPara()
+                return Exec<SysComputer>(new MethodPara()
                 {
                     type = methodType.POSTJSON,
                     method = "/computer/add",
                     json = JsonSerialize(rf)
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -158,13 +154,12 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                var rs = Exec<SysComputer>(new MethodPara()
+                return Exec<SysComputer>(new MethodPara()
                 {
                     type = methodType.POSTJSON,
                     method = "/computer/no_login_add",
                     json = JsonSerialize(rf)
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -523,7 +518,7 @@ namespace velnovan.api.orm.erp
             {
                 // All filters are always sent. Empty strings and zero values are passed through as
                 // they are, and the server decides what counts as "no filter".
-                var rs = ExecsPage<XsContractHeadVo>(new MethodPara()
+                return ExecsPage<XsContractHeadVo>(new MethodPara()
                 {
                     type = methodType.GET,
                     method = "/contracthead/get_all",
@@ -546,7 +541,6 @@ namespace velnovan.api.orm.erp
                         {"dataSource",dataSource}
                     }
                 }, pageNum, pageSize);
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -603,7 +597,7 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                var rs = Exec<XsContractHead>(new MethodPara()
+                return Exec<XsContractHead>(new MethodPara()
                 {
                     type = methodType.GET,
                     method = "/contracthead/get_one",
@@ -612,7 +606,6 @@ namespace velnovan.api.orm.erp
                         { "id",id }
                     }
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -625,7 +618,7 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                var rs = Exec<ContractInfoHeadSupplyVo>(new MethodPara()
+                return Exec<ContractInfoHeadSupplyVo>(new MethodPara()
                 {
                     type = methodType.GET,
                     method = "/contracthead/get_supply",
@@ -634,7 +627,6 @@ namespace velnovan.api.orm.erp
                         {"contractId",contractId }
                     }
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -654,13 +646,12 @@ namespace velnovan.api.orm.erp
                 // The property names become the JSON keys. fileType tells an internal contract (1)
                 // from an external one (2), as in the summary.
                 var t = new { fileType = fileType, id = id, status = status, statusDesc = statusDesc, toUser = toUser };
-                var rs = Exec<XsContractHead>(new MethodPara()
+                return Exec<XsContractHead>(new MethodPara()
                 {
                     type = methodType.POSTJSON,
                     method = "/contracthead/set_status",
                     json = JsonSerialize(t)
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -674,7 +665,7 @@ namespace velnovan.api.orm.erp
             try
             {
                 // Cancelling an approval uses a GET with the id in args, not a JSON POST.
-                var rs = Exec<XsContractHead>(new MethodPara()
+                return Exec<XsContractHead>(new MethodPara()
                 {
                     type = methodType.GET,
                     method = "/contracthead/check_cancel",
@@ -683,7 +674,6 @@ namespace velnovan.api.orm.erp
                         {"id",id }
                     }
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -699,13 +689,12 @@ namespace velnovan.api.orm.erp
             {
                 // supplyStatus is sent unchecked. Per the summary, 1 opens supply and 2 closes it.
                 var t = new { id = id, supplyStatus = supplyStatus };
-                var rs = Exec<XsContractHead>(new MethodPara()
+                return Exec<XsContractHead>(new MethodPara()
                 {
                     type = methodType.POSTJSON,
                     method = "/contracthead/switch_supply_status",
                     json = JsonSerialize(t)
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }
@@ -718,13 +707,12 @@ namespace velnovan.api.orm.erp
         {
             try
             {
-                var rs = Exec<XsContractHead>(new MethodPara()
+                return Exec<XsContractHead>(new MethodPara()
                 {
                     type = methodType.POSTJSON,
                     method = "/contracthead/add",
                     json = JsonSerialize(rf)
                 });
-                return rs;
             }
             catch (Exception ex) { throw new Exception("执行方法" + System.Reflection.MethodBase.GetCurrentMethod().Name + "发生错误，错误原因：" + ex.Message); }
         }

@@ -137,8 +137,7 @@ namespace velnovan.api.orm.erp
                 };
                 // pageNum and pageSize default to 0 and are passed to ExecsPage unchanged. Any
                 // meaning of 0 is decided there.
-                var res = base.ExecsPage<JxcQuotationLine>(method, pageNum, pageSize);
-                return res;
+                return base.ExecsPage<JxcQuotationLine>(method, pageNum, pageSize);
             }
             catch (Exception ex)
             {
@@ -170,8 +169,7 @@ namespace velnovan.api.orm.erp
                         { "itemSpec", itemSpec},
                     },
                 };
-                var res = base.ExecsPage<QuotationLineVo>(method, pageNum, pageSize);
-                return res;
+                return base.ExecsPage<QuotationLineVo>(method, pageNum, pageSize);
             }
             catch (Exception ex)
             {
@@ -196,8 +194,7 @@ namespace velnovan.api.orm.erp
                         { "manuId", manuId },
                     },
                 };
-                var res = base.ExecsPage<QuotationLineVo>(method, pageNum, pageSize);
-                return res;
+                return base.ExecsPage<QuotationLineVo>(method, pageNum, pageSize);
             }
             catch (Exception ex)
             {
@@ -406,8 +403,7 @@ namespace velnovan.api.orm.erp
                     { "manuName", manuName },
                 },
                 };
-                var res = base.ExecsPage<JxcQuotationHead>(method, pageNum, pageSize);
-                return res;
+                return base.ExecsPage<JxcQuotationHead>(method, pageNum, pageSize);
             }
             catch (Exception ex)
             {

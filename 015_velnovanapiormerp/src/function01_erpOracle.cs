@@ -78,8 +78,7 @@ namespace velnovan.api.orm.erp
             };
             // pageNum and pageSize pass straight to LazyExec, which returns one page wrapped in
             // PageInfo. The three text filters are sent as they are, including null.
-            var pageInfo = LazyExec<modular.lib.model.LibInspectData>(method, pageNum, pageSize);
-            return pageInfo;
+            return LazyExec<modular.lib.model.LibInspectData>(method, pageNum, pageSize);
         }
 
 
@@ -105,8 +104,7 @@ namespace velnovan.api.orm.erp
                 }
             };
             // A single record is fetched by id through a GET query argument.
-            var result = LazyExec<modular.lib.model.LibInspectData>(method);
-            return result;
+            return LazyExec<modular.lib.model.LibInspectData>(method);
         }
 
         /// <summary>
@@ -125,8 +123,7 @@ namespace velnovan.api.orm.erp
             };
             // The comment above says a failed add yields null, so callers must check the returned
             // entity before using its id.
-            var result = LazyExec<modular.lib.model.LibInspectData>(method);
-            return result;
+            return LazyExec<modular.lib.model.LibInspectData>(method);
         }
 
         /// <summary>
@@ -222,8 +219,7 @@ namespace velnovan.api.orm.erp
                 }
             };
             // templateName is the only filter, and the page arguments are forwarded unchanged.
-            var pageInfo = LazyExec<modular.lib.model.LibInspectTemplate>(method, pageNum, pageSize);
-            return pageInfo;
+            return LazyExec<modular.lib.model.LibInspectTemplate>(method, pageNum, pageSize);
         }
 
 
@@ -251,8 +247,7 @@ namespace velnovan.api.orm.erp
             };
             // This is a single-template lookup. Its result is whatever LazyExec yields for
             // get_one.
-            var result = LazyExec<modular.lib.model.LibInspectTemplate>(method);
-            return result;
+            return LazyExec<modular.lib.model.LibInspectTemplate>(method);
         }
 
         /// <summary>
@@ -324,8 +319,7 @@ namespace velnovan.api.orm.erp
             };
             // A null result means the add did not succeed. A non-null result is the saved template
             // as the service returns it.
-            var result = LazyExec<modular.lib.model.LibInspectTemplate>(method);
-            return result;
+            return LazyExec<modular.lib.model.LibInspectTemplate>(method);
         }
 
         /// <summary>
@@ -450,8 +444,7 @@ namespace velnovan.api.orm.erp
             // Times are sent only when isSelected is true. Otherwise startTime and endTime go out
             // as null and the DateTime values passed in are ignored, so callers can pass any value
             // when not filtering by time.
-            var pageInfo = LazyExec<LibApply>(method, pageNum, pageSize);
-            return pageInfo;
+            return LazyExec<LibApply>(method, pageNum, pageSize);
         }
 
         /// <summary>
@@ -471,8 +464,7 @@ namespace velnovan.api.orm.erp
                     { "id", id }
                 }
             };
-            var result = LazyExec<LibApply>(method);
-            return result;
+            return LazyExec<LibApply>(method);
         }
 
         /// <summary>
@@ -491,8 +483,7 @@ namespace velnovan.api.orm.erp
             };
             // Callers should check for null before reading fields that the service fills in, such
             // as id.
-            var result = LazyExec<LibApply>(method);
-            return result;
+            return LazyExec<LibApply>(method);
         }
 
         /// <summary>
@@ -605,8 +596,7 @@ namespace velnovan.api.orm.erp
             // Both time bounds are nullable, and the null-conditional keeps a missing bound null
             // even when isSelectTime is true. With isSelectTime true and only startTime set, for
             // example, the request carries a startTime string and a null endTime.
-            var pageInfo = LazyExec<LibAppraise>(method, pageNum, pageSize);
-            return pageInfo;
+            return LazyExec<LibAppraise>(method, pageNum, pageSize);
         }
 
 
@@ -628,8 +618,7 @@ namespace velnovan.api.orm.erp
                     { "id", id }
                 }
             };
-            var result = LazyExec<LibAppraise>(method);
-            return result;
+            return LazyExec<LibAppraise>(method);
         }
 
         /// <summary>
@@ -647,8 +636,7 @@ namespace velnovan.api.orm.erp
                 json = JsonSerialize(rf)
             };
             // A null result means the add did not succeed, so check it before use.
-            var result = LazyExec<LibAppraise>(method);
-            return result;
+            return LazyExec<LibAppraise>(method);
         }
 
         /// <summary>
@@ -708,8 +696,7 @@ namespace velnovan.api.orm.erp
             };
             // get_info returns the richer LibAppraiseVo view, unlike get_one, which returns the
             // plain LibAppraise entity.
-            var result = LazyExec<LibAppraiseVo>(method);
-            return result;
+            return LazyExec<LibAppraiseVo>(method);
         }
 
         /// <summary>
@@ -731,8 +718,7 @@ namespace velnovan.api.orm.erp
             };
             // This is keyed by ratioId and not by a record id, and it returns the data used to
             // start a new appraisal for that ratio.
-            var result = LazyExec<LibAppraiseVo>(method);
-            return result;
+            return LazyExec<LibAppraiseVo>(method);
         }
 
         /// <summary>
@@ -753,8 +739,7 @@ namespace velnovan.api.orm.erp
                 }
             };
             // The print payload is left as an untyped object, so callers must know its shape.
-            var result = LazyExec<object>(method);
-            return result;
+            return LazyExec<object>(method);
         }
 
 
