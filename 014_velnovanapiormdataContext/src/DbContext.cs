@@ -799,8 +799,7 @@ namespace velnovan.api.orm.dataContext
                 expandoObjCollection.Add(keyValuePair);
             }
             dynamic eoDynamic = expandoObj;
-            string Jps = JsonSerialize(eoDynamic);  //将匿名对象序列化为JSON格式的字符串
-            return Jps;
+            return JsonSerialize(eoDynamic);  //将匿名对象序列化为JSON格式的字符串
         }
     }
 }
