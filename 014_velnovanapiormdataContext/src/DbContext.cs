@@ -171,17 +171,17 @@ namespace velnovan.api.orm.dataContext
             // again as Info<T> to extract data.
             try
             {
-                var methodadd = ExecMethod(method);
-                var info = Deserialize<Info<object>>(methodadd);
+                var result = ExecMethod(method);
+                var info = Deserialize<Info<object>>(result);
                 CheckInfo(info);
                 if (info.code != "200")
                 {
                     // ErrorEvent is raised before throwing, so handlers see the raw response even
                     // though the caller only gets the wrapped message.
-                    SendError(method, methodadd);
-                    throw new Exception(methodadd);
+                    SendError(method, result);
+                    throw new Exception(result);
                 }
-                var entity = Deserialize<T>(methodadd);
+                var entity = Deserialize<T>(result);
                 return entity.data;
             }
             catch (Exception e)
@@ -199,14 +199,14 @@ namespace velnovan.api.orm.dataContext
         {
             try
             {
-                var methodadd = ExecMethod(method);
+                var result = ExecMethod(method);
                 var json = new NTJsonHelper();
-                var info = json.Deserialize<Info<object>>(methodadd);
+                var info = json.Deserialize<Info<object>>(result);
                 CheckInfo(info);
                 if (info.code != "200")
                 {
-                    SendError(method, methodadd);
-                    throw new Exception(methodadd);
+                    SendError(method, result);
+                    throw new Exception(result);
                 }
             }
             catch (Exception e)
@@ -223,14 +223,14 @@ namespace velnovan.api.orm.dataContext
             // Any code other than "200", including a missing code, is treated as failure.
             try
             {
-                var methodadd = ExecMethod(method);
+                var result = ExecMethod(method);
                 var json = new NTJsonHelper();
-                var info = json.Deserialize<Info<List<T>>>(methodadd);
+                var info = json.Deserialize<Info<List<T>>>(result);
                 CheckInfo(info);
                 if (info.code != "200")
                 {
-                    SendError(method, methodadd);
-                    throw new Exception(methodadd);
+                    SendError(method, result);
+                    throw new Exception(result);
                 }
                 return info.data;
             }
@@ -262,14 +262,14 @@ namespace velnovan.api.orm.dataContext
                 // appear twice in a GET query string.
                 method?.argsRepeat?.Add(new KeyValuePair<string, object>("pageNum", pageNum));
                 method?.argsRepeat?.Add(new KeyValuePair<string, object>("pageSize", pageSize));
-                var methodadd = ExecMethod(method);
+                var result = ExecMethod(method);
                 var json = new NTJsonHelper();
-                var info = json.Deserialize<PageInfo<T>>(methodadd);
+                var info = json.Deserialize<PageInfo<T>>(result);
                 CheckInfo<T>(info);
                 if (info.code != "200")
                 {
-                    SendError(method, methodadd);
-                    throw new Exception(methodadd);
+                    SendError(method, result);
+                    throw new Exception(result);
                 }
                 return info;
             }
@@ -302,14 +302,14 @@ namespace velnovan.api.orm.dataContext
                 }
                 method?.argsRepeat?.Add(new KeyValuePair<string, object>("pageNum", pageNum));
                 method?.argsRepeat?.Add(new KeyValuePair<string, object>("pageSize", pageSize));
-                var methodadd = ExecMethod(method);
+                var result = ExecMethod(method);
                 var json = new NTJsonHelper();
-                var info = json.Deserialize<PageInfo<T, TH>>(methodadd);
+                var info = json.Deserialize<PageInfo<T, TH>>(result);
                 CheckInfo<T, TH>(info);
                 if (info.code != "200")
                 {
-                    SendError(method, methodadd);
-                    throw new Exception(methodadd);
+                    SendError(method, result);
+                    throw new Exception(result);
                 }
                 return info;
             }
