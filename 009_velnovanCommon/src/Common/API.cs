@@ -258,8 +258,7 @@ namespace velnovan.Common.Common
                     }
 
                 }
-                var result = expando as ExpandoObject;
-                return result;
+                return expando as ExpandoObject;
             }
             catch(Exception ex)
             {
@@ -413,8 +412,7 @@ namespace velnovan.Common.Common
             //处理空
             if (string.IsNullOrEmpty(result))
                 return 0M;
-            decimal resNum = decimal.Parse(result);
-            return resNum;
+            return decimal.Parse(result);
         }
 
         #endregion
@@ -2170,8 +2168,7 @@ namespace velnovan.Common.Common
         {
             DateTime beginTime = new DateTime(1970, 1, 1, 8, 0, 0);
             DateTime dTime = DateTime.Now;
-            long timeStap = (long)(dTime - beginTime).TotalSeconds;
-            return timeStap;
+            return (long)(dTime - beginTime).TotalSeconds;
         }
         /// <summary>
         /// 获取指定时间的时间戳（毫秒）
@@ -2181,8 +2178,7 @@ namespace velnovan.Common.Common
         public static long GetTimeStap(DateTime dTime)
         {
             DateTime beginTime = new DateTime(1970, 1, 1, 8, 0, 0);
-            long timeStap = (long)(dTime - beginTime).TotalSeconds * 1000;
-            return timeStap;
+            return (long)(dTime - beginTime).TotalSeconds * 1000;
         }
         /// <summary>
         ///  时间戳（毫秒）转换成时间
@@ -2195,8 +2191,7 @@ namespace velnovan.Common.Common
             DateTime beginTime = new DateTime(1970, 1, 1, 8, 0, 0);
             long beginTicks = beginTime.Ticks;
             long lTicks = beginTicks + lTime;
-            DateTime dTime = new DateTime(lTicks);
-            return dTime;
+            return new DateTime(lTicks);
         }
         #endregion
 
