@@ -1802,7 +1802,7 @@ namespace velnovan.Common.Common
                 postStream.Close();
                 requestStream.Write(formDataBytes, 0, formDataBytes.Length);
                 requestStream.Close();
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse() as HttpWebResponse;//这是获得响应的流的方式
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();//这是获得响应的流的方式
                 Stream streamResponse = response.GetResponseStream();
                 StreamReader sr = new StreamReader(streamResponse, Encoding.UTF8);
                 res = sr.ReadToEnd();
