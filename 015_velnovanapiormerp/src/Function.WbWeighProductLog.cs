@@ -211,20 +211,20 @@ namespace velnovan.api.orm.erp
         /// 获取付款单列表
         /// </summary>
         /// <param name="manuId">供应商id</param>
-        /// <param name="ststartTime">付款时间开始时间</param>
-        /// <param name="endTiem">付款时间结束时间</param>
+        /// <param name="startTime">付款时间开始时间</param>
+        /// <param name="endTime">付款时间结束时间</param>
         /// <param name="pageNum">页码</param>
         /// <param name="pageSize">长度</param>
         /// <returns>返回分页类</returns>
-        public PageInfo<WbWeighItemPay> WbWeighItemPayGetList(long manuId, DateTime ststartTime, DateTime endTiem, int pageNum, int pageSize)
+        public PageInfo<WbWeighItemPay> WbWeighItemPayGetList(long manuId, DateTime startTime, DateTime endTime, int pageNum, int pageSize)
         {
             //接口需要传递的参数
             var args = new Dictionary<string, object>
             {
                 //条件
                 {"manuId",manuId },
-                { "startDate",ststartTime},
-                { "endDate",endTiem}
+                { "startDate",startTime},
+                { "endDate",endTime}
             };
 
             //构建接口与参数
@@ -818,17 +818,17 @@ namespace velnovan.api.orm.erp
         /// 获取过磅扎供应商列表
         /// </summary>
         /// <param name="company">供应商</param>
-        /// <param name="sattus">状态</param>
+        /// <param name="status">状态</param>
         /// <param name="pageNum">页码</param>
         /// <param name="pageSize">长度</param>
         /// <returns>返回分页类</returns>
-        public PageInfo<WbWeighWeighingListCompany> WbWeighWeighingListCompanyGetList(string company, int sattus, int pageNum, int pageSize)
+        public PageInfo<WbWeighWeighingListCompany> WbWeighWeighingListCompanyGetList(string company, int status, int pageNum, int pageSize)
         {
             //接口需要传递的参数
             var args = new Dictionary<string, object>
             {
                 { "company", company },
-                { "status", sattus }
+                { "status", status }
             };
 
             //构建接口与参数
