@@ -1,4 +1,5 @@
 using velnovan.api.orm.erp.modular.product.model;
+using velnovan.api.orm.erp.modular.product.enumDic;
 using velnovan.api.orm.erp.modular.product.pojo.rf.productTaskPlanItemrf;
 using velnovan.api.orm.erp.modular.product.pojo.vo.productTaskPlanItemVo;
 using velnovan.Common.reporter;
@@ -35,7 +36,7 @@ namespace velnovan.api.orm.erp
             List<ProductTaskPlanItemVo> r = this.ProductTaskPlanItemGetList(planId);
             // Flag 0 is the only value treated as cancelled here. Results keep the order the
             // service returned.
-            return r.Where(w => w.flag == 0).ToList();
+            return r.Where(w => w.flag == (int)ProductTaskPlanItemFlag.Cancel).ToList();
         }
         public List<ProductTaskPlanItemVo> ProductTaskPlanItemGetListByFinish(long planId)
         {
@@ -43,10 +44,10 @@ namespace velnovan.api.orm.erp
             // Flags 2, 3, 4, 5 and 9 count as finished. Flags 1, 6, 7 and 8 and cancelled items
             // are left out. The list is sorted by id so it stays in a stable order whatever order
             // the service returns.
-            return r.Where(w => w.flag == 2
-                               || w.flag == 3
-                               || w.flag == 4
-                               || w.flag == 5 || w.flag == 9)
+            return r.Where(w => w.flag == (int)ProductTaskPlanItemFlag.SendOk
+                               || w.flag == (int)ProductTaskPlanItemFlag.Recieved
+                               || w.flag == (int)ProductTaskPlanItemFlag.Producting
+                               || w.flag == (int)ProductTaskPlanItemFlag.Suspend || w.flag == (int)ProductTaskPlanItemFlag.ProductOk)
                 .OrderBy(o => o.id)
                 .ToList();
         }
