@@ -17,7 +17,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
             // Each value lives in the EntityBase property store under the string key passed here,
             // so renaming the C# property alone leaves the key and its mapping unchanged; key and
             // property name must be changed together.
-            get { return (long)getProperty<long>("id"); }
+            get { return getProperty<long>("id"); }
             // setProperty records the value under the same key the getter reads; a typo in either
             // string splits one field into two separate entries.
             set { this.setProperty("id", value); }
@@ -27,7 +27,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string mixStation
         {
-            get { return (string)getProperty<string>("mixStation"); }
+            get { return getProperty<string>("mixStation"); }
             set { this.setProperty("mixStation", value); }
         }		
 		/// <summary>
@@ -35,7 +35,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string productProjectName
         {
-            get { return (string)getProperty<string>("productProjectName"); }
+            get { return getProperty<string>("productProjectName"); }
             set { this.setProperty("productProjectName", value); }
         }		
 		/// <summary>
@@ -43,7 +43,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string productConstructionName
         {
-            get { return (string)getProperty<string>("productConstructionName"); }
+            get { return getProperty<string>("productConstructionName"); }
             set { this.setProperty("productConstructionName", value); }
         }		
 		/// <summary>
@@ -51,7 +51,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string supervisor
         {
-            get { return (string)getProperty<string>("supervisor"); }
+            get { return getProperty<string>("supervisor"); }
             set { this.setProperty("supervisor", value); }
         }		
 		/// <summary>
@@ -59,7 +59,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string witnessUser
         {
-            get { return (string)getProperty<string>("witnessUser"); }
+            get { return getProperty<string>("witnessUser"); }
             set { this.setProperty("witnessUser", value); }
         }		
 		/// <summary>
@@ -67,7 +67,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string witnessCode
         {
-            get { return (string)getProperty<string>("witnessCode"); }
+            get { return getProperty<string>("witnessCode"); }
             set { this.setProperty("witnessCode", value); }
         }		
 		/// <summary>
@@ -75,7 +75,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string pourPosition
         {
-            get { return (string)getProperty<string>("pourPosition"); }
+            get { return getProperty<string>("pourPosition"); }
             set { this.setProperty("pourPosition", value); }
         }		
 		/// <summary>
@@ -83,7 +83,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string projectType
         {
-            get { return (string)getProperty<string>("projectType"); }
+            get { return getProperty<string>("projectType"); }
             set { this.setProperty("projectType", value); }
         }		
 		/// <summary>
@@ -91,7 +91,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string libName
         {
-            get { return (string)getProperty<string>("libName"); }
+            get { return getProperty<string>("libName"); }
             set { this.setProperty("libName", value); }
         }		
 		/// <summary>
@@ -99,7 +99,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string libAsk
         {
-            get { return (string)getProperty<string>("libAsk"); }
+            get { return getProperty<string>("libAsk"); }
             set { this.setProperty("libAsk", value); }
         }		
 		/// <summary>
@@ -107,7 +107,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string libZu
         {
-            get { return (string)getProperty<string>("libZu"); }
+            get { return getProperty<string>("libZu"); }
             set { this.setProperty("libZu", value); }
         }		
 		/// <summary>
@@ -115,7 +115,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string libFee
         {
-            get { return (string)getProperty<string>("libFee"); }
+            get { return getProperty<string>("libFee"); }
             set { this.setProperty("libFee", value); }
         }		
 		/// <summary>
@@ -123,7 +123,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string dataAsk
         {
-            get { return (string)getProperty<string>("dataAsk"); }
+            get { return getProperty<string>("dataAsk"); }
             set { this.setProperty("dataAsk", value); }
         }		
 		/// <summary>
@@ -131,7 +131,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string details
         {
-            get { return (string)getProperty<string>("details"); }
+            get { return getProperty<string>("details"); }
             set { this.setProperty("details", value); }
         }		
 		/// <summary>
@@ -142,7 +142,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
             // The getter casts the stored object back to long, so the value stored under
             // "createUser" has to be a long; a value of another numeric type fails the unboxing
             // cast.
-            get { return (long)getProperty<long>("createUser"); }
+            get { return getProperty<long>("createUser"); }
             set { this.setProperty("createUser", value); }
         }		
 		/// <summary>
@@ -150,7 +150,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string createUserName
         {
-            get { return (string)getProperty<string>("createUserName"); }
+            get { return getProperty<string>("createUserName"); }
             set { this.setProperty("createUserName", value); }
         }		
 		/// <summary>
@@ -160,7 +160,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
         {
             // DateTime is a value type, so this property cannot express "no time"; any code that
             // treats a record as never updated or deleted must agree on a sentinel value.
-            get { return (DateTime)getProperty<DateTime>("createTime"); }
+            get { return getProperty<DateTime>("createTime"); }
             set { this.setProperty("createTime", value); }
         }		
 		/// <summary>
@@ -168,7 +168,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public long updateUser
         {
-            get { return (long)getProperty<long>("updateUser"); }
+            get { return getProperty<long>("updateUser"); }
             set { this.setProperty("updateUser", value); }
         }		
 		/// <summary>
@@ -176,7 +176,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public string updateUserName
         {
-            get { return (string)getProperty<string>("updateUserName"); }
+            get { return getProperty<string>("updateUserName"); }
             set { this.setProperty("updateUserName", value); }
         }		
 		/// <summary>
@@ -184,7 +184,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
 		/// </summary>
         public DateTime updateTime
         {
-            get { return (DateTime)getProperty<DateTime>("updateTime"); }
+            get { return getProperty<DateTime>("updateTime"); }
             set { this.setProperty("updateTime", value); }
         }		
 		/// <summary>
@@ -194,7 +194,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
         {
             // delUser is a string while createUser and updateUser are long ids, so code that
             // copies a user id into this field has to convert it.
-            get { return (string)getProperty<string>("delUser"); }
+            get { return getProperty<string>("delUser"); }
             set { this.setProperty("delUser", value); }
         }		
 		/// <summary>
@@ -204,7 +204,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
         {
             // Like the other DateTime fields, the cast here unboxes, so a stored value of any
             // other type fails at read time, not when it is set.
-            get { return (DateTime)getProperty<DateTime>("delTime"); }
+            get { return getProperty<DateTime>("delTime"); }
             set { this.setProperty("delTime", value); }
         }		
 		/// <summary>
@@ -214,7 +214,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
         {
             // useflag is an int status kept alongside delUser and delTime; code that marks a
             // record deleted should set all three together so they never disagree.
-            get { return (int)getProperty<int>("useflag"); }
+            get { return getProperty<int>("useflag"); }
             set { this.setProperty("useflag", value); }
         }		
 		/// <summary>
@@ -224,7 +224,7 @@ namespace velnovan.bus.common.common.contract.libInfo.entity
         {
             // deptId is stored as long under the key "deptId"; changing its type means changing
             // both the generic argument and the cast, or reads will fail.
-            get { return (long)getProperty<long>("deptId"); }
+            get { return getProperty<long>("deptId"); }
             set { this.setProperty("deptId", value); }
         }		
 		
