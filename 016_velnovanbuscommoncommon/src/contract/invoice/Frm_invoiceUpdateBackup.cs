@@ -389,7 +389,7 @@ namespace velnovan.bus.common.common.contract.invoice
             BarcodeReader reader = new BarcodeReader();  //实例化BarcodeReader类
             reader.Options.CharacterSet = "UTF-8";
             Bitmap bitmap = new Bitmap(image);
-            var result = reader.Decode((Bitmap)bitmap);  //解析指定的条形码
+            var result = reader.Decode(bitmap);  //解析指定的条形码
             return result != null ? result.ToString() : "";
         }
 

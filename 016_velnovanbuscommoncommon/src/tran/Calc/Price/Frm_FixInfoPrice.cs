@@ -415,7 +415,7 @@ namespace velnovan.bus.common.common.tran.Calc.Price
                 nDown_rate.Value = condition.adjustNum;
                 cBox_affirmPrice.SelectedValue = condition.affirmPriceType.ToString();
 
-                nDown_taxRate.Value = (decimal)condition.taxRate;
+                nDown_taxRate.Value = condition.taxRate;
             }
 
             // This picks the year and month (and half-month) used to query prices. The contract
