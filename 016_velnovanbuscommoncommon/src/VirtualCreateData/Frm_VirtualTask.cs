@@ -182,8 +182,7 @@ namespace velnovan.bus.common.common.VirtualCreateData {
             // Returns the ids of every row on the current page (the list held in dg.Tag), not just
             // the selected rows. The CurrentRow check only ensures the grid shows at least one
             // row.
-            var res = list.Select(x => x.id).ToList();
-            return res;
+            return list.Select(x => x.id).ToList();
         }
 
         /// <summary>

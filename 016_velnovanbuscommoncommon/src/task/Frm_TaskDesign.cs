@@ -447,8 +447,7 @@ namespace velnovan.bus.common.common.task
                 return null;
             }
             ProductTaskVo selected = row.DataBoundItem as ProductTaskVo;
-            dynamic head = ToDynamic(selected);
-            return head;
+            return ToDynamic(selected);
         }
 
         private void tItem_copy_Click(object sender, EventArgs e)

@@ -275,8 +275,7 @@ namespace velnovan.bus.common.common.contract.price.baseprice
                 ShowInfo("请先选择一条记录", "提示");
                 return null;
             }
-            var item = dg.CurrentRow.DataBoundItem as XsBasePrice;
-            return item;
+            return dg.CurrentRow.DataBoundItem as XsBasePrice;
         }
 
         private void tltem_copy_Click(object sender, EventArgs e)
