@@ -185,7 +185,7 @@ namespace velnovan.bus.common.common.contract.collection
                 item.payTypeName = this.PayTypeDic.Where(v => v.ID == item.payType+"").FirstOrDefault().Name;
                 // Any cpType other than 1 is shown as a payment. The cell formatting and the
                 // editor launch follow the same rule.
-                item.cpTypeName = item.cpType == 1 ? "收款" : "付款";
+                item.cpTypeName = item.cpType == (int)CollectionOrPayType.COLLECTION ? "收款" : "付款";
                 item.handleFlowName = this.HandleFlowDics.Where(v => v.ID == item.handleFlow + "").FirstOrDefault().Name;
             }
         }
@@ -203,7 +203,7 @@ namespace velnovan.bus.common.common.contract.collection
                 switch (name)
                 {
                     case "btn_Details":
-                        ShowWindow(this, new Frm_collectionUpdate((item.cpType == 1) ? CollectionOrPayType.COLLECTION : CollectionOrPayType.PAY, item.id, false));
+                        ShowWindow(this, new Frm_collectionUpdate((item.cpType == (int)CollectionOrPayType.COLLECTION) ? CollectionOrPayType.COLLECTION : CollectionOrPayType.PAY, item.id, false));
                         break;
                     default:
                         break;
@@ -225,7 +225,7 @@ namespace velnovan.bus.common.common.contract.collection
                     Close();
                 }
                 else
-                    ShowWindow(this, new Frm_collectionUpdate((item.cpType == 1) ? CollectionOrPayType.COLLECTION : CollectionOrPayType.PAY, item.id, false));
+                    ShowWindow(this, new Frm_collectionUpdate((item.cpType == (int)CollectionOrPayType.COLLECTION) ? CollectionOrPayType.COLLECTION : CollectionOrPayType.PAY, item.id, false));
             });
         }
 
@@ -283,9 +283,9 @@ namespace velnovan.bus.common.common.contract.collection
             {
                 cpType = int.Parse(item.ID);
             }
-            if (cpType == 1)
+            if (cpType == (int)CollectionOrPayType.COLLECTION)
                 InitCombobox(cBox_dirType, erpApi.DicGlCollectionRecordDirTypeCollection(true));
-            else if (cpType == 2)
+            else if (cpType == (int)CollectionOrPayType.PAY)
                 InitCombobox(cBox_dirType, erpApi.DicGlCollectionRecordDirTypePay(true));
             else
                 InitCombobox(cBox_dirType, null);

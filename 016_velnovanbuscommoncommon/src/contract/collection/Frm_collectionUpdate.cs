@@ -177,7 +177,7 @@ namespace velnovan.bus.common.common.contract.collection {
       Exec("保存数据", () => {
         GlCollectionRecordRf rf = new GlCollectionRecordRf();
         // cpType is 1 for collection and 2 for payment.
-        rf.cpType = IsCollection ? 1 : 2;
+        rf.cpType = IsCollection ? (int)CollectionOrPayType.COLLECTION : (int)CollectionOrPayType.PAY;
         rf.collectionTime = dTime_collectionTime.Value;
         rf.serviceSum = nDown_serviceSum.Value;
         rf.paySum = nDown_paySum.Value;

@@ -123,7 +123,7 @@ namespace velnovan.bus.common.common.contract.collection
                 // The detail windows opened from this list receive this record, so it must be set
                 // before the grid loads.
                 CollectionRecord = collectionRecord;
-                tBox_cpType.Text = collectionRecord.cpType == 1 ? "收款" : "付款";
+                tBox_cpType.Text = collectionRecord.cpType == (int)CollectionOrPayType.COLLECTION ? "收款" : "付款";
                 tBox_collectionNo.Text = collectionRecord.collectionNo;
                 nDown_paySum.Value = collectionRecord.paySum;
                 // The box labelled as the remaining unallocated amount shows distributePrice.

@@ -138,7 +138,7 @@ namespace velnovan.bus.common.common.tran.dateAge
                         break;
                     case nameof(ProductTranSaleAccrualCollectionVo.collectionNo):
                         //收/付款单
-                        ShowWindow(this, new Frm_collectionUpdate(model.cpType == 1 ? CollectionOrPayType.COLLECTION : CollectionOrPayType.PAY, model.collectionRecordId, true));
+                        ShowWindow(this, new Frm_collectionUpdate(model.cpType == (int)CollectionOrPayType.COLLECTION ? CollectionOrPayType.COLLECTION : CollectionOrPayType.PAY, model.collectionRecordId, true));
                         break;
 
                 }
