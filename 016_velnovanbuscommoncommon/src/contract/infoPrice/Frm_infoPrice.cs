@@ -5,6 +5,7 @@ using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.erp.modular.xsht.model;
 using velnovan.api.orm.erp.modular.xsht.pojo.rf.XsContractInfoPriceRf;
 using velnovan.api.orm.erp.modular.xsht.pojo.vo.xsInfoPriceVo;
+using velnovan.bus.common.common.tran.Calc.Price;
 using velnovan.Common.Common;
 using velnovan.Common.reporter;
 using velnovan.CustomControl;
@@ -456,7 +457,7 @@ namespace velnovan.bus.common.common.contract.infoPrice
                     decimal price;
                     // Only type 1 takes the tax-inclusive price as the base. Every other type uses
                     // the tax-exclusive price.
-                    if (priceType == 1)
+                    if (priceType == (int)PriceInfoType.IncludingTax)
                     {
                         price = NotNullConvert.ToDecimal(item.priceIncludingTax);
                     }
@@ -468,7 +469,7 @@ namespace velnovan.bus.common.common.contract.infoPrice
                     //调整幅度
                     var result = CalcRate(floatType, number, price);
                     //确认类型
-                    if (affirmType == 1)
+                    if (affirmType == (int)AffirmPriceInfoType.IncludingTax)
                     {
                         // Type 1 treats the adjusted result as the tax-inclusive price and divides
                         // out the rate for the exclusive column. For example, 420 at 13 gives
