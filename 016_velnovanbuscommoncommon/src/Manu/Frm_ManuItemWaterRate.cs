@@ -34,8 +34,8 @@ namespace velnovan.bus.common.common.Manu
             ucdg.CellContentClick += Dg_list_CellContentClick;
             ucdg.CellDoubleClick += Dg_list_CellDoubleClick;
             ucdg.CellFormatting += this.DG_Common_CellFormatting;
-            // wc becomes the grid's paged query, so every refresh and page change goes through it.
-            ucdg.BindEvents(wc);
+            // QueryList becomes the grid's paged query, so every refresh and page change goes through it.
+            ucdg.BindEvents(QueryList);
         }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace velnovan.bus.common.common.Manu
         /// </summary>
         /// <param name="pageNum">页码</param>
         /// <param name="pageSize">每页显示数量</param>
-        private void wc(DataGridView dg, int pageNum, int pageSize)
+        private void QueryList(DataGridView dg, int pageNum, int pageSize)
         {
             // The check box is sent as flag together with both picker values, which are always
             // read.
