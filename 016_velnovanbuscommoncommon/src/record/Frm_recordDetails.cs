@@ -390,9 +390,9 @@ namespace velnovan.bus.common.common.record
                 // example, 57600 kg over 24.00 gives 57.60 t and 2400.00 kg per unit of volume. A
                 // zero in nDown_actualNum makes the decimal division throw DivideByZeroException.
                 decimal weight = lastRecord.sand1 + lastRecord.sand2 + lastRecord.sand3 + lastRecord.stone1 + lastRecord.stone2 + lastRecord.stone3 + lastRecord.cement1 + lastRecord.cement2 + lastRecord.coal1 + lastRecord.coal2 + lastRecord.slag + lastRecord.out1 + lastRecord.out2 + lastRecord.outCoal + lastRecord.water + lastRecord.water1;
-                string ttt = (weight / 1000).ToString("#0.00");
-                string rrr = (weight / num).ToString("#0.00");
-                this.tlbl_msg.Text = "重量(t)：" + ttt + "，容重(kg)：" + rrr;
+                string tonnes = (weight / 1000).ToString("#0.00");
+                string density = (weight / num).ToString("#0.00");
+                this.tlbl_msg.Text = "重量(t)：" + tonnes + "，容重(kg)：" + density;
             }
             else
             {
