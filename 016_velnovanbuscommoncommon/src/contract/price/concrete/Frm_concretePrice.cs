@@ -431,24 +431,24 @@ namespace velnovan.bus.common.common.contract.price.concrete
             SetDGColumnAttr(ucdg_infoPrice.DG, info.rows, erpApi.ContractInfoPriceColumns());
             // The first row drives InfoPrice, which btn_infoPrice_Click uses to pre-fill the
             // import window.
-            var ipice = info.rows.FirstOrDefault();
-            if (ipice != null)
+            var infoPriceRow = info.rows.FirstOrDefault();
+            if (infoPriceRow != null)
             {
-                InfoPrice = ipice;
+                InfoPrice = infoPriceRow;
                 string msg = erpApi.ConfigPriceInfoMsg();
-                string year = ipice.year.ToString();
-                string month = ipice.month.ToString();
-                string monthDesc = ipice.monthDesc.ToString();
+                string year = infoPriceRow.year.ToString();
+                string month = infoPriceRow.month.ToString();
+                string monthDesc = infoPriceRow.monthDesc.ToString();
                 // "0.##" drops trailing zeros and keeps at most two decimals. Example: 5.50 gives
                 // "5.5" and 3 gives "3".
-                string rate = ipice.adjustNum.ToString("0.##");
-                string taxRate = ipice.taxRate.ToString("0.##");
-                int priceType = ipice.initialPriceType;
-                int affirmType = ipice.affirmPriceType;
+                string rate = infoPriceRow.adjustNum.ToString("0.##");
+                string taxRate = infoPriceRow.taxRate.ToString("0.##");
+                int priceType = infoPriceRow.initialPriceType;
+                int affirmType = infoPriceRow.affirmPriceType;
                 string initialType = erpApi.DicLablePriceInfoTypeByKey(priceType + "");
                 string afirmType = erpApi.DicLableAffirmPriceInfoTypeByKey(affirmType + "");
                 string floatType = erpApi.DicLablePriceInfoFloatTypeByKey(affirmType + "");
-                if (ipice.adjustType == 0)
+                if (infoPriceRow.adjustType == 0)
                 {
                     floatType = "下浮";
                 }
@@ -490,11 +490,11 @@ namespace velnovan.bus.common.common.contract.price.concrete
         private void getNewAdjust()
         {
             var adjust = erpApi.XsContractAdjustPriceGetList(headId);
-            var Arry = adjust.FirstOrDefault();//因为新的调价单都在第一行，所以取第一行数据即可
+            var latest = adjust.FirstOrDefault();//因为新的调价单都在第一行，所以取第一行数据即可
             // With no adjust orders, the latest-adjust grid is not rebound.
-            if (Arry != null)
+            if (latest != null)
             {
-                var sadjust = erpApi.XsContractAdjustPriceItemGetList(Arry.id);
+                var sadjust = erpApi.XsContractAdjustPriceItemGetList(latest.id);
                 SetDGColumnAttr(ucdg_newAdjust.DG, sadjust, erpApi.AdjustPriceItemListColumnAttrs());
             }
         }
