@@ -152,12 +152,12 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 rf.carrierCompany = tBox_carrierCompany.Text;
                 // The warehouse must have a selection. Otherwise the cast yields null and reading
                 // ID throws.
-                rf.libId = (long)long.Parse((cBox_lib.SelectedItem as ComboboxDic).ID);
+                rf.libId = long.Parse((cBox_lib.SelectedItem as ComboboxDic).ID);
                 // The tank is optional. potId stays unset when nothing is selected.
                 if (cBox_pot.SelectedItem != null)
                 {
                     rf.potName = cBox_pot.Text;
-                    rf.potId = (long)long.Parse((cBox_pot.SelectedItem as ComboboxDic).ID);
+                    rf.potId = long.Parse((cBox_pot.SelectedItem as ComboboxDic).ID);
                 }
                 
                 rf.receiveCompany = cBox_receiveCompany.Text;
@@ -165,7 +165,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 // A typed name that is not in the list is saved without an id.
                 if (cm != null && string.IsNullOrEmpty(cm.ID) == false)
                 {
-                    rf.receiveCompanyId = (long)long.Parse(cm.ID);
+                    rf.receiveCompanyId = long.Parse(cm.ID);
                 }
 
                 rf.receiveUser = tBox_receiveUser.Text;
