@@ -381,7 +381,7 @@ namespace velnovan.bus.erp.lis.design.product
             float coal1 = FloatParse(nDown_coal1.Text);
             float coal2 = FloatParse(nDown_coal2.Text);
 
-            float slug = FloatParse(nDown_slag.Text);
+            float slag = FloatParse(nDown_slag.Text);
             float sand1 = FloatParse(nDown_sand1.Text);
             float sand2 = FloatParse(nDown_sand2.Text);
             float sand3 = FloatParse(nDown_sand3.Text);
@@ -394,8 +394,8 @@ namespace velnovan.bus.erp.lis.design.product
 
             // Density is the plain sum of every dosage control except the water adjustment.
             // Rounding to two places trims float error from adding fifteen values.
-            double thickess = Math.Round((water + waterRecycle + cement + coal1 + coal2 + slug + sand1 + sand2 + sand3 + stone1 + stone2 + stone3+out1+out2+outPowder), 2);
-            this.tBox_thickness.Text = thickess.ToString();
+            double thickness = Math.Round((water + waterRecycle + cement + coal1 + coal2 + slag + sand1 + sand2 + sand3 + stone1 + stone2 + stone3+out1+out2+outPowder), 2);
+            this.tBox_thickness.Text = thickness.ToString();
         }
 
         /// <summary>
