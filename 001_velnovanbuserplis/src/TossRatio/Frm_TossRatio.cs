@@ -897,8 +897,8 @@ namespace velnovan.bus.erp.lis.TossRatio
         /// </summary>
         private void SelectProductRatio()
         {
-            var stirngthLevel = this.tBox_task_strengthLevel.Text.Trim();
-            Frm_productRetioMini frm = new Frm_productRetioMini(stirngthLevel, this.IsMortar, (item) =>
+            var strengthLevel = this.tBox_task_strengthLevel.Text.Trim();
+            Frm_productRetioMini frm = new Frm_productRetioMini(strengthLevel, this.IsMortar, (item) =>
              {
                  this.SetProductRatioInfo(item);
              });
@@ -1118,8 +1118,8 @@ namespace velnovan.bus.erp.lis.TossRatio
 
         private void SelectLibRatio()
         {
-            var stirngthLevel = this.tBox_task_strengthLevel.Text.Trim();
-            var frm = new Frm_StandardMini(stirngthLevel, (item) =>
+            var strengthLevel = this.tBox_task_strengthLevel.Text.Trim();
+            var frm = new Frm_StandardMini(strengthLevel, (item) =>
             {
                 // A closed picker with no selection changes nothing.
                 if (item == null) return;

@@ -195,8 +195,8 @@ namespace velnovan.bus.erp.lis.design.details {
 
         private void setChan2() {
             decimal cement = string.IsNullOrEmpty(tBox_shuiNNum.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
-            decimal chen2 = string.IsNullOrEmpty(tBox_chan2Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_chan2Num.Text);
-            string val = setWeightRatio(chen2, cement);
+            decimal chan2 = string.IsNullOrEmpty(tBox_chan2Num.Text) ? 0 : velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_chan2Num.Text);
+            string val = setWeightRatio(chan2, cement);
             tBox_chan2WeightRatio.Text = val.ToString();
         }
 
