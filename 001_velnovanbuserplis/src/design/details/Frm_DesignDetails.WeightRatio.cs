@@ -59,7 +59,7 @@ namespace velnovan.bus.erp.lis.design.details {
         /// <summary>
         /// 设置粉煤灰的的%
         /// </summary>
-        private void sertAdmixture() {
+        private void setAdmixture() {
             decimal cement = velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_shuiNNum.Text);
             decimal water1 = velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_wai1Num.Text);
             decimal water2 = velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_wai2Num.Text);
@@ -109,7 +109,7 @@ namespace velnovan.bus.erp.lis.design.details {
             decimal chan2 = velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_chan2Num.Text);
             decimal water1 = velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_water1Num.Text);
             decimal water2 = velnovan.Common.Common.NotNullConvert.ToDecimal(tBox_water2Num.Text);
-            // The same binder sum as in sertAdmixture, so the two stay consistent.
+            // The same binder sum as in setAdmixture, so the two stay consistent.
             decimal num = (cement + chan1 + chan2);
             // With no binder the ratio box keeps its previous text.
             if (num <= 0) return;
@@ -138,7 +138,7 @@ namespace velnovan.bus.erp.lis.design.details {
             setOther();
             // These totals read the quantity boxes, not the ratio boxes. They do not depend on the
             // per-row calls above having run first.
-            sertAdmixture();
+            setAdmixture();
             setWaterBinderRatio();
         }
         private void setShuiN() {
@@ -189,7 +189,7 @@ namespace velnovan.bus.erp.lis.design.details {
         private void tBox_chan2Num_TextChanged(object sender, EventArgs e) {
             // chan2 is part of the binder, so both binder-based totals change with it.
             setChan2();
-            sertAdmixture();
+            setAdmixture();
             setWaterBinderRatio();
         }
 
@@ -202,7 +202,7 @@ namespace velnovan.bus.erp.lis.design.details {
 
         private void tBox_chan1Num_TextChanged(object sender, EventArgs e) {
             setChan1();
-            sertAdmixture();
+            setAdmixture();
             setWaterBinderRatio();
         }
 
@@ -216,7 +216,7 @@ namespace velnovan.bus.erp.lis.design.details {
         private void tBox_wai2Num_TextChanged(object sender, EventArgs e) {
             // wai2 appears only in the admixture percentages, not in the water-binder ratio.
             setWai2();
-            sertAdmixture();
+            setAdmixture();
         }
 
         private void setWai2() {
@@ -228,7 +228,7 @@ namespace velnovan.bus.erp.lis.design.details {
 
         private void tBox_wai1Num_TextChanged(object sender, EventArgs e) {
             setWai1();
-            sertAdmixture();
+            setAdmixture();
         }
 
         private void setWai1() {
@@ -295,10 +295,10 @@ namespace velnovan.bus.erp.lis.design.details {
         /// <param name="flag"></param>
         private void reporterDic(int? reporterType, string flag) {
             // The callback ignores a null reporter and passes the flag through unchanged to
-            // reporterQuer.
+            // reporterQuery.
             ShowWindowNoRefresh(this, new Frm_reporterMini(reporterType, (reporter, type) => {
                 if (reporter == null) return;
-                reporterQuer(type, reporter, flag);
+                reporterQuery(type, reporter, flag);
             }));
         }
 

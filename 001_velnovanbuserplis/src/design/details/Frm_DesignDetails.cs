@@ -17,7 +17,7 @@ namespace velnovan.bus.erp.lis.design.details
         /// reporter is cast to, and flag picks the target row. Flag "71" sends any material to the
         /// shared "other" row through setOther instead of its own row.
         /// </summary>
-        private void reporterQuer(int reporterType, object reporter, string flag)
+        private void reporterQuery(int reporterType, object reporter, string flag)
         {
             switch (reporterType)
             {

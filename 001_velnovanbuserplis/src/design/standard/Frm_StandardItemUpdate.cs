@@ -84,14 +84,14 @@ namespace velnovan.bus.erp.lis.design.standard
 
         private void NDown_waterRate_ValueChanged(object sender, EventArgs e)
         {
-            setUpdateBum();
+            setUpdateNum();
         }
 
         /// <summary>
         /// Moisture = dosage × rate / 100, and the corrected dosage is their sum rounded to a whole
         /// number. Example: dosage 80, rate 5 gives 4 and 84.
         /// </summary>
-        private void setUpdateBum()
+        private void setUpdateNum()
         {
             decimal num = nDown_num.Value;
             decimal waterRate = nDown_waterRate.Value;
@@ -204,7 +204,7 @@ namespace velnovan.bus.erp.lis.design.standard
         private void nDown_num_ValueChanged(object sender, EventArgs e)
         {
             setWeightRatio();
-            setUpdateBum();
+            setUpdateNum();
         }
 
         protected override void Dispose(bool disposing)
