@@ -47,17 +47,17 @@ namespace velnovan.bus.erp.lis.reporter
             ucdg.CurrentCellChanged += Ucdg_CurrentCellChanged;
             ucdg.DataBindingComplete += Ucdg_DataBindingComplete;
             dg_file.CellContentClick += Dg_File_CellContentClick;
-            // The reporter object gets the api and this form before any query, since gi hands the
-            // query work to it.
+            // The reporter object gets the api and this form before any query, since
+            // QueryReporterPage hands the query work to it.
             reporter.erpApi = erpApi;
             reporter.Form = this;
 
             InitDataGridView(dg_file);
             dg_file.CellFormatting += DG_Common_CellFormatting;
-            ucdg.BindEvents(gi);
+            ucdg.BindEvents(QueryReporterPage);
             // Setting the dates and the checkbox can raise their change handlers, which query
-            // before any category is chosen. gi returns early while CurrentType is null, so those
-            // queries load nothing.
+            // before any category is chosen. QueryReporterPage returns early while CurrentType is
+            // null, so those queries load nothing.
             dTime_StartTime.Text = AnalysisStartTime;
             dTime_EndTime.Text = AnalysisEndTime;
             chBox_check.Checked = true;
@@ -569,7 +569,7 @@ namespace velnovan.bus.erp.lis.reporter
         /// queried until a category is selected. The shared reporter object is reloaded with the
         /// type, grids and page on every call.
         /// </summary>
-        private void gi(DataGridView dg, int pageIndex, int pageSize)
+        private void QueryReporterPage(DataGridView dg, int pageIndex, int pageSize)
         {
             if (CurrentType == null)
                 return;

@@ -129,7 +129,7 @@ namespace velnovan.bus.erp.sys.computer
         /// Callback for the designer window: the designed template text is written back into the
         /// template box, which is what gets saved.
         /// </summary>
-        private void cj(string str)
+        private void SetReportText(string str)
         {
             rBox_report.Text = str;
         }
@@ -156,7 +156,7 @@ namespace velnovan.bus.erp.sys.computer
 
         private void tlbl_design_Click(object sender, EventArgs e)
         {
-            Frm_Design frm = new Frm_Design(cj);
+            Frm_Design frm = new Frm_Design(SetReportText);
 
             GridppReport Report = new GridppReport();
             // The designer opens the text currently in the box, including unsaved edits, not the
