@@ -695,8 +695,7 @@ namespace velnovan.bus.erp.lis.TossRatio
         {
             try
             {
-                var taskPlan = erpApi.ProductTaskPlanGetInfo(taskNo);
-                return taskPlan;
+                return erpApi.ProductTaskPlanGetInfo(taskNo);
             }
             catch (Exception ex)
             {

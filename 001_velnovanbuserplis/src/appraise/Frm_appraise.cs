@@ -315,8 +315,7 @@ namespace velnovan.bus.erp.lis.appraise
             // Returns the whole list held in the grid's Tag, not only the current row, so preview
             // and print cover every listed report. The result is null when no row is current or
             // when Tag does not hold a List<LibAppraise>.
-            List<LibAppraise> line = dg.Tag as List<LibAppraise>;
-            return line;
+            return dg.Tag as List<LibAppraise>;
         }
 
 

@@ -247,8 +247,7 @@ namespace velnovan.bus.erp.lis.briquette
                 ShowErrorInfo("请选择一条记录之后在进行操作！", "错误");
                 return null;
             }
-            List<LibBriquetteVo> list = dg.Tag as List<LibBriquetteVo>;
-            return list;
+            return dg.Tag as List<LibBriquetteVo>;
         }
 
         
@@ -782,8 +781,7 @@ namespace velnovan.bus.erp.lis.briquette
             {
                 return "";
             }
-            string pathpdf = erpApi.DownloadTempFileToDisk(pdfid);
-            return pathpdf;
+            return erpApi.DownloadTempFileToDisk(pdfid);
         }
         private void But_preview_Click(object sender, EventArgs e)
         {

@@ -276,8 +276,7 @@ namespace velnovan.bus.erp.lis.design
         {
             var dg = ucdg.DG;
             if (dg.CurrentRow == null) return null;
-            var pt = DgRowToEntity<ProductTask>(dg.CurrentRow);
-            return pt;
+            return DgRowToEntity<ProductTask>(dg.CurrentRow);
         }
 
         //调度计划

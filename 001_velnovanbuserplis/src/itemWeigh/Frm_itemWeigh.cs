@@ -347,8 +347,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 ShowErrorInfo("请选择一条记录之后在进行操作！", "错误");
                 return null;
             }
-            var itemWeigh = dg.Tag as List<LibItemWeigh>;
-            return itemWeigh;
+            return dg.Tag as List<LibItemWeigh>;
         }
 
         /// <summary>

@@ -419,8 +419,7 @@ namespace velnovan.bus.erp.lis.design.details
         /// </summary>
         public object DealItem()
         {
-            object report = erpApi.LibRatioGetPrintInfo(this.ID);
-            return report;
+            return erpApi.LibRatioGetPrintInfo(this.ID);
         }
         /// <summary>
         /// 标准配合比

@@ -415,8 +415,7 @@ namespace velnovan.bus.erp.lis.design.product
 
             // The result is null when the row is not bound to a LibProductRatio. Callers treat
             // that the same as having no row.
-            var rateInfo = dgv.CurrentRow.DataBoundItem as LibProductRatio;
-            return rateInfo;
+            return dgv.CurrentRow.DataBoundItem as LibProductRatio;
         }
         #endregion
 

@@ -308,8 +308,7 @@ namespace velnovan.bus.erp.lis.design.standard
                 this.ShowErrorInfo("请选择一条标准配合比记录之后在进行操作！", "错误");
                 return null;
             }
-            velnovan.api.orm.erp.modular.lib.model.LibStandardRate item = dvg.CurrentRow.DataBoundItem as velnovan.api.orm.erp.modular.lib.model.LibStandardRate;
-            return item;
+            return dvg.CurrentRow.DataBoundItem as velnovan.api.orm.erp.modular.lib.model.LibStandardRate;
         }
 
         private void contextMenuStrip1_Opening(object sender, System.ComponentModel.CancelEventArgs e)
