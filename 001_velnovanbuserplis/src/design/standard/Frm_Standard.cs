@@ -206,10 +206,10 @@ namespace velnovan.bus.erp.lis.design.standard
         {
             this.Exec("复制标准配合比", () =>
             {
-                DataGridView dvg = ucdg.DG;
+                DataGridView dgv = ucdg.DG;
                 // With no current row this returns silently, unlike getRate, which shows an error.
-                if (dvg.CurrentRow == null) return;
-                velnovan.api.orm.erp.modular.lib.model.LibStandardRate item = dvg.CurrentRow.DataBoundItem as velnovan.api.orm.erp.modular.lib.model.LibStandardRate;
+                if (dgv.CurrentRow == null) return;
+                velnovan.api.orm.erp.modular.lib.model.LibStandardRate item = dgv.CurrentRow.DataBoundItem as velnovan.api.orm.erp.modular.lib.model.LibStandardRate;
                 StringBuilder mess = new StringBuilder();
                 mess.AppendLine("您真的要对标准配合比");
                 mess.AppendLine("==============================================");
@@ -302,13 +302,13 @@ namespace velnovan.bus.erp.lis.design.standard
         /// </summary>
         private velnovan.api.orm.erp.modular.lib.model.LibStandardRate getRate()
         {
-            DataGridView dvg = ucdg.DG;
-            if (dvg.CurrentRow == null)
+            DataGridView dgv = ucdg.DG;
+            if (dgv.CurrentRow == null)
             {
                 this.ShowErrorInfo("请选择一条标准配合比记录之后在进行操作！", "错误");
                 return null;
             }
-            return dvg.CurrentRow.DataBoundItem as velnovan.api.orm.erp.modular.lib.model.LibStandardRate;
+            return dgv.CurrentRow.DataBoundItem as velnovan.api.orm.erp.modular.lib.model.LibStandardRate;
         }
 
         private void contextMenuStrip1_Opening(object sender, System.ComponentModel.CancelEventArgs e)
