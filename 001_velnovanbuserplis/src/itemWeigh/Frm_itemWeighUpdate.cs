@@ -242,24 +242,24 @@ namespace velnovan.bus.erp.lis.itemWeigh
             decimal t = this.nDown_tareWeight.Value;
             decimal o = this.nDown_otherWeight.Value;
 
-            decimal nRem = g - t;
-            this.nDown_balanceWeight.Value = nRem;
+            decimal netWeight = g - t;
+            this.nDown_balanceWeight.Value = netWeight;
 
-            decimal nRem2 = nRem - o;
-            this.nDown_realWeight.Value = nRem2;
+            decimal realWeight = netWeight - o;
+            this.nDown_realWeight.Value = realWeight;
             // The rate is taken against the real weight, not the net weight. It is forced to
             // "0.00" when real is zero or negative, which also avoids dividing by zero.
-            if (nRem2 <= 0)
+            if (realWeight <= 0)
             {
                 this.tBox_otherWeightRate.Text = "0.00";
             }
             else
             {
-                this.tBox_otherWeightRate.Text = ((o / nRem2) * 100).ToString("#0.00");
+                this.tBox_otherWeightRate.Text = ((o / realWeight) * 100).ToString("#0.00");
             }
             //供应商规定重量
-            decimal srel = nRem2 - this.nDown_specialWeight.Value;
-            this.nDown_supplierWeight.Value = srel;
+            decimal supplierWeight = realWeight - this.nDown_specialWeight.Value;
+            this.nDown_supplierWeight.Value = supplierWeight;
             //结算数量
             decimal settleChange = this.nDown_settleChange.Value;
             // A factor of zero or less is replaced by 0.001. Writing it back raises ValueChanged,
@@ -270,7 +270,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 settleChange = decimal.Parse("0.001");
                 this.nDown_settleChange.Value = settleChange;
             }
-            this.nDown_settleNum.Value =nRem2* settleChange;
+            this.nDown_settleNum.Value =realWeight* settleChange;
             });
         }
         //按钮
