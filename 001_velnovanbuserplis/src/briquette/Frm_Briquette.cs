@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using velnovan.bus.common.pdf;
 using velnovan.api.orm.erp;
+using velnovan.api.orm.erp.Constants;
 using velnovan.api.orm.erp.modular.system.model;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
@@ -116,7 +117,7 @@ namespace velnovan.bus.erp.lis.briquette
             LibBriquetteVo row = dg.CurrentRow.DataBoundItem as LibBriquetteVo;
             // Test types 1 and 2 show results 4–6 as load results. Every other type shows them as
             // specimen results.
-            if (row.testType == 1 || row.testType == 2)
+            if (row.testType == LogicConstants.testTypeKy || row.testType == LogicConstants.testTypeKz)
             {
                 lab_testResults4.Text = "荷载检验结果4";
                 lab_testResults5.Text = "荷载检验结果5";
@@ -289,19 +290,19 @@ namespace velnovan.bus.erp.lis.briquette
             // the rows. Only 1, 2 and 3 print. Type 3 sends no zId. Any other id shows an error.
             // With no item selected, the as-cast yields null and reading ID throws.
             int testType = int.Parse((cBox_testType.SelectedItem as ComboboxDic).ID);
-            if (1 == testType)
+            if (LogicConstants.testTypeKy == testType)
             {
                 var cId = erpApi.SysConfigGetValue("100.000.015");
                 var query = new { qId, zId = cId };
                 PreviewByPrintOrder("104.011", query, rows);
             }
-            else if (2 == testType)
+            else if (LogicConstants.testTypeKz == testType)
             {
                 var zId = erpApi.SysConfigGetValue("100.000.016");
                 var query = new { qId, zId };
                 PreviewByPrintOrder("104.012", query, rows);
             }
-            else if (3 == testType)
+            else if (LogicConstants.testTypeKs == testType)
             {
                 var query = new { qId };
                 PreviewByPrintOrder("104.013", query, rows);
@@ -370,7 +371,7 @@ namespace velnovan.bus.erp.lis.briquette
                 LibBriquetteVo row = dg.CurrentRow.DataBoundItem as LibBriquetteVo;
                 // Only the current row is used, and only when its test type is 3. Other selected
                 // rows are not printed.
-                if (row.testType != 3)
+                if (row.testType != LogicConstants.testTypeKs)
                 {
                     ShowInfo("请选择抗渗记录", "提示");
                     return;
@@ -407,15 +408,15 @@ namespace velnovan.bus.erp.lis.briquette
                     LibBriquetteVo vo = row.DataBoundItem as LibBriquetteVo;
                     string orderCode = "104.006";
                     var testType = vo.testType;
-                    if (1 == testType)
+                    if (LogicConstants.testTypeKy == testType)
                     {
                         orderCode = "104.006";
                     }
-                    else if (2 == testType)
+                    else if (LogicConstants.testTypeKz == testType)
                     {
                         orderCode = "104.007";
                     }
-                    else if (3 == testType)
+                    else if (LogicConstants.testTypeKs == testType)
                     {
                         orderCode = "104.008";
                     }

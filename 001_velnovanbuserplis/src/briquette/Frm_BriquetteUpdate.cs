@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp.modular.lib.model;
+using velnovan.api.orm.erp.Constants;
 using velnovan.api.orm.erp.modular.product.model;
 using velnovan.CustomControl.WinForm;
 using velnovan.Common.Common;
@@ -173,18 +174,18 @@ namespace velnovan.bus.erp.lis.briquette
         private int GetGboxTestTypeSelectItem()
         {
             // Falls back to 1 (compression) when no button is checked.
-            int testType = 1;
+            int testType = LogicConstants.testTypeKy;
             if (rBtn_ky.Checked)
             {
-                testType = 1;
+                testType = LogicConstants.testTypeKy;
             }
             else if (rBtn_kz.Checked)
             {
-                testType = 2;
+                testType = LogicConstants.testTypeKz;
             }
             else if (rBtn_ks.Checked)
             {
-                testType = 3;
+                testType = LogicConstants.testTypeKs;
             }
             return testType;
         }
@@ -197,15 +198,15 @@ namespace velnovan.bus.erp.lis.briquette
         {
             // Codes other than 1–3 leave the radio buttons as they are, which by the designer
             // default means compression.
-            if (1 == testType)
+            if (LogicConstants.testTypeKy == testType)
             {
                 this.rBtn_ky.Checked = true;
             }
-            else if (2 == testType)
+            else if (LogicConstants.testTypeKz == testType)
             {
                 this.rBtn_kz.Checked = true;
             }
-            else if (3 == testType)
+            else if (LogicConstants.testTypeKs == testType)
             {
                 this.rBtn_ks.Checked = true;
             }
