@@ -540,8 +540,8 @@ namespace velnovan.bus.erp.lis.design.details
                 return;
             }
             // When a company name is configured, it replaces the enterprise the task suggested.
-            var cc = erpApi.ConfigCompanyName();
-            if (!string.IsNullOrEmpty(cc))
+            var companyName = erpApi.ConfigCompanyName();
+            if (!string.IsNullOrEmpty(companyName))
             {
                 // The task's own enterprise is first added to the combobox if it is not listed, so
                 // that name stays selectable after it is replaced below.
@@ -558,7 +558,7 @@ namespace velnovan.bus.erp.lis.design.details
                 }
                 // This runs only when a company name is configured. Without one, the task's
                 // enterprise is kept as it is.
-                item.productEnterprise = cc;
+                item.productEnterprise = companyName;
             }
 
             setRatio(item);
