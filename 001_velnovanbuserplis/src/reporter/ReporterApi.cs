@@ -97,9 +97,9 @@ namespace velnovan.bus.erp.lis.reporter
                 // that parses as a long, even if the user then cancels. With no row selected the
                 // list is empty.
                 List<long> ids = new List<long>();
-                foreach (DataGridViewRow auto in RowCollections)
+                foreach (DataGridViewRow row in RowCollections)
                 {
-                    long id = long.Parse(auto.Cells["id"].Value.ToString());
+                    long id = long.Parse(row.Cells["id"].Value.ToString());
                     ids.Add(id);
                 }
                 if (!Form.MessageBoxAsk("您真的要审核/取消审核此报告单吗？","审核/取消审核"))

@@ -234,8 +234,8 @@ namespace velnovan.bus.erp.lis.reporter.items
             {
                 ReporterUpdate();
                 ReporterFillUpdate();
-                ReporterItemUpate();
-                RepoterDeviceUpdate();
+                ReporterItemUpdate();
+                ReporterDeviceUpdate();
                 form.ShowInfo("保存数据成功！", "提示");
                 // Counter is raised only after every part has saved.
                 form.Counter += 1;
@@ -246,7 +246,7 @@ namespace velnovan.bus.erp.lis.reporter.items
         /// Each device is added when its id is zero or less and updated otherwise. A new id is
         /// written back, so saving twice does not create duplicates.
         /// </summary>
-        private void RepoterDeviceUpdate()
+        private void ReporterDeviceUpdate()
         {
             try
             {
@@ -308,7 +308,7 @@ namespace velnovan.bus.erp.lis.reporter.items
             }
         }
 
-        private void ReporterItemUpate()
+        private void ReporterItemUpdate()
         {
             try
             {
