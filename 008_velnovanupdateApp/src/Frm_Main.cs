@@ -131,19 +131,19 @@ namespace velnovan.updateApp
                 try
                 {
                     down.DownLoadMd5File();
-                    string end = this.StartApp;
+                    string startApp = this.StartApp;
                     if (down.FileQueue.Count <= 0)
                     {
                         this.SendUIMsg((int)TypeFlagEvent.LogDefault, "没有可以更新的程序！");
                         this.SendUIMsg((int)TypeFlagEvent.LogDefault, "正在启动程序！");
-                        this.SendUIMsg((int)TypeFlagEvent.StartExe, end);
+                        this.SendUIMsg((int)TypeFlagEvent.StartExe, startApp);
                     }
                     else
                     {
                         // GetProcessesByName matches the name without the ".exe" extension, so the
                         // startApp setting must be given in that form for this check to find the
                         // running program.
-                        Process[] pros=Process.GetProcessesByName(end);
+                        Process[] pros=Process.GetProcessesByName(startApp);
                         if (pros.Length>0)
                         {
                             // The window stays open here, with the close button shown, so the user
@@ -155,7 +155,7 @@ namespace velnovan.updateApp
                             bool flag = down.DownloadFile();
                             // The program is started whether or not the download succeeded. The
                             // version is reported only when it did, and only after the start.
-                            this.SendUIMsg((int)TypeFlagEvent.StartExe, end);
+                            this.SendUIMsg((int)TypeFlagEvent.StartExe, startApp);
                             if (flag)
                             {
                                 //更新app版本
