@@ -131,9 +131,9 @@ namespace velnovan.Download
 
                     string fileRelativePath = nameMd5Splits[0].Replace("\\", "/");
                     string md5 = nameMd5Splits[1];
-                    string md5FilePath = AppPath;
+                    string appPath = AppPath;
                     string urlPath = AppUrl;
-                    string fileName = Path.Combine(md5FilePath, fileRelativePath).Replace("/", "\\");
+                    string fileName = Path.Combine(appPath, fileRelativePath).Replace("/", "\\");
                     if (!IsInsideAppPath(fileName))
                     {
                         LogError(fileRelativePath + " 路径不在程序目录内，已跳过！");
