@@ -243,10 +243,8 @@ namespace velnovan.CustomControl.UC
         /// </summary>
         public Chart CurrentChart()
         {
-            ContextMenuStrip conMenu = this.conMenu_main;
             // SourceControl is the control the shared menu was opened on.
-            Chart chart = conMenu.SourceControl as Chart;
-            return chart;
+            return this.conMenu_main.SourceControl as Chart;
         }
         /// <summary>
         /// 入库

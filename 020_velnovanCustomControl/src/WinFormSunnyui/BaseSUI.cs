@@ -568,8 +568,7 @@ namespace velnovan.CustomControl.WinFormSunnyui
         public string Post<T>(string url, T t)
         {
             string sendParam = JsonSerialize(t);
-            string result = API.Post(url, sendParam);
-            return result;
+            return API.Post(url, sendParam);
         }
         #endregion
 
