@@ -47,8 +47,7 @@ namespace velnovan.erp
             {
                 gBox_main.Controls.Clear();
 
-                List<SysStep> steps = erpApi.SysStepGetList(roleId);
-                Steps = steps;
+                Steps = erpApi.SysStepGetList(roleId);
 
                 SendUIMsg(0, "正在生成流程图");
 
