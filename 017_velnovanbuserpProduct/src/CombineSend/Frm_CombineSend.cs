@@ -142,7 +142,7 @@ namespace velnovan.bus.erp.Product.CombineSend
                 var plantName = cBox_plantName.Text.Trim();
                 // These codes go to the flag dictionary lookup. The IDs it returns become flagList
                 // and limit which flags the query returns.
-                var status = new List<int> {3, 9, 10 };
+                var status = new List<int> {(int)ProductTranFlag.退货报废, (int)ProductTranFlag.作废, (int)ProductTranFlag.已确认 };
 
                 var carNo = tBox_carNo.Text;
                 var flags = erpApi.DicProductTranFlagComboboxBysTatus(status, false);
