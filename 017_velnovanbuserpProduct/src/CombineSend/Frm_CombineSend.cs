@@ -127,7 +127,7 @@ namespace velnovan.bus.erp.Product.CombineSend
 
             // The grid calls this for each page it loads. Filter values are read from the controls
             // at that moment, not when the form opens.
-            ucdg.BindEvents((dg, pageIndex, pageSIze) =>
+            ucdg.BindEvents((dg, pageIndex, pageSize) =>
             {
                 var flag = chBox_flag.Checked;
                 var startTime = dTime_startTime.Value;
@@ -154,7 +154,7 @@ namespace velnovan.bus.erp.Product.CombineSend
                     flagList.Add(int.Parse(comDic.ID));
                 });
 
-                var res = erpApi.ProductTranGetList(IsCheck, flag, startTime, endTime, taskNo, recordNo,  no,  productConstructionName, productProjectName, ratioNo, strengthLevel, plantName, flagList, carNo, null, 0, null, pageIndex, pageSIze);
+                var res = erpApi.ProductTranGetList(IsCheck, flag, startTime, endTime, taskNo, recordNo,  no,  productConstructionName, productProjectName, ratioNo, strengthLevel, plantName, flagList, carNo, null, 0, null, pageIndex, pageSize);
                 
                 // Total is the count reported by the server for paging. The sums below cover only
                 // the rows of the current page, at most 30 with the default PageSize.
@@ -391,12 +391,12 @@ namespace velnovan.bus.erp.Product.CombineSend
         {
             Exec("查询选择的运输单", () =>
             {
-                var l = SelectTrans;
-                var total = l.Count;
-                var sumNum = l.Sum(s => s.num);
-                var sumActualNum = l.Sum(s => s.actualNum);
-                var sumSignNum = l.Sum(s => s.signNum);
-                var sumReturnNum = l.Sum(s => s.returnNum);
+                var picks = SelectTrans;
+                var total = picks.Count;
+                var sumNum = picks.Sum(s => s.num);
+                var sumActualNum = picks.Sum(s => s.actualNum);
+                var sumSignNum = picks.Sum(s => s.signNum);
+                var sumReturnNum = picks.Sum(s => s.returnNum);
 
                 this.tlbl_sum.Text = $"合计数量：{total} 排车方量：{sumNum} 生产方量：{sumActualNum} 剩退料方量；{sumReturnNum} 签收方量：{sumSignNum}";
                 SetDGColumnAttr(dg, SelectTrans, erpApi.ProductTranDelColumn(),false);
@@ -477,14 +477,14 @@ namespace velnovan.bus.erp.Product.CombineSend
         /// </summary>
         private void CombineOrder()
         {
-            var l = SelectTrans;
-            if (!(l.Count >1))
+            var picks = SelectTrans;
+            if (!(picks.Count >1))
             {
                 ShowErrorInfo("合并发货的运输单过少！", "错误");
                 return;
             }
 
-            Frm_CombineUpdate frm_CombineUpdate = new Frm_CombineUpdate(l);
+            Frm_CombineUpdate frm_CombineUpdate = new Frm_CombineUpdate(picks);
             ShowWindowNoRefresh(this, frm_CombineUpdate);
             // The pick list is cleared and the list reloaded only when Counter is above zero.
             // Otherwise the picks stay for another try.

@@ -302,17 +302,17 @@ namespace velnovan.bus.erp.Product.plan
         /// </summary>
         private decimal DecimalParse(string value)
         {
-            decimal pardVal = 0;
+            decimal parsedValue = 0;
             try
             {
-                pardVal = decimal.Parse(value);
+                parsedValue = decimal.Parse(value);
             }
             catch (System.Exception)
             {
-                pardVal = 0;
+                parsedValue = 0;
             }
 
-            return pardVal;
+            return parsedValue;
         }
 
         /// <summary>
@@ -321,17 +321,17 @@ namespace velnovan.bus.erp.Product.plan
         /// </summary>
         private int IntParse(string value)
         {
-            int pardVal = 0;
+            int parsedValue = 0;
             try
             {
-                pardVal = int.Parse(value);
+                parsedValue = int.Parse(value);
             }
             catch (System.Exception)
             {
-                pardVal = 0;
+                parsedValue = 0;
             }
 
-            return pardVal;
+            return parsedValue;
         }
 
         #endregion
