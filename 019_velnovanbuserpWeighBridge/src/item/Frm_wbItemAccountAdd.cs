@@ -113,11 +113,11 @@ namespace velnovan.bus.erp.WeighBridge.item
                 switch (name)
                 {
                     case "itemName":
-                        var forma = new Frm_BaseItemUpdate(itemMac.itemId, 0);
-                        ShowWindowNoRefresh(this, forma);
+                        var itemForm = new Frm_BaseItemUpdate(itemMac.itemId, 0);
+                        ShowWindowNoRefresh(this, itemForm);
                         // A positive Counter means the item was changed. The statement's copy of
                         // the line is then refreshed before the grid reloads.
-                        if(forma.Counter > 0)
+                        if(itemForm.Counter > 0)
                         { 
                             erpApi.WbWeighItemListUpdate(this.Id, itemMac.id);
                             this.Frm_QueryData();

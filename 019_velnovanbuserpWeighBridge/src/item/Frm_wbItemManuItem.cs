@@ -507,12 +507,12 @@ namespace velnovan.bus.erp.WeighBridge.item
         {
             Exec("批量调整", () =>
            {
-               var expressInfo = dg_manu.CurrentRow;
-               if (expressInfo == null) return;
+               var row = dg_manu.CurrentRow;
+               if (row == null) return;
 
-               JxcManu express = expressInfo.DataBoundItem as JxcManu;
+               JxcManu manu = row.DataBoundItem as JxcManu;
 
-               long manuId = express.id;
+               long manuId = manu.id;
                // Expects tBox_manu_itemId to hold a number. Only Ucdg_manuList_CellClick fills it,
                // and ManuDetails clears it on every reload, so a row in the right grid must be
                // clicked again after each reload.
