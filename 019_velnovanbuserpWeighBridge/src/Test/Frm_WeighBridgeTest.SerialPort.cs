@@ -243,39 +243,39 @@ namespace velnovan.bus.erp.WeighBridge.Test
                 // Frames are split on "+", and empty pieces are dropped. Frames that fail to parse
                 // are skipped, so a batch with no valid frame reports 0.
                 var strList = str.Split(new string[] { "+" }, StringSplitOptions.RemoveEmptyEntries).ToList();
-                var _val = 0;
-                foreach (var _strItem in strList)
+                var maxVal = 0;
+                foreach (var rawFrame in strList)
                 {
-                    var __strItem = _strItem;
+                    var frame = rawFrame;
                     // The STX and ETX control bytes are removed first so they do not reach the
                     // numeric parse.
-                    __strItem = __strItem.Replace("\u0002", "");
-                    __strItem = __strItem.Replace("\u0003", "");
+                    frame = frame.Replace("\u0002", "");
+                    frame = frame.Replace("\u0003", "");
 
-                    if (string.IsNullOrEmpty(__strItem))
+                    if (string.IsNullOrEmpty(frame))
                         continue;
 
                     // The last character of each frame is cut off before parsing, so a
                     // one-character frame becomes empty and fails TryParse below.
-                    __strItem = __strItem.Substring(0, __strItem.Length - 1);
+                    frame = frame.Substring(0, frame.Length - 1);
 
                     var result = 0;
-                    if (!int.TryParse(__strItem, out result))
+                    if (!int.TryParse(frame, out result))
                         continue;
 
 
                     // Integer division drops the remainder, so "025600" gives 256 and "025699"
                     // also gives 256.
-                    var val = int.Parse(__strItem) / 100;
+                    var val = int.Parse(frame) / 100;
                     //取最大值
-                    if (val > _val)
+                    if (val > maxVal)
                     {
-                        _val = val;
+                        maxVal = val;
                     }
                     if (IsWriteRecieveLog)
                         SendUIMsg(1, str);
                 }
-                SendUIMsg(2, _val);
+                SendUIMsg(2, maxVal);
             }
             catch (Exception e)
             {
@@ -289,18 +289,18 @@ namespace velnovan.bus.erp.WeighBridge.Test
 
             try
             {
-                var _List = new List<byte>();
+                var batch = new List<byte>();
 
                 lock (lockObj)
                 {
                     // The buffer is copied and cleared under the same lock the receive handler
                     // uses. Bytes that arrive during parsing go into the next batch, and parsing
                     // runs outside the lock.
-                    _List = new List<byte>(SPData.ToArray());
+                    batch = new List<byte>(SPData.ToArray());
                     SPData.Clear();
                 }
 
-                AnalysisData(_List);
+                AnalysisData(batch);
             }
             catch (Exception ep)
             {
