@@ -171,7 +171,7 @@ namespace velnovan.bus.common.common.tran
             ucdg.MultiSelect = true;
             // Runs on every page request and reads each filter control afresh, so a query reflects
             // the controls at that moment, not when BindEvents was called.
-            ucdg.BindEvents((dg, pageIndex, pageSIze) =>
+            ucdg.BindEvents((dg, pageIndex, pageSize) =>
             {
                 var isAck = chBox_flag.Checked;
                 var startTime = dTime_startTime.Value;
@@ -201,7 +201,7 @@ namespace velnovan.bus.common.common.tran
                     isNoStatistic = int.Parse(isNotStatistic);
                 }
                 var pourPosition = tBox_pourPosition.Text.Trim();
-                var result = erpApi.ProductTranGetList(IsCheck, isAck, startTime, endTime, taskNo, recordNo, tranNo, productConstructionName, productProjectName, ratioNo, strengthLevel, plantName, flags, carNo, isNoStatistic, ContractId, pourPosition, pageIndex, pageSIze);
+                var result = erpApi.ProductTranGetList(IsCheck, isAck, startTime, endTime, taskNo, recordNo, tranNo, productConstructionName, productProjectName, ratioNo, strengthLevel, plantName, flags, carNo, isNoStatistic, ContractId, pourPosition, pageIndex, pageSize);
                 ucdg.Total = result.total;
                 //设置列属性
                 ucdg.ColumnType = ComputerColumnType.TranOrder;//设置list

@@ -67,7 +67,7 @@ namespace velnovan.bus.common.common.tran
                 this.tBox_carNo.Text = carNo;
 
             //绑定数据
-            ucdg.BindEvents((dg, pageIndex, pageSIze) =>
+            ucdg.BindEvents((dg, pageIndex, pageSize) =>
             {
                 bool flag = this.chBox_flag.Checked;// true = 待生产 false=已生产
                 DateTime startTime = this.dTime_startTime.Value;
@@ -91,7 +91,7 @@ namespace velnovan.bus.common.common.tran
                 // apply. Unlike the other fields, it is not trimmed.
                 var carNo =tBox_carNo.Text;
 
-                var gridResult = erpApi.ProductTranGetList(IsCheck, flag, startTime, endTime, task_no, record_no, no, productConstructionName, productProjectName, ratio_no, strengthLevel, plantName, sendType, carNo,null, 0, "", pageNum: pageIndex, pageSize: pageSIze);
+                var gridResult = erpApi.ProductTranGetList(IsCheck, flag, startTime, endTime, task_no, record_no, no, productConstructionName, productProjectName, ratio_no, strengthLevel, plantName, sendType, carNo,null, 0, "", pageNum: pageIndex, pageSize: pageSize);
 
                 ucdg.Total = gridResult.total;
 

@@ -95,7 +95,7 @@ namespace velnovan.bus.common.common.tran
             this.ucdg.CurrentCellChanged += Ucdg_CurrentCellChanged;
             // This overrides the designer's MultiSelect = false.
             ucdg.MultiSelect = true;
-            this.ucdg.BindEvents((dg, pageIndex, pageSIze) =>
+            this.ucdg.BindEvents((dg, pageIndex, pageSize) =>
             {
                 var isBool = this.chBox_flag.Checked;
                 var startTime = this.dTime_startTime.Value;
@@ -124,7 +124,7 @@ namespace velnovan.bus.common.common.tran
                 }
                 var pourPosition = tBox_pourPosition.Text.Trim();
 
-                var dataInfo = erpApi.ProductTranGetList(IsCheck,isBool,startTime,endTime,taskNo,recordNo,no,productConstructionName,productProjectName,ratioNo,strengthLevel,plantName,flagList,carNo, isNoStatistics, ContractId, pourPosition,pageIndex, pageSIze);
+                var dataInfo = erpApi.ProductTranGetList(IsCheck,isBool,startTime,endTime,taskNo,recordNo,no,productConstructionName,productProjectName,ratioNo,strengthLevel,plantName,flagList,carNo, isNoStatistics, ContractId, pourPosition,pageIndex, pageSize);
                 this.ucdg.Total = dataInfo.total;
                 this.ucdg.ColumnType = ComputerColumnType.TranCar;
                 var colList = erpApi.ProductTranCarColumn();

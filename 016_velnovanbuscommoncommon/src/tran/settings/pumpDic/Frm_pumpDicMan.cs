@@ -94,7 +94,7 @@ namespace velnovan.bus.common.common.tran.settings.pumpDic
 					Name = "否"
 				}
 			});
-			this.ucdg.BindEvents(delegate (DataGridView dg, int pageIndex, int pageSIze)
+			this.ucdg.BindEvents(delegate (DataGridView dg, int pageIndex, int pageSize)
 			{
 				string text = this.tBox_name.Text.Trim();
 				// A null ID is the "全部" entry and leaves the filter off. Only "true" or "false"
@@ -106,9 +106,9 @@ namespace velnovan.bus.common.common.tran.settings.pumpDic
 					value = new bool?(bool.Parse(text2));
 				}
 				string dicCalcType = (this.cBox_calcType.SelectedItem as ComboboxDic).ID;
-				PageInfo<XsContractPumpDic> pageInfo = BaseForm.erpApi.XsContractPumpDicGetList(text, value, dicCalcType, pageIndex, pageSIze);
+				PageInfo<XsContractPumpDic> pageInfo = BaseForm.erpApi.XsContractPumpDicGetList(text, value, dicCalcType, pageIndex, pageSize);
 				// Total comes from the server count, not rows, because rows holds only the
-				// requested page of pageSIze entries.
+				// requested page of pageSize entries.
 				this.ucdg.Total = pageInfo.total;
 				base.SetDGColumnAttr<XsContractPumpDic>(dg, pageInfo.rows, BaseForm.erpApi.XsContractPumpDicColumn(), false);
 			});
