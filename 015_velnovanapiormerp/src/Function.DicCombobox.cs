@@ -163,11 +163,11 @@ namespace velnovan.api.orm.erp
                 // integer, and OverflowException if it falls outside the Int32 range, so every
                 // value stored under bus_product_tran_flag must be a plain integer or the whole
                 // list fails to build.
-                int stes = int.Parse(item.dictValue);
+                int flag = int.Parse(item.dictValue);
                 // The list names the states to leave out, so only flags not in statusList are
                 // returned. A null statusList throws here unless the dictionary has no entries; an
                 // empty list excludes nothing and returns every flag.
-                if (statusList.Contains(stes))
+                if (statusList.Contains(flag))
                 {
 
                 }
