@@ -193,7 +193,7 @@ namespace velnovan.updateApp
                     serverUrl += "/";
                 }
                 serverUrl += "computer/set_ver";
-                string fileName = Path.Combine(down.AppPath, "velnovan.unikm");
+                string fileName = Path.Combine(Common.Common.API.GetBasePath(), "velnovan.unikm");
                 // Without the settings file there is no uid, so the report is skipped silently.
                 if (!File.Exists(fileName))
                 {

@@ -34,8 +34,6 @@ namespace velnovan.Tests
                 {
                     File.WriteAllText(unikm, "<configuration><appSettings><add key=\"url\" value=\"" + server.BaseUrl + "/update\" /><add key=\"appId\" value=\"" + appId + "\" />"
                         + "<add key=\"startApp\" value=\"app.exe\" /><add key=\"upgradeUrl\" value=\"" + server.BaseUrl + "/api\" /><add key=\"uid\" value=\"u-1\" /></appSettings></configuration>");
-                    // The installed program's folder holds the same settings file, whose uid the version report sends.
-                    File.Copy(unikm, Path.Combine(appPath, "velnovan.unikm"));
                     using (var updater = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { WorkingDirectory = appPath, UseShellExecute = false }))
                     {
                         bool closed = updater.WaitForExit(60000);
