@@ -214,7 +214,7 @@ namespace velnovan.updateApp
             try
             {
                 string uId = Common.Common.API.GetAppConfigAppSetting(fileName, "uid");
-                string appId = Common.Common.API.GetAppConfigAppSetting("appId");
+                string appId = this.AppId;
                 ClientInfo info = new ClientInfo()
                 {
                     uid = uId,

@@ -43,7 +43,7 @@ namespace velnovan.Tests
 
                     Assert.Equal(files.Values, files.Keys.Select(f => File.ReadAllText(Path.Combine(appPath, f))));
                     Assert.True(File.Exists(Path.Combine(appPath, "started.txt")));
-                    Assert.Contains(server.Requests, r => r.Method == "POST" && r.Url == "/api/computer/set_ver" && r.Body.Contains("\"uid\":\"u-1\""));
+                    Assert.Contains(server.Requests, r => r.Method == "POST" && r.Url == "/api/computer/set_ver" && r.Body.Contains("\"uid\":\"u-1\"") && r.Body.Contains("\"appId\":\"" + appId + "\""));
                 }
             }
             finally
