@@ -9,6 +9,7 @@ using MiniExcelLibs;
 using Newtonsoft.Json.Linq;
 using velnovan.api.platform.dingding;
 using velnovan.api.platform.weixin;
+using velnovan.bus.common.pdf;
 using velnovan.bus.common.webSocket;
 using velnovan.Common.export;
 using velnovan.excel;
@@ -118,6 +119,23 @@ namespace velnovan.Tests
 
             Assert.Equal("{\"Title\":\"送货单\"}", helper.Reporter.Layout);
             Assert.Equal("{\"head\":{\"no\":\"D1\"},\"lines\":[{\"customer\":\"华建\",\"qty\":2.0}]}", helper.Reporter.Data);
+        }
+
+        [Fact]
+        public void Pdf_window_prints_the_file_opened_last()
+        {
+            string first = Path.Combine(TestLog.Folder, "first.pdf"), other = Path.Combine(TestLog.Folder, "other.pdf");
+            File.WriteAllText(first, "%PDF-1.4\n%%EOF\n");
+            File.WriteAllText(other, "%PDF-1.4\n%%EOF\n");
+            using (var form = new Frm_pdf(first))
+            {
+                // What the window's Load runs, then what its open dialog runs with the picked file; no
+                // window is shown (Mono's Windows Forms then keeps the test process from ending).
+                ErpSession.Call(form, "QueryData");
+                ErpSession.Call(form, "OpenPdf", other);
+
+                Assert.Equal(other, form.Pdf);
+            }
         }
     }
 }

@@ -11,9 +11,8 @@ namespace velnovan.bus.common.pdf
     public partial class Frm_pdf : BaseForm
     {
         /// <summary>
-        /// Set by the constructor and opened by QueryData. Files picked later through the open
-        /// dialog replace what is shown but leave this path unchanged, so printing still sends this
-        /// path.
+        /// Set by the constructor and opened by QueryData. A file picked later through the open
+        /// dialog replaces it once loaded, so printing sends the file shown.
         /// </summary>
         public string Pdf { get; set; }
         public PDFPageView PdfPageView { get; set; } = new PDFPageView();
@@ -79,6 +78,7 @@ namespace velnovan.bus.common.pdf
             PDFDocument doc = new PDFDocument();
             doc.Load(fileName);
             ucPdf1.PdfPageView.Document = doc;
+            Pdf = fileName;
             ucPdf1.PdfPageView.Dock = DockStyle.Fill;
         }
         /// <summary>
