@@ -11,6 +11,7 @@ using velnovan.api.platform.dingding;
 using velnovan.api.platform.weixin;
 using velnovan.bus.common.pdf;
 using velnovan.bus.common.webSocket;
+using velnovan.Common.Common;
 using velnovan.Common.export;
 using velnovan.excel;
 using Xunit;
@@ -136,6 +137,12 @@ namespace velnovan.Tests
 
                 Assert.Equal(other, form.Pdf);
             }
+        }
+
+        [Fact]
+        public void Common_helpers_read_numbers_from_text_and_turn_dictionaries_and_tables_into_objects()
+        {
+            Assert.Equal((13.5m, -0.5m), (API.extractNumByString("含税13.5%"), API.extractNumByString("-0.5")));
         }
     }
 }

@@ -408,11 +408,11 @@ namespace velnovan.Common.Common
             //处理空
             if (string.IsNullOrEmpty(str))
                 return 0M;
-            string result = Regex.Replace(str, "[^0-9]+", "");
+            string result = Regex.Match(str, "-?[0-9]+(\\.[0-9]+)?").Value;
             //处理空
             if (string.IsNullOrEmpty(result))
                 return 0M;
-            return decimal.Parse(result);
+            return decimal.Parse(result, CultureInfo.InvariantCulture);
         }
 
         #endregion
