@@ -143,6 +143,9 @@ namespace velnovan.Tests
         public void Common_helpers_read_numbers_from_text_and_turn_dictionaries_and_tables_into_objects()
         {
             Assert.Equal((13.5m, -0.5m), (API.extractNumByString("含税13.5%"), API.extractNumByString("-0.5")));
+
+            object tax = API.ToDynamic(new Dictionary<string, string> { ["taxRate"] = "13" });
+            Assert.Equal("13", ((IDictionary<string, object>)tax)["taxRate"]);
         }
     }
 }

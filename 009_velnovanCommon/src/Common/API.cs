@@ -231,9 +231,9 @@ namespace velnovan.Common.Common
                     var type = obj.GetType();
                     if (type.Name == typeof(Dictionary<string, object>).Name)
                     {
-                        var dict = obj as IDictionary<string, object>;
-                        foreach (var d in dict)
-                            expando.Add(d.Key, d.Value);
+                        var dict = obj as IDictionary;
+                        foreach (DictionaryEntry d in dict)
+                            expando.Add(d.Key.ToString(), d.Value);
 
                     }
                     else
