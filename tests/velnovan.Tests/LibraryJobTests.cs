@@ -139,6 +139,8 @@ namespace velnovan.Tests
             }
         }
 
+        public class Mix { public int? qty { get; set; } public string name { get; set; } }
+
         [Fact]
         public void Common_helpers_read_numbers_from_text_and_turn_dictionaries_and_tables_into_objects()
         {
@@ -146,6 +148,10 @@ namespace velnovan.Tests
 
             object tax = API.ToDynamic(new Dictionary<string, string> { ["taxRate"] = "13" });
             Assert.Equal("13", ((IDictionary<string, object>)tax)["taxRate"]);
+
+            // GetEntity reads every row and returns the last.
+            var mix = API.GetEntity<Mix>(API.ListToDataTable(new List<Mix> { new Mix { qty = 12, name = "C30" }, new Mix { name = "C35" } }));
+            Assert.Equal(((int?)null, "C35"), (mix.qty, mix.name));
         }
     }
 }

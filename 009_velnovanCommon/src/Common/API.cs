@@ -2241,7 +2241,7 @@ namespace velnovan.Common.Common
                     var pt = pi.PropertyType;
                     if (pv == null || pv == System.DBNull.Value)
                         pv = DefaultForType(pt);
-                    pi.SetValue(t, Convert.ChangeType(pv, pt), null);
+                    pi.SetValue(t, pv == null ? null : Convert.ChangeType(pv, Nullable.GetUnderlyingType(pt) ?? pt), null);
                 }
             }
             return t;
