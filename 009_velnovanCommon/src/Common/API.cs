@@ -1954,6 +1954,7 @@ namespace velnovan.Common.Common
             {
                 MemoryStream mem = new MemoryStream();
                 icon.Save(mem);
+                mem.Position = 0;
                 Bitmap image1 = (Bitmap)Bitmap.FromStream(mem);
                 mem.Close();
                 return image1;
