@@ -1885,7 +1885,6 @@ namespace velnovan.Common.Common
             {
                 MemoryStream memStream = new MemoryStream(bytes);
                 Bitmap bmp = (Bitmap)Bitmap.FromStream(memStream);
-                memStream.Close();
                 return bmp;
             }
             catch (Exception ex)
@@ -1899,12 +1898,10 @@ namespace velnovan.Common.Common
         {
             if (bytes == null)
                 return null;
-            using (MemoryStream stream = new MemoryStream(bytes))
-            {
-                Image image = Image.FromStream(stream);
-                stream.Flush();
-                return image;
-            }
+            MemoryStream stream = new MemoryStream(bytes);
+            Image image = Image.FromStream(stream);
+            stream.Flush();
+            return image;
         }
 
         /// <summary>
@@ -1956,7 +1953,6 @@ namespace velnovan.Common.Common
                 icon.Save(mem);
                 mem.Position = 0;
                 Bitmap image1 = (Bitmap)Bitmap.FromStream(mem);
-                mem.Close();
                 return image1;
             }
             catch (Exception ex)
