@@ -519,7 +519,7 @@ namespace velnovan.api.orm.erp
                 this.Exec<ProductPlant>(new MethodPara
                 {
                     type=methodType.POSTJSON,
-                    method="/plant/edit",
+                    method="/plant/del",
                     json=JsonSerialize(obj)
                 });
             }catch(Exception ex)

@@ -1,3 +1,4 @@
+using System.Linq;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.finance.pojo.rf.GlCollectionRecordRf;
@@ -22,6 +23,17 @@ namespace velnovan.Tests
                 Assert.Equal(("GET", "/erp/collection_record/get_one?id=5"), (server.Requests[0].Method, server.Requests[0].Url));
                 Assert.Equal(("POST", "/erp/collection_record/add"), (server.Requests[1].Method, server.Requests[1].Url));
                 Assert.Contains("\"collectionUnit\":\"华建\"", server.Requests[1].Body);
+            }
+        }
+
+        [Fact]
+        public void A_deleted_production_line_leaves_the_list()
+        {
+            using (var session = new ErpSession(",\"plant\":[{\"id\":1,\"name\":\"一号站\"},{\"id\":2,\"name\":\"二号站\"}]"))
+            {
+                session.Api.ProductPlantDel(1);
+
+                Assert.Equal(new[] { "二号站" }, session.Api.ProductPlantGetList().rows.Select(p => p.name));
             }
         }
     }
