@@ -408,11 +408,11 @@ namespace velnovan.api.orm.erp
         /// 新增|修改泵送信息
         /// </summary>
         /// <param name="rfs">泵送信息</param>
-        public List<XsContractSpecial> XsContractPumpAddOrEdit(List<XsContractPumpRf> rfs)
+        public List<XsContractPump> XsContractPumpAddOrEdit(List<XsContractPumpRf> rfs)
         {
             // The whole list of pump rows is serialized as one JSON array. New and existing rows
             // are sent in a single request to add_or_edit.
-            return LazyExecs<XsContractSpecial>(new MethodPara()
+            return LazyExecs<XsContractPump>(new MethodPara()
             {
                 type = methodType.POSTJSON,
                 method = "/contract_pump/add_or_edit",

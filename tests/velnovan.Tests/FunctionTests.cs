@@ -1,7 +1,10 @@
+using System.Collections.Generic;
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.erp;
 using velnovan.api.orm.erp.modular.finance.pojo.rf.GlCollectionRecordRf;
+using velnovan.api.orm.erp.modular.xsht.pojo.rf.xsContractPumpRf;
 using Xunit;
 
 namespace velnovan.Tests
@@ -27,13 +30,15 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void A_deleted_production_line_leaves_the_list()
+        public void A_deleted_production_line_leaves_the_list_and_saved_pump_rows_come_back_as_pump_rows()
         {
             using (var session = new ErpSession(",\"plant\":[{\"id\":1,\"name\":\"一号站\"},{\"id\":2,\"name\":\"二号站\"}]"))
             {
                 session.Api.ProductPlantDel(1);
+                var saved = session.Api.XsContractPumpAddOrEdit(new List<XsContractPumpRf> { new XsContractPumpRf { contractId = 3, key = "2", content = "泵送" } });
 
                 Assert.Equal(new[] { "二号站" }, session.Api.ProductPlantGetList().rows.Select(p => p.name));
+                Assert.Equal(("2", "泵送"), ((string)JArray.FromObject(saved)[0]["key"], (string)JArray.FromObject(saved)[0]["content"]));
             }
         }
     }
