@@ -304,7 +304,7 @@ namespace velnovan.Tests
             }
         }
 
-        private const string Tran = "{{\"id\":{0},\"no\":\"S00{0}\",\"taskNo\":\"T001\",\"flag\":{1},\"isAck\":{2},\"productTime\":\"2026-12-01 1{0}:00:00\",\"plantName\":\"一号站\",\"actualNum\":{3},\"num\":{3}}}";
+        private const string Tran = "{{\"id\":{0},\"no\":\"S00{0}\",\"taskNo\":\"T001\",\"flag\":{1},\"isAck\":{2},\"productTime\":\"2026-12-01 1{0}:00:00\",\"plantName\":\"一号站\",\"carNo\":\"001\",\"carLicenseNo\":\"苏A12345\",\"actualNum\":{3},\"num\":{3}}}";
 
         [Fact]
         public void Two_picked_transport_notes_are_merged_into_one_combined_delivery()
@@ -340,6 +340,7 @@ namespace velnovan.Tests
                 var saved = Assert.Single(BaseForm.erpApi.ProductGoodsCombineGetList(false, DateTime.Now, DateTime.Now, "", 0, 0).rows);
                 Assert.Equal("HB001", saved.newNo);
                 Assert.Equal(14m, saved.num);
+                Assert.Equal((1L, "苏A12345"), (saved.carId, saved.carNo));
             }
         }
 

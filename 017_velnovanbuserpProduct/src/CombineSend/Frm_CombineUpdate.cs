@@ -89,8 +89,8 @@ namespace velnovan.bus.erp.Product.CombineSend {
                 ss.pumpMethod = tBox_pumpMethod.Text;
                 ss.slumpsAdd = "";
                 ss.slumps = tBox_slumps.Text;
-                // CurrentCar is set only by the car picker; choosing a note fills the car boxes
-                // but leaves it unchanged.
+                // CurrentCar is set by the car picker, and by choosing a note, from the car its
+                // code names.
                 ss.carId = CurrentCar.Item1;
                 ss.pourPosition = productTran.pourPosition;
                 // Checked after the request is built but before the confirmation prompt, so a
@@ -155,6 +155,7 @@ namespace velnovan.bus.erp.Product.CombineSend {
                     cBox_plant.Text = f.plantName;
                     tBox_carCode.Text = f.carNo;
                     tBox_carNo.Text = f.carLicenseNo;
+                    CurrentCar = (erpApi.CarGetByCodeModel(f.carNo)?.id ?? 0, f.carNo, f.carLicenseNo);
                     tBox_carDriver.Text = f.driverName;
                     tBox_taskNo.Text = f.taskNo;
                     tBox_productProjectName.Text = f.productProjectName;
