@@ -4,8 +4,10 @@ using System.Windows.Forms;
 using velnovan.api.orm.dataContext;
 using velnovan.api.orm.dataContext.model;
 using velnovan.api.orm.erp;
+using velnovan.api.orm.erp.modular.jxc.model;
 using velnovan.Common.reporter;
 using velnovan.CustomControl;
+using velnovan.CustomControl.UC;
 using velnovan.CustomControl.WinForm;
 using Xunit;
 
@@ -88,6 +90,26 @@ namespace velnovan.Tests
                 {
                     BaseForm.erpApi = null;
                 }
+            }
+        }
+
+        [Fact]
+        public void A_click_on_a_pot_chart_hands_its_pot_to_the_click_subscriber()
+        {
+            using (var server = new LocalServer { Reply = (r, b) => "{\"code\":\"200\",\"data\":[{\"id\":1,\"num\":120}]}" })
+            using (var stock = new UCLibStock())
+            {
+                var pot = new JxcPot { id = 2, libId = 1, name = "1号罐", enable = 1, isDIsplayChart = 1, maxSecurityStock = 500, distance = 100 };
+                object clicked = null;
+                stock.SetApi(new Function(TestLog.Helper(), ContextType.Http, server.BaseUrl));
+                stock.SetLib(new JxcLib { id = 1, name = "原材料仓库" });
+                stock.SetPots(new List<JxcPot> { pot });
+                stock.ToChart();
+                stock.BindClickEvent(p => clicked = p);
+
+                ErpStandIn.Call(stock.Controls.Find("fPan_main", true).Single().Controls.Cast<Control>().Single(), "OnClick", System.EventArgs.Empty);
+
+                Assert.Same(pot, clicked);
             }
         }
     }

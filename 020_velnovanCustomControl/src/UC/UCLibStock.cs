@@ -15,7 +15,7 @@ namespace velnovan.CustomControl.UC
         /// <summary>
         /// 图表点击
         /// </summary>
-        public Action<JxcStockItem> ClickEvent;
+        public Action<JxcPot> ClickEvent;
         /// <summary>
         /// 商品信息点击
         /// </summary>
@@ -74,7 +74,7 @@ namespace velnovan.CustomControl.UC
         /// 绑定事件
         /// </summary>
         /// <param name="action"></param>
-        public void BindClickEvent(Action<JxcStockItem> action) { this.ClickEvent = action; }
+        public void BindClickEvent(Action<JxcPot> action) { this.ClickEvent = action; }
         public void BindPotInfoEvent(Action<JxcPot> action) { this.PotInfoEvent = action; }
         public void BindInLibEvent(Action<JxcPot> action) { this.InLibEvent = action; }
         public void BindOutLibEvent(Action<JxcPot> action) { this.OutLibEvent = action; }
@@ -222,7 +222,7 @@ namespace velnovan.CustomControl.UC
             Chart chart = sender as Chart;
             if (chart.Tag == null) return;
             chart.BackColor = Color.FromArgb(194, 210, 239);
-            JxcStockItem pot = chart.Tag as JxcStockItem;
+            JxcPot pot = chart.Tag as JxcPot;
             ClickEvent?.Invoke(pot);
         }
         #region 菜单

@@ -154,7 +154,7 @@ namespace velnovan.bus.erp.common.common.Stock {
             ShowWindowNoRefresh(this, frm);
         }
 
-        private void ClickEvent(JxcStockItem item) {
+        private void ClickEvent(JxcPot pot) {
         }
         private void tlbl_Query_Click(object sender, EventArgs e) {
             ToLib();
