@@ -449,6 +449,24 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_new_base_price_saved_twice_is_stored_once()
+        {
+            using (ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var form = ErpSession.Open(new velnovan.bus.common.common.contract.price.baseprice.Frm_basePrice(true));
+                    ErpSession.Field<TextBox>(form, "tBox_baseName").Text = "2027年3月基准价";
+                    Click(form, "tlbl_save_Click");
+                    Click(form, "tlbl_save_Click");
+                    form.Close();
+                });
+                Assert.DoesNotContain(messages, m => m.Contains("错误"));
+                Assert.Single(BaseForm.erpApi.XsBasePriceGetList(false, null, null, "", 0, 0, 0).rows, p => p.baseName == "2027年3月基准价");
+            }
+        }
+
+        [Fact]
         public void A_base_price_with_a_special_concrete_item_without_a_name_is_not_saved()
         {
             using (ErpStandIn.SignedIn())

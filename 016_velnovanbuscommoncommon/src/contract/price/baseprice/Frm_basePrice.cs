@@ -790,14 +790,14 @@ namespace velnovan.bus.common.common.contract.price.baseprice
                     m.baseName = tBox_baseName.Text;
                     m.executeTime = dTime_executeTime.Value;
                     // An id greater than 0 updates the existing base price; otherwise a new one is
-                    // added.
+                    // added and its id kept, so a second save updates it.
                     if (basePriceId>0)
                     {
                         erpApi.XsBasePriceUpdate(m);
                     }
                     else
                     {
-                        erpApi.XsBasePriceAdd(m);
+                        basePriceId = erpApi.XsBasePriceAdd(m)?.id ?? 0;
                     }
                 }
                 else
