@@ -291,5 +291,22 @@ namespace velnovan.Tests
                 Assert.Contains("任务单：RW20261213001", filled);
             }
         }
+
+        [Fact]
+        public void The_toss_screen_opens_a_task_with_its_stored_lab_toss_ratio()
+        {
+            using (var session = new ErpSession(",\"task\":[{\"id\":1,\"no\":\"RW1\",\"strengthLevel\":\"C30\"}]"
+                + ",\"tossratio\":[{\"id\":1,\"flag\":2,\"taskNo\":\"RW1\",\"libRatioId\":1,\"libRatioNo\":\"BZ-1\",\"stirTime\":120,\"water\":\"170\"}]"))
+            {
+                var form = ErpSession.Open(new velnovan.bus.erp.lis.TossRatio.Frm_TossRatio(1));
+                decimal stirTime = ErpStandIn.Find<NumericUpDown>(form, "nDown_lis_stirTime").Value;
+                string water = ErpStandIn.Find<TextBox>(form, "tBox_lis_water").Text;
+                form.Close();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal(120m, stirTime);
+                Assert.Equal("170", water);
+            }
+        }
     }
 }

@@ -356,9 +356,6 @@ namespace velnovan.bus.erp.lis.TossRatio
                 this.tBox_lis_productRatioNo.Tag = dto.libRatioId;
                 this.tBox_lis_productRatioNo.Text = dto.libRatioNo;
                 this.tBox_lis_thickness.Text = dto.thickness;
-                // The NumericUpDown keeps its default range of 0 to 100. A stored stir time
-                // outside that range, such as 120, throws here, and the lab fields after this line
-                // stay unfilled.
                 this.nDown_lis_stirTime.Value = dto.stirTime;
                 this.tBox_lis_water.Text = dto.water;
                 this.tBox_lis_waterRecycle.Text = dto.waterRecycle;
@@ -2001,6 +1998,7 @@ namespace velnovan.bus.erp.lis.TossRatio
             // nDown_lis_stirTime
             // 
             this.nDown_lis_stirTime.Location = new System.Drawing.Point(69, 77);
+            this.nDown_lis_stirTime.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_lis_stirTime.Name = "nDown_lis_stirTime";
             this.nDown_lis_stirTime.Size = new System.Drawing.Size(50, 21);
             this.nDown_lis_stirTime.TabIndex = 12;
