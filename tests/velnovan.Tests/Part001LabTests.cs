@@ -15,6 +15,7 @@ using velnovan.bus.erp.lis.design;
 using velnovan.bus.erp.lis.notice;
 using velnovan.CustomControl;
 using velnovan.CustomControl.Print;
+using velnovan.CustomControl.UC;
 using velnovan.CustomControl.WinForm;
 using velnovan.erp.MISAction.WinTree;
 using Xunit;
@@ -293,19 +294,26 @@ namespace velnovan.Tests
         }
 
         [Fact]
-        public void The_toss_screen_opens_a_task_with_its_stored_lab_toss_ratio()
+        public void The_toss_screen_opens_a_task_with_its_stored_lab_toss_ratio_and_its_production_ratio_by_each_towers_silos()
         {
+            // The tower takes its admixture 1 from the mix's out2 and its admixture 2 from the mix's out1.
             using (var session = new ErpSession(",\"task\":[{\"id\":1,\"no\":\"RW1\",\"strengthLevel\":\"C30\"}]"
-                + ",\"tossratio\":[{\"id\":1,\"flag\":2,\"taskNo\":\"RW1\",\"libRatioId\":1,\"libRatioNo\":\"BZ-1\",\"stirTime\":120,\"water\":\"170\"}]"))
+                + ",\"plant\":[{\"id\":1,\"name\":\"一号站\",\"isEnable\":1,\"itemSand1Warehouse\":\"sand1\",\"itemSand2Warehouse\":\"sand2\",\"itemSand3Warehouse\":\"sand3\""
+                + ",\"itemStone1Warehouse\":\"stone1\",\"itemStone2Warehouse\":\"stone2\",\"itemStone3Warehouse\":\"stone3\",\"itemOut1Warehouse\":\"out2\",\"itemOut2Warehouse\":\"out1\",\"itemOut1Visible\":1,\"itemOut2Visible\":1}]"
+                + ",\"tossratio\":[{\"id\":1,\"flag\":2,\"taskNo\":\"RW1\",\"libRatioId\":1,\"libRatioNo\":\"BZ-1\",\"stirTime\":120,\"water\":\"170\"}"
+                + ",{\"id\":2,\"flag\":1,\"taskNo\":\"RW1\",\"productRatioId\":1,\"productRatioNo\":\"SC-1\",\"out1\":\"4.5\",\"out2\":\"0\"}]"))
             {
                 var form = ErpSession.Open(new velnovan.bus.erp.lis.TossRatio.Frm_TossRatio(1));
                 decimal stirTime = ErpStandIn.Find<NumericUpDown>(form, "nDown_lis_stirTime").Value;
                 string water = ErpStandIn.Find<TextBox>(form, "tBox_lis_water").Text;
+                var tower = ErpStandIn.Find<FlowLayoutPanel>(form, "fPan_product").Controls.OfType<UCRatio>().Single();
+                string[] outs = { tower.GetOut1(), tower.GetOut2() };
                 form.Close();
 
                 Assert.Empty(session.Messages);
                 Assert.Equal(120m, stirTime);
                 Assert.Equal("170", water);
+                Assert.Equal(new[] { "0.00", "4.50" }, outs);
             }
         }
     }

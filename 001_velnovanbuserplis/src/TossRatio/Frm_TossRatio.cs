@@ -321,8 +321,6 @@ namespace velnovan.bus.erp.lis.TossRatio
                 //外加剂
                 SetOut(item, ratio, paraInfo);
 
-                ratio.SetOut1(item.out1);
-                ratio.SetOut2(item.out2);
                 ratio.SetOutPowder(item.outPowder);
 
                 ratio.StrengthLevel = this.tBox_task_strengthLevel.Text;
