@@ -316,5 +316,42 @@ namespace velnovan.Tests
                 Assert.Equal(new[] { "0.00", "4.50" }, outs);
             }
         }
+
+        [Fact]
+        public void A_lab_ratio_picked_after_another_is_saved_with_its_own_quantities_only()
+        {
+            using (var session = new ErpSession(",\"task\":[{\"id\":1,\"no\":\"RW1\",\"strengthLevel\":\"C30\"}]"
+                + ",\"standardrate\":[{\"id\":1,\"checkId\":\"BZ-1\",\"strengthLevel\":\"C30\",\"status\":1,\"flag\":0},{\"id\":2,\"checkId\":\"BZ-2\",\"strengthLevel\":\"C30\",\"status\":1,\"flag\":0}]"
+                + ",\"standardrateitem\":[{\"id\":1,\"rateId\":1,\"flag\":\"11\",\"num\":300},{\"id\":2,\"rateId\":1,\"flag\":\"42\",\"num\":5},{\"id\":3,\"rateId\":2,\"flag\":\"11\",\"num\":320}]"))
+            {
+                var form = ErpSession.Open(new velnovan.bus.erp.lis.TossRatio.Frm_TossRatio(1));
+                foreach (int row in new[] { 0, 1 })
+                {
+                    using (var picker = new Timer { Interval = 50 })
+                    {
+                        picker.Tick += (s, e) =>
+                        {
+                            foreach (var mini in Application.OpenForms.OfType<velnovan.bus.erp.lis.design.standard.Frm_StandardMini>().ToList())
+                            {
+                                var dg = ErpStandIn.Find<UCDG>(mini, "ucdg1").DG;
+                                picker.Stop();
+                                dg.CurrentCell = dg.Rows[row].Cells["checkId"];
+                                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, row));
+                            }
+                        };
+                        picker.Start();
+                        ErpStandIn.Call(form, "btn_selectLis_Click", form, EventArgs.Empty);
+                    }
+                }
+                form.Close();
+
+                // BZ-2 names no admixture, so the admixture of BZ-1 is not saved with it.
+                var saved = session.Api.ProductTossRatioGetList(2, "RW1").Single();
+                Assert.Empty(session.Messages);
+                Assert.Equal("BZ-2", saved.libRatioNo);
+                Assert.Equal("320", saved.cement1);
+                Assert.Equal("0", saved.out2);
+            }
+        }
     }
 }

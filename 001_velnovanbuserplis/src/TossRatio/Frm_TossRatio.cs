@@ -1133,9 +1133,13 @@ namespace velnovan.bus.erp.lis.TossRatio
             this.Exec("设置实验室配比", () =>
             {
                 var itemInfos = erpApi.LibStandardRateItemGetList(item.id);
-                // Only fields whose code appears in the item list are written. A field this ratio
-                // does not mention keeps the value from the previously chosen lab ratio. The final
-                // loop replaces it with "0" only if it is empty.
+                // Only fields whose code appears in the item list are written. The lab fields are
+                // emptied first, so a field this ratio does not mention becomes "0" in the final
+                // loop instead of keeping the previously chosen lab ratio's value.
+                foreach (Control ct in this.gBox_lisRatio.Controls)
+                {
+                    if (ct is TextBox) ct.Text = "";
+                }
                 foreach (var rateItem in itemInfos)
                 {
                     if (rateItem == null) continue;
