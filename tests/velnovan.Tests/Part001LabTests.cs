@@ -268,6 +268,49 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_material_weighing_takes_the_item_of_its_purchase_line_and_keeps_it_when_saved_again()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                long id = 0;
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var edit = new velnovan.bus.erp.lis.itemWeigh.Frm_itemWeighUpdate();
+                    edit.Show();
+                    using (var picker = new Timer { Interval = 50 })
+                    {
+                        picker.Tick += (s, e) =>
+                        {
+                            foreach (var lines in Application.OpenForms.OfType<velnovan.bus.erp.common.common.Purchase.Frm_purchaseMini>().ToList())
+                            {
+                                var dg = ErpStandIn.Find<UCDG>(lines, "ucdg").DG;
+                                if (dg.Rows.Count == 0) continue;
+                                picker.Stop();
+                                dg.CurrentCell = dg.Rows[0].Cells[1];
+                                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
+                            }
+                        };
+                        picker.Start();
+                        ErpStandIn.Call(edit, "llbl_cgid_LinkClicked", edit, null);
+                    }
+                    ErpStandIn.Call(edit, "tlbl_update_Click", edit, EventArgs.Empty);
+                    id = edit.ID;
+                    edit.Close();
+
+                    edit = new velnovan.bus.erp.lis.itemWeigh.Frm_itemWeighUpdate(id);
+                    edit.Show();
+                    ErpStandIn.Call(edit, "tlbl_update_Click", edit, EventArgs.Empty);
+                    edit.Close();
+                });
+
+                Assert.Equal(new[] { "添加数据成功！", "修改数据成功！" }, messages);
+                var saved = BaseForm.erpApi.LibItemWeighGetModel(id);
+                Assert.Equal("P.O42.5水泥", saved.itemName);
+                Assert.Equal(1, saved.itemId);
+            }
+        }
+
+        [Fact]
         public void An_inspection_record_fills_the_chosen_template_with_the_task_and_is_added_with_the_filled_file()
         {
             using (var server = ErpStandIn.SignedIn())

@@ -94,6 +94,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 tBox_carCode.Text = model.carCode;
                 tBox_itemCode.Text = model.itemCode;
                 tBox_itemName.Text = model.itemName;
+                ItemId = model.itemId;
                 tBox_spec.Text = model.spec;
                 tBox_goodsCompany.Text = model.goodsCompany;
                 tBox_carrierCompany.Text = model.carrierCompany;
@@ -196,8 +197,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 rf.supplierNo = tBox_supplierNo.Text;
                 rf.details = rBox_Details.Text;
                 rf.specialWeight = nDown_specialWeight.Value;
-                // ItemId is set only by the item picker. QueryData does not fill it from the
-                // loaded record.
+                // ItemId comes from the loaded record, the item picker or the purchase line.
                 rf.itemId = ItemId;
 
                 // The warehouse code and name are taken from the server, not from the combobox
@@ -355,6 +355,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
                 this.nDown_slewRateNum.Value = item.slewRateNum;
                 // The item code box receives the purchase line's item id, not an item code.
                 this.tBox_itemCode.Text =item.itemId.ToString(); 
+                this.ItemId = item.itemId;
                 this.tBox_itemName.Text = item.itemName;
                 this.tBox_spec.Text = item.itemSpec;
                 this.cBox_unit.Text = item.purchaseUnitKey;
