@@ -311,6 +311,43 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_stored_material_weighing_is_saved_with_the_item_picked_for_it()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var edit = new velnovan.bus.erp.lis.itemWeigh.Frm_itemWeighUpdate(1);
+                    edit.Show();
+                    using (var picker = new Timer { Interval = 50 })
+                    {
+                        picker.Tick += (s, e) =>
+                        {
+                            foreach (var items in Application.OpenForms.OfType<velnovan.bus.common.common.Item.Frm_Items>().ToList())
+                            {
+                                var dg = items.Controls.OfType<UCDG>().Single().DG;
+                                var row = dg.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => "中砂".Equals(r.Cells["name"].Value));
+                                if (row == null) continue;
+                                picker.Stop();
+                                dg.CurrentCell = row.Cells["name"];
+                                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, row.Index));
+                            }
+                        };
+                        picker.Start();
+                        ErpStandIn.Call(edit, "llbl_item_LinkClicked", edit, null);
+                    }
+                    ErpStandIn.Call(edit, "tlbl_update_Click", edit, EventArgs.Empty);
+                    edit.Close();
+                });
+
+                Assert.Equal(new[] { "修改数据成功！" }, messages);
+                var saved = BaseForm.erpApi.LibItemWeighGetModel(1);
+                Assert.Equal("中砂", saved.itemName);
+                Assert.Equal(2, saved.itemId);
+            }
+        }
+
+        [Fact]
         public void An_inspection_record_fills_the_chosen_template_with_the_task_and_is_added_with_the_filled_file()
         {
             using (var server = ErpStandIn.SignedIn())

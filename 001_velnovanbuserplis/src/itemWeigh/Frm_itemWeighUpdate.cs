@@ -280,7 +280,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
         }
         private void llbl_carNo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_Car((Car car) => {
+            ShowWindowNoRefresh(this, new Frm_Car((Car car) => {
                 if (car != null)
                 {
                     this.tBox_carNo.Text = car.no;
@@ -290,7 +290,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
         }
         private void llbl_item_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_Items((JxcItem item) => {
+            ShowWindowNoRefresh(this, new Frm_Items((JxcItem item) => {
                 if (item != null)
                 {
                     this.ItemId = item.id;
@@ -302,7 +302,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
         }
         private void llbl_goodsCompany_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_Manu(true,(JxcManu item) => {
+            ShowWindowNoRefresh(this, new Frm_Manu(true,(JxcManu item) => {
                 if (item != null) { 
                     this.tBox_goodsCompany.Text = item.name;
                 }
@@ -310,7 +310,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
         }
         private void llbl_carrierCompany_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_Manu(true, (JxcManu item) => {
+            ShowWindowNoRefresh(this, new Frm_Manu(true, (JxcManu item) => {
                 if (item != null)
                 {
                     this.tBox_carrierCompany.Text = item.name;
@@ -319,7 +319,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
         }
         private void llbl_receiveCompany_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_Manu(true, (JxcManu item) => {
+            ShowWindowNoRefresh(this, new Frm_Manu(true, (JxcManu item) => {
                 if (item != null)
                 {
                     this.cBox_receiveCompany.Text = item.name;
@@ -328,7 +328,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
         }
         private void llbl_driver_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_CarDriver((CarDriver item) => {
+            ShowWindowNoRefresh(this, new Frm_CarDriver((CarDriver item) => {
                 if (item != null)
                 {
                     this.tBox_driverName.Text = item.name;
@@ -338,7 +338,7 @@ namespace velnovan.bus.erp.lis.itemWeigh
         }
         private void llbl_cgid_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_purchaseMini((PurchaseLineMiniVo item) => {
+            ShowWindowNoRefresh(this, new Frm_purchaseMini((PurchaseLineMiniVo item) => {
                 if (item == null)
                 {
                     return;
