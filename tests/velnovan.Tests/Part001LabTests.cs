@@ -118,6 +118,23 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void The_standard_curing_window_that_the_list_opens_with_F1_saves_without_a_list_to_refresh()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var edit = new Frm_BriquetteUpdate(0L);
+                    edit.Show();
+                    ErpStandIn.Call(edit, "tlbl_saveData_Click", edit, EventArgs.Empty);
+                    edit.Close();
+                });
+
+                Assert.Equal(new[] { "请先选择任务单" }, messages);
+            }
+        }
+
+        [Fact]
         public void A_standard_curing_record_takes_the_task_picked_from_the_sample_plans_and_is_added()
         {
             using (var server = ErpStandIn.SignedIn())

@@ -330,11 +330,11 @@ namespace velnovan.bus.erp.lis.briquette
         {
             AddOrUpdate();
 
-            // addRefresh is assigned only by the delegate constructor, so adding is expected to go
-            // through that one. Saving with F1 never calls it.
+            // addRefresh is assigned only by the delegate constructor; the id constructor (the
+            // list's F1) has no list to refresh. Saving with F1 never calls it.
             if (ID <= 0)
             {
-                this.addRefresh();
+                this.addRefresh?.Invoke();
             }
         }
 
