@@ -135,6 +135,40 @@ namespace velnovan.Tests
         }
 
         [Fact]
+        public void A_stored_standard_curing_record_is_saved_with_the_car_picked_for_it()
+        {
+            using (var server = ErpStandIn.SignedIn())
+            {
+                var messages = ErpStandIn.OnUiThread(() =>
+                {
+                    var edit = new Frm_BriquetteUpdate(1L);
+                    edit.Show();
+                    using (var picker = new Timer { Interval = 50 })
+                    {
+                        picker.Tick += (s, e) =>
+                        {
+                            foreach (var cars in Application.OpenForms.OfType<velnovan.bus.common.common.car.Frm_Car>().ToList())
+                            {
+                                var dg = ErpStandIn.Find<UCDG>(cars, "ucdg").DG;
+                                if (dg.Rows.Count == 0) continue;
+                                picker.Stop();
+                                dg.CurrentCell = dg.Rows[0].Cells["no"];
+                                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, 0));
+                            }
+                        };
+                        picker.Start();
+                        ErpStandIn.Call(edit, "lbl_carNo_LinkClicked", edit, null);
+                    }
+                    ErpStandIn.Call(edit, "tlbl_saveData_Click", edit, EventArgs.Empty);
+                    edit.Close();
+                });
+
+                Assert.Equal(new[] { "修改数据成功！" }, messages);
+                Assert.Equal("苏A12345", BaseForm.erpApi.LibBriquetteGetModel(1).carNo);
+            }
+        }
+
+        [Fact]
         public void A_standard_curing_record_takes_the_task_picked_from_the_sample_plans_and_is_added()
         {
             using (var server = ErpStandIn.SignedIn())

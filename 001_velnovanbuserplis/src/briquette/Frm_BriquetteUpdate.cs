@@ -340,7 +340,7 @@ namespace velnovan.bus.erp.lis.briquette
 
         private void lbl_carNo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_Car(item =>
+            ShowWindowNoRefresh(this, new Frm_Car(item =>
             {
                 // A null result from the picker leaves the current plate number unchanged.
                 if (item == null) return;
@@ -350,7 +350,7 @@ namespace velnovan.bus.erp.lis.briquette
 
         private void lbl_testClerk_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_saleman((item) =>
+            ShowWindowNoRefresh(this, new Frm_saleman((item) =>
             {
                 if (item != null)
                 {
@@ -424,7 +424,7 @@ namespace velnovan.bus.erp.lis.briquette
 
         private void lbl_taskNo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ShowWindow(this, new Frm_BriquettePlan(dTime_productTime.Value, (vo) =>
+            ShowWindowNoRefresh(this, new Frm_BriquettePlan(dTime_productTime.Value, (vo) =>
             {
                 if (vo != null)
                 {
