@@ -165,6 +165,8 @@ namespace velnovan.Tests
 
                 Assert.Equal(new[] { "修改数据成功！" }, messages);
                 Assert.Equal("苏A12345", BaseForm.erpApi.LibBriquetteGetModel(1).carNo);
+                Assert.Equal(120, BaseForm.erpApi.LibBriquetteGetModel(1).planNum);
+                Assert.Equal(118, BaseForm.erpApi.LibBriquetteGetModel(1).productNum);
             }
         }
 

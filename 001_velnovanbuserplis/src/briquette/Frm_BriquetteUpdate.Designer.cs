@@ -581,6 +581,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // nDown_planNum
             // 
+            this.nDown_planNum.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_planNum.Location = new System.Drawing.Point(331, 144);
             this.nDown_planNum.Name = "nDown_planNum";
             this.nDown_planNum.Size = new System.Drawing.Size(150, 21);
@@ -588,6 +589,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // nDown_productNum
             // 
+            this.nDown_productNum.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_productNum.Location = new System.Drawing.Point(116, 345);
             this.nDown_productNum.Name = "nDown_productNum";
             this.nDown_productNum.Size = new System.Drawing.Size(150, 21);
@@ -596,6 +598,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // nDown_group
             // 
+            this.nDown_group.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_group.Location = new System.Drawing.Point(331, 345);
             this.nDown_group.Name = "nDown_group";
             this.nDown_group.Size = new System.Drawing.Size(150, 21);
@@ -841,6 +844,7 @@ namespace velnovan.bus.erp.lis.briquette
             // 
             // nDown_sampleQuantity
             // 
+            this.nDown_sampleQuantity.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_sampleQuantity.Location = new System.Drawing.Point(66, 50);
             this.nDown_sampleQuantity.Name = "nDown_sampleQuantity";
             this.nDown_sampleQuantity.Size = new System.Drawing.Size(165, 21);
