@@ -198,6 +198,20 @@ namespace velnovan.Tests
         }
     
         [Fact]
+        public void A_production_ratio_stirred_above_100_seconds_opens_with_its_stir_time()
+        {
+            using (var session = new ErpSession(",\"productratio\":[{\"id\":1,\"no\":\"SC-C30-01\",\"toTime\":\"2026-12-13 08:00:00\",\"stirTime\":120}]"))
+            {
+                var form = ErpSession.Open(new velnovan.bus.erp.lis.design.product.Frm_productRatioUpdate(1));
+                decimal stirTime = ErpStandIn.Find<NumericUpDown>(form, "nDown_stirTime").Value;
+                form.Close();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal(120m, stirTime);
+            }
+        }
+
+        [Fact]
         public void A_saved_standard_opens_with_its_cement_out_and_check_dates()
         {
             using (var session = new ErpSession(",\"standardrate\":[{\"id\":1,\"checkId\":\"BZ-C30-01\",\"testAge\":\"28\",\"reporterDays\":\"28\",\"cementOutDate\":\"2026-12-10 08:00:00\",\"checkDate\":\"2026-12-13 08:00:00\"}]"))

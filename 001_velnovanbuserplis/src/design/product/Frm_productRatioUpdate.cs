@@ -524,8 +524,6 @@ namespace velnovan.bus.erp.lis.design.product
             this.cBox_strengthLevel.Text = item.strengthLevel;
             this.cBox_keyPositon.Text = item.keyPosition;
 
-            // NumericUpDown.Value throws if stirTime lies outside the control's Minimum and
-            // Maximum, which the designer leaves at their defaults.
             this.nDown_stirTime.Value = item.stirTime;
 
             this.chBox_isMortar.Checked = (item.isMortar == 1) ? true : false;
@@ -883,6 +881,7 @@ namespace velnovan.bus.erp.lis.design.product
             // 
             // nDown_stirTime
             // 
+            this.nDown_stirTime.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_stirTime.Location = new System.Drawing.Point(72, 431);
             this.nDown_stirTime.Name = "nDown_stirTime";
             this.nDown_stirTime.Size = new System.Drawing.Size(157, 21);
