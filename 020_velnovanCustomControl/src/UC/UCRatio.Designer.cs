@@ -740,6 +740,7 @@ namespace velnovan.CustomControl.UC
             // 
             // nDown_stirTime
             // 
+            this.nDown_stirTime.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
             this.nDown_stirTime.Location = new System.Drawing.Point(242, 20);
             this.nDown_stirTime.Name = "nDown_stirTime";
             this.nDown_stirTime.Size = new System.Drawing.Size(50, 21);
