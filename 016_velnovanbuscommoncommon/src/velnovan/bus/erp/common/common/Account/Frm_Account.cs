@@ -102,9 +102,9 @@ namespace velnovan.bus.erp.common.common.Account
 
             DicColorOrder(FPanel_Color);
 
-            // The designer wires change handlers on these controls, so each assignment here
-            // (dates, checkbox, warehouse, batch) can start a requery. BindEvents must run before
-            // them so the paging query is in place.
+            // The designer wires change handlers on these controls, but a requery waits until
+            // InitForm is done (InitFormSuccess), so these assignments (dates, checkbox,
+            // warehouse, batch) query nothing before the chart is there.
             chBox_flag.Checked = true;
             // A LibId of 0 selects the "-1" entry instead of a warehouse ID.
             this.cBox_lib.SelectedValue = this.LibId == 0 ? "-1" : this.LibId.ToString();
