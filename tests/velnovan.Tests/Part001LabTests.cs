@@ -28,6 +28,31 @@ namespace velnovan.Tests
     [Collection("BaseForm")]
     public class Part001LabTests
     {
+        /// <summary>
+        /// Runs open, which shows a picker of type TPicker, and double-clicks the cell that cell
+        /// chooses in the picker's grid once it is there (null: not yet).
+        /// </summary>
+        private static void Pick<TPicker>(Func<TPicker, DataGridView> grid, Func<DataGridView, DataGridViewCell> cell, Action open) where TPicker : Form
+        {
+            using (var picker = new Timer { Interval = 50 })
+            {
+                picker.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.OfType<TPicker>().ToList())
+                    {
+                        var dg = grid(form);
+                        var chosen = cell(dg);
+                        if (chosen == null) continue;
+                        picker.Stop();
+                        dg.CurrentCell = chosen;
+                        ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(chosen.ColumnIndex, chosen.RowIndex));
+                    }
+                };
+                picker.Start();
+                open();
+            }
+        }
+
         private static int Briquettes()
         {
             return BaseForm.erpApi.LibBriquetteGetList(false, DateTime.Now, DateTime.Now, "", "", "", "", "", -1, -1).rows.Count;
@@ -143,22 +168,8 @@ namespace velnovan.Tests
                 {
                     var edit = new Frm_BriquetteUpdate(1L);
                     edit.Show();
-                    using (var picker = new Timer { Interval = 50 })
-                    {
-                        picker.Tick += (s, e) =>
-                        {
-                            foreach (var cars in Application.OpenForms.OfType<velnovan.bus.common.common.car.Frm_Car>().ToList())
-                            {
-                                var dg = ErpStandIn.Find<UCDG>(cars, "ucdg").DG;
-                                if (dg.Rows.Count == 0) continue;
-                                picker.Stop();
-                                dg.CurrentCell = dg.Rows[0].Cells["no"];
-                                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, 0));
-                            }
-                        };
-                        picker.Start();
-                        ErpStandIn.Call(edit, "lbl_carNo_LinkClicked", edit, null);
-                    }
+                    Pick<velnovan.bus.common.common.car.Frm_Car>(cars => ErpStandIn.Find<UCDG>(cars, "ucdg").DG,
+                        dg => dg.Rows.Count == 0 ? null : dg.Rows[0].Cells["no"], () => ErpStandIn.Call(edit, "lbl_carNo_LinkClicked", edit, null));
                     ErpStandIn.Call(edit, "tlbl_saveData_Click", edit, EventArgs.Empty);
                     edit.Close();
                 });
@@ -330,22 +341,8 @@ namespace velnovan.Tests
                 {
                     var edit = new velnovan.bus.erp.lis.itemWeigh.Frm_itemWeighUpdate();
                     edit.Show();
-                    using (var picker = new Timer { Interval = 50 })
-                    {
-                        picker.Tick += (s, e) =>
-                        {
-                            foreach (var lines in Application.OpenForms.OfType<velnovan.bus.erp.common.common.Purchase.Frm_purchaseMini>().ToList())
-                            {
-                                var dg = ErpStandIn.Find<UCDG>(lines, "ucdg").DG;
-                                if (dg.Rows.Count == 0) continue;
-                                picker.Stop();
-                                dg.CurrentCell = dg.Rows[0].Cells[1];
-                                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
-                            }
-                        };
-                        picker.Start();
-                        ErpStandIn.Call(edit, "llbl_cgid_LinkClicked", edit, null);
-                    }
+                    Pick<velnovan.bus.erp.common.common.Purchase.Frm_purchaseMini>(lines => ErpStandIn.Find<UCDG>(lines, "ucdg").DG,
+                        dg => dg.Rows.Count == 0 ? null : dg.Rows[0].Cells[1], () => ErpStandIn.Call(edit, "llbl_cgid_LinkClicked", edit, null));
                     ErpStandIn.Call(edit, "tlbl_update_Click", edit, EventArgs.Empty);
                     id = edit.ID;
                     edit.Close();
@@ -372,23 +369,9 @@ namespace velnovan.Tests
                 {
                     var edit = new velnovan.bus.erp.lis.itemWeigh.Frm_itemWeighUpdate(1);
                     edit.Show();
-                    using (var picker = new Timer { Interval = 50 })
-                    {
-                        picker.Tick += (s, e) =>
-                        {
-                            foreach (var items in Application.OpenForms.OfType<velnovan.bus.common.common.Item.Frm_Items>().ToList())
-                            {
-                                var dg = items.Controls.OfType<UCDG>().Single().DG;
-                                var row = dg.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => "中砂".Equals(r.Cells["name"].Value));
-                                if (row == null) continue;
-                                picker.Stop();
-                                dg.CurrentCell = row.Cells["name"];
-                                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, row.Index));
-                            }
-                        };
-                        picker.Start();
-                        ErpStandIn.Call(edit, "llbl_item_LinkClicked", edit, null);
-                    }
+                    Pick<velnovan.bus.common.common.Item.Frm_Items>(items => items.Controls.OfType<UCDG>().Single().DG,
+                        dg => dg.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => "中砂".Equals(r.Cells["name"].Value))?.Cells["name"],
+                        () => ErpStandIn.Call(edit, "llbl_item_LinkClicked", edit, null));
                     ErpStandIn.Call(edit, "tlbl_update_Click", edit, EventArgs.Empty);
                     edit.Close();
                 });
@@ -460,21 +443,8 @@ namespace velnovan.Tests
                 var form = ErpSession.Open(new velnovan.bus.erp.lis.TossRatio.Frm_TossRatio(1));
                 foreach (int row in new[] { 0, 1 })
                 {
-                    using (var picker = new Timer { Interval = 50 })
-                    {
-                        picker.Tick += (s, e) =>
-                        {
-                            foreach (var mini in Application.OpenForms.OfType<velnovan.bus.erp.lis.design.standard.Frm_StandardMini>().ToList())
-                            {
-                                var dg = ErpStandIn.Find<UCDG>(mini, "ucdg1").DG;
-                                picker.Stop();
-                                dg.CurrentCell = dg.Rows[row].Cells["checkId"];
-                                ErpStandIn.Call(dg, "OnCellDoubleClick", new DataGridViewCellEventArgs(dg.CurrentCell.ColumnIndex, row));
-                            }
-                        };
-                        picker.Start();
-                        ErpStandIn.Call(form, "btn_selectLis_Click", form, EventArgs.Empty);
-                    }
+                    Pick<velnovan.bus.erp.lis.design.standard.Frm_StandardMini>(mini => ErpStandIn.Find<UCDG>(mini, "ucdg1").DG,
+                        dg => dg.Rows[row].Cells["checkId"], () => ErpStandIn.Call(form, "btn_selectLis_Click", form, EventArgs.Empty));
                 }
                 form.Close();
 
